@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors.DXErrorProvider;
+using TelriVik.Core.Forms;
+
+namespace App.Validation.Indicators2
+{
+	internal class KDataValidator : ValidationRule
+	{
+		private readonly Wskazniki2Dlg _owner;
+
+		public KDataValidator(Wskazniki2Dlg o)
+		{
+			_owner = o;
+		}
+
+		/// <summary>
+		/// Accepts every value, so this rule never blocks this indicator dialog.
+		/// </summary>
+		public override bool Validate(Control control, object value)
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Data.SqlClient;
+using System.Text;
+using TelriVik.Core;
+using TelriVik.Data;
+
+namespace TelriVik.Core.eBank
+{
+	/// <summary>
+	/// Klasa implementujaca import danych z pliku.
+	/// </summary>
+	public class ImportCSVBGZ : ImportCSVBase
+	{
+		/// <summary>
+		/// Przygotowanie
+		/// </summary>
+		/// <param name="content"></param>
+		/// <param name="enc"></param>
+		public override void Prepare(string content, Encoding enc)
+		{
+		}
+
+		/// <summary>
+        /// Przygotowanie
+        /// </summary>
+        /// <param name="accountID"></param>
+        /// <param name="fileName"></param>
+        public override void Prepare(object accountID, string fileName)
+		{
+		}
+	}
+}

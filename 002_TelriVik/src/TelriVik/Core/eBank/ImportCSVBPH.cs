@@ -1,0 +1,30 @@
+using System.Data.SqlClient;
+using System.Text;
+using TelriVik.Core;
+using TelriVik.Data;
+
+namespace TelriVik.Core.eBank
+{
+	/// <summary>
+	/// Klasa implementujaca import danych z pliku.
+	/// </summary>
+	public class ImportCSVBPH : ImportCSVBase
+	{
+		/// <summary>
+        /// Przygotowanie
+        /// </summary>
+        /// <param name="content"></param>
+        /// <param name="enc"></param>
+        public override void Prepare(string content, Encoding enc)
+		{
+		}
+
+		/// <summary>
+		/// This overrides the file-based Prepare separately from the content-based overload, so the
+		/// two entry paths can prepare differently.
+		/// </summary>
+		public override void Prepare(object accountID, string fileName)
+		{
+		}
+	}
+}

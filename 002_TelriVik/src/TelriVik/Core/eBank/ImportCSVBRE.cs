@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using TelriVik.Core;
+using TelriVik.Data;
+
+namespace TelriVik.Core.eBank
+{
+	/// <summary>
+	/// Klasa implementujaca import danych z pliku.
+	/// </summary>
+	public class ImportCSVBRE : ImportCSVBase
+	{
+		/// <summary>
+		/// Przygotowanie
+		/// </summary>
+		/// <param name="accountID"></param>
+		/// <param name="fileName"></param>
+		public override void Prepare(object accountID, string fileName)
+		{
+		}
+	}
+}

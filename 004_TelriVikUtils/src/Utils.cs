@@ -1,0 +1,823 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+
+namespace TelriVik.Utils
+{
+  public static class ADOExtensions
+  {
+    /// <summary>
+    /// NoInlining keeps this method as its own call frame, so it shows up by name in stack traces
+    /// and profiler output. The same attribute appears on every member of this file.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SaveAsBinary(this DataTable dt, string fileName)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SaveAsEncrypted(this DataTable dt, string fileName)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SaveAsEncrypted(this DataTable dt, string fileName, string eKey)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool IsColumn(this DataTable dt, string column)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static object GetPrimaryKey(this DataTable dt)
+    {
+      return default(object);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataRow Locate(this DataTable dt, string name, object value)
+    {
+      return default(DataRow);
+    }
+  }
+  
+  
+  public class AdoNET
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataTable ConvertTable(DataTable table, short maxLength)
+    {
+      return default(DataTable);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool IsColumnInTable(string column, DataTable table)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataColumn GetColumnTable(string column, DataTable table)
+    {
+      return default(DataColumn);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int ColumnSize(string name, DataTable table)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void UpdateRecord(DataRow source, DataRow dest)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataTable LoadBinaryTable(string fileName)
+    {
+      return default(DataTable);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataTable LoadEncryptedTable(string fileName)
+    {
+      return default(DataTable);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DataTable LoadEncryptedTable(string cacheFile, string eKey)
+    {
+      return default(DataTable);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SetNullValues(DataRow row)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SetColumnValue(DataRow row, string name, object value)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SetField(DataRow row, string name, object value)
+    {
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public AdoNET()
+    {
+    }
+  }
+  
+  
+  public static class Conversions
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static sbyte Str2sbyte(string value)
+    {
+      return default(sbyte);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static byte[] StringToByteArray(string input, bool utf8 = true)
+    {
+      return default(byte[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string ByteArrayToString(byte[] input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string DefaultArrayToString(byte[] input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string UnicodeToUSA(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string CorrectFileName(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string QuotedStr(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static Icon BmpToIcon(Bitmap bmp)
+    {
+      return default(Icon);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static Icon ImageToIcon(Image value)
+    {
+      return default(Icon);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string StringArrayToString(string[] array)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string[] StringToArray(string value)
+    {
+      return default(string[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static string SpellPolishGroup(string digits, out bool isEmpty)
+    {
+      isEmpty = default(bool);
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string KwotaSlownie(double x)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static string SpellEnglishGroup(string digits, out bool isEmpty)
+    {
+      isEmpty = default(bool);
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string AmountEn(double x)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static byte[] IntegerListToByteArray(List<int> input)
+    {
+      return default(byte[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static byte[] ImageToByteArray(Image imageIn)
+    {
+      return default(byte[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static List<int> ByteArrayToIntegerList(byte[] input)
+    {
+      return default(List<int>);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string MonthName(int i)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string MonthYear(DateTime dt)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int Kod2Vat(int kod)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string Vat2Opis(int kod)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string Pic2Fk(string konto)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string GetWojewodztwo(object kod)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int GetWojewodztwo(string nazwa)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string ByteArrayToHexString(byte[] Bytes)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static byte[] HexStringToByteArray(string Hex)
+    {
+      return default(byte[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string HexToDecimalString(string hex)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string LmdAnsiDecode(byte[] input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static byte[] LmdAnsiEncode(string input)
+    {
+      return default(byte[]);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string Mazovia(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string ANSI(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string Latin2(string input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string GetLicenseName(string sn, bool bold = true)
+    {
+      return default(string);
+    }
+  }
+  
+  
+  public class DataAbstractHelper
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static BranoMex.DataAbstract.Expressions.BinaryExpression GetWhereID(object alias, string name, object id)
+    {
+      return default(BranoMex.DataAbstract.Expressions.BinaryExpression);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static BranoMex.DataAbstract.Expressions.WhereExpression CreateExpression(object alias, string fieldName, object value, BranoMex.DataAbstract.Expressions.BinaryOperator valueOperator)
+    {
+      return default(BranoMex.DataAbstract.Expressions.WhereExpression);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static BranoMex.DataAbstract.Expressions.WhereExpression MergeExpressions(BranoMex.DataAbstract.Expressions.WhereExpression left, BranoMex.DataAbstract.Expressions.WhereExpression right, BranoMex.DataAbstract.Expressions.BinaryOperator valueOperator)
+    {
+      return default(BranoMex.DataAbstract.Expressions.WhereExpression);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void SetField(DataRow row, string name, object value)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void UpdateField(BranoMex.DataAbstract.DeltaChange aChange, DataRow r, string sourceName, string destName = "")
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static BranoMex.DataAbstract.Schema.DataType Type2DataType(Type typ)
+    {
+      return default(BranoMex.DataAbstract.Schema.DataType);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static BranoMex.DataAbstract.Schema.DataType Value2DataType(object value)
+    {
+      return default(BranoMex.DataAbstract.Schema.DataType);
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public DataAbstractHelper()
+    {
+    }
+  }
+  
+  
+  /// <summary>
+  /// A custom attribute named DescriptionAttribute. Code in this namespace that writes
+  /// [Description] binds to this type rather than to System.ComponentModel.DescriptionAttribute
+  /// unless that name is qualified.
+  /// </summary>
+  public class DescriptionAttribute : Attribute
+  {
+    /// <summary>
+    /// Public and readonly, so it can be set only in the constructor or a field initializer.
+    /// </summary>
+    public readonly string Text;
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public DescriptionAttribute(string text)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string EnumToString(Enum value)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string ConvertToString(Enum value)
+    {
+      return default(string);
+    }
+  }
+  
+  
+  public class VatDocuments
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string FraRek2NazwaFaktury(string typ)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string FraRek2SD(string typ)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static DataTable CreateVatTable()
+    {
+      return default(DataTable);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static void AddVatAmount(bool gross, DataTable vatTable, int code, decimal amount, object rate)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static bool HasVatRows(DataTable table)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void ObliczWartosciVAT(
+      DataTable master,
+      DataTable detail,
+      DataTable dtVAT,
+      VatDocuments.TRodzajZapisu rodzajZapisu,
+      bool cenyBrutto,
+      string typStatus,
+      bool isLite = false)
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string SDplusMius(string sd)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool SprzedazLubZakupy(VatDocuments.TRodzajZapisu rz, int no)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool CzyRozchod(string sd)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int Sd2Typ(string sd)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string OpisDowoduMagazynowego(DataRow row)
+    {
+      return default(string);
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public VatDocuments()
+    {
+    }
+    
+    /// <summary>
+    /// Each member has an explicit number, so reordering or inserting members leaves existing
+    /// values unchanged. No member has the value 12, so a cast from 12 gives an unnamed value and
+    /// Enum.IsDefined returns false for it.
+    /// </summary>
+    public enum TParametryGM
+    {
+      NO_PowielacSWW = 0,
+      NO_DopuszczacUjemne = 1,
+      NO_BlokowacKP_KW = 2,
+      NO_BlokowacNumery = 3,
+      NO_WidocznaCenaEwidencyjna = 4,
+      NO_DrukarkaFiskalna = 5,
+      NO_DrukowacParagonyFiskalne = 6,
+      NO_BlokowacPZdoRozrach = 7,
+      NO_AutomatyczneKartoteki = 8,
+      NO_Akwizytor1 = 9,
+      NO_Akwizytor2 = 10, // 0x0000000A
+      NO_BlokadaCenyZbytu = 11, // 0x0000000B
+      NO_LaczycPozycjeFaktury = 13, // 0x0000000D
+      NO_KontrolowacDopuszczalneZadluzenie = 14, // 0x0000000E
+      NO_KontrolaWgTerminuPlatnosci = 15, // 0x0000000F
+      NO_Ceny4Miejsca = 16, // 0x00000010
+      NO_IndywidualneCenniki = 17, // 0x00000011
+      NO_KreskoweSzczegolowe = 18, // 0x00000012
+      NO_WylaczCenyZbytuMM = 19, // 0x00000013
+      NO_KreskowyWaga = 20, // 0x00000014
+      NO_DokumentyFRWgMagazynow = 21, // 0x00000015
+      NO_AutomatyczneKkreskowe = 22, // 0x00000016
+    }
+    
+    /// <summary>
+    /// The values run without gaps from 0 to 22. A new kind should take 23 so the numbers of the
+    /// existing kinds stay the same.
+    /// </summary>
+    public enum TRodzajZapisu
+    {
+      ModFry = 0,
+      FraDoWZ = 1,
+      KorektaSprzedazy = 2,
+      Zakupy = 3,
+      Roboczy = 4,
+      ZwrotParagonu = 5,
+      NotaDoWZ = 6,
+      Kplus = 7,
+      Kminus = 8,
+      NotaKPM = 9,
+      ParagonDoWZ = 10, // 0x0000000A
+      FraExpDoWZ = 11, // 0x0000000B
+      FraUEDoWZ = 12, // 0x0000000C
+      ModFryUE = 13, // 0x0000000D
+      ZamowienieDost = 14, // 0x0000000E
+      ModPZ = 15, // 0x0000000F
+      ZamowieniePartnera = 16, // 0x00000010
+      Proforma = 17, // 0x00000011
+      PZdoPT = 18, // 0x00000012
+      Rolnik = 19, // 0x00000013
+      ModProformy = 20, // 0x00000014
+      Detal = 21, // 0x00000015
+      MalaFirma = 22, // 0x00000016
+    }
+  }
+  
+  
+  public class AccountingOptions
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public AccountingOptions()
+    {
+    }
+    
+    /// <summary>
+    /// The values run from 0 to 4 without gaps. A new option should take the next number so the
+    /// existing ones keep their values.
+    /// </summary>
+    public enum TParametryKE
+    {
+      NO_WylaczycRejestryVATpodczasKsiegowania = 0,
+      NO_DodawajNoweOpisyDoSlownikaAutomatycznie = 1,
+      NO_VAT7WGroszach = 2,
+      NO_AutomatyczneKsiegowanieWRozrachunkach = 3,
+      NO_VAT27SekcjaD = 4,
+    }
+  }
+  
+  
+  public class LocalDB : IDisposable
+  {
+    /// <summary>
+    /// Readonly, so the process reference can be assigned only in a field initializer or the
+    /// constructor. Create, Start and Stop cannot replace it.
+    /// </summary>
+    readonly Process process;
+    string pipeName;
+    public string PipeName
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return default(string);
+      }
+    }
+    
+    public string Info
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return default(string);
+      }
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Dispose()
+    {
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public LocalDB()
+    {
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool Create(bool autoRun = false)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool Start()
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool Stop()
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool IsRunning()
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    string ReadPipeName()
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public string GetPipeName(bool autoStart = false)
+    {
+      return default(string);
+    }
+  }
+  
+  
+  /// <summary>
+  /// Named Math, so inside this namespace an unqualified Math refers to this class. System.Math
+  /// must be written in full here.
+  /// </summary>
+  public class Math
+  {
+    /// <summary>
+    /// The four codes are distinct negative numbers, so they never coincide with one another or
+    /// with any zero or positive code. Changing one changes the integer that every caller compares
+    /// against.
+    /// </summary>
+    public const int stawka_vat_zw = -1;
+    public const int stawka_vat_np = -2;
+    public const int stawka_vat_rr = -3;
+    public const int stawka_vat_oo = -4;
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int Kod2Vat(int kod)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string Kod2VatOpis(int kod)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static decimal CenaNetto(decimal x, object kod, object vat)
+    {
+      return default(decimal);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static decimal CenaBrutto(decimal x, object kod, object vat)
+    {
+      return default(decimal);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static decimal CenaZrabatem(decimal x, decimal rabat)
+    {
+      return default(decimal);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static decimal KwotaVat(decimal x, object kod, object vat)
+    {
+      return default(decimal);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool IsBitSet(int body, int pos)
+    {
+      return true;
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public Math()
+    {
+    }
+  }
+  
+  
+  public static class ObjectExtensions
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string ToStr(this object input)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int ToInt(this object input)
+    {
+      return default(int);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static long ToLong(this object input)
+    {
+      return default(long);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static decimal ToDecimal(this object input)
+    {
+      return default(decimal);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static double ToDouble(this object input)
+    {
+      return default(double);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static bool ToBool(this object input)
+    {
+      return true;
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static DateTime ToDateTime(this object input)
+    {
+      return default(DateTime);
+    }
+  }
+  
+  
+  public static class SqlUtilities
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string RemoveSQLWords(string sql)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string VarToSQL(object value)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string DateToSql(DateTime d)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string SetParameters(string sql, object[] parameters)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string CreateSQL(string sql, string where, object[] parameters)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string BetweenSQLDate(DateTime data1, DateTime data2)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string AddSQL(string aSQL, string newSQL)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string CreateINFromTable(DataTable table, string name)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static string CreateINFromArray(int[] iArray)
+    {
+      return default(string);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static object GetInValues(DataTable table, string name)
+    {
+      return default(object);
+    }
+    
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static object GetInValues(string list)
+    {
+      return default(object);
+    }
+  }
+}

@@ -1,0 +1,23 @@
+#pragma warning disable
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.Accessibility;
+
+namespace TelriVik.UI.Controls {
+/// <summary>
+/// Same name as the DevExpress base; inside this namespace, PanelControl always means this
+/// subclass.
+/// </summary>
+public class PanelControl : DevExpress.XtraEditors.PanelControl
+{
+	public PanelControl(Object parent, Int32 x, Int32 y, Int32 width, Int32 height)
+	{
+	}
+
+	public PanelControl()
+	{
+	}
+}
+}

@@ -1,0 +1,305 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using TelriVik.UI;
+using TelriVik.Result;
+using TelriVik.Forms;
+using TelriVik.Data;
+using DevExpress.XtraEditors.DXErrorProvider;
+using TelriVik.Utils;
+using DevExpress.XtraEditors;
+
+namespace TelriVik.UI.Scheduler
+{
+    /// <summary>
+    /// Описание карточки за пзадание
+    /// </summary>
+    public partial class ZadanieDlg : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Обработчик карточки набора записей
+        /// </summary>
+        private readonly RecordDialogController _controller;
+
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraLayout.LayoutControl layoutControl;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRoot;
+        private DevExpress.XtraEditors.SpinEdit spinTimeBefore;
+        private DevExpress.XtraEditors.ImageComboBoxEdit comboRecEvent;
+        private DevExpress.XtraEditors.DateEdit dateRecEndDate;
+        private DevExpress.XtraEditors.DateEdit dateTermTo;
+        private DevExpress.XtraEditors.TextEdit textTitle;
+        private DevExpress.XtraEditors.ImageComboBoxEdit comboKind;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup groupMain;
+        private DevExpress.XtraLayout.LayoutControlItem itemTimeBefore;
+        private DevExpress.XtraLayout.LayoutControlItem itemRecEvent;
+        private DevExpress.XtraLayout.LayoutControlItem itemRecEndDate;
+        private DevExpress.XtraLayout.LayoutControlItem itemTermTo;
+        private DevExpress.XtraLayout.LayoutControlItem itemTitle;
+        private DevExpress.XtraLayout.LayoutControlItem itemKind;
+        private DevExpress.XtraLayout.LayoutControlGroup groupDescription;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
+        private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider validationProvider;
+        private DevExpress.XtraEditors.CheckEdit checkDone;
+        private DevExpress.XtraLayout.LayoutControlItem itemDone;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace1;
+        private DevExpress.XtraEditors.MemoEdit memoDescription;
+        private DevExpress.XtraLayout.LayoutControlItem itemDescription;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace2;
+        private DevExpress.XtraEditors.CheckEdit checkHasReminder;
+        private DevExpress.XtraLayout.LayoutControlItem itemHasReminder;
+        private DevExpress.XtraEditors.CheckEdit checkHasTerm;
+        private DevExpress.XtraLayout.LayoutControlItem itemHasTerm;
+        private DevExpress.XtraEditors.LookUpEdit lookupSound;
+        private DevExpress.XtraLayout.LayoutControlItem itemSound;
+        private DevExpress.XtraLayout.LayoutControlGroup groupReminder;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace3;
+        private DevExpress.XtraEditors.ImageComboBoxEdit comboState;
+        private DevExpress.XtraLayout.LayoutControlItem itemState;
+        private DevExpress.XtraScheduler.UI.AppointmentLabelEdit appointmentLabel;
+        private DevExpress.XtraLayout.LayoutControlItem itemLabel;
+        private DevExpress.XtraScheduler.UI.AppointmentStatusEdit appointmentStatus;
+        private DevExpress.XtraLayout.LayoutControlItem itemStatus;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace4;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace5;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpace6;
+        private DevExpress.XtraEditors.CheckEdit checkAllDay;
+        private DevExpress.XtraLayout.LayoutControlItem itemAllDay;
+        private DevExpress.XtraEditors.ButtonEdit buttonMoveCount;
+        private DevExpress.XtraLayout.LayoutControlItem itemMoveCount;
+
+        #region Конструкторы
+
+        public ZadanieDlg(object sender, DADataTable dtTable)
+        {
+            InitializeComponent();
+            this._controller = new RecordDialogController(this);
+            // The controller must be bound to the table before init subscribes to its events,
+            // because Opening and DataLoaded are raised by this controller instance.
+            this._controller.InitFrom(sender, ExecTarget.DTTable, dtTable);
+            this.init();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Инициализация обработчиков
+        /// </summary>
+        private void init()
+        {
+            // Opening and DataLoaded are handled separately: validation rules are installed in
+            // Opening, and field visibility follows the loaded record in DataLoaded.
+            this._controller.Opening += _controller_Opening;
+            this._controller.DataLoaded += _controller_DataLoaded;
+        }
+
+        /// <summary>
+        /// Освобождение ресурсов
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // components is created by the designer and holds non-visual parts such as the error
+            // and validation providers; it may be null when the designer added none.
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Проверка введенных данных
+        
+        /// <summary>
+        /// Определяет правила проверки полей в диалоге
+        /// </summary>
+        public void InitValidationRules()
+        {
+            // Наименование
+            var validationTitle = new ConditionValidationRule();
+            // Critical rules are the error level that blocks the card; every rule in this method
+            // uses it, so all listed fields are treated as mandatory.
+            validationTitle.ErrorType = ErrorType.Critical;
+            validationTitle.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.textTitle, validationTitle);
+            // Признак ВКЛ/ВЫКЛ срок
+            var valideteHasTerm = new ConditionValidationRule();
+            valideteHasTerm.ErrorType = ErrorType.Critical;
+            valideteHasTerm.ConditionOperator = ConditionOperator.Equals;
+            // With Equals and Value1 = true, the term flag passes only when it is checked; an
+            // unchecked flag is reported as an error, just like a blank field.
+            valideteHasTerm.Value1 = true;
+            this.validationProvider.SetValidationRule(this.checkHasTerm, valideteHasTerm);
+            // Срок до
+            var validateSf = new ConditionValidationRule();
+            validateSf.ErrorType = ErrorType.Critical;
+            validateSf.ConditionOperator = ConditionOperator.IsNotBlank;
+            // The deadline date is required regardless of the term flag, even though DataLoaded
+            // may hide this editor.
+            this.validationProvider.SetValidationRule(this.dateTermTo, validateSf);
+            // Признак ВКЛ/ВЫКЛ Напоминание
+            var valideteHasReminder = new ConditionValidationRule();
+            valideteHasReminder.ErrorType = ErrorType.Critical;
+            valideteHasReminder.ConditionOperator = ConditionOperator.Equals;
+            // Same rule as for the term flag: the reminder flag is valid only while checked.
+            valideteHasReminder.Value1 = true;
+            this.validationProvider.SetValidationRule(this.checkHasReminder, valideteHasReminder);
+            // Сигнал
+            var validateSnd = new ConditionValidationRule();
+            validateSnd.ErrorType = ErrorType.Critical;
+            validateSnd.ConditionOperator = ConditionOperator.IsNotBlank;
+            // The sound and the lead time are required even when the reminder flag is off and
+            // their editors are hidden.
+            this.validationProvider.SetValidationRule(this.lookupSound, validateSnd);
+            // Nпереносов
+            var validateN_NUM = new ConditionValidationRule();
+            validateN_NUM.ErrorType = ErrorType.Critical;
+            validateN_NUM.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.buttonMoveCount, validateN_NUM);
+            // TimeBefore
+            var validateTIME_BEFORE = new ConditionValidationRule();
+            validateTIME_BEFORE.ErrorType = ErrorType.Critical;
+            validateTIME_BEFORE.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.spinTimeBefore, validateTIME_BEFORE);
+            // Повторятся
+            var validateREC_EVENT = new ConditionValidationRule();
+            validateREC_EVENT.ErrorType = ErrorType.Critical;
+            validateREC_EVENT.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.comboRecEvent, validateREC_EVENT);
+            // Дата окончания
+            var validateSRC_END_DATE = new ConditionValidationRule();
+            validateSRC_END_DATE.ErrorType = ErrorType.Critical;
+            validateSRC_END_DATE.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.dateRecEndDate, validateSRC_END_DATE);
+            // Описание
+            var validateDESCRIPTION = new ConditionValidationRule();
+            validateDESCRIPTION.ErrorType = ErrorType.Critical;
+            validateDESCRIPTION.ConditionOperator = ConditionOperator.IsNotBlank;
+            this.validationProvider.SetValidationRule(this.memoDescription, validateDESCRIPTION);
+        }
+
+        #endregion
+
+        #region Обработчики событий
+
+        /// <summary>
+        /// Обработка события открытия карточки
+        /// </summary>
+        private void _controller_Opening(object sender, CancelEventArgs e)
+        {
+            // Rules are created on every Opening, and SetValidationRule replaces any earlier rule
+            // for the same editor, so repeated opening does not stack rules.
+            InitValidationRules();
+            // Validating right after the rules are set marks every empty required field at once,
+            // so the user sees what to fill before the first save attempt.
+            this.validationProvider.Validate();
+        }
+
+        /// <summary>
+        /// Событие при загрузке записи
+        /// </summary>
+        private void _controller_DataLoaded(object sender, System.EventArgs e)
+        {
+            // Отображение 
+            if (this.checkHasTerm.Checked)
+            {
+                // Visibility is set only from the loaded record; the CheckedChanged handlers for
+                // the flags do nothing, so toggling a flag does not show or hide the fields
+                // afterwards.
+                this.dateTermTo.Visible = true;
+            }
+            else
+            {
+                this.dateTermTo.Visible = false;
+            }
+            // Отображение 
+            if (this.checkHasReminder.Checked)
+            {
+                // Sound and lead time belong to the reminder and are shown or hidden together.
+                this.lookupSound.Visible = true;
+                this.spinTimeBefore.Visible = true;
+            }
+            else
+            {
+                this.lookupSound.Visible = false;
+                this.spinTimeBefore.Visible = false;
+            }
+        }
+
+        #endregion
+
+        #region Обработчики событий карточки
+
+        private void checkHasTerm_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void checkHasReminder_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Makes a date editor required or optional at run time, using the same Critical IsNotBlank
+        /// rule as InitValidationRules.
+        /// </summary>
+        private void SetDateRequired(DevExpress.XtraEditors.DateEdit edit, bool required)
+        {
+            if (required)
+            {
+                var rule = new ConditionValidationRule();
+                rule.ErrorType = ErrorType.Critical;
+                rule.ConditionOperator = ConditionOperator.IsNotBlank;
+                this.validationProvider.SetValidationRule(edit, rule);
+            }
+            else
+            {
+                // Passing null removes the rule, but an error icon that is already displayed stays
+                // on the editor, so it is cleared explicitly; otherwise an optional field would
+                // keep showing a stale error.
+                this.validationProvider.SetValidationRule(edit, null);
+                this.validationProvider.RemoveControlError(edit);
+            }
+        }
+
+        private void comboRecEvent_EditValueChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void dateTermTo_EditValueChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void checkAllDay_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void ZadanieDlg_Shown(object sender, System.EventArgs e)
+        {
+        }
+
+        private void lookupSound_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+        }
+
+        private void buttonMoveCount_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+
+        }
+
+        private void SetMoveCount(object sender, string value)
+        {
+            // A null value means nothing was chosen, and the current move count is left unchanged;
+            // an empty string is still written.
+            if (value != null)
+            {
+                this.buttonMoveCount.EditValue = value;
+            }
+        }
+
+        private void comboRecEvent_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,291 @@
+using System;
+using System.Data;
+using BranoMex.DataAbstract.Server;
+
+namespace TelriVik.Tools.Data
+{
+    public static class FKService
+    {
+        /// <summary>
+        /// Returns 0 for any year, month range, type, code and account, including an empty or null
+        /// account string.
+        /// </summary>
+        public static double FKObrotySalda(object firma, int aRok, int aMc1, int aMc2, int aZbiory, int aTyp, int aKod, string aKonto)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Same as FKObrotySalda for a single month: the result is 0 whatever the arguments.
+        /// </summary>
+        public static double FKSalda(object firma, int aRok, int aMc, int aTyp, int aKod, string aKonto)
+        {
+            return 0;
+        }
+    }
+
+    public class GMService
+    {
+        /// <summary>
+        /// Returns null, so callers must check before binding or reading rows.
+        /// </summary>
+        public static DataTable KartotekaMaterialowa(object idMater, object idMaterSz, object numer, int rok)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Both out ids come back as 0 and numer is left as passed in, while the result is still
+        /// true. A true result therefore does not mean a usable id was issued.
+        /// </summary>
+        public static bool NowaKartotekaSzczegolowaPZ(int mag, int id_gm_mater, ref string numer, decimal cena, decimal cenaZb, int user,
+            out int id_gm_mater_sz, out int id_gm_mater_sz_a)
+        {
+            id_gm_mater_sz = 0;
+            id_gm_mater_sz_a = 0;
+            return true;
+        }
+
+        /// <summary>
+        /// Reports success for any table, including null or empty, whatever the two creation flags
+        /// say.
+        /// </summary>
+        public static bool SaveImportedMater(DataTable table, bool createDetails, bool createDocument, int user)
+        {
+            return true;
+        }
+    }
+
+    public static class Evlavex
+    {
+        public static DataTable CreateEvlavexConfigTable()
+        {
+            return null;
+        }
+
+        public static DataTable CreateEvlavexClientTable()
+        {
+            return null;
+        }
+    }
+    
+    public class TelriVikService
+    {
+        /// <summary>
+        /// Returns 0 for every table name. Two new rows given this id would share the same key.
+        /// </summary>
+        public static int GetNewId(string tableName)
+        {
+            return 0;
+        }
+    }
+
+    public static class CRM
+    {
+        /// <summary>
+        /// Returns null whatever filter is passed, empty or not.
+        /// </summary>
+        public static DataTable GetTable__CRM_kontrahenci(string userFilter)
+        {
+            return null;
+        }
+
+        private static void AddTableRequestInfoFilterExpression(TableRequestInfoV5 t, object id, string value) { }
+
+        private static void Desquote(DataTable dt) { }
+
+        public static DataSet StatystykaWiadomosci(int idKontrahenta)
+        {
+            return null;
+        }
+
+        public static DataTable CreateCRMConfig()
+        {
+            return null;
+        }
+
+        public static DataTable CreateAttachments()
+        {
+            return null;
+        }
+    }
+
+    public static class wwwTelriVik
+    {
+        private static string ImageFolder() { return null; }
+
+        public static DataTable GetBlogNews(object id, object year, object month, object day, object tag)
+        {
+            return null;
+        }
+
+        public static void GetAllNews(DataSet ds, object id_blog, object year, object month)
+        {
+        }
+
+        public static DataTable Get5News()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true without checking the blog id or the comment text, so true does not confirm
+        /// a stored comment.
+        /// </summary>
+        public static bool AddComment(object idBlog, string temat, string name, string comment)
+        {
+            return true;
+        }
+
+        public static string ByteArrayToString(Byte[] input)
+        {
+            return null;
+        }
+
+        public static string ImageToString(object input)
+        {
+            return null;
+        }
+
+        private static string GetBodyPath() { return null; }
+
+        /// <summary>
+        /// Always 0, whatever key is passed.
+        /// </summary>
+        public static int AcceptBlogComment(object key)
+        {
+            return 0;
+        }
+    }
+
+    public static class GM
+    {
+        public static DataTable GetTable_RejestrySprzedazy(DateTime data1, DateTime data2, int user, string userFilter)
+        {
+            return null;
+        }
+    }
+    
+    public static class KP
+    {
+        public static DataTable WykazPracownicyUmowy(int aRok, int dni)
+        {
+            return null;
+        }
+    }
+
+    public static class TelrivikX
+    {
+        public static DataTable GetTable_grupy_uprawnienia()
+        {
+            return null;
+        }
+
+        public static DataTable GetTable_uprawnienia_tabele(string tabela, int idRekordu)
+        {
+            return null;
+        }
+
+        public static DataTable GetTable_rachunki_bankowe()
+        {
+            return null;
+        }
+
+        public static object SzukajOtwartyRaportKasowy()
+        {
+            return null;
+        }
+    }
+
+    public static class XService
+    {
+        public static void SaveBankHistory(DataTable table, int id_raportykb_nazwy)
+        {
+        }
+
+        public static object SzukajNaglowekKomunikatu(int typ, string tabela, int idRekordu, int user)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns DateTime.MinValue rather than the server's clock. Date arithmetic that subtracts
+        /// from it can fall below the minimum and throw.
+        /// </summary>
+        public static DateTime ServerTime()
+        {
+            return DateTime.MinValue;
+        }
+
+        /// <summary>
+        /// Same as TelriVikService.GetNewId: 0 for any table name.
+        /// </summary>
+        public static int GetNewId(string tableName)
+        {
+            return 0;
+        }
+
+        public static object Ewyciag2RaportBankowy(object id_ewyciagi, object id_raportykb, string tresc, object id_rozrachunki)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true for any table and report id, including null.
+        /// </summary>
+        public static bool Wyciagi2Rozrachunki(DataTable dt, object id_raportykb)
+        {
+            return true;
+        }
+
+        public static object TEST1()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reports success for any year, with or without the equipment flag.
+        /// </summary>
+        public static bool NowyRok(int rok, bool wyposazenie)
+        {
+            return true;
+        }
+
+        public static string GetPdfReport(string name)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns true whatever the id and mode.
+        /// </summary>
+        public static bool WycofajRozliczeniaRozrachunku(int id, int tryb)
+        {
+            return true;
+        }
+    }
+
+    public static class FK
+    {
+        public static string GetNazwaZadania(int rok, string klucz)
+        {
+            return null;
+        }
+    }
+}
+
+namespace TelriVik.Tools.DX
+{
+    public class GridLayoutSerializer : DevExpress.Utils.Serializing.XmlXtraSerializer
+    {
+        public static void SaveLayout(DevExpress.XtraGrid.Views.Base.ColumnView view, System.IO.Stream stream)
+        {
+        }
+        
+        /// <summary>
+        /// Returns null, so a caller that uses it to pick filter properties gets no collection to
+        /// iterate.
+        /// </summary>
+        protected DevExpress.Utils.Serializing.Helpers.XtraPropertyInfoCollection GetFilterProps(DevExpress.XtraGrid.Views.Base.ColumnView view) { return null; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using BranoMex.DataAbstract.Server;
+
+namespace TelriVik.Tools
+{
+  #region IGMRaporty
+  public interface IGMRaporty
+  {
+
+  }
+  #endregion
+
+  #region GMRaporty_Proxy
+  public class GMRaporty_Proxy : DataAbstractService_Proxy, IGMRaporty
+  {
+    [CLSCompliant(false)]
+    protected override String __GetInterfaceName()
+    {
+      return "IGMRaporty";
+    }
+  }
+  #endregion GMRaporty_Proxy
+}

@@ -1,0 +1,15 @@
+using BranoMex.SDK.Types;
+
+namespace TelriVik.Tools.Internal
+{
+	/// <summary>
+	/// Holds no state or members apart from the empty constructor.
+	/// </summary>
+	internal class LicenseHelper
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public LicenseHelper()
+		{
+		}
+	}
+}

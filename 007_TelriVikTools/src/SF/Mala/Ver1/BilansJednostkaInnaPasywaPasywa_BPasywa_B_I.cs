@@ -1,0 +1,102 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace TelriVik.Tools.SF.Mala.Ver1 {
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
+    "stkaInnaStruktury")]
+public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_I : TKwotyPozycji {
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+    
+    private TPozycjaSprawozdania pasywa_B_I_1Field;
+    
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+    
+    private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_2 pasywa_B_I_2Field;
+    
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+    
+    private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_3 pasywa_B_I_3Field;
+    
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+        get {
+            return this.pozycjaUszczegolawiajaca_1Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_1Field = value;
+        }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdania Pasywa_B_I_1 {
+        get {
+            return this.pasywa_B_I_1Field;
+        }
+        set {
+            this.pasywa_B_I_1Field = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+        get {
+            return this.pozycjaUszczegolawiajaca_2Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_2Field = value;
+        }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_2 Pasywa_B_I_2 {
+        get {
+            return this.pasywa_B_I_2Field;
+        }
+        set {
+            this.pasywa_B_I_2Field = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+        get {
+            return this.pozycjaUszczegolawiajaca_3Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_3Field = value;
+        }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_3 Pasywa_B_I_3 {
+        get {
+            return this.pasywa_B_I_3Field;
+        }
+        set {
+            this.pasywa_B_I_3Field = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+        get {
+            return this.pozycjaUszczegolawiajaca_4Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_4Field = value;
+        }
+    }
+}
+}

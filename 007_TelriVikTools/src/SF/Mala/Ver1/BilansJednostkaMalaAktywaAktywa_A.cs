@@ -1,0 +1,163 @@
+namespace TelriVik.Tools.SF.Mala.Ver1
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/0" +
+        "9/JednostkaMalaStruktury")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class BilansJednostkaMalaAktywaAktywa_A : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_A_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaAktywaAktywa_AAktywa_A_II aktywa_A_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private TPozycjaSprawozdania aktywa_A_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        private BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV aktywa_A_IVField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+        private TPozycjaSprawozdania aktywa_A_VField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_I
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public BilansJednostkaMalaAktywaAktywa_AAktywa_A_II Aktywa_A_II
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_III
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV Aktywa_A_IV
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_V
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,135 @@
+namespace TelriVik.Tools.SF.Mala.Ver1
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/0" +
+        "9/JednostkaMalaStruktury")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class BilansJednostkaMalaAktywaAktywa_B : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_B_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_II aktywa_B_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_III aktywa_B_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        private TPozycjaSprawozdania aktywa_B_IVField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_II Aktywa_B_II
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_III Aktywa_B_III
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_IV
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,539 @@
+namespace TelriVik.Tools.SF.Mala.Ver1 {
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_C : TKwotyPozycji {
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private TPozycjaSprawozdania aktywa_B_III_1_C_1Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            private TPozycjaSprawozdania aktywa_B_III_1_C_2Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+            
+            private TPozycjaSprawozdania aktywa_B_III_1_C_3Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Aktywa_B_III_1_C_1 {
+                get {
+                    return this.aktywa_B_III_1_C_1Field;
+                }
+                set {
+                    this.aktywa_B_III_1_C_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Aktywa_B_III_1_C_2 {
+                get {
+                    return this.aktywa_B_III_1_C_2Field;
+                }
+                set {
+                    this.aktywa_B_III_1_C_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_3Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_3Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Aktywa_B_III_1_C_3 {
+                get {
+                    return this.aktywa_B_III_1_C_3Field;
+                }
+                set {
+                    this.aktywa_B_III_1_C_3Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_4Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_4Field = value;
+                }
+            }
+        }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywa : TKwotyPozycji {
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private BilansJednostkaInnaPasywaPasywa_A pasywa_AField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            private BilansJednostkaInnaPasywaPasywa_B pasywa_BField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public BilansJednostkaInnaPasywaPasywa_A Pasywa_A {
+                get {
+                    return this.pasywa_AField;
+                }
+                set {
+                    this.pasywa_AField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public BilansJednostkaInnaPasywaPasywa_B Pasywa_B {
+                get {
+                    return this.pasywa_BField;
+                }
+                set {
+                    this.pasywa_BField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_3Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_3Field = value;
+                }
+            }
+        }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_A : TKwotyPozycji {
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private TPozycjaSprawozdania pasywa_A_IField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            private BilansJednostkaInnaPasywaPasywa_APasywa_A_II pasywa_A_IIField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+            
+            private BilansJednostkaInnaPasywaPasywa_APasywa_A_III pasywa_A_IIIField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+            
+            private BilansJednostkaInnaPasywaPasywa_APasywa_A_IV pasywa_A_IVField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+            
+            private TPozycjaSprawozdania pasywa_A_VField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+            
+            private TPozycjaSprawozdania pasywa_A_VIField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_7Field;
+            
+            private TPozycjaSprawozdania pasywa_A_VIIField;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_8Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_I {
+                get {
+                    return this.pasywa_A_IField;
+                }
+                set {
+                    this.pasywa_A_IField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public BilansJednostkaInnaPasywaPasywa_APasywa_A_II Pasywa_A_II {
+                get {
+                    return this.pasywa_A_IIField;
+                }
+                set {
+                    this.pasywa_A_IIField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_3Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_3Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public BilansJednostkaInnaPasywaPasywa_APasywa_A_III Pasywa_A_III {
+                get {
+                    return this.pasywa_A_IIIField;
+                }
+                set {
+                    this.pasywa_A_IIIField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_4Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_4Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public BilansJednostkaInnaPasywaPasywa_APasywa_A_IV Pasywa_A_IV {
+                get {
+                    return this.pasywa_A_IVField;
+                }
+                set {
+                    this.pasywa_A_IVField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_5Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_5Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_V {
+                get {
+                    return this.pasywa_A_VField;
+                }
+                set {
+                    this.pasywa_A_VField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_6Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_6Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_VI {
+                get {
+                    return this.pasywa_A_VIField;
+                }
+                set {
+                    this.pasywa_A_VIField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_7 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_7Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_7Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_VII {
+                get {
+                    return this.pasywa_A_VIIField;
+                }
+                set {
+                    this.pasywa_A_VIIField = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_8 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_8Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_8Field = value;
+                }
+            }
+        }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_APasywa_A_II : TKwotyPozycji {
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private TPozycjaSprawozdania pasywa_A_II_1Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_II_1 {
+                get {
+                    return this.pasywa_A_II_1Field;
+                }
+                set {
+                    this.pasywa_A_II_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+        }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_APasywa_A_III : TKwotyPozycji {
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private TPozycjaSprawozdania pasywa_A_III_1Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_III_1 {
+                get {
+                    return this.pasywa_A_III_1Field;
+                }
+                set {
+                    this.pasywa_A_III_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+        }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/" +
+        "JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaPasywaPasywa_APasywa_A_IV : TKwotyPozycji {
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+            
+            private TPozycjaSprawozdania pasywa_A_IV_1Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+            
+            private TPozycjaSprawozdania pasywa_A_IV_2Field;
+            
+            private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_1Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_IV_1 {
+                get {
+                    return this.pasywa_A_IV_1Field;
+                }
+                set {
+                    this.pasywa_A_IV_1Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_2Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            public TPozycjaSprawozdania Pasywa_A_IV_2 {
+                get {
+                    return this.pasywa_A_IV_2Field;
+                }
+                set {
+                    this.pasywa_A_IV_2Field = value;
+                }
+            }
+            
+            /// <remarks/>
+            [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+            public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+                get {
+                    return this.pozycjaUszczegolawiajaca_3Field;
+                }
+                set {
+                    this.pozycjaUszczegolawiajaca_3Field = value;
+                }
+            }
+        }
+}

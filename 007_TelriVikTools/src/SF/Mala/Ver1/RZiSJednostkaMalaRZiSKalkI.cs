@@ -1,0 +1,121 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace TelriVik.Tools.SF.Mala.Ver1
+{
+#pragma warning disable 1591
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/J" +
+        "ednostkaMalaStruktury")]
+    public class RZiSJednostkaMalaRZiSKalkI : TKwotyPozycji
+    {
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private RZiSJednostkaMalaRZiSKalkII_I i_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private RZiSJednostkaMalaRZiSKalkII_II i_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private TPozycjaSprawozdania i_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        public RZiSJednostkaMalaRZiSKalkII_I I_I
+        {
+            get
+            {
+                return this.i_IField;
+            }
+            set
+            {
+                this.i_IField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        public RZiSJednostkaMalaRZiSKalkII_II I_II
+        {
+            get
+            {
+                return this.i_IIField;
+            }
+            set
+            {
+                this.i_IIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania I_III
+        {
+            get
+            {
+                return this.i_IIIField;
+            }
+            set
+            {
+                this.i_IIIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+    }
+#pragma warning restore 1591
+}

@@ -1,0 +1,134 @@
+namespace TelriVik.Tools.SF.Mala.Ver1_2
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaI" +
+        "nnaStruktury")]
+    public class BilansJednostkaInnaAktywaAktywa_AAktywa_A_IV : TKwotyPozycji
+    {
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania aktywa_A_IV_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania aktywa_A_IV_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        
+        private BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3 aktywa_A_IV_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania aktywa_A_IV_4Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return default(TKwotyPozycjiSprawozdania[]);
+            }
+            set
+            {
+            }
+        }
+        
+        public TPozycjaSprawozdania Aktywa_A_IV_1
+        {
+            get
+            {
+                return default(TPozycjaSprawozdania);
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return default(TKwotyPozycjiSprawozdania[]);
+            }
+            set
+            {
+            }
+        }
+        
+        public TPozycjaSprawozdania Aktywa_A_IV_2
+        {
+            get
+            {
+                return default(TPozycjaSprawozdania);
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return default(TKwotyPozycjiSprawozdania[]);
+            }
+            set
+            {
+            }
+        }
+        
+        public BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3 Aktywa_A_IV_3
+        {
+            get
+            {
+                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3);
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return default(TKwotyPozycjiSprawozdania[]);
+            }
+            set
+            {
+            }
+        }
+        
+        public TPozycjaSprawozdania Aktywa_A_IV_4
+        {
+            get
+            {
+                return default(TPozycjaSprawozdania);
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return default(TKwotyPozycjiSprawozdania[]);
+            }
+            set
+            {
+            }
+        }
+    }
+}

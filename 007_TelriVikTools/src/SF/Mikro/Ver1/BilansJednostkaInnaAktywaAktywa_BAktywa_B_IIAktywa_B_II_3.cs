@@ -1,0 +1,158 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace TelriVik.Tools.SF.Mikro.Ver1
+{
+	// Ten kod źródłowy został automatycznie wygenerowany przez xsd, Wersja=4.6.1055.0.
+
+	[GeneratedCode("xsd", "4.6.1055.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+	public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3 : TKwotyPozycji
+	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+		private BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A aktywa_B_II_3_AField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+		private TPozycjaSprawozdania aktywa_B_II_3_BField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+		private TPozycjaSprawozdania aktywa_B_II_3_CField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+		private TPozycjaSprawozdania aktywa_B_II_3_DField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+		[XmlElement("PozycjaUszczegolawiajaca_1")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A Aktywa_B_II_3_A
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_2")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public TPozycjaSprawozdania Aktywa_B_II_3_B
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_3")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public TPozycjaSprawozdania Aktywa_B_II_3_C
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_4")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public TPozycjaSprawozdania Aktywa_B_II_3_D
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_5")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace TelriVik.Tools.SF.Mikro.Ver1
+{
+	// Ten kod źródłowy został automatycznie wygenerowany przez xsd, Wersja=4.6.1055.0.
+
+	[GeneratedCode("xsd", "4.6.1055.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+	public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIAktywa_B_II_3Aktywa_B_II_3_A : TKwotyPozycji
+	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+		private TPozycjaSprawozdania aktywa_B_II_3_A_1Field;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+		private TPozycjaSprawozdania aktywa_B_II_3_A_2Field;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+		[XmlElement("PozycjaUszczegolawiajaca_1")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public TPozycjaSprawozdania Aktywa_B_II_3_A_1
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_2")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public TPozycjaSprawozdania Aktywa_B_II_3_A_2
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_3")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace TelriVik.Tools.SF.Mikro.Ver1
+{
+	// Ten kod źródłowy został automatycznie wygenerowany przez xsd, Wersja=4.6.1055.0.
+
+	[GeneratedCode("xsd", "4.6.1055.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+	public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1 : TKwotyPozycji
+	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+		private BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_A aktywa_B_III_1_AField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+		private BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_B aktywa_B_III_1_BField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+		private BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_C aktywa_B_III_1_CField;
+
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+		[XmlElement("PozycjaUszczegolawiajaca_1")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_A Aktywa_B_III_1_A
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_2")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_B Aktywa_B_III_1_B
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_3")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public BilansJednostkaInnaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_1Aktywa_B_III_1_C Aktywa_B_III_1_C
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlElement("PozycjaUszczegolawiajaca_4")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+                return null;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,141 @@
+namespace TelriVik.Tools.SF.Mikro.Ver1 {
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaM" +
+        "alaStruktury")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class BilansJednostkaMalaPasywaPasywa_B : TKwotyPozycji
+    {
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        private BilansJednostkaMalaPasywaPasywa_BPasywa_B_I pasywa_B_IField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        private BilansJednostkaMalaPasywaPasywa_BPasywa_B_II pasywa_B_IIField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        private BilansJednostkaMalaPasywaPasywa_BPasywa_B_III pasywa_B_IIIField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+        private TPozycjaSprawozdania pasywa_B_IVField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+
+        public BilansJednostkaMalaPasywaPasywa_BPasywa_B_I Pasywa_B_I
+        {
+            get
+            {
+                return this.pasywa_B_IField;
+            }
+            set
+            {
+                this.pasywa_B_IField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+
+        public BilansJednostkaMalaPasywaPasywa_BPasywa_B_II Pasywa_B_II
+        {
+            get
+            {
+                return this.pasywa_B_IIField;
+            }
+            set
+            {
+                this.pasywa_B_IIField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+
+        public BilansJednostkaMalaPasywaPasywa_BPasywa_B_III Pasywa_B_III
+        {
+            get
+            {
+                return this.pasywa_B_IIIField;
+            }
+            set
+            {
+                this.pasywa_B_IIIField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+
+        public TPozycjaSprawozdania Pasywa_B_IV
+        {
+            get
+            {
+                return this.pasywa_B_IVField;
+            }
+            set
+            {
+                this.pasywa_B_IVField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+}

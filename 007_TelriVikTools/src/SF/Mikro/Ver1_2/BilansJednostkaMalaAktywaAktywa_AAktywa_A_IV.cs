@@ -1,0 +1,86 @@
+namespace TelriVik.Tools.SF.Mikro.Ver1_2
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
+        "nostkaMalaStruktury")]
+    public class BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV : AmountItemBase
+    {
+        private TKwotyPozycjiSprawozdania[] privateAktywa_A_IV_1;
+
+        private TPozycjaSprawozdania privateAktywa_A_IV_2;
+
+        private TKwotyPozycjiSprawozdania[] privateAktywa_A_IV_3;
+
+        private TPozycjaSprawozdania privateAktywa_A_IV_4;
+
+        private TKwotyPozycjiSprawozdania[] privateAktywa_A_IV_5;
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.privateAktywa_A_IV_1;
+            }
+            set
+            {
+                this.privateAktywa_A_IV_1 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_IV_1
+        {
+            get
+            {
+                return this.privateAktywa_A_IV_2;
+            }
+            set
+            {
+                this.privateAktywa_A_IV_2 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.privateAktywa_A_IV_3;
+            }
+            set
+            {
+                this.privateAktywa_A_IV_3 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_IV_2
+        {
+            get
+            {
+                return this.privateAktywa_A_IV_4;
+            }
+            set
+            {
+                this.privateAktywa_A_IV_4 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.privateAktywa_A_IV_5;
+            }
+            set
+            {
+                this.privateAktywa_A_IV_5 = value;
+            }
+        }
+    }
+}

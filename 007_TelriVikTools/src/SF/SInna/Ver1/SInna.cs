@@ -1,0 +1,495 @@
+namespace TelriVik.Tools.SF.SInna.Ver1{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07" +
+        "/09/SkonsolidowanaJednostkaInnaStruktury")]
+    public class SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrCC_I : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] cC_I_1Field;
+        
+        private TPozycjaSprawozdania c_I_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_I_2Field;
+        
+        private TPozycjaSprawozdania c_I_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_I_3Field;
+        
+        private TPozycjaSprawozdania c_I_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_I_4Field;
+        
+        private TPozycjaSprawozdania c_I_4Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_I_5Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.cC_I_1Field;
+            }
+            set {
+                this.cC_I_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_I_1 {
+            get {
+                return this.c_I_1Field;
+            }
+            set {
+                this.c_I_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.cC_I_2Field;
+            }
+            set {
+                this.cC_I_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_I_2 {
+            get {
+                return this.c_I_2Field;
+            }
+            set {
+                this.c_I_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.cC_I_3Field;
+            }
+            set {
+                this.cC_I_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_I_3 {
+            get {
+                return this.c_I_3Field;
+            }
+            set {
+                this.c_I_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.cC_I_4Field;
+            }
+            set {
+                this.cC_I_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_I_4 {
+            get {
+                return this.c_I_4Field;
+            }
+            set {
+                this.c_I_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.cC_I_5Field;
+            }
+            set {
+                this.cC_I_5Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07" +
+        "/09/SkonsolidowanaJednostkaInnaStruktury")]
+    public class SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrCC_II : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_1Field;
+        
+        private TPozycjaSprawozdania c_II_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_2Field;
+        
+        private TPozycjaSprawozdania c_II_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_3Field;
+        
+        private TPozycjaSprawozdania c_II_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_4Field;
+        
+        private TPozycjaSprawozdania c_II_4Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_5Field;
+        
+        private TPozycjaSprawozdania c_II_5Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_6Field;
+        
+        private TPozycjaSprawozdania c_II_6Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_7Field;
+        
+        private TPozycjaSprawozdania c_II_7Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_8Field;
+        
+        private TPozycjaSprawozdania c_II_8Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_9Field;
+        
+        private TPozycjaSprawozdania c_II_9Field;
+        
+        private TKwotyPozycjiSprawozdania[] cC_II_10Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.cC_II_1Field;
+            }
+            set {
+                this.cC_II_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_1 {
+            get {
+                return this.c_II_1Field;
+            }
+            set {
+                this.c_II_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.cC_II_2Field;
+            }
+            set {
+                this.cC_II_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_2 {
+            get {
+                return this.c_II_2Field;
+            }
+            set {
+                this.c_II_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.cC_II_3Field;
+            }
+            set {
+                this.cC_II_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_3 {
+            get {
+                return this.c_II_3Field;
+            }
+            set {
+                this.c_II_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.cC_II_4Field;
+            }
+            set {
+                this.cC_II_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_4 {
+            get {
+                return this.c_II_4Field;
+            }
+            set {
+                this.c_II_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.cC_II_5Field;
+            }
+            set {
+                this.cC_II_5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_5 {
+            get {
+                return this.c_II_5Field;
+            }
+            set {
+                this.c_II_5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
+            get {
+                return this.cC_II_6Field;
+            }
+            set {
+                this.cC_II_6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_6 {
+            get {
+                return this.c_II_6Field;
+            }
+            set {
+                this.c_II_6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_7 {
+            get {
+                return this.cC_II_7Field;
+            }
+            set {
+                this.cC_II_7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_7 {
+            get {
+                return this.c_II_7Field;
+            }
+            set {
+                this.c_II_7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_8 {
+            get {
+                return this.cC_II_8Field;
+            }
+            set {
+                this.cC_II_8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_8 {
+            get {
+                return this.c_II_8Field;
+            }
+            set {
+                this.c_II_8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_9")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_9 {
+            get {
+                return this.cC_II_9Field;
+            }
+            set {
+                this.cC_II_9Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania C_II_9 {
+            get {
+                return this.c_II_9Field;
+            }
+            set {
+                this.c_II_9Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_10")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_10 {
+            get {
+                return this.cC_II_10Field;
+            }
+            set {
+                this.cC_II_10Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07" +
+        "/09/SkonsolidowanaJednostkaInnaStruktury")]
+    public class SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrE : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] e_1Field;
+        
+        private TPozycjaSprawozdania field_e_1;
+        
+        private TKwotyPozycjiSprawozdania[] e_2Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.e_1Field;
+            }
+            set {
+                this.e_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania E_1 {
+            get {
+                return this.field_e_1;
+            }
+            set {
+                this.field_e_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.e_2Field;
+            }
+            set {
+                this.e_2Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07" +
+        "/09/SkonsolidowanaJednostkaInnaStruktury")]
+    public class SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrG : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] g_1Field;
+        
+        private TPozycjaSprawozdania field_g_1;
+        
+        private TKwotyPozycjiSprawozdania[] g_2Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.g_1Field;
+            }
+            set {
+                this.g_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania G_1 {
+            get {
+                return this.field_g_1;
+            }
+            set {
+                this.field_g_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.g_2Field;
+            }
+            set {
+                this.g_2Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07" +
+        "/09/SkonsolidowanaJednostkaInnaStruktury")]
+    public class SkonsolidowanyRZiSJednostkaInna {
+        
+        private object itemField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RZiSPor", typeof(SkonsolidowanyRZiSJednostkaInnaRZiSPor))]
+        [System.Xml.Serialization.XmlElementAttribute("RZiSKalk", typeof(SkonsolidowanyRZiSJednostkaInnaRZiSKalk))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using TelriVik.Tools.SF.Ver1;
+using System.Xml;
+namespace TelriVik.Tools.SF.Ver1
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Je" +
+        "dnostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyPosrA : TKwotyPozycji
+    {
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        private TPozycjaSprawozdania a_IField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        private RachPrzeplywowJednostkaInnaPrzeplywyPosrAA_II a_IIField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        private TPozycjaSprawozdania a_IIIField;
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania A_I
+        {
+            get
+            {
+                return this.a_IField;
+            }
+            set
+            {
+                this.a_IField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        public RachPrzeplywowJednostkaInnaPrzeplywyPosrAA_II A_II
+        {
+            get
+            {
+                return this.a_IIField;
+            }
+            set
+            {
+                this.a_IIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania A_III
+        {
+            get
+            {
+                return this.a_IIIField;
+            }
+            set
+            {
+                this.a_IIIField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace TelriVik.Tools.SF.Ver1_2
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Je" +
+		"dnostkaInnaStruktury")]
+	public class ZestZmianWKapitaleJednostkaInnaIAIA_1IA_1_1IA_1_1_B : TKwotyPozycji {
+		
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		
+		private TPozycjaSprawozdania iA_1_1_B_1Field;
+		
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+			get {
+				return this.pozycjaUszczegolawiajaca_1Field;
+			}
+			set {
+				this.pozycjaUszczegolawiajaca_1Field = value;
+			}
+		}
+		
+		/// <remarks/>
+		public TPozycjaSprawozdania IA_1_1_B_1 {
+			get {
+				return this.iA_1_1_B_1Field;
+			}
+			set {
+				this.iA_1_1_B_1Field = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+		public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+			get {
+				return this.pozycjaUszczegolawiajaca_2Field;
+			}
+			set {
+				this.pozycjaUszczegolawiajaca_2Field = value;
+			}
+		}
+	}
+}

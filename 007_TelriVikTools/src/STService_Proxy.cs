@@ -1,0 +1,23 @@
+using BranoMex.DataAbstract.Server;
+using System;
+
+namespace TelriVik.Tools
+{
+  #region ISTService
+  public interface ISTService
+  {
+
+  }
+  #endregion
+
+  #region STService_Proxy
+  public class STService_Proxy : DataAbstractService_Proxy, ISTService
+  {
+    [CLSCompliant(false)]
+    protected override String __GetInterfaceName()
+    {
+      return "ISTService";
+    }
+  }
+  #endregion
+}

@@ -1,0 +1,233 @@
+using System;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using Controllers;
+using TelriVik.JPK.Util;
+
+namespace TelriVik.JPK.FA.Ver2
+{
+	/// <summary>
+	/// Collects invoices and invoice rows in the order they are added and serializes them together
+	/// into one document.
+	/// </summary>
+	public class Xml : JpkBaseXml
+	{
+		private List<JPKFaktura> invoices = new List<JPKFaktura>();
+
+		private List<JPKFakturaWiersz> invoiceRows = new List<JPKFakturaWiersz>();
+
+		private JPKFaktura[] invoiceArray;
+		private JPKFakturaWiersz[] invoiceRowArray;
+
+		internal Xml(JpkDocument jpkController) : base(jpkController)
+		{
+		}
+
+
+		public Xml()
+		{
+		}
+
+		private JPKFaktura[] GetInvoiceArray()
+		{
+			return invoiceArray;
+		}
+
+		private void SetInvoiceArray(JPKFaktura[] value)
+		{
+			invoiceArray = value;
+		}
+
+		private JPKFakturaWiersz[] GetInvoiceRowArray()
+		{
+			return invoiceRowArray;
+		}
+
+		private void SetInvoiceRowArray(JPKFakturaWiersz[] value)
+		{
+			invoiceRowArray = value;
+		}
+
+		public void Add(JPKFaktura faktura)
+		{
+			invoices.Add(faktura);
+		}
+
+		/// <summary>
+		/// Wraps the plain invoice in the JPK type and carries P_32 across explicitly before
+		/// queueing it.
+		/// </summary>
+		public void Add(Faktura faktura)
+		{
+			JPKFaktura jPKFaktura = new UniversalJPKFaktura(faktura);
+			jPKFaktura.P_32 = faktura.P_32;
+			Add(jPKFaktura);
+		}
+
+		public void Add(JPKFakturaWiersz fakturaWiersz)
+		{
+			invoiceRows.Add(fakturaWiersz);
+		}
+
+		/// <summary>
+		/// Both lists are copied into arrays before the document is built, so serialization sees
+		/// the order in which items were added. The extra types are passed to the serializer
+		/// alongside the document.
+		/// </summary>
+		public override string GetXml()
+		{
+			JPKFaktura[] array = new JPKFaktura[invoices.Count];
+			for (int i = 0; i < invoices.Count; i++)
+			{
+				array[i] = invoices[i];
+			}
+			SetInvoiceArray(array);
+			JPKFakturaWiersz[] array2 = new JPKFakturaWiersz[invoiceRows.Count];
+			for (int j = 0; j < invoiceRows.Count; j++)
+			{
+				array2[j] = invoiceRows[j];
+			}
+			SetInvoiceRowArray(array2);
+			return Serialize(CreateDocument(), new Type[4]
+			{
+				typeof(JPKFakturaP_12),
+				typeof(JPKFakturaRodzajFaktury),
+				typeof(JPKFakturaMetodaKasowa),
+				typeof(JPKFakturaSamofakturowanie)
+			});
+		}
+
+		/// <summary>
+		/// Every header gets the same fixed values: tax code VAT, obligation "Z", schema 2-02 and
+		/// form variant 2. Only the system code comes from the caller.
+		/// </summary>
+		internal static JPKNaglowek CreateHeader(TNaglowekKodFormularza formCode)
+		{
+			JPKNaglowek jPKNaglowek = new JPKNaglowek();
+			jPKNaglowek.KodFormularza = new JPKNaglowekKodFormularza();
+			jPKNaglowek.KodFormularza.kodSystemowy = formCode;
+			jPKNaglowek.KodFormularza.kodPodatku = TNaglowekKodFormularza.VAT;
+			jPKNaglowek.KodFormularza.rodzajZobowiazania = "Z";
+			jPKNaglowek.KodFormularza.wersjaSchemy = JPKNaglowekKodFormularzaWersjaSchemy.Item2_02;
+			jPKNaglowek.WariantFormularza = 2;
+			return jPKNaglowek;
+		}
+
+		private JPKPodmiot1 CreateSubject()
+		{
+			JPKPodmiot1 jPKPodmiot = new JPKPodmiot1();
+			jPKPodmiot.Identyfikator = new JPKPodmiot1Identyfikator();
+			jPKPodmiot.AdresPodmiotu = new JPKPodmiot1AdresPodmiotuAdres();
+			return jPKPodmiot;
+		}
+
+		/// <summary>
+		/// The count is written as a decimal string because the schema type is nonNegativeInteger;
+		/// for example, 3 invoices give "3".
+		/// </summary>
+		private void BuildInvoiceControl()
+		{
+			JPKFaktura[] array = new JPKFaktura[invoices.Count];
+			for (int i = 0; i < invoices.Count; i++)
+			{
+				array[i] = invoices[i];
+			}
+			JPKFakturaCtrl jPKFakturaCtrl = new JPKFakturaCtrl();
+			jPKFakturaCtrl.WartoscFaktur = SumInvoices(array);
+			jPKFakturaCtrl.LiczbaFaktur = new StringBuilder().Append(array.Length).ToString();
+		}
+
+		/// <summary>
+		/// Same pattern as the invoice control: the row count goes in as a string and the value
+		/// total comes from SumRows.
+		/// </summary>
+		private void BuildRowControl()
+		{
+			JPKFakturaWiersz[] array = new JPKFakturaWiersz[invoiceRows.Count];
+			for (int i = 0; i < invoiceRows.Count; i++)
+			{
+				array[i] = invoiceRows[i];
+			}
+			JPKFakturaWierszCtrl jPKFakturaWierszCtrl = new JPKFakturaWierszCtrl();
+			jPKFakturaWierszCtrl.WartoscWierszyFaktur = SumRows(array);
+			jPKFakturaWierszCtrl.LiczbaWierszyFaktur = new StringBuilder().Append(array.Length).ToString();
+		}
+
+		public void ShowDialog()
+		{
+		}
+
+		/// <summary>
+		/// Adds up P_15 over all invoices. An empty array gives 0.
+		/// </summary>
+		private static decimal SumInvoices(JPKFaktura[] invoiceList)
+		{
+			decimal num = 0m;
+			JPKFaktura[] array = invoiceList;
+			foreach (JPKFaktura jPKFaktura in array)
+			{
+				num += jPKFaktura.P_15;
+			}
+			return num;
+		}
+
+		private void PrepareInvoices()
+		{
+		}
+
+		/// <summary>
+		/// For each row, adds Discount, NetValue and GrossValue to the total. For example, 0 + 100
+		/// + 123 gives 223. An empty array gives 0.
+		/// </summary>
+		private static decimal SumRows(JPKFakturaWiersz[] rows)
+		{
+			decimal num = 0m;
+			decimal num2 = 0m;
+			decimal num3 = 0m;
+			decimal result = 0m;
+			JPKFakturaWiersz[] array = rows;
+			foreach (JPKFakturaWiersz jPKFakturaWiersz in array)
+			{
+				num = jPKFakturaWiersz.Discount;
+				num2 = jPKFakturaWiersz.NetValue;
+				num3 = jPKFakturaWiersz.GrossValue;
+				result += num + num2 + num3;
+			}
+			return result;
+		}
+
+		private void PrepareRows()
+		{
+		}
+
+		/// <summary>
+		/// A value without "__" is parsed directly, ignoring case. "__" maps to np and "___" maps
+		/// to oo. Any other value is parsed as an enum name, and an unknown name throws.
+		/// </summary>
+		private static JPKFakturaWierszP_12 ParseTaxRate(string value)
+		{
+			JPKFakturaWierszP_12 taxRate;
+			if (value.ToLower().IndexOf("__") < 0)
+			{
+				taxRate = (JPKFakturaWierszP_12)Enum.Parse(typeof(JPKFakturaWierszP_12), value, ignoreCase: true);
+				return taxRate;
+			}
+			if (value.ToLower().Equals(""))
+			{
+				return JPKFakturaWierszP_12.JPKFakturaWierszP_12_zw;
+			}
+			if (value.ToLower().Equals("__"))
+			{
+				return JPKFakturaWierszP_12.JPKFakturaWierszP_12_np;
+			}
+			if (value.ToLower().Equals("___"))
+			{
+				return JPKFakturaWierszP_12.JPKFakturaWierszP_12_oo;
+			}
+			taxRate = (JPKFakturaWierszP_12)Enum.Parse(typeof(JPKFakturaWierszP_12), value, ignoreCase: true);
+			return taxRate;
+		}
+	}
+}

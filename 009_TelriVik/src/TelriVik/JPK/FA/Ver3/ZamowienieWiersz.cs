@@ -1,0 +1,63 @@
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using System.Windows.Forms;
+using TelriVik.JPK.FA.Ver3;
+using TelriVik.UI;
+using TelriVik.Utils;
+
+namespace TelriVik.JPK.FA.Ver3
+{
+	/// <summary>
+	/// An order line that maps onto the order element of the XML model.
+	/// </summary>
+	public class ZamowienieWiersz
+	{
+		private bool _przeliczony;
+
+		public string NazwaTowaruUslugi { get; set; }
+		public string JednostkaMiary { get; set; }
+		public decimal Ilosc { get; set; }
+		public decimal CenaJednostkowaNetto { get; set; }
+		public decimal WartoscNetto { get; set; }
+		public decimal KwotaVAT { get; set; }
+		public TStawkaVAT StawkaVat { get; set; }
+		#region Element mapper Method
+
+		internal JPKZamowienieZamowienieWiersz ToXmlModel()
+		{
+			return new JPKZamowienieZamowienieWiersz()
+			{
+				CenaJednostkowaNetto = this.CenaJednostkowaNetto,
+				JednostkaMiary = this.JednostkaMiary,
+				Ilosc = this.Ilosc,
+				KwotaVAT = this.KwotaVAT,
+				StawkaVat = ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(this.StawkaVat),
+				NazwaTowaruUslugi = this.NazwaTowaruUslugi,
+				WartoscNetto = this.WartoscNetto,
+			};
+		}
+
+		/// <summary>
+		/// Only the exempt and np rates keep their own codes. Every other rate, whatever its value,
+		/// is written as 23.
+		/// </summary>
+		private static JPKZamowienieZamowienieWierszP_12Z ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(TStawkaVAT p)
+		{
+			return (p == TStawkaVAT.zwolniona) ? JPKZamowienieZamowienieWierszP_12Z.zw : p == TStawkaVAT.np ? JPKZamowienieZamowienieWierszP_12Z.np : JPKZamowienieZamowienieWierszP_12Z.Item23;
+		}
+
+
+		#endregion
+		#region Calculation Methods
+
+		public void WartosciPozycji()
+		{
+
+		}
+
+		#endregion
+	}
+
+
+
+}

@@ -1,0 +1,172 @@
+using System.Data;
+using System.Data.Common;
+using FirebirdSql.Data.FirebirdClient;
+
+using TelriVik.Utils;
+
+namespace TelriVik.DB {
+    /// <summary>
+    /// Firebird client. The Default and Context server types connect over the network; Embedded
+    /// uses the embedded engine.
+    /// </summary>
+    public class FbSql : ADOClient {
+
+        public enum FirebirdServerType { Default, Embedded, Context }
+        FirebirdServerType mServerType = FirebirdServerType.Default;
+        public FirebirdServerType ServerType { get { return mServerType; } set { mServerType = value; } }
+
+
+        bool mFdbOpenError = false;
+        public bool FdbOpenError { get { return mFdbOpenError; } }
+
+        bool mNetworkRequestError = false;
+        public bool NetworkRequestError { get { return mNetworkRequestError; } }
+
+        public FbSql() : base() {
+        }
+
+        public FbSql(string server, string database, string userID, string password) : base(server, database, userID, password) {
+        }
+
+        public FbSql(string connectionString) : base(connectionString) {
+        }
+
+        public FbSql(int id) : base(id) {
+        }
+
+        private void StartTransaction() {
+            if (!string.IsNullOrWhiteSpace(connectionString) || !string.IsNullOrWhiteSpace(database) && (GetConnection() as FbConnection).State == ConnectionState.Open)
+                (GetConnection() as FbConnection).BeginTransaction();
+            else
+                Logger.Error($"Chyba otevření FDB: {database}");
+        }
+
+        /// <summary>
+        /// Context maps to the provider's Default type. It differs from Default only in what
+        /// GetConnectionStatus reports.
+        /// </summary>
+        private FbServerType GetFbServerType() {
+            return (mServerType == FirebirdServerType.Embedded ? FbServerType.Embedded : FbServerType.Default);
+        }
+
+        /// <summary>
+        /// Starts from any explicit connection string, then overrides the database and server type.
+        /// Host, port 3050 and credentials are added only for the Default provider type, because
+        /// the embedded engine needs none of them.
+        /// </summary>
+        private FbConnectionStringBuilder CreateConnectionStringBuilder() {
+            FbConnectionStringBuilder b = new FbConnectionStringBuilder(connectionString);
+            b.Database = database;
+            b.ServerType = GetFbServerType();
+            if (b.ServerType == FbServerType.Default) {
+                b.DataSource = server;
+                b.Port = 3050;
+                b.UserID = userID;
+                b.Password = password;
+            }
+            return b;
+        }
+
+        public override DbConnection GetConnection() {
+            if (oNC == null)
+                oNC = new FbConnection();
+
+            // The connection string is rebuilt on every call while not open, so changed settings
+            // apply at the next open. An explicit connectionString takes precedence over the
+            // builder result. Open throws if the database cannot be reached.
+            if (oNC.State != ConnectionState.Open) {
+
+                FbConnectionStringBuilder b = CreateConnectionStringBuilder();
+
+                mFdbOpenError = false;
+                mNetworkRequestError = false;
+                ((FbConnection)oNC).ConnectionString = (!string.IsNullOrWhiteSpace(connectionString) ? connectionString : b.ConnectionString);
+                oNC.Open();
+            } else {
+                Logger.Debug($"FbSql::GetConnection Connection is opened");
+            }
+            return oNC;
+        }
+
+        protected override DbParameter GetParameter() {
+            return (new FbParameter());
+        }
+
+        protected override DbDataAdapter GetAdapter() {
+            return (new FbDataAdapter());
+        }
+
+        protected override DbCommand GetCommand() {
+            FbCommand cmd = (FbCommand)(new FbCommand());
+            cmd.CommandType = CommandType.Text;
+            return cmd;
+        }
+
+        /// <summary>
+        /// Uses ReadCommitted isolation. Does nothing if a transaction is already held.
+        /// </summary>
+        public override void BeginTransaction() {
+            if (transaction == null) {
+                FbConnection cnn = (FbConnection)GetConnection();
+                if (cnn != null) {
+                    transaction = cnn.BeginTransaction(IsolationLevel.ReadCommitted);
+                }
+            }
+        }
+
+        public override DataTable ListOfTables() {
+            return base.CreateListOfTables(((FbConnection)GetConnection()).GetSchema("TABLE"));
+        }
+
+        public override DataTable ListOfColumns(string tableName) {
+            // Firebird takes the table name as the first restriction, unlike the other engines
+            // here.
+            return base.CreateListOfColumns(tableName, ((FbConnection)GetConnection()).GetSchema("COLUMN", new string[] { tableName, null }));
+        }
+
+        protected override string GetScalarSQL() {
+            // The placeholders %f, %t, %k and %v stand for field, table, key and value. The value
+            // is inlined inside single quotes.
+            return "SELECT FIRST 1 %f AS ValueField FROM %t WHERE %k='%v'";
+        }
+
+        /// <summary>
+        /// The script is parsed into separate statements and run on this instance's connection. The
+        /// false argument is the autoCommit flag, so statements are not committed one by one.
+        /// </summary>
+        public void ExecuteBatch(string sql) {
+            FbScript fbs = new FbScript(sql);
+            fbs.Parse();
+            FbBatchExecution fbe = new FbBatchExecution((FbConnection)GetConnection());
+            fbe.AppendSqlStatements(fbs);
+            fbe.Execute(false);
+        }
+
+        /// <summary>
+        /// Uses fixed account credentials instead of userID and password. connectionString is not
+        /// used.
+        /// </summary>
+        public void CreateDataBase() {
+            FbConnectionStringBuilder svrbuild = new FbConnectionStringBuilder();
+            svrbuild.UserID = "SYSDBA";
+            svrbuild.Password = "masterkey";
+            svrbuild.Database = database;
+            svrbuild.ServerType = GetFbServerType();
+            svrbuild.DataSource = server;
+
+            FbConnection.CreateDatabase(svrbuild.ToString());
+        }
+
+        /// <summary>
+        /// Opens the connection as a side effect, so it throws when the database is unreachable.
+        /// </summary>
+        public override string GetConnectionStatus() {
+            GetConnection();            
+            return (ServerType == FirebirdServerType.Context ? "SERVER" : database);
+        }
+
+        public string BackupFile() {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Data;
+using System.Data.Common;
+
+using System.Data.Odbc;
+
+namespace TelriVik.DB {
+    /// <summary>
+    /// ODBC client. Only connectionString is used; server, database and the credentials are
+    /// ignored. It does not override ListOfTables or ListOfColumns.
+    /// </summary>
+    public class Odbc : ADOClient {
+        public Odbc() : base() {
+        }
+
+        public Odbc(string server, string database, string userID, string password) : base(server, database, userID, password) {
+        }
+
+        public Odbc(string connectionString) : base(connectionString) {
+        }
+
+        private void StartTransaction() {
+            if (!string.IsNullOrWhiteSpace(connectionString) || !string.IsNullOrWhiteSpace(database))
+                (GetConnection() as OdbcConnection).BeginTransaction();
+        }
+
+        /// <summary>
+        /// The connection object is created once from connectionString. A later change to the
+        /// string applies only after CloseConnection.
+        /// </summary>
+        public override DbConnection GetConnection() {
+            if (oNC == null)
+                oNC = new OdbcConnection(this.connectionString);
+
+            if (oNC.State == ConnectionState.Closed)
+                oNC.Open();
+
+            return oNC;
+        }
+
+        protected override DbParameter GetParameter() {
+            return (new OdbcParameter());
+        }
+
+        protected override DbDataAdapter GetAdapter() {
+            return (new OdbcDataAdapter());
+        }
+
+        protected override DbCommand GetCommand() {
+            OdbcCommand cmd = (OdbcCommand)(new OdbcCommand());
+            cmd.CommandType = CommandType.Text;
+            return cmd;
+        }
+
+        /// <summary>
+        /// Does nothing if a transaction is already held. Uses the provider's default isolation
+        /// level.
+        /// </summary>
+        public override void BeginTransaction() {
+            if (transaction == null) {
+                OdbcConnection cnn = (OdbcConnection)GetConnection();
+                if (cnn != null) {
+                    transaction = cnn.BeginTransaction();
+                }
+            }
+        }
+    }
+}
