@@ -1,0 +1,174 @@
+// Stand-in for DevExpress Spreadsheet: workbooks, worksheets and cell values in memory; files load and save through ClosedXML.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+
+namespace DevExpress.Spreadsheet
+{
+    public enum DocumentFormat { Undefined, Xlsx, Xls, Xlsm, Csv, Text, OpenXml = Xlsx }
+
+    public interface IWorkbook : IDisposable
+    {
+        WorksheetCollection Worksheets { get; }
+        bool LoadDocument(string fileName);
+        bool LoadDocument(string fileName, DocumentFormat format);
+        bool LoadDocument(Stream stream, DocumentFormat format);
+        void SaveDocument(string fileName);
+        void SaveDocument(string fileName, DocumentFormat format);
+        void SaveDocument(Stream stream, DocumentFormat format);
+    }
+
+    public class Workbook : IWorkbook
+    {
+        public Workbook() { Worksheets = new WorksheetCollection(this); }
+        public WorksheetCollection Worksheets { get; }
+        public string Path { get; set; }
+        public bool LoadDocument(string fileName) => LoadDocument(fileName, DocumentFormat.Xlsx);
+        public bool LoadDocument(string fileName, DocumentFormat format)
+        {
+            using (var s = File.OpenRead(fileName)) { Path = fileName; return LoadDocument(s, format); }
+        }
+        public bool LoadDocument(Stream stream, DocumentFormat format)
+        {
+            Worksheets.Clear();
+            using (var xl = new XLWorkbook(stream))
+                foreach (var xs in xl.Worksheets)
+                {
+                    var ws = Worksheets.Add(xs.Name);
+                    foreach (var c in xs.CellsUsed())
+                        ws.Cells[c.Address.RowNumber - 1, c.Address.ColumnNumber - 1].Value = CellValue.FromObject(c.Value);
+                }
+            return true;
+        }
+        public void SaveDocument(string fileName) => SaveDocument(fileName, DocumentFormat.Xlsx);
+        public void SaveDocument(string fileName, DocumentFormat format)
+        {
+            using (var s = File.Create(fileName)) SaveDocument(s, format);
+        }
+        public void SaveDocument(Stream stream, DocumentFormat format)
+        {
+            using (var xl = new XLWorkbook())
+            {
+                foreach (var ws in Worksheets)
+                {
+                    var xs = xl.AddWorksheet(ws.Name);
+                    foreach (var c in ws.Cells.Used) xs.Cell(c.RowIndex + 1, c.ColumnIndex + 1).Value = c.Value.ToObject();
+                }
+                if (Worksheets.Count == 0) xl.AddWorksheet("Sheet1");
+                xl.SaveAs(stream);
+            }
+        }
+        public void Dispose() { }
+    }
+
+    public class WorksheetCollection : IEnumerable<Worksheet>
+    {
+        readonly List<Worksheet> list = new List<Worksheet>();
+        readonly IWorkbook book;
+        public WorksheetCollection(IWorkbook book) { this.book = book; }
+        public int Count => list.Count;
+        public Worksheet this[int index] => list[index];
+        public Worksheet this[string name] => list.FirstOrDefault(w => string.Equals(w.Name, name, StringComparison.OrdinalIgnoreCase));
+        public Worksheet ActiveWorksheet { get => active ?? (Count > 0 ? list[0] : null); set => active = value; }
+        Worksheet active;
+        public Worksheet Add() => Add("Sheet" + (Count + 1));
+        public Worksheet Add(string name) { var w = new Worksheet(book, name); list.Add(w); return w; }
+        public void Remove(Worksheet w) => list.Remove(w);
+        public void Clear() { list.Clear(); active = null; }
+        public IEnumerator<Worksheet> GetEnumerator() => list.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+    }
+
+    public class Worksheet
+    {
+        public Worksheet(IWorkbook workbook, string name) { Workbook = workbook; Name = name; Cells = new CellCollection(this); }
+        public IWorkbook Workbook { get; }
+        public string Name { get; set; }
+        public CellCollection Cells { get; }
+        public Cell this[int row, int column] => Cells[row, column];
+        public Cell this[string reference] => Cells[reference];
+    }
+
+    public class CellCollection : IEnumerable<Cell>
+    {
+        readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
+        readonly Worksheet sheet;
+        public CellCollection(Worksheet sheet) { this.sheet = sheet; }
+        public Cell this[int row, int column]
+        {
+            get
+            {
+                long key = ((long)row << 20) | (uint)column;
+                if (!cells.TryGetValue(key, out var c)) cells[key] = c = new Cell(sheet, row, column);
+                return c;
+            }
+        }
+        public Cell this[string reference] { get { Cell.ParseA1(reference, out int r, out int c); return this[r, c]; } }
+        internal IEnumerable<Cell> Used => cells.Values.Where(c => !c.Value.IsEmpty);
+        public IEnumerator<Cell> GetEnumerator() => Used.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class Cell
+    {
+        public Cell(Worksheet worksheet, int rowIndex, int columnIndex) { Worksheet = worksheet; RowIndex = rowIndex; ColumnIndex = columnIndex; }
+        public Worksheet Worksheet { get; }
+        public int RowIndex { get; }
+        public int ColumnIndex { get; }
+        public CellValue Value { get => value ?? CellValue.Empty; set => this.value = value; }
+        CellValue value;
+        public string DisplayText => Value.ToString();
+        public void SetValue(object v) => Value = CellValue.FromObject(v);
+        public string GetReferenceA1()
+        {
+            string col = ""; for (int n = ColumnIndex + 1; n > 0; n = (n - 1) / 26) col = (char)('A' + (n - 1) % 26) + col;
+            return col + (RowIndex + 1);
+        }
+        internal static void ParseA1(string a1, out int row, out int column)
+        {
+            int i = 0, c = 0;
+            a1 = a1.Replace("$", "").ToUpperInvariant();
+            for (; i < a1.Length && char.IsLetter(a1[i]); i++) c = c * 26 + (a1[i] - 'A' + 1);
+            column = c - 1; row = int.Parse(a1.Substring(i)) - 1;
+        }
+    }
+
+    public class CellValue
+    {
+        readonly object v;
+        CellValue(object v) { this.v = v; }
+        public static readonly CellValue Empty = new CellValue(null);
+        public bool IsEmpty => v == null;
+        public bool IsText => v is string;
+        public bool IsNumeric => v is double;
+        public bool IsBoolean => v is bool;
+        public bool IsDateTime => v is DateTime;
+        public string TextValue => v as string;
+        public double NumericValue => v is double d ? d : 0;
+        public bool BooleanValue => v is bool b && b;
+        public DateTime DateTimeValue => v is DateTime t ? t : v is double d ? DateTime.FromOADate(d) : DateTime.MinValue;
+        public object ToObject() => v;
+        public static CellValue FromObject(object o)
+        {
+            switch (o)
+            {
+                case null: case DBNull _: return Empty;
+                case CellValue c: return c;
+                case string s: return s.Length == 0 ? Empty : new CellValue(s);
+                case bool _: case DateTime _: return new CellValue(o);
+                case IConvertible n when !(o is char): return new CellValue(Convert.ToDouble(n));
+                default: return new CellValue(o.ToString());
+            }
+        }
+        public static implicit operator CellValue(string s) => FromObject(s);
+        public static implicit operator CellValue(double d) => new CellValue(d);
+        public static implicit operator CellValue(decimal d) => new CellValue((double)d);
+        public static implicit operator CellValue(int d) => new CellValue((double)d);
+        public static implicit operator CellValue(bool b) => new CellValue(b);
+        public static implicit operator CellValue(DateTime t) => new CellValue(t);
+        public override string ToString() => v is DateTime t ? t.ToString("d") : Convert.ToString(v);
+    }
+}
