@@ -276,7 +276,7 @@ namespace TelriVik.Tools.SF.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class ZestZmianWKapitaleJednostkaInnaI : AmountItemBase {
+    public class ZestZmianWKapitaleJednostkaInnaI : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -359,7 +359,7 @@ namespace TelriVik.Tools.SF.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class ZestZmianWKapitaleJednostkaInnaIA : AmountItemBase {
+    public class ZestZmianWKapitaleJednostkaInnaIA : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -534,7 +534,7 @@ namespace TelriVik.Tools.SF.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class CapitalChangesOtherEntityPartIA1 : AmountItemBase {
+    public class CapitalChangesOtherEntityPartIA1 : TKwotyPozycji {
 
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -617,7 +617,7 @@ namespace TelriVik.Tools.SF.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class ZestZmianWKapitaleJednostkaInnaIAIA_1IA_1_1 : AmountItemBase {
+    public class ZestZmianWKapitaleJednostkaInnaIAIA_1IA_1_1 : TKwotyPozycji {
 
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 

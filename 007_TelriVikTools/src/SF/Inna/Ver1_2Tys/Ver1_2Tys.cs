@@ -123,7 +123,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_2Field;
         
-        private ProfitLossSectionB bField;
+        private RZiSJednostkaInnaWTysRZiSKalkB bField;
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_3Field;
         
@@ -147,7 +147,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_8Field;
         
-        private ProfitLossSectionH hField;
+        private RZiSJednostkaInnaWTysRZiSKalkH hField;
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_9Field;
         
@@ -155,7 +155,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_10Field;
         
-        private ProfitLossSectionJ jField;
+        private RZiSJednostkaInnaWTysRZiSKalkJ jField;
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_11Field;
         
@@ -214,7 +214,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("B")]
-        public ProfitLossSectionB SectionB {
+        public RZiSJednostkaInnaWTysRZiSKalkB SectionB {
             get {
                 return this.bField;
             }
@@ -346,7 +346,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("H")]
-        public ProfitLossSectionH SectionH {
+        public RZiSJednostkaInnaWTysRZiSKalkH SectionH {
             get {
                 return this.hField;
             }
@@ -390,7 +390,7 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("J")]
-        public ProfitLossSectionJ SectionJ {
+        public RZiSJednostkaInnaWTysRZiSKalkJ SectionJ {
             get {
                 return this.jField;
             }

@@ -6,7 +6,7 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
       "nostkaInnaStruktury")]
-  public class RZiSJednostkaInnaRZiSKalkB : AmountItemBase {
+  public class RZiSJednostkaInnaRZiSKalkB : TKwotyPozycji {
     private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
     private TPozycjaSprawozdania b_JField;

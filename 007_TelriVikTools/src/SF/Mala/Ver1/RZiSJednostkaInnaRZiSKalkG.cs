@@ -6,7 +6,7 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
       "nostkaInnaStruktury")]
-  public class RZiSJednostkaInnaRZiSKalkG : AmountItemBase {
+  public class RZiSJednostkaInnaRZiSKalkG : TKwotyPozycji {
     private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
     private TPozycjaSprawozdania g_IField;

@@ -6,7 +6,7 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
       "nostkaInnaStruktury")]
-  public class RZiSJednostkaInnaRZiSKalkJJ_I : AmountItemBase {
+  public class RZiSJednostkaInnaRZiSKalkJJ_I : TKwotyPozycji {
     private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
     private RZiSJednostkaInnaRZiSKalkJJ_IJ_I_A j_I_AField;

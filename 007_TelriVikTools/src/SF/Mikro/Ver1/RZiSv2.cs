@@ -6,7 +6,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJJ_I : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJJ_I : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -80,7 +80,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJJ_IJ_I_A : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJJ_IJ_I_A : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -128,7 +128,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJJ_IJ_I_B : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJJ_IJ_I_B : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -177,7 +177,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkH : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkH : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -278,7 +278,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJ : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJ : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -431,7 +431,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkK : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkK : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -558,7 +558,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJJ_II : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJJ_II : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
@@ -607,7 +607,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
         "stkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkJJ_III : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkJJ_III : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         

@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
         "nostkaMalaStruktury")]
-    public class BilansJednostkaMalaAktywaAktywa_A : AmountItemBase
+    public class BilansJednostkaMalaAktywaAktywa_A : TKwotyPozycji
     {
         private TKwotyPozycjiSprawozdania[] privateAktywa_A_1;
 

@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
         "nostkaMalaStruktury")]
-    public class BilansJednostkaMalaAktywaAktywa_AAktywa_A_II : AmountItemBase
+    public class BilansJednostkaMalaAktywaAktywa_AAktywa_A_II : TKwotyPozycji
     {
         private TKwotyPozycjiSprawozdania[] privateAktywa_A_II_1;
 

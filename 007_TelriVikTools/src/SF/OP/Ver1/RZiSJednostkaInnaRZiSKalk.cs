@@ -4,7 +4,7 @@ namespace TelriVik.Tools.SF.OP.Ver1 {
     /// type, so _1 here is a different element from _1 in the parent; names only need to be unique
     /// within one type. AnonymousType means the schema declares this type inline under element A,
     /// and its child elements are qualified with this namespace, which must match the schema for a
-    /// file to be read back. Any serialized members inherited from AmountItemBase are written
+    /// file to be read back. Any serialized members inherited from TKwotyPozycji are written
     /// before PozycjaUszczegolawiajaca_1, because XmlSerializer puts base-class members first.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedn" +
@@ -13,7 +13,7 @@ namespace TelriVik.Tools.SF.OP.Ver1 {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class RZiSJednostkaInnaRZiSKalkA : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkA : TKwotyPozycji {
         
         /// <summary>
         /// The same offset applies in the nested sections: itemsField backs
@@ -123,7 +123,7 @@ namespace TelriVik.Tools.SF.OP.Ver1 {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedn" +
         "ostkaInnaStruktury")]
-    public class RZiSJednostkaInnaRZiSKalkB : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkB : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] itemsField;
         
@@ -635,7 +635,7 @@ namespace TelriVik.Tools.SF.OP.Ver1 {
     
     /// <summary>
     /// Section G has four positions, G_I to G_IV. Each one is preceded by a detailing slot, and
-    /// slot _5 follows G_IV. It also derives from AmountItemBase, so any serialized base members
+    /// slot _5 follows G_IV. It also derives from TKwotyPozycji, so any serialized base members
     /// come before PozycjaUszczegolawiajaca_1 here as well.
     /// </summary>
     [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedn" +
@@ -644,7 +644,7 @@ namespace TelriVik.Tools.SF.OP.Ver1 {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class RZiSJednostkaInnaRZiSKalkG : AmountItemBase {
+    public class RZiSJednostkaInnaRZiSKalkG : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] itemsField;
         

@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.OP.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaS" +
         "truktury")]
-    public class BilansJednostkaInnaPasywaPasywa_APasywa_A_IV : AmountItemBase {
+    public class BilansJednostkaInnaPasywaPasywa_APasywa_A_IV : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 

@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.OP.Ver1_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaS" +
         "truktury")]
-    public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_3 : AmountItemBase {
+    public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_IPasywa_B_I_3 : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 

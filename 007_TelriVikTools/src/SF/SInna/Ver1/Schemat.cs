@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorHH_II : AmountItemBase {
+    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorHH_II : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -52,7 +52,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorK : AmountItemBase {
+    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorK : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -119,7 +119,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorL : AmountItemBase {
+    public class SkonsolidowanyRZiSJednostkaInnaRZiSPorL : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -217,7 +217,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyBilansJednostkaInnaAktywa : AmountItemBase {
+    public class SkonsolidowanyBilansJednostkaInnaAktywa : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -330,7 +330,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyBilansJednostkaInnaAktywaAktywa_A : AmountItemBase {
+    public class SkonsolidowanyBilansJednostkaInnaAktywaAktywa_A : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 
@@ -489,7 +489,7 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Sk" +
         "onsolidowanaJednostkaInnaStruktury")]
-    public class SkonsolidowanyBilansJednostkaInnaAktywaAktywa_AAktywa_A_I : AmountItemBase {
+    public class SkonsolidowanyBilansJednostkaInnaAktywaAktywa_AAktywa_A_I : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
 

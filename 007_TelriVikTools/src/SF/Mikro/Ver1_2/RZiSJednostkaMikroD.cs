@@ -8,7 +8,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
         "nostkaMikroStruktury")]
-    public class ProfitLossMicroSectionD : AmountItemBase
+    public class RZiSJednostkaMikroD : TKwotyPozycji
     {
         private TKwotyPozycjiSprawozdania[] privateD_1;
 
