@@ -1,4 +1,5 @@
 namespace TelriVik.Tools.SF.Mala.Ver1 {
+	using BilansJednostkaMalaPasywaPasywa_BPasywa_B_III = TelriVik.Tools.SF.Mikro.Ver1.BilansJednostkaMalaPasywaPasywa_BPasywa_B_III;
 	using System.Xml.Serialization;
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,5 +1,6 @@
 namespace TelriVik.Tools.SF.Mala.Ver1_2
 {
+    using TNaglowekSprawozdaniaFinansowegoJednostkaMalaWZlotych = TelriVik.Tools.SF.Mikro.Ver1_2.TNaglowekSprawozdaniaFinansowegoJednostkaMalaWZlotych;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -6,6 +6,7 @@ using System.ComponentModel;
 
 namespace TelriVik.Tools.SF.Mikro.Ver1
 {
+    using RZiSJednostkaMalaRZiSPorG = TelriVik.Tools.SF.Mala.Ver1.RZiSJednostkaMalaRZiSPorG;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

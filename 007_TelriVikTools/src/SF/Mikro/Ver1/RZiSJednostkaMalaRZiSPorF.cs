@@ -1,4 +1,6 @@
 namespace TelriVik.Tools.SF.Mikro.Ver1 {
+    using RZiSJednostkaMalaRZiSPorFF_II = TelriVik.Tools.SF.Mala.Ver1.RZiSJednostkaMalaRZiSPorFF_II;
+    using RZiSJednostkaMalaRZiSPorFF_III = TelriVik.Tools.SF.Mala.Ver1.RZiSJednostkaMalaRZiSPorFF_III;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,5 @@
 namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
+    using TNaglowekSprawozdaniaFinansowego = TelriVik.Tools.SF.Mala.Ver1_2.TNaglowekSprawozdaniaFinansowego;
     /// <summary>
     /// Header type for the small-entity schema. Its XML type lives in the small-entity namespace
     /// given here, so renaming that namespace changes how the type is matched when serializing or

@@ -1,4 +1,5 @@
 namespace TelriVik.Tools.SF.SInna.Ver1 {
+    using TNaglowekSprawozdaniaFinansowego = TelriVik.Tools.SF.SInna.Ver1_2.TNaglowekSprawozdaniaFinansowego;
     using System.Xml.Serialization;
     
     

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace TelriVik.Tools.SF.SInna.Ver1
 {
+    using SkonsolidowanyBilansJednostkaInnaPasywaPasywa_DPasywa_D_IV = TelriVik.Tools.SF.SInna.Ver1_2.SkonsolidowanyBilansJednostkaInnaPasywaPasywa_DPasywa_D_IV;
     [Serializable]
     [DebuggerStepThrough]
     [DesignerCategory("code")]

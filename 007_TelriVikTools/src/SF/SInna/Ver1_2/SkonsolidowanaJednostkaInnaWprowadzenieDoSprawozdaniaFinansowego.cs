@@ -1,5 +1,12 @@
 namespace TelriVik.Tools.SF.SInna.Ver1_2
 {
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_4 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_4;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_5 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_5;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_7 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_7;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_9 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_9;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_10 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_10;
+    using SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_11 = TelriVik.Tools.SF.SInna.Ver1.SkonsolidowanaJednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_11;
     using System.Xml.Serialization;
     
     

@@ -1,5 +1,6 @@
 namespace TelriVik.Tools.SF.SInna.Ver1_2
 {
+    using TNaglowekSkonsolidowanegoSprawozdaniaFinansowegoJednostkiInnejWZlotych = TelriVik.Tools.SF.SInna.Ver1.TNaglowekSkonsolidowanegoSprawozdaniaFinansowegoJednostkiInnejWZlotych;
     using System.Xml.Serialization;
     
     
