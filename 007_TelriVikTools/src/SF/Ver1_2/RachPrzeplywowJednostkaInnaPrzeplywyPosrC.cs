@@ -13,6 +13,13 @@ namespace TelriVik.Tools.SF.Ver1_2
 	[DesignerCategory("code")]
 	public class RachPrzeplywowJednostkaInnaPrzeplywyPosrC
 	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		private RachPrzeplywowJednostkaInnaPrzeplywyPosrCC_I c_IField;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+		private RachPrzeplywowJednostkaInnaPrzeplywyPosrCC_II c_IIField;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+		private TPozycjaSprawozdania c_IIIField;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
 		private TKwotyPozycjiSprawozdania[] kwPozPoz1Field;
 
 		private RachPrzeplywowJednostkaInnaPrzeplywyPosrCC_I cIField;
@@ -33,11 +40,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -46,11 +54,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_IField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_IField = value;
 			}
 		}
 
@@ -60,11 +69,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -73,11 +83,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_IIField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_IIField = value;
 			}
 		}
 
@@ -87,11 +98,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 
@@ -100,11 +112,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_IIIField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_IIIField = value;
 			}
 		}
 
@@ -114,11 +127,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_4Field = value;
 			}
 		}
 

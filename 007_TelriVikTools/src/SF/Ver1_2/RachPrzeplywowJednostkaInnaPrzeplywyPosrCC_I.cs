@@ -13,6 +13,11 @@ namespace TelriVik.Tools.SF.Ver1_2
 	[DesignerCategory("code")]
 	public class RachPrzeplywowJednostkaInnaPrzeplywyPosrCC_I : TKwotyPozycji
 	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
 		private TKwotyPozycjiSprawozdania[] kwPozPoz1Field;
 
 		private TPozycjaSprawozdania c_I_1Field;
@@ -37,11 +42,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -50,11 +56,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_I_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_I_1Field = value;
 			}
 		}
 
@@ -64,11 +71,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -77,11 +85,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_I_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_I_2Field = value;
 			}
 		}
 
@@ -91,11 +100,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 
@@ -104,11 +114,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_I_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_I_3Field = value;
 			}
 		}
 
@@ -118,11 +129,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_4Field = value;
 			}
 		}
 
@@ -131,11 +143,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_I_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_I_4Field = value;
 			}
 		}
 
@@ -145,11 +158,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_5Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_5Field = value;
 			}
 		}
 

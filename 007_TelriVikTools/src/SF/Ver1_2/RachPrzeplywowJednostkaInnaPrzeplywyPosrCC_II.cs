@@ -13,6 +13,16 @@ namespace TelriVik.Tools.SF.Ver1_2
 	[DesignerCategory("code")]
 	public class RachPrzeplywowJednostkaInnaPrzeplywyPosrCC_II : TKwotyPozycji
 	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_7Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_8Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_9Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_10Field;
 		private TKwotyPozycjiSprawozdania[] kwPozPoz1Field;
 
 		private TPozycjaSprawozdania c_II_1Field;
@@ -57,11 +67,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -70,11 +81,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_1Field = value;
 			}
 		}
 
@@ -84,11 +96,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -97,11 +110,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_2Field = value;
 			}
 		}
 
@@ -111,11 +125,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 
@@ -124,11 +139,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_3Field = value;
 			}
 		}
 
@@ -138,11 +154,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_4Field = value;
 			}
 		}
 
@@ -151,11 +168,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_4Field = value;
 			}
 		}
 
@@ -165,11 +183,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_5Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_5Field = value;
 			}
 		}
 
@@ -178,11 +197,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_5Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_5Field = value;
 			}
 		}
 
@@ -192,11 +212,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_6Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_6Field = value;
 			}
 		}
 
@@ -205,11 +226,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_6Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_6Field = value;
 			}
 		}
 
@@ -219,11 +241,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_7Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_7Field = value;
 			}
 		}
 
@@ -232,11 +255,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_7Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_7Field = value;
 			}
 		}
 
@@ -246,11 +270,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_8Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_8Field = value;
 			}
 		}
 
@@ -259,11 +284,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_8Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_8Field = value;
 			}
 		}
 
@@ -273,11 +299,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_9Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_9Field = value;
 			}
 		}
 
@@ -286,11 +313,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.c_II_9Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.c_II_9Field = value;
 			}
 		}
 
@@ -300,11 +328,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_10Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_10Field = value;
 			}
 		}
 

@@ -13,6 +13,8 @@ namespace TelriVik.Tools.SF.Ver1_2
 	[DesignerCategory("code")]
 	public class RachPrzeplywowJednostkaInnaPrzeplywyPosrE : TKwotyPozycji
 	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
 		private TKwotyPozycjiSprawozdania[] kwPozPoz1Field;
 
 		private TPozycjaSprawozdania e_1Field;
@@ -25,11 +27,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -38,11 +41,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.e_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.e_1Field = value;
 			}
 		}
 
@@ -52,11 +56,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 

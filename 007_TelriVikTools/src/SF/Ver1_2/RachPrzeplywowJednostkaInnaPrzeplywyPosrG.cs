@@ -13,6 +13,8 @@ namespace TelriVik.Tools.SF.Ver1_2
 	[DebuggerStepThrough]
 	public class RachPrzeplywowJednostkaInnaPrzeplywyPosrG : TKwotyPozycji
 	{
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+		private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
 		private TKwotyPozycjiSprawozdania[] kwPozPoz1Field;
 
 		private TPozycjaSprawozdania g_1Field;
@@ -25,11 +27,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -38,11 +41,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.g_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.g_1Field = value;
 			}
 		}
 
@@ -52,11 +56,12 @@ namespace TelriVik.Tools.SF.Ver1_2
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 

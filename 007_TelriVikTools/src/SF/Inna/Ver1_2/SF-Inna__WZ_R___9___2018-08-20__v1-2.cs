@@ -31,77 +31,86 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_1Field;
             }
             set {
+                this.aktywa_B_III_1_A_1Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_2Field;
             }
             set {
+                this.aktywa_B_III_1_A_2Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_3Field;
             }
             set {
+                this.aktywa_B_III_1_A_3Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_4 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_4Field;
             }
             set {
+                this.aktywa_B_III_1_A_4Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -134,77 +143,86 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_1Field;
             }
             set {
+                this.aktywa_B_III_1_B_1Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_2Field;
             }
             set {
+                this.aktywa_B_III_1_B_2Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_3Field;
             }
             set {
+                this.aktywa_B_III_1_B_3Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_4 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_4Field;
             }
             set {
+                this.aktywa_B_III_1_B_4Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -233,60 +251,67 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_1Field;
             }
             set {
+                this.aktywa_B_III_1_C_1Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_2Field;
             }
             set {
+                this.aktywa_B_III_1_C_2Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_3Field;
             }
             set {
+                this.aktywa_B_III_1_C_3Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
@@ -311,43 +336,48 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public BilansJednostkaInnaPasywaPasywa_A Pasywa_A {
             get {
-                return null;
+                return this.pasywa_AField;
             }
             set {
+                this.pasywa_AField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public BilansJednostkaInnaPasywaPasywa_B Pasywa_B {
             get {
-                return null;
+                return this.pasywa_BField;
             }
             set {
+                this.pasywa_BField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
     }
@@ -392,128 +422,143 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_A_I {
             get {
-                return null;
+                return this.pasywa_A_IField;
             }
             set {
+                this.pasywa_A_IField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public BilansJednostkaInnaPasywaPasywa_APasywa_A_II Pasywa_A_II {
             get {
-                return null;
+                return this.pasywa_A_IIField;
             }
             set {
+                this.pasywa_A_IIField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public BilansJednostkaInnaPasywaPasywa_APasywa_A_III Pasywa_A_III {
             get {
-                return null;
+                return this.pasywa_A_IIIField;
             }
             set {
+                this.pasywa_A_IIIField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public BilansJednostkaInnaPasywaPasywa_APasywa_A_IV Pasywa_A_IV {
             get {
-                return null;
+                return this.pasywa_A_IVField;
             }
             set {
+                this.pasywa_A_IVField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_A_V {
             get {
-                return null;
+                return this.pasywa_A_VField;
             }
             set {
+                this.pasywa_A_VField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_A_VI {
             get {
-                return null;
+                return this.pasywa_A_VIField;
             }
             set {
+                this.pasywa_A_VIField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_7 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_7Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_7Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_A_VII {
             get {
-                return null;
+                return this.pasywa_A_VIIField;
             }
             set {
+                this.pasywa_A_VIIField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_8 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_8Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_8Field = value;
             }
         }
     }
@@ -534,26 +579,29 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_A_II_1 {
             get {
-                return null;
+                return this.pasywa_A_II_1Field;
             }
             set {
+                this.pasywa_A_II_1Field = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }

@@ -20,26 +20,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys J_I_A_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.j_I_A_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.j_I_A_1Field = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -66,26 +66,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys J_I_B_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.j_I_B_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.j_I_B_1Field = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,26 +112,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys J_II_J
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.j_II_JField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.j_II_JField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -158,26 +158,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys J_III_J
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.j_III_JField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.j_III_JField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -32,77 +32,77 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public RZiSJednostkaInnaWTysRZiSKalkKK_I K_I
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_IField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_IField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         public RZiSJednostkaInnaWTysRZiSKalkKK_II K_II
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_IIField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_IIField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_3
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_3Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_3Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys K_III
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_IIIField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_IIIField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_4
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_4Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_4Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys K_IV
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_IVField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_IVField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_5
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_5Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_5Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,26 +129,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys K_I_J
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_I_JField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_I_JField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,26 +175,26 @@ namespace TelriVik.Tools.SF.Inna.Ver1_2Tys
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
 
         public TPozycjaSprawozdaniaTys K_II_J
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.k_II_JField; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.k_II_JField = value; }
         }
 
         [XmlElement("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return default; }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

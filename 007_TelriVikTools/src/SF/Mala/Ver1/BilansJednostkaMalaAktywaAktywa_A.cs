@@ -38,10 +38,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -49,10 +50,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IField;
             }
             set
             {
+                this.aktywa_A_IField = value;
             }
         }
 
@@ -61,10 +63,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -72,10 +75,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IIField;
             }
             set
             {
+                this.aktywa_A_IIField = value;
             }
         }
 
@@ -84,10 +88,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -95,10 +100,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IIIField;
             }
             set
             {
+                this.aktywa_A_IIIField = value;
             }
         }
 
@@ -107,10 +113,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -118,10 +125,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IVField;
             }
             set
             {
+                this.aktywa_A_IVField = value;
             }
         }
 
@@ -130,10 +138,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
 
@@ -141,10 +150,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_VField;
             }
             set
             {
+                this.aktywa_A_VField = value;
             }
         }
 
@@ -153,10 +163,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
     }

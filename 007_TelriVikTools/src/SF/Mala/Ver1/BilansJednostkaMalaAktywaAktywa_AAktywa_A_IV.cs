@@ -26,10 +26,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -37,10 +38,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IV_1Field;
             }
             set
             {
+                this.aktywa_A_IV_1Field = value;
             }
         }
 
@@ -49,10 +51,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -60,10 +63,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_A_IV_2Field;
             }
             set
             {
+                this.aktywa_A_IV_2Field = value;
             }
         }
 
@@ -72,10 +76,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
     }

@@ -33,10 +33,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -44,10 +45,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_IField;
             }
             set
             {
+                this.aktywa_B_IField = value;
             }
         }
 
@@ -56,10 +58,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -67,10 +70,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_IIField;
             }
             set
             {
+                this.aktywa_B_IIField = value;
             }
         }
 
@@ -79,10 +83,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -90,10 +95,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_IIIField;
             }
             set
             {
+                this.aktywa_B_IIIField = value;
             }
         }
 
@@ -102,10 +108,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -113,10 +120,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_IVField;
             }
             set
             {
+                this.aktywa_B_IVField = value;
             }
         }
 
@@ -125,10 +133,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }

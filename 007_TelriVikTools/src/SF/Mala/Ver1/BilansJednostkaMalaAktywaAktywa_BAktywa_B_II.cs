@@ -21,10 +21,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -32,10 +33,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_II_AField;
             }
             set
             {
+                this.aktywa_B_II_AField = value;
             }
         }
 
@@ -44,10 +46,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }

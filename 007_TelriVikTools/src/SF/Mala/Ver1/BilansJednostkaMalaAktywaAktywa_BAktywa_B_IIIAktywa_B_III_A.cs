@@ -22,10 +22,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -33,10 +34,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.aktywa_B_III_A_1Field;
             }
             set
             {
+                this.aktywa_B_III_A_1Field = value;
             }
         }
 
@@ -45,10 +47,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }

@@ -21,10 +21,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -32,10 +33,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.j_II_JField;
             }
             set
             {
+                this.j_II_JField = value;
             }
         }
 
@@ -44,10 +46,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -72,10 +75,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -83,10 +87,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.j_III_JField;
             }
             set
             {
+                this.j_III_JField = value;
             }
         }
 
@@ -95,10 +100,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -135,10 +141,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -146,10 +153,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_IField;
             }
             set
             {
+                this.k_IField = value;
             }
         }
 
@@ -158,10 +166,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -169,10 +178,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_IIField;
             }
             set
             {
+                this.k_IIField = value;
             }
         }
 
@@ -181,10 +191,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -192,10 +203,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_IIIField;
             }
             set
             {
+                this.k_IIIField = value;
             }
         }
 
@@ -204,10 +216,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -215,10 +228,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_IVField;
             }
             set
             {
+                this.k_IVField = value;
             }
         }
 
@@ -227,10 +241,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -255,10 +270,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -266,10 +282,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_I_JField;
             }
             set
             {
+                this.k_I_JField = value;
             }
         }
 
@@ -278,10 +295,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -306,10 +324,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -317,10 +336,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.k_II_JField;
             }
             set
             {
+                this.k_II_JField = value;
             }
         }
 
@@ -329,10 +349,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -401,10 +422,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -412,10 +434,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.aField;
             }
             set
             {
+                this.aField = value;
             }
         }
 
@@ -424,10 +447,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -435,10 +459,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.bField;
             }
             set
             {
+                this.bField = value;
             }
         }
 
@@ -447,10 +472,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -458,10 +484,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.cField;
             }
             set
             {
+                this.cField = value;
             }
         }
 
@@ -470,10 +497,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -481,10 +509,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.dField;
             }
             set
             {
+                this.dField = value;
             }
         }
 
@@ -493,10 +522,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
 
@@ -504,10 +534,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.eField;
             }
             set
             {
+                this.eField = value;
             }
         }
 
@@ -516,10 +547,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
 
@@ -527,10 +559,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.fField;
             }
             set
             {
+                this.fField = value;
             }
         }
 
@@ -539,10 +572,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_7Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_7Field = value;
             }
         }
 
@@ -550,10 +584,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.gField;
             }
             set
             {
+                this.gField = value;
             }
         }
 
@@ -562,10 +597,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_8Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_8Field = value;
             }
         }
 
@@ -573,10 +609,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.hField;
             }
             set
             {
+                this.hField = value;
             }
         }
 
@@ -585,10 +622,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_9Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_9Field = value;
             }
         }
 
@@ -596,10 +634,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.iField;
             }
             set
             {
+                this.iField = value;
             }
         }
 
@@ -608,10 +647,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_10Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_10Field = value;
             }
         }
 
@@ -619,10 +659,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.jField;
             }
             set
             {
+                this.jField = value;
             }
         }
 
@@ -631,10 +672,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_11Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_11Field = value;
             }
         }
 
@@ -642,10 +684,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.kField;
             }
             set
             {
+                this.kField = value;
             }
         }
 
@@ -654,10 +697,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_12Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_12Field = value;
             }
         }
 
@@ -665,10 +709,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.lField;
             }
             set
             {
+                this.lField = value;
             }
         }
 
@@ -677,10 +722,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         {
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_13Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_13Field = value;
             }
         }
     }

@@ -37,11 +37,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -50,11 +51,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IIAktywa_A_II_1);
+                return this.aktywa_A_II_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1Field = value;
             }
         }
         
@@ -64,11 +66,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -77,11 +80,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_2Field = value;
             }
         }
         
@@ -91,11 +95,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -104,11 +109,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_3Field = value;
             }
         }
         
@@ -118,11 +124,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
@@ -163,11 +170,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -176,11 +184,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_AField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1_AField = value;
             }
         }
         
@@ -190,11 +199,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -203,11 +213,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_BField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1_BField = value;
             }
         }
         
@@ -217,11 +228,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -230,11 +242,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_CField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1_CField = value;
             }
         }
         
@@ -244,11 +257,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
@@ -257,11 +271,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_DField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1_DField = value;
             }
         }
         
@@ -271,11 +286,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
         
@@ -284,11 +300,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_EField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_II_1_EField = value;
             }
         }
         
@@ -298,11 +315,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
     }
@@ -335,11 +353,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -348,11 +367,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_III_1Field = value;
             }
         }
         
@@ -362,11 +382,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -375,11 +396,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_III_2Field = value;
             }
         }
         
@@ -389,11 +411,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -402,11 +425,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_III_3Field = value;
             }
         }
         
@@ -416,11 +440,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
@@ -457,11 +482,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -470,11 +496,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_1Field = value;
             }
         }
         
@@ -484,11 +511,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -497,11 +525,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_2Field = value;
             }
         }
         
@@ -511,11 +540,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -524,11 +554,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3);
+                return this.aktywa_A_IV_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3Field = value;
             }
         }
         
@@ -538,11 +569,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
@@ -551,11 +583,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_4Field = value;
             }
         }
         
@@ -565,11 +598,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -602,11 +636,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -615,11 +650,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_A);
+                return this.aktywa_A_IV_3_AField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_AField = value;
             }
         }
         
@@ -629,11 +665,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -642,11 +679,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_B);
+                return this.aktywa_A_IV_3_BField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_BField = value;
             }
         }
         
@@ -656,11 +694,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -669,11 +708,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_C);
+                return this.aktywa_A_IV_3_CField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_CField = value;
             }
         }
         
@@ -683,11 +723,12 @@ namespace TelriVik.Tools.SF.Mala.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }

@@ -28,18 +28,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public RZiSJednostkaMalaRZiSPorGG_I G_I {
             get {
-                return null;
+                return this.g_IField;
             }
             set {
+                this.g_IField = value;
             }
         }
         
@@ -47,18 +49,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         /// <remarks/>
         public RZiSJednostkaMalaRZiSPorGG_II G_II {
             get {
-                return null;
+                return this.g_IIField;
             }
             set {
+                this.g_IIField = value;
             }
         }
         
@@ -66,18 +70,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania G_III {
             get {
-                return null;
+                return this.g_IIIField;
             }
             set {
+                this.g_IIIField = value;
             }
         }
         
@@ -85,9 +91,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
@@ -111,18 +118,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania G_I_1 {
             get {
-                return null;
+                return this.g_I_1Field;
             }
             set {
+                this.g_I_1Field = value;
             }
         }
         
@@ -130,9 +139,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -156,18 +166,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania G_II_1 {
             get {
-                return null;
+                return this.g_II_1Field;
             }
             set {
+                this.g_II_1Field = value;
             }
         }
         
@@ -175,9 +187,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -197,18 +210,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         /// <remarks/>
         public BilansJednostkaInnaAktywa Aktywa {
             get {
-                return null;
+                return this.aktywaField;
             }
             set {
+                this.aktywaField = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaPasywa Pasywa {
             get {
-                return null;
+                return this.pasywaField;
             }
             set {
+                this.pasywaField = value;
             }
         }
     }
@@ -244,18 +259,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_A Aktywa_A {
             get {
-                return null;
+                return this.aktywa_AField;
             }
             set {
+                this.aktywa_AField = value;
             }
         }
         
@@ -263,18 +280,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_B Aktywa_B {
             get {
-                return null;
+                return this.aktywa_BField;
             }
             set {
+                this.aktywa_BField = value;
             }
         }
         
@@ -282,18 +301,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_C {
             get {
-                return null;
+                return this.aktywa_CField;
             }
             set {
+                this.aktywa_CField = value;
             }
         }
         
@@ -301,18 +322,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_D {
             get {
-                return null;
+                return this.aktywa_DField;
             }
             set {
+                this.aktywa_DField = value;
             }
         }
         
@@ -320,9 +343,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -361,18 +385,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_AAktywa_A_I Aktywa_A_I {
             get {
-                return null;
+                return this.aktywa_A_IField;
             }
             set {
+                this.aktywa_A_IField = value;
             }
         }
         
@@ -380,18 +406,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_AAktywa_A_II Aktywa_A_II {
             get {
-                return null;
+                return this.aktywa_A_IIField;
             }
             set {
+                this.aktywa_A_IIField = value;
             }
         }
         
@@ -399,18 +427,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_AAktywa_A_III Aktywa_A_III {
             get {
-                return null;
+                return this.aktywa_A_IIIField;
             }
             set {
+                this.aktywa_A_IIIField = value;
             }
         }
         
@@ -418,18 +448,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_AAktywa_A_IV Aktywa_A_IV {
             get {
-                return null;
+                return this.aktywa_A_IVField;
             }
             set {
+                this.aktywa_A_IVField = value;
             }
         }
         
@@ -437,18 +469,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
         
         /// <remarks/>
         public BilansJednostkaInnaAktywaAktywa_AAktywa_A_V Aktywa_A_V {
             get {
-                return null;
+                return this.aktywa_A_VField;
             }
             set {
+                this.aktywa_A_VField = value;
             }
         }
         
@@ -456,9 +490,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
     }
@@ -494,18 +529,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_A_I_1 {
             get {
-                return null;
+                return this.aktywa_A_I_1Field;
             }
             set {
+                this.aktywa_A_I_1Field = value;
             }
         }
         
@@ -513,18 +550,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_A_I_2 {
             get {
-                return null;
+                return this.aktywa_A_I_2Field;
             }
             set {
+                this.aktywa_A_I_2Field = value;
             }
         }
         
@@ -532,18 +571,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_A_I_3 {
             get {
-                return null;
+                return this.aktywa_A_I_3Field;
             }
             set {
+                this.aktywa_A_I_3Field = value;
             }
         }
         
@@ -551,18 +592,20 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
         /// <remarks/>
         public TPozycjaSprawozdania Aktywa_A_I_4 {
             get {
-                return null;
+                return this.aktywa_A_I_4Field;
             }
             set {
+                this.aktywa_A_I_4Field = value;
             }
         }
         
@@ -570,9 +613,10 @@ namespace TelriVik.Tools.SF.Mala.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }

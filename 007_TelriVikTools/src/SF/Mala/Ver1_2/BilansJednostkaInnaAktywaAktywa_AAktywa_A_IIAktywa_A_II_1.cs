@@ -36,10 +36,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -47,10 +48,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_AField;
             }
             set
             {
+                this.aktywa_A_II_1_AField = value;
             }
         }
         
@@ -59,10 +61,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -70,10 +73,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_BField;
             }
             set
             {
+                this.aktywa_A_II_1_BField = value;
             }
         }
         
@@ -82,10 +86,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -93,10 +98,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_CField;
             }
             set
             {
+                this.aktywa_A_II_1_CField = value;
             }
         }
         
@@ -105,10 +111,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
@@ -116,10 +123,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_DField;
             }
             set
             {
+                this.aktywa_A_II_1_DField = value;
             }
         }
         
@@ -128,10 +136,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
         
@@ -139,10 +148,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_II_1_EField;
             }
             set
             {
+                this.aktywa_A_II_1_EField = value;
             }
         }
         
@@ -151,10 +161,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
     }

@@ -28,10 +28,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -39,10 +40,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_1Field;
             }
             set
             {
+                this.aktywa_A_III_1Field = value;
             }
         }
         
@@ -51,10 +53,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -62,10 +65,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_2Field;
             }
             set
             {
+                this.aktywa_A_III_2Field = value;
             }
         }
         
@@ -74,10 +78,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -85,10 +90,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_III_3Field;
             }
             set
             {
+                this.aktywa_A_III_3Field = value;
             }
         }
         
@@ -97,10 +103,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }

@@ -32,10 +32,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -43,10 +44,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_1Field;
             }
             set
             {
+                this.aktywa_A_IV_1Field = value;
             }
         }
         
@@ -55,10 +57,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -66,10 +69,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_2Field;
             }
             set
             {
+                this.aktywa_A_IV_2Field = value;
             }
         }
         
@@ -78,10 +82,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -89,10 +94,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3);
+                return this.aktywa_A_IV_3Field;
             }
             set
             {
+                this.aktywa_A_IV_3Field = value;
             }
         }
         
@@ -101,10 +107,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
@@ -112,10 +119,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TPozycjaSprawozdania);
+                return this.aktywa_A_IV_4Field;
             }
             set
             {
+                this.aktywa_A_IV_4Field = value;
             }
         }
         
@@ -124,10 +132,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }

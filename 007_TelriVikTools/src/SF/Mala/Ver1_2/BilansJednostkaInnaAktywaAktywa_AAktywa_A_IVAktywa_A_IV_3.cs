@@ -28,10 +28,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
@@ -39,10 +40,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_A);
+                return this.aktywa_A_IV_3_AField;
             }
             set
             {
+                this.aktywa_A_IV_3_AField = value;
             }
         }
         
@@ -51,10 +53,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
@@ -62,10 +65,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_B);
+                return this.aktywa_A_IV_3_BField;
             }
             set
             {
+                this.aktywa_A_IV_3_BField = value;
             }
         }
         
@@ -74,10 +78,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
@@ -85,10 +90,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(BilansJednostkaInnaAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_C);
+                return this.aktywa_A_IV_3_CField;
             }
             set
             {
+                this.aktywa_A_IV_3_CField = value;
             }
         }
         
@@ -97,10 +103,11 @@ namespace TelriVik.Tools.SF.Mala.Ver1_2
         {
             get
             {
-                return default(TKwotyPozycjiSprawozdania[]);
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }

@@ -31,11 +31,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -44,11 +45,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_II_3_A_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_II_3_A_1Field = value;
 			}
 		}
 
@@ -58,11 +60,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -71,11 +74,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_II_3_A_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_II_3_A_2Field = value;
 			}
 		}
 
@@ -85,11 +89,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 	}

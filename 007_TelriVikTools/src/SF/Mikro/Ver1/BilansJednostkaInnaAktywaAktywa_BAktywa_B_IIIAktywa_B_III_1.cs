@@ -35,11 +35,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -48,11 +49,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_AField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_AField = value;
 			}
 		}
 
@@ -62,11 +64,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -75,11 +78,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_BField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_BField = value;
 			}
 		}
 
@@ -89,11 +93,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 
@@ -102,11 +107,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_CField;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_CField = value;
 			}
 		}
 
@@ -116,11 +122,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_4Field = value;
 			}
 		}
 	}

@@ -39,11 +39,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_1Field = value;
 			}
 		}
 
@@ -52,11 +53,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_B_1Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_B_1Field = value;
 			}
 		}
 
@@ -66,11 +68,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_2Field = value;
 			}
 		}
 
@@ -79,11 +82,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_B_2Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_B_2Field = value;
 			}
 		}
 
@@ -93,11 +97,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_3Field = value;
 			}
 		}
 
@@ -106,11 +111,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_B_3Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_B_3Field = value;
 			}
 		}
 
@@ -120,11 +126,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_4Field = value;
 			}
 		}
 
@@ -133,11 +140,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.aktywa_B_III_1_B_4Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.aktywa_B_III_1_B_4Field = value;
 			}
 		}
 
@@ -147,11 +155,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+                this.pozycjaUszczegolawiajaca_5Field = value;
 			}
 		}
 	}

@@ -34,11 +34,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -47,11 +48,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_AField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_AField = value;
             }
         }
 
@@ -61,11 +63,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -74,11 +77,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_BField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_BField = value;
             }
         }
 
@@ -88,11 +92,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -101,11 +106,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_CField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_CField = value;
             }
         }
 
@@ -115,11 +121,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 

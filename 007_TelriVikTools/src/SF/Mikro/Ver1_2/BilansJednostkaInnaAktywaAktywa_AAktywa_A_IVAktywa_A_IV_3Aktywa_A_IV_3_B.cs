@@ -38,11 +38,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -51,11 +52,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_B_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_B_1Field = value;
             }
         }
 
@@ -65,11 +67,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -78,11 +81,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_B_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_B_2Field = value;
             }
         }
 
@@ -92,11 +96,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -105,11 +110,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_B_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_B_3Field = value;
             }
         }
 
@@ -119,11 +125,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -132,11 +139,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.aktywa_A_IV_3_B_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aktywa_A_IV_3_B_4Field = value;
             }
         }
 
@@ -146,11 +154,12 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
 

@@ -36,52 +36,52 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
         
         public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_1 Pasywa_B_III_1 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_1Field; }
+            set { this.pasywa_B_III_1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
         
         public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_2 Pasywa_B_III_2 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_2Field; }
+            set { this.pasywa_B_III_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_3Field; }
+            set { this.pozycjaUszczegolawiajaca_3Field = value; }
         }
         
         public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_3 Pasywa_B_III_3 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_3Field; }
+            set { this.pasywa_B_III_3Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_4Field; }
+            set { this.pozycjaUszczegolawiajaca_4Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_III_4 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_4Field; }
+            set { this.pasywa_B_III_4Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_5Field; }
+            set { this.pozycjaUszczegolawiajaca_5Field = value; }
         }
     }
     #endregion

@@ -28,30 +28,30 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_III_1_A_1 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_1_A_1Field; }
+            set { this.pasywa_B_III_1_A_1Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_III_1_A_2 {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_III_1_A_2Field; }
+            set { this.pasywa_B_III_1_A_2Field = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_3Field; }
+            set { this.pozycjaUszczegolawiajaca_3Field = value; }
         }
     }
     #endregion

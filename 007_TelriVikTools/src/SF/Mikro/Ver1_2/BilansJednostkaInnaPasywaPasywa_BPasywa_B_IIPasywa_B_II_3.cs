@@ -40,63 +40,63 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_1Field; }
+            set { this.pozycjaUszczegolawiajaca_1Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_II_3_A {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_II_3_AField; }
+            set { this.pasywa_B_II_3_AField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_2Field; }
+            set { this.pozycjaUszczegolawiajaca_2Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_II_3_B {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_II_3_BField; }
+            set { this.pasywa_B_II_3_BField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_3Field; }
+            set { this.pozycjaUszczegolawiajaca_3Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_II_3_C {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_II_3_CField; }
+            set { this.pasywa_B_II_3_CField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_4Field; }
+            set { this.pozycjaUszczegolawiajaca_4Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_II_3_D {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_II_3_DField; }
+            set { this.pasywa_B_II_3_DField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_5Field; }
+            set { this.pozycjaUszczegolawiajaca_5Field = value; }
         }
         
         public TPozycjaSprawozdania Pasywa_B_II_3_E {
-            get { return null; }
-            set { }
+            get { return this.pasywa_B_II_3_EField; }
+            set { this.pasywa_B_II_3_EField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
-            get { return null; }
-            set { }
+            get { return this.pozycjaUszczegolawiajaca_6Field; }
+            set { this.pozycjaUszczegolawiajaca_6Field = value; }
         }
     }
     #endregion

@@ -29,20 +29,22 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TNaglowekSprawozdaniaFinansowegoJednostkaMalaWZlotychKodSprawozdania KodSprawozdania {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.kodSprawozdaniaField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.kodSprawozdaniaField = value;
             }
         }
         
         public TNaglowekSprawozdaniaFinansowegoJednostkaMalaWZlotychWariantSprawozdania WariantSprawozdania {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(TNaglowekSprawozdaniaFinansowegoJednostkaMalaWZlotychWariantSprawozdania);
+                return this.wariantSprawozdaniaField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.wariantSprawozdaniaField = value;
             }
         }
     }
@@ -75,10 +77,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string kodSystemowy {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.kodSystemowyField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.kodSystemowyField = value;
             }
         }
         
@@ -90,10 +93,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string wersjaSchemy {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.wersjaSchemyField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.wersjaSchemyField = value;
             }
         }
         
@@ -105,10 +109,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string Value {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.valueField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
     }
@@ -137,20 +142,22 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TNaglowekSprawozdaniaFinansowegoJednostkaMikroWTysiacachKodSprawozdania KodSprawozdania {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.kodSprawozdaniaField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.kodSprawozdaniaField = value;
             }
         }
         
         public TNaglowekSprawozdaniaFinansowegoJednostkaMikroWTysiacachWariantSprawozdania WariantSprawozdania {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return default(TNaglowekSprawozdaniaFinansowegoJednostkaMikroWTysiacachWariantSprawozdania);
+                return this.wariantSprawozdaniaField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.wariantSprawozdaniaField = value;
             }
         }
     }
@@ -180,10 +187,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string kodSystemowy {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.kodSystemowyField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.kodSystemowyField = value;
             }
         }
         
@@ -191,10 +199,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string wersjaSchemy {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.wersjaSchemyField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.wersjaSchemyField = value;
             }
         }
         
@@ -205,10 +214,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string Value {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.valueField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
     }
@@ -250,60 +260,66 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public JednostkaMikroInformacjeOgolneJednostkaMikroP_1 P_1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1Field = value;
             }
         }
         
         public TZakresDatOpcjonalnych P_2 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_2Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_2Field = value;
             }
         }
         
         public TZakresDatSF P_3 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_3Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_3Field = value;
             }
         }
         
         public string P_4 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_4Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_4Field = value;
             }
         }
         
         public JednostkaMikroInformacjeOgolneJednostkaMikroP_5 P_5 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_5Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_5Field = value;
             }
         }
         
         public JednostkaMikroInformacjeOgolneJednostkaMikroP_6 P_6 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6Field = value;
             }
         }
         
@@ -315,10 +331,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TPozycjaUzytkownika[] P_7 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_7Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_7Field = value;
             }
         }
     }
@@ -350,40 +367,44 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TNazwaSiedziba P_1A {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1AField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1AField = value;
             }
         }
         
         public TelriVik.Tools.SF.Ver1_2.TAdresZOpcZagranicznym P_1B {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1BField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1BField = value;
             }
         }
         
         public string P_1C {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1CField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1CField = value;
             }
         }
         
         public string P_1D {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1DField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1DField = value;
             }
         }
     }
@@ -412,30 +433,33 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public bool P_5A {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return true;
+                return this.p_5AField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_5AField = value;
             }
         }
         
         public bool P_5B {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return true;
+                return this.p_5BField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_5BField = value;
             }
         }
         
         public string P_5C {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_5CField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_5CField = value;
             }
         }
     }
@@ -467,10 +491,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string[] P_6A {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6AField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6AField = value;
             }
         }
         
@@ -478,10 +503,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string[] P_6B {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6BField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6BField = value;
             }
         }
         
@@ -489,10 +515,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string[] P_6C {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6CField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6CField = value;
             }
         }
         
@@ -500,10 +527,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string[] P_6D {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6DField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6DField = value;
             }
         }
     }
@@ -545,70 +573,77 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public JednostkaMikroWprowadzenieDoSprawozdaniaFinansowegoJednostkaInnaP_1 P_1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1Field = value;
             }
         }
         
         public TZakresDatOpcjonalnych P_2 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_2Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_2Field = value;
             }
         }
         
         public TZakresDatSF P_3 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_3Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_3Field = value;
             }
         }
         
         public bool P_4 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return true;
+                return this.p_4Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_4Field = value;
             }
         }
         
         public JednostkaMikroWprowadzenieDoSprawozdaniaFinansowegoJednostkaInnaP_5 P_5 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_5Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_5Field = value;
             }
         }
         
         public JednostkaMikroWprowadzenieDoSprawozdaniaFinansowegoJednostkaInnaP_6 P_6 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_6Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_6Field = value;
             }
         }
         
         public JednostkaMikroWprowadzenieDoSprawozdaniaFinansowegoJednostkaInnaP_7 P_7 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_7Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_7Field = value;
             }
         }
         
@@ -620,10 +655,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TPozycjaUzytkownika[] P_8 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_8Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_8Field = value;
             }
         }
         
@@ -633,10 +669,11 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public string P_9 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_9Field;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_9Field = value;
             }
         }
     }
@@ -669,20 +706,22 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public TNazwaSiedziba P_1A {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1AField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1AField = value;
             }
         }
         
         public TelriVik.Tools.SF.Ver1_2.TAdresZOpcZagranicznym P_1B {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1BField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1BField = value;
             }
         }
         
@@ -697,30 +736,33 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2 {
         public PodklasyPKD_Type[] P_1C {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1CField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1CField = value;
             }
         }
         
         public string P_1D {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1DField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1DField = value;
             }
         }
         
         public string P_1E {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return this.p_1EField;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.p_1EField = value;
             }
         }
     }

@@ -25,77 +25,86 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_1Field;
             }
             set {
+                this.aktywa_B_III_1_A_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_2Field;
             }
             set {
+                this.aktywa_B_III_1_A_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_3Field;
             }
             set {
+                this.aktywa_B_III_1_A_3Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_A_4 {
             get {
-                return null;
+                return this.aktywa_B_III_1_A_4Field;
             }
             set {
+                this.aktywa_B_III_1_A_4Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -121,77 +130,86 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_1Field;
             }
             set {
+                this.aktywa_B_III_1_B_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_2Field;
             }
             set {
+                this.aktywa_B_III_1_B_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_3Field;
             }
             set {
+                this.aktywa_B_III_1_B_3Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_B_4 {
             get {
-                return null;
+                return this.aktywa_B_III_1_B_4Field;
             }
             set {
+                this.aktywa_B_III_1_B_4Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -217,77 +235,86 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_1Field;
             }
             set {
+                this.aktywa_B_III_1_C_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_2Field;
             }
             set {
+                this.aktywa_B_III_1_C_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_3Field;
             }
             set {
+                this.aktywa_B_III_1_C_3Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_C_4 {
             get {
-                return null;
+                return this.aktywa_B_III_1_C_4Field;
             }
             set {
+                this.aktywa_B_III_1_C_4Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
@@ -311,60 +338,67 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_D_1 {
             get {
-                return null;
+                return this.aktywa_B_III_1_D_1Field;
             }
             set {
+                this.aktywa_B_III_1_D_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_D_2 {
             get {
-                return null;
+                return this.aktywa_B_III_1_D_2Field;
             }
             set {
+                this.aktywa_B_III_1_D_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public TPozycjaSprawozdania Aktywa_B_III_1_D_3 {
             get {
-                return null;
+                return this.aktywa_B_III_1_D_3Field;
             }
             set {
+                this.aktywa_B_III_1_D_3Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
@@ -390,77 +424,86 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
         public SkonsolidowanyBilansJednostkaInnaPasywaPasywa_A Pasywa_A {
             get {
-                return null;
+                return this.pasywa_AField;
             }
             set {
+                this.pasywa_AField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
         public TPozycjaSprawozdania Pasywa_B {
             get {
-                return null;
+                return this.pasywa_BField;
             }
             set {
+                this.pasywa_BField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
         public SkonsolidowanyBilansJednostkaInnaPasywaPasywa_C Pasywa_C {
             get {
-                return null;
+                return this.pasywa_CField;
             }
             set {
+                this.pasywa_CField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
         public SkonsolidowanyBilansJednostkaInnaPasywaPasywa_D Pasywa_D {
             get {
-                return null;
+                return this.pasywa_DField;
             }
             set {
+                this.pasywa_DField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }

@@ -37,11 +37,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -50,11 +51,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_IField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_IField = value;
             }
         }
 
@@ -64,11 +66,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -77,11 +80,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_IIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_IIField = value;
             }
         }
 
@@ -91,11 +95,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -104,11 +109,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_IIIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_IIIField = value;
             }
         }
 
@@ -118,11 +124,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -131,11 +138,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_IVField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_IVField = value;
             }
         }
 
@@ -145,11 +153,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
 
@@ -158,11 +167,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_VField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_VField = value;
             }
         }
 
@@ -172,11 +182,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
 
@@ -185,11 +196,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_VIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_VIField = value;
             }
         }
 
@@ -199,11 +211,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_7Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_7Field = value;
             }
         }
 
@@ -212,11 +225,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_VIIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_VIIField = value;
             }
         }
 
@@ -226,11 +240,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_8Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_8Field = value;
             }
         }
 
@@ -239,11 +254,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_VIIIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_VIIIField = value;
             }
         }
 
@@ -253,11 +269,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_9Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_9Field = value;
             }
         }
     }
@@ -278,11 +295,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -291,11 +309,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_II_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_II_1Field = value;
             }
         }
 
@@ -305,11 +324,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -330,11 +350,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -343,11 +364,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_III_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_III_1Field = value;
             }
         }
 
@@ -357,11 +379,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }
@@ -382,11 +405,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -395,11 +419,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_A_IV_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_A_IV_1Field = value;
             }
         }
 
@@ -409,11 +434,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
     }

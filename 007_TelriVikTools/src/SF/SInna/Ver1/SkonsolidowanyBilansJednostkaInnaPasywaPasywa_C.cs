@@ -26,11 +26,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -39,11 +40,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_C_IField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_C_IField = value;
             }
         }
 
@@ -53,11 +55,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -66,11 +69,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_C_IIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_C_IIField = value;
             }
         }
 
@@ -80,11 +84,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
     }
@@ -111,11 +116,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -124,11 +130,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IField = value;
             }
         }
 
@@ -138,11 +145,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -151,11 +159,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IIField = value;
             }
         }
 
@@ -165,11 +174,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -178,11 +188,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IIIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IIIField = value;
             }
         }
 
@@ -192,11 +203,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -205,11 +217,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IVField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IVField = value;
             }
         }
 
@@ -219,11 +232,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }

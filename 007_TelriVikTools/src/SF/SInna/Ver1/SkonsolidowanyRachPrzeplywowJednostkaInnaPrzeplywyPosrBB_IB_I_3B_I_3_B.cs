@@ -32,94 +32,105 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_I_3_B_1 {
             get {
-                return null;
+                return this.b_I_3_B_1Field;
             }
             set {
+                this.b_I_3_B_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_I_3_B_2 {
             get {
-                return null;
+                return this.b_I_3_B_2Field;
             }
             set {
+                this.b_I_3_B_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_I_3_B_3 {
             get {
-                return null;
+                return this.b_I_3_B_3Field;
             }
             set {
+                this.b_I_3_B_3Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_I_3_B_4 {
             get {
-                return null;
+                return this.b_I_3_B_4Field;
             }
             set {
+                this.b_I_3_B_4Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_I_3_B_5 {
             get {
-                return null;
+                return this.b_I_3_B_5Field;
             }
             set {
+                this.b_I_3_B_5Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_6Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
             }
         }
     }

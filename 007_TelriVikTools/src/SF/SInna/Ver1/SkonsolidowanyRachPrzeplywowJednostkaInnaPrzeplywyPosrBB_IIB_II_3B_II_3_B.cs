@@ -20,43 +20,48 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_II_3_B_1 {
             get {
-                return null;
+                return this.b_II_3_B_1Field;
             }
             set {
+                this.b_II_3_B_1Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         public TPozycjaSprawozdania B_II_3_B_2 {
             get {
-                return null;
+                return this.b_II_3_B_2Field;
             }
             set {
+                this.b_II_3_B_2Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
     }

@@ -25,60 +25,67 @@ namespace TelriVik.Tools.SF.SInna.Ver1 {
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
         
         public SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrCC_I C_I {
             get {
-                return null;
+                return this.c_IField;
             }
             set {
+                this.c_IField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
         
         public SkonsolidowanyRachPrzeplywowJednostkaInnaPrzeplywyPosrCC_II C_II {
             get {
-                return null;
+                return this.c_IIField;
             }
             set {
+                this.c_IIField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
         
         public TPozycjaSprawozdania C_III {
             get {
-                return null;
+                return this.c_IIIField;
             }
             set {
+                this.c_IIIField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
         public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
             get {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
     }
