@@ -10,7 +10,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_IIB_II_3 : TKwotyPozycjiTys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
@@ -83,7 +83,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_IIB_II_3B_II_3_B : TKwotyPozycjiTys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
@@ -156,7 +156,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_IB_I_3B_I_3_B : TKwotyPozycjiTys
     {
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
@@ -327,7 +327,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_II : TKwotyPozycjiTys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
@@ -450,7 +450,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpC
     {
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca1Field;
@@ -563,7 +563,7 @@ namespace TelriVik.Tools.SF.Ver1_2Tys {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
-        "staInnaStruktury")]
+        "stkaInnaStruktury")]
     public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpCC_I : TKwotyPozycjiTys {
         
         private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
