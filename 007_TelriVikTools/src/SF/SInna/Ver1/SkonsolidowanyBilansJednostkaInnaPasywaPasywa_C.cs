@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace TelriVik.Tools.SF.SInna.Ver1
 {
+    using SkonsolidowanyBilansJednostkaInnaPasywaPasywa_DPasywa_D_IV = TelriVik.Tools.SF.SInna.Ver1_2.SkonsolidowanyBilansJednostkaInnaPasywaPasywa_DPasywa_D_IV;
     [Serializable]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
@@ -25,11 +26,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -38,11 +40,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_C_IField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_C_IField = value;
             }
         }
 
@@ -52,11 +55,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -65,11 +69,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_C_IIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_C_IIField = value;
             }
         }
 
@@ -79,11 +84,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
     }
@@ -110,11 +116,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_1Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_1Field = value;
             }
         }
 
@@ -123,11 +130,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IField = value;
             }
         }
 
@@ -137,11 +145,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_2Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_2Field = value;
             }
         }
 
@@ -150,11 +159,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IIField = value;
             }
         }
 
@@ -164,11 +174,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_3Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_3Field = value;
             }
         }
 
@@ -177,11 +188,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IIIField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IIIField = value;
             }
         }
 
@@ -191,11 +203,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_4Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_4Field = value;
             }
         }
 
@@ -204,11 +217,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pasywa_D_IVField;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pasywa_D_IVField = value;
             }
         }
 
@@ -218,11 +232,12 @@ namespace TelriVik.Tools.SF.SInna.Ver1
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.pozycjaUszczegolawiajaca_5Field;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.pozycjaUszczegolawiajaca_5Field = value;
             }
         }
     }
