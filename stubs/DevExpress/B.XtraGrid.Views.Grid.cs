@@ -192,11 +192,18 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand ParentBand { get; internal set; }
         public BandedGridView View => view ?? ParentBand?.View;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public GridBandImageOptions ImageOptions { get; } = new GridBandImageOptions();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
         public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
         public bool HasChildren => Children.Count > 0;
         public override string ToString() => Caption;
+    }
+
+    public class GridBandImageOptions
+    {
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
     }
 
     public class GridBandColumnCollection : List<BandedGridColumn>

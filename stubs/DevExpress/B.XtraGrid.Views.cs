@@ -480,6 +480,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
         public void InvalidateRows() => Dgv?.Invalidate();
         public void BestFitColumns() => Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        public void BestFitColumns(bool fast) => BestFitColumns();
         public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() { if (FocusedRowHandle + 1 < RowCount) FocusedRowHandle++; }
@@ -501,6 +502,11 @@ namespace DevExpress.XtraGrid.Views.Base
             set => ActiveFilterString = value?.ToString();
         }
         public bool ActiveFilterEnabled { get; set; } = true;
+        public IEnumerable<DevExpress.XtraGrid.Filter.FilterInfo> ActiveFilterInfo =>
+            System.Text.RegularExpressions.Regex.Matches(filter, @"\[([^\]]+)\]\s*(?:=|>=|<=|>|<|<>)\s*#?'?([^'#)]+)'?#?").Cast<System.Text.RegularExpressions.Match>()
+            .Select(m => { var c = Columns.ColumnByFieldName(m.Groups[1].Value); var t = c?.ColumnType; object v = m.Groups[2].Value.Trim();
+                try { if (t != null && t != typeof(object)) v = Convert.ChangeType(v, Nullable.GetUnderlyingType(t) ?? t, System.Globalization.CultureInfo.InvariantCulture); } catch (Exception) { }
+                return new DevExpress.XtraGrid.Filter.FilterInfo(c, v); }).ToList();
 
         public void ExportToXlsx(string filePath)
         {

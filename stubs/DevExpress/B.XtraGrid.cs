@@ -29,6 +29,7 @@ namespace DevExpress.XtraGrid
             Views = new ViewRepositoryCollection(this);
             RepositoryItems = new RepositoryItemCollection();
             Controls.Add(Grid);
+            Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
         }
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
         public string DataMember { get => dataMember; set { dataMember = value; Bind(); } }
@@ -66,6 +67,7 @@ namespace DevExpress.XtraGrid
         public void Print() { }
         public void ExportToXlsx(string filePath) => (mainView as ColumnView)?.ExportToXlsx(filePath);
         public void ExportToXls(string filePath) => ExportToXlsx(filePath);
+        public event KeyEventHandler ProcessGridKey;
     }
 
     public class GridLevelNode
@@ -132,6 +134,16 @@ namespace DevExpress.XtraGrid
 
 }
 
+namespace DevExpress.XtraGrid.Filter
+{
+    public class FilterInfo
+    {
+        public FilterInfo(GridColumn column, object value) { Column = column; Value = value; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
 
@@ -172,6 +184,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public object Tag { get; set; }
+        public int GroupIndex { get; set; } = -1;
+        public ColumnFilterMode FilterMode { get; set; }
         public Type ColumnType => view?.FieldType(fieldName) ?? typeof(object);
         public bool ReadOnly => OptionsColumn.ReadOnly || !OptionsColumn.AllowEdit;
         void Changed() => view?.LayoutChanged();
