@@ -130,3 +130,191 @@ namespace DevExpress.XtraEditors.Repository
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Data;
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        TextEditStyles style;
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get => style; set { style = value; Changed(); } }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        internal void RaiseButtonClick(object s, ButtonPressedEventArgs e) => ButtonClick?.Invoke(s, e);
+        internal void RaiseButtonPressed(object s, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(s, e);
+        protected internal override BaseEdit CreateEditorCore() => new ButtonEdit();
+    }
+
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public Size PopupFormSize { get; set; }
+        public Size PopupFormMinSize { get; set; }
+        public bool ShowPopupShadow { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowDropDown { get; set; }
+        public bool CloseOnOuterMouseClick { get; set; } = true;
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Popup;
+        public event ClosedEventHandler Closed;
+        public event CloseUpEventHandler CloseUp;
+        internal void RaiseQueryPopUp(object s, CancelEventArgs e) => QueryPopUp?.Invoke(s, e);
+        internal void RaisePopup(object s, EventArgs e) => Popup?.Invoke(s, e);
+        internal void RaiseClosed(object s, ClosedEventArgs e) => Closed?.Invoke(s, e);
+        internal void RaiseCloseUp(object s, CloseUpEventArgs e) => CloseUp?.Invoke(s, e);
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox() { Items.Changed = Changed; }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public int DropDownRows { get; set; } = 7;
+        public bool Sorted { get; set; }
+        public bool ImmediatePopup { get; set; }
+        public bool CycleOnDblClick { get; set; } = true;
+        public bool UseCtrlScroll { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object s, EventArgs e) => SelectedIndexChanged?.Invoke(s, e);
+        protected internal override string FormatValue(object v) { foreach (var i in Items) if (Equals(i, v)) return Convert.ToString(i); return base.FormatValue(v); }
+        protected internal override BaseEdit CreateEditorCore() => new ComboBoxEdit();
+    }
+
+    public class RepositoryItemImageComboBox : RepositoryItemComboBox
+    {
+        public RepositoryItemImageComboBox() { Items.Changed = Changed; }
+        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public object SmallImages { get; set; }
+        public object LargeImages { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        protected internal override string FormatValue(object v) => Items.GetItem(v)?.Description ?? (v == null || v is DBNull ? NullText : Convert.ToString(v));
+        protected internal override BaseEdit CreateEditorCore() => new ImageComboBoxEdit();
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
+        public bool WordWrap { get; set; } = true;
+        public bool AcceptsTab { get; set; }
+        public bool AcceptsReturn { get; set; } = true;
+        public int LinesCount { get; set; }
+        protected internal override BaseEdit CreateEditorCore() => new MemoEdit();
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public object NullDate { get; set; }
+        public DateTime MinValue { get; set; }
+        public DateTime MaxValue { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; } = true;
+        protected internal override string FormatValue(object v) => v is DateTime d ? (DisplayFormat.FormatString != "" ? DisplayFormat.GetDisplayText(d) : Mask.EditMask != "" ? d.ToString(Mask.EditMask) : d.ToShortDateString()) : NullText;
+        protected internal override BaseEdit CreateEditorCore() => new DateEdit();
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    {
+        protected internal override BaseEdit CreateEditorCore() => new TimeEdit();
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public decimal Increment { get; set; } = 1;
+        public bool IsFloatValue { get; set; } = true;
+        protected internal override BaseEdit CreateEditorCore() => new SpinEdit();
+    }
+
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public int Precision { get; set; } = 6;
+        protected internal override BaseEdit CreateEditorCore() => new CalcEdit();
+    }
+
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        object dataSource; string displayMember = "", valueMember = "";
+        public object DataSource { get => dataSource; set { dataSource = value; Changed(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; Changed(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; Changed(); } }
+        public int PopupWidth { get; set; }
+        public bool ShowHeader { get; set; } = true;
+        public bool ShowFooter { get; set; } = true;
+        public BestFitMode BestFitMode { get; set; }
+        public int DropDownRows { get; set; } = 7;
+        public SearchMode SearchMode { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
+        public bool ImmediatePopup { get; set; }
+        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, null) as IList;
+        internal object GetValue(object row, string member)
+        {
+            if (row == null) return null;
+            if (string.IsNullOrEmpty(member)) return row;
+            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(member) ? drv[member] : null;
+            if (row is DataRow dr) return dr.Table.Columns.Contains(member) ? dr[member] : null;
+            return TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
+        }
+        internal int IndexOfKey(object key)
+        {
+            var l = List;
+            if (l == null || key == null || key is DBNull) return -1;
+            for (int i = 0; i < l.Count; i++) { var v = GetValue(l[i], ValueMember); if (Equals(v, key) || v != null && Convert.ToString(v) == Convert.ToString(key) && v.GetType() != key.GetType()) return i; }
+            return -1;
+        }
+        internal object GetRowByKeyValue(object key) { int i = IndexOfKey(key); return i < 0 ? null : List[i]; }
+        public object GetDataSourceRowByKeyValue(object keyValue) => GetRowByKeyValue(keyValue);
+        public object GetDataSourceValue(string fieldName, int rowIndex) { var l = List; return l == null || rowIndex < 0 || rowIndex >= l.Count ? null : GetValue(l[rowIndex], fieldName); }
+        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetRowByKeyValue(keyValue); return r == null ? null : GetValue(r, DisplayMember != "" ? DisplayMember : ValueMember); }
+        public object GetKeyValueByDisplayText(string displayText)
+        {
+            var l = List; if (l == null) return null;
+            foreach (var r in l) if (Convert.ToString(GetValue(r, DisplayMember != "" ? DisplayMember : ValueMember)) == displayText) return GetValue(r, ValueMember);
+            return null;
+        }
+        protected internal override string FormatValue(object v)
+        {
+            if (v == null || v is DBNull) return NullText;
+            var d = GetDisplayValueByKeyValue(v);
+            return d == null ? (List == null ? Convert.ToString(v) : NullText) : DisplayFormat.GetDisplayText(d);
+        }
+        internal virtual IEnumerable<KeyValuePair<string, string>> PopupColumns()
+        {
+            var l = List; if (l == null) yield break;
+            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(l)) yield return new KeyValuePair<string, string>(p.Name, p.DisplayName);
+        }
+        public void ForceInitialize() { Changed(); }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool ShowLines { get; set; } = true;
+        public bool HighlightedItemStyle { get; set; }
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            foreach (var c in base.PopupColumns()) Columns.Add(new LookUpColumnInfo(c.Key, c.Value));
+        }
+        internal override IEnumerable<KeyValuePair<string, string>> PopupColumns()
+        {
+            if (Columns.Count == 0) { foreach (var c in base.PopupColumns()) if (c.Key == (DisplayMember != "" ? DisplayMember : c.Key)) yield return c; yield break; }
+            foreach (var c in Columns) if (c.Visible) yield return new KeyValuePair<string, string>(c.FieldName, c.Caption ?? c.FieldName);
+        }
+        protected internal override BaseEdit CreateEditorCore() => new LookUpEdit();
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup() { Items.Changed = Changed; }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public bool EnableFocusRect { get; set; }
+        protected internal override string FormatValue(object v) { foreach (var i in Items) if (Equals(i.Value, v)) return i.Description; return base.FormatValue(v); }
+        protected internal override BaseEdit CreateEditorCore() => new RadioGroup();
+    }
+}
