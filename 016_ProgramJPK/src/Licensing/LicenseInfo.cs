@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml.Linq;
 using TelriVik.Tools.Interfaces;
 using System.Resources;
 using System.Windows.Forms;
@@ -25,12 +27,31 @@ namespace Licensing
         private readonly string companyName;
         private readonly string nip;
         private readonly string productKey;
+        private readonly DateTime expiryDate;
+        private readonly int userLimit;
+        private readonly string features;
+
+        /// <summary>
+        /// The one place where the program keeps its licence; activation writes it.
+        /// </summary>
+        internal static string LicenseFile
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "licencja.xml"); }
+        }
 
         public string SerialNumber
         {
             get
             {
-                return null;
+                return serialNumber;
+            }
+        }
+
+        public string SN
+        {
+            get
+            {
+                return serialNumber;
             }
         }
 
@@ -38,7 +59,7 @@ namespace Licensing
         {
             get
             {
-                return null;
+                return companyName;
             }
         }
 
@@ -46,7 +67,7 @@ namespace Licensing
         {
             get
             {
-                return null;
+                return nip;
             }
         }
 
@@ -55,21 +76,32 @@ namespace Licensing
         /// </summary>
         internal LicenseInfo()
         {
+            if (!VerifyChecksum())
+                return;
+            var root = XElement.Load(LicenseFile);
+            serialNumber = (string)root.Element("SerialNumber");
+            companyName = (string)root.Element("Company");
+            nip = (string)root.Element("NIP");
+            productKey = (string)root.Element("ProductKey");
+            expiryDate = (DateTime?)root.Element("ExpiryDate") ?? DateTime.MinValue;
+            userLimit = (int?)root.Element("UserLimit") ?? 0;
+            features = (string)root.Element("Features") ?? string.Empty;
+            loaded = !string.IsNullOrEmpty(serialNumber) && !string.IsNullOrEmpty(productKey);
         }
 
         internal int GetDaysRemaining()
         {
-            return 0;
+            return IsExpired() ? 0 : (int)(expiryDate.Date - DateTime.Today).TotalDays;
         }
 
         internal int GetUserLimit()
         {
-            return 0;
+            return loaded ? userLimit : 0;
         }
 
         internal DateTime GetExpiryDate()
         {
-            return new DateTime(0);
+            return expiryDate;
         }
 
         /// <summary>
@@ -77,7 +109,7 @@ namespace Licensing
         /// </summary>
         public bool Validate(DateTime dateFrom, DateTime dateTo)
         {
-            return true;
+            return IsLicenseValid() && dateFrom <= dateTo && dateTo.Date <= expiryDate.Date;
         }
 
         /// <summary>
@@ -85,62 +117,77 @@ namespace Licensing
         /// </summary>
         internal static bool VerifyChecksum()
         {
-            return true;
+            if (!File.Exists(LicenseFile))
+                return false;
+            try
+            {
+                var root = XElement.Load(LicenseFile);
+                var sum = root.Element("Checksum");
+                if (sum == null)
+                    return false;
+                sum.Remove();
+                using (var sha = System.Security.Cryptography.SHA256.Create())
+                    return sum.Value == Convert.ToBase64String(sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(root.ToString(SaveOptions.DisableFormatting))));
+            }
+            catch (System.Xml.XmlException)
+            {
+                return false;
+            }
         }
 
         internal bool IsExpired()
         {
-            return true;
+            return expiryDate.Date < DateTime.Today;
         }
 
         static internal LicenseInfo GetInstance()
         {
-            return null;
+            return instance ?? (instance = new LicenseInfo());
         }
 
         public bool App()
         {
-            return true;
+            return IsLicenseValid() && features.Contains("APP");
         }
 
         public bool FR()
         {
-            return true;
+            return IsLicenseValid() && features.Contains("FR");
         }
 
         public bool Webio()
         {
-            return true;
+            return IsLicenseValid() && features.Contains("WEBIO");
         }
 
         internal bool HasFeature()
         {
-            return true;
+            return IsLicenseValid() && features.Length > 0;
         }
 
         internal bool IsDemo()
         {
-            return true;
+            return loaded && features.Contains("DEMO");
         }
 
         internal bool IsNetworkLicense()
         {
-            return true;
+            return loaded && userLimit > 1;
         }
 
         internal bool IsHardwareBound()
         {
-            return true;
+            return loaded && features.Contains("HW");
         }
 
         internal bool IsLicenseValid()
         {
-            return true;
+            return loaded && !IsExpired();
         }
 
         internal string GetProductKey()
         {
-            return null;
+            return productKey;
         }
 
         /// <summary>
@@ -148,6 +195,8 @@ namespace Licensing
         /// </summary>
         internal void ResetActivation()
         {
+            File.Delete(LicenseFile);
+            instance = null;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Program_JPK.Properties
         {
             get
             {
-                return null;
+                return resourceMan ?? (resourceMan = new ResourceManager("Program_JPK.Properties.Resources", typeof(Resources).Assembly));
             }
         }
 
@@ -33,21 +33,23 @@ namespace Program_JPK.Properties
         {
             get
             {
-                return null;
+                return resourceCulture;
             }
             set
             {
+                resourceCulture = value;
             }
         }
 
+        // Blank placeholders: the program's logo and banner images are not in the sources.
         static internal Bitmap GetLogo()
         {
-            return null;
+            return new Bitmap(64, 64);
         }
 
         static internal Bitmap GetBanner()
         {
-            return null;
+            return new Bitmap(400, 60);
         }
     }
 }

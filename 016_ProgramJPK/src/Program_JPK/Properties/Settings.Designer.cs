@@ -13,7 +13,7 @@ namespace Program_JPK.Properties
         {
             get
             {
-                return null;
+                return defaultInstance;
             }
         }
 

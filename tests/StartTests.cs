@@ -1,0 +1,74 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class StartTests
+    {
+        [Theory]
+        [InlineData(null)]
+        [InlineData("<Licencja><SerialNumber>1</SerialNumber><ProductKey>2</ProductKey><ExpiryDate>2999-01-01</ExpiryDate><Checksum>x</Checksum></Licencja>")]
+        public void StartRefusesWithoutValidLicence(string storedLicence)
+        {
+            var config = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(Path.Combine(config, "ProgramJPK"));
+            if (storedLicence != null)
+                File.WriteAllText(Path.Combine(config, "ProgramJPK", "licencja.xml"), storedLicence);
+            var start = new ProcessStartInfo("mono", "\"" + typeof(Program_JPK.MainForm).Assembly.Location + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
+            using (var process = Process.Start(start))
+            {
+                var output = process.StandardOutput.ReadToEndAsync();
+                var error = process.StandardError.ReadToEnd();
+                Assert.True(process.WaitForExit(60000));
+                Assert.NotEqual(0, process.ExitCode);
+                Assert.Contains("LicenseException", error + output.Result);
+                Assert.Contains("Brak ważnej licencji programu.", error + output.Result);
+            }
+        }
+
+        [Fact]
+        public void MainFormOpensFilledAboutBox()
+        {
+            Ui.Run(() =>
+            {
+                string version = null, holder = null;
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var about = Application.OpenForms.OfType<Program_JPK.OProgramie>().FirstOrDefault();
+                        if (about == null || !about.Visible)
+                            return;
+                        timer.Stop();
+                        version = Field<Control>(about, "labelControl2").Text;
+                        holder = Field<Control>(about, "labelControl4").Text;
+                        about.Close();
+                    };
+                    timer.Start();
+                    Field<DevExpress.XtraBars.BarItem>(form, "barButtonItemOProgramie").PerformClick();
+                    timer.Dispose();
+                }
+                Assert.Equal("Wersja " + typeof(Program_JPK.MainForm).Assembly.GetName().Version, version);
+                Assert.Equal("Brak ważnej licencji", holder);
+            });
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+    }
+}
