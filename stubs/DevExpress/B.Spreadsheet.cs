@@ -172,3 +172,30 @@ namespace DevExpress.Spreadsheet
         public override string ToString() => v is DateTime t ? t.ToString("d") : Convert.ToString(v);
     }
 }
+
+namespace DevExpress.Spreadsheet.Export
+{
+    using System.Data;
+
+    public class DataTableExporter
+    {
+        protected DataTableExporter() { }
+        public DataTableExporter(Worksheet sheet, DataTable table, bool rangeHasHeaders) { Worksheet = sheet; DataTable = table; RangeHasHeaders = rangeHasHeaders; }
+        public Worksheet Worksheet { get; protected set; }
+        public DataTable DataTable { get; protected set; }
+        public bool RangeHasHeaders { get; set; }
+        public void Export()
+        {
+            var used = Worksheet.Cells.ToList();
+            if (used.Count == 0) return;
+            int rows = used.Max(c => c.RowIndex) + 1, cols = used.Max(c => c.ColumnIndex) + 1, first = RangeHasHeaders ? 1 : 0;
+            for (int c = DataTable.Columns.Count; c < cols; c++) DataTable.Columns.Add(RangeHasHeaders ? Worksheet[0, c].DisplayText : "Column" + (c + 1));
+            for (int r = first; r < rows; r++)
+            {
+                var row = DataTable.NewRow();
+                for (int c = 0; c < cols; c++) row[c] = Worksheet[r, c].Value.ToObject() ?? DBNull.Value;
+                DataTable.Rows.Add(row);
+            }
+        }
+    }
+}
