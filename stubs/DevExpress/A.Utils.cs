@@ -46,10 +46,20 @@ namespace DevExpress.Utils
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public HorzAlignment HAlignment { get => TextOptions.HAlignment; set => TextOptions.HAlignment = value; }
         public void Assign(AppearanceObject a) { BackColor = a.BackColor; ForeColor = a.ForeColor; Font = a.Font; }
     }
 
     public class AppearanceDefault : AppearanceObject { }
+    public class SerializableAppearanceObject : AppearanceObject { }
+    public class ImageCollectionStreamer { }
+
+    public class ImageCollectionImages : List<Image>
+    {
+        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) { keys[index] = name; }
+        public Image this[string key] { get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; } }
+    }
 
     public class StateAppearances
     {
@@ -77,12 +87,13 @@ namespace DevExpress.Utils
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public List<Image> Images { get; } = new List<Image>();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
         public object ImageStream { get; set; }
         public Color TransparentColor { get; set; }
         public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string name) { Images.Add(image); }
+        public void AddImage(Image image, string name) { Images.Add(image); Images.SetKeyName(Images.Count - 1, name); }
+        public void InsertGalleryImage(string name, string galleryPath, Image image, int index) { index = Math.Max(0, Math.Min(index, Images.Count)); Images.Insert(index, image); Images.SetKeyName(index, name); }
     }
 
     public class DXMouseEventArgs : MouseEventArgs

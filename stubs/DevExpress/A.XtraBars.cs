@@ -156,6 +156,7 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool AllowRename { get; set; }
         public bool DrawSizeGrip { get; set; }
+        public bool DrawIndents { get; set; } = true;
         public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
         public bool AllowCollapse { get; set; }
@@ -246,6 +247,8 @@ namespace DevExpress.XtraBars
         public Image LargeGlyph { get; set; }
         public int ImageIndex { get => imageIndex; set { imageIndex = value; Update(); } }
         public int LargeImageIndex { get; set; } = -1;
+        public BarItemImageOptions ImageOptions => imageOptions ?? (imageOptions = new BarItemImageOptions(this));
+        BarItemImageOptions imageOptions;
         public string Hint { get; set; }
         public string Description { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -281,6 +284,16 @@ namespace DevExpress.XtraBars
             if (v is ToolStripMenuItem m && ItemShortcut != null) try { m.ShortcutKeys = ItemShortcut.Key; } catch (InvalidEnumArgumentException) { }
             if (Width > 0 && !(v is ToolStripMenuItem)) { v.AutoSize = false; v.Width = Width; }
         }
+    }
+
+    public class BarItemImageOptions
+    {
+        readonly BarItem item;
+        internal BarItemImageOptions(BarItem i) { item = i; }
+        public Image Image { get => item.Glyph; set => item.Glyph = value; }
+        public Image LargeImage { get => item.LargeGlyph; set => item.LargeGlyph = value; }
+        public int ImageIndex { get => item.ImageIndex; set => item.ImageIndex = value; }
+        public int LargeImageIndex { get => item.LargeImageIndex; set => item.LargeImageIndex = value; }
     }
 
     public class BarButtonItem : BarItem

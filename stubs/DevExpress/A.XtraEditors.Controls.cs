@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -22,6 +23,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, Utils.SerializableAppearanceObject appearance, string toolTip, object tag, Utils.SuperToolTip superTip, bool enableImageTransparency)
+        { Kind = kind; Caption = caption ?? ""; Width = width; Enabled = enabled; Visible = visible; Image = image; ToolTip = toolTip; Tag = tag; }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;

@@ -141,5 +141,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
         public IList<Control> GetInvalidControls() { var l = new List<Control>(); foreach (var c in rules.Keys) if (errors.GetError(c) != "") l.Add(c); return l; }
         public void RemoveControlError(Control control) => errors.SetError(control, null);
+        public bool ValidateControl(Control control) => Validate(control);
     }
 }

@@ -272,7 +272,7 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 
-    public class StyleController : Component
+    public class StyleController : Component, IStyleController
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }

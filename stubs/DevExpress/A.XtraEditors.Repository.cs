@@ -59,7 +59,7 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public HorzAlignment TextEditStyleAlign { get; set; }
         public bool ValidateOnEnterKey { get; set; }
-        public bool AllowNullInput { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         protected internal override string FormatValue(object v)
         {
             if (v == null || v is DBNull) return NullText;
@@ -128,6 +128,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+        public RepositoryItem Add(string editorName) { var i = (RepositoryItem)Activator.CreateInstance(Type.GetType("DevExpress.XtraEditors.Repository.RepositoryItem" + editorName, true)); Add(i); return i; }
     }
 }
 
@@ -175,6 +176,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ImmediatePopup { get; set; }
         public bool CycleOnDblClick { get; set; } = true;
         public bool UseCtrlScroll { get; set; }
+        public void PopulateColumns() => Changed();
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s, EventArgs e) => SelectedIndexChanged?.Invoke(s, e);
         protected internal override string FormatValue(object v) { foreach (var i in Items) if (Equals(i, v)) return Convert.ToString(i); return base.FormatValue(v); }
@@ -211,6 +213,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
         public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
         public bool ShowToday { get; set; } = true;
+        public void ResetMinValue() => MinValue = DateTime.MinValue;
+        public void ResetMaxValue() => MaxValue = DateTime.MinValue;
         public bool ShowClear { get; set; } = true;
         protected internal override string FormatValue(object v) => v is DateTime d ? (DisplayFormat.FormatString != "" ? DisplayFormat.GetDisplayText(d) : Mask.EditMask != "" ? d.ToString(Mask.EditMask) : d.ToShortDateString()) : NullText;
         protected internal override BaseEdit CreateEditorCore() => new DateEdit();

@@ -25,6 +25,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
+    public interface IStyleController { }
+
     public static class XtraMessageBox
     {
         public static bool AllowCustomLookAndFeel { get; set; }
@@ -114,6 +116,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance => props.Appearance;
         public UserLookAndFeel LookAndFeel => props.LookAndFeel;
         public BorderStyles BorderStyle { get; set; }
+        public IStyleController StyleController { get; set; }
         public string ErrorText { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public Image ErrorIcon { get; set; }

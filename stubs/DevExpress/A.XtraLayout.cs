@@ -22,7 +22,10 @@ namespace DevExpress.XtraLayout.Utils
     }
 }
 
-namespace DevExpress.XtraLayout.Customization { }
+namespace DevExpress.XtraLayout.Customization
+{
+    public class CustomizationForm : System.Windows.Forms.Form { }
+}
 
 namespace DevExpress.XtraLayout
 {
@@ -31,7 +34,7 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
 
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, XtraEditors.IStyleController
     {
         LayoutControlGroup root;
         public LayoutControl() { Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false }; }
@@ -158,7 +161,7 @@ namespace DevExpress.XtraLayout
         internal override LayoutControl OwnerControl => Owner ?? base.OwnerControl;
         public LayoutItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; } = true;
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool AllowHtmlText { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public TextAlignModeGroup TextAlignModeGroup { get; set; }
