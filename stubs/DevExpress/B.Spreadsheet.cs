@@ -9,6 +9,7 @@ using ClosedXML.Excel;
 namespace DevExpress.Spreadsheet
 {
     public enum DocumentFormat { Undefined, Xlsx, Xls, Xlsm, Csv, Text, OpenXml = Xlsx }
+    public enum RowFormatMode { FormatAsPrevious, FormatAsNext, None }
 
     public interface IWorkbook : IDisposable
     {
@@ -84,7 +85,10 @@ namespace DevExpress.Spreadsheet
 
     public class Worksheet
     {
-        public Worksheet(IWorkbook workbook, string name) { Workbook = workbook; Name = name; Cells = new CellCollection(this); }
+        public Worksheet(IWorkbook workbook, string name) { Workbook = workbook; Name = name; Cells = new CellCollection(this); Rows = new RowCollection(this); }
+        public RowCollection Rows { get; }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
         public IWorkbook Workbook { get; }
         public string Name { get; set; }
         public CellCollection Cells { get; }
@@ -92,9 +96,37 @@ namespace DevExpress.Spreadsheet
         public Cell this[string reference] => Cells[reference];
     }
 
+    public class Row
+    {
+        readonly Worksheet sheet;
+        public Row(Worksheet sheet, int index) { this.sheet = sheet; Index = index; }
+        public int Index { get; }
+        public Cell this[int column] => sheet.Cells[Index, column];
+        public Cell this[string columnHeading] { get { Cell.ParseA1(columnHeading + "1", out _, out int c); return sheet.Cells[Index, c]; } }
+    }
+
+    public class RowCollection
+    {
+        readonly Worksheet sheet;
+        public RowCollection(Worksheet sheet) { this.sheet = sheet; }
+        public Row this[int index] => new Row(sheet, index);
+        public void Insert(int index, int count, RowFormatMode mode) => sheet.Cells.ShiftRows(index, count);
+        public void Insert(int index) => Insert(index, 1, RowFormatMode.FormatAsPrevious);
+    }
+
     public class CellCollection : IEnumerable<Cell>
     {
-        readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
+        Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
+        internal void ShiftRows(int index, int count)
+        {
+            var moved = new Dictionary<long, Cell>();
+            foreach (var c in cells.Values)
+            {
+                var n = c.RowIndex >= index ? new Cell(sheet, c.RowIndex + count, c.ColumnIndex) { Value = c.Value } : c;
+                moved[((long)n.RowIndex << 20) | (uint)n.ColumnIndex] = n;
+            }
+            cells = moved;
+        }
         readonly Worksheet sheet;
         public CellCollection(Worksheet sheet) { this.sheet = sheet; }
         public Cell this[int row, int column]
@@ -121,6 +153,8 @@ namespace DevExpress.Spreadsheet
         public CellValue Value { get => value ?? CellValue.Empty; set => this.value = value; }
         CellValue value;
         public string DisplayText => Value.ToString();
+        public string TextValue { get => Value.IsEmpty ? null : Value.TextValue ?? Value.ToString(); set => Value = value; }
+        public double NumberValue { get => Value.NumericValue; set => Value = value; }
         public void SetValue(object v) => Value = CellValue.FromObject(v);
         public string GetReferenceA1()
         {
@@ -166,6 +200,7 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(string s) => FromObject(s);
         public static implicit operator CellValue(double d) => new CellValue(d);
         public static implicit operator CellValue(decimal d) => new CellValue((double)d);
+        public static implicit operator CellValue(decimal? d) => d.HasValue ? new CellValue((double)d.Value) : Empty;
         public static implicit operator CellValue(int d) => new CellValue((double)d);
         public static implicit operator CellValue(bool b) => new CellValue(b);
         public static implicit operator CellValue(DateTime t) => new CellValue(t);

@@ -525,6 +525,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler RowDeleted;
     }
 
+    public class GridCell
+    {
+        public GridCell(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public override bool Equals(object obj) => obj is GridCell c && c.RowHandle == RowHandle && c.Column == Column;
+        public override int GetHashCode() => RowHandle ^ (Column?.GetHashCode() ?? 0);
+    }
+
     public class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }

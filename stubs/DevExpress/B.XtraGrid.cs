@@ -86,7 +86,6 @@ namespace DevExpress.XtraGrid
     }
 
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
-    public enum ColumnFilterMode { Value, DisplayText }
 
     public class StyleFormatCondition
     {
@@ -146,6 +145,8 @@ namespace DevExpress.XtraGrid.Filter
 
 namespace DevExpress.XtraGrid.Columns
 {
+    public enum ColumnFilterMode { Value, DisplayText }
+
 
     public class OptionsColumn
     {
