@@ -15,7 +15,6 @@ namespace BranoMex.DataAbstract.Scripting
 
 	public delegate object ParamsDelegate(params object[] parameters);
 
-    [ToolboxBitmap(typeof(EcmaScriptProvider), "Glyphs.EcmaScriptProvider.png")]
     public partial class EcmaScriptProvider : Component, IScriptProvider, IScriptDebugProvider
     {
 		/// <summary>

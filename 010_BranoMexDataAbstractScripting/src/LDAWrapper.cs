@@ -206,7 +206,7 @@ namespace BranoMex.DataAbstract.Scripting
       {
         fieldNames = new List<string>();
         // Length is unsigned; the empty case is handled above, so Length - 1 cannot wrap.
-        for (int i = 0; i <= Convert.ToInt32(fields.Length - 1u); i++)
+        for (int i = 0; i <= System.Convert.ToInt32(fields.Length - 1u); i++)
         {
           fieldNames.Add(fields.Get(null, 0, i.ToString())?.ToString());
         }

@@ -16,7 +16,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.fField = field;
     }
 
-    protected object Native => fField;
+    object ISchemaWrapper.Native => fField;
     #region BaseField
 
     public string description 

@@ -15,7 +15,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.fColumn = column;
     }
 
-    protected object Native => fColumn;
+    object ISchemaWrapper.Native => fColumn;
     #region SchemaColumnMapping
 
     public string name 

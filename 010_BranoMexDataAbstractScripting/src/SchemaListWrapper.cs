@@ -30,6 +30,8 @@ namespace BranoMex.DataAbstract.Scripting
 			private set { fList = value; }
 		}
 
+		object ISchemaWrapper.Native { get { return List; } }
+
 		public int count
 		{
 			get { return List.Count; }

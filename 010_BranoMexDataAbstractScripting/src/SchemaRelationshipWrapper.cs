@@ -15,7 +15,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.fRelationship = relation;
     }
 
-    protected object Native => fRelationship;
+    object ISchemaWrapper.Native => fRelationship;
     #region SchemaRelationship
 
     public string detailDataTableName 

@@ -31,7 +31,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.fColumnMappings = new SchemaListWrapper(global, fStatement.ColumnMappings);
     }
 
-    protected object Native => fStatement;
+    object ISchemaWrapper.Native => fStatement;
     #region SchemaSQLStatement
 
     public string connection

@@ -34,7 +34,7 @@ namespace BranoMex.DataAbstract.Scripting
 
         #region Wrapper overrides
 
-        protected object Native { get { return fOrigin; } }
+        object ISchemaWrapper.Native { get { return fOrigin; } }
 
         #endregion
 

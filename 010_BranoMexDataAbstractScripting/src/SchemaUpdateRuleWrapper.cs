@@ -16,7 +16,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.fUpdateRule = updateRule;
     }
 
-    protected object Native => fUpdateRule;
+    object ISchemaWrapper.Native => fUpdateRule;
     #region SchemaUpdateRule
 
     public string description 

@@ -1,6 +1,7 @@
 namespace BranoMex.DataAbstract.Scripting
 {
 	using BranoMex.Script.EcmaScript;
+	using BranoMex.DataAbstract.Server;
 	using System;
 	using System.Runtime.CompilerServices;
     using System.Text;
