@@ -20,11 +20,28 @@ namespace BranoMex.DataAbstract.Expressions
         public Func<string, string, string> QuoteField = (table, field) => string.IsNullOrEmpty(table) ? "\"" + field + "\"" : "\"" + table + "\".\"" + field + "\"";
         public Func<string, object> ParameterValue = name => null;
         public Func<string, WhereExpression[], string> Macro;
+        /// Writes values as SQL literals instead of parameters (for callers that want plain where text).
+        public bool Inline;
         public string AddValue(object value)
         {
+            if (Inline) return Literal(value);
             string name = "p" + Values.Count;
             Values.Add(new KeyValuePair<string, object>(name, value ?? DBNull.Value));
             return "@" + name;
+        }
+
+        static string Literal(object v)
+        {
+            switch (v)
+            {
+                case null: case DBNull _: return "NULL";
+                case string s: return "'" + s.Replace("'", "''") + "'";
+                case bool b: return b ? "1" : "0";
+                case DateTime d: return "'" + d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+                case Guid g: return "'" + g + "'";
+                case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
+            }
+            return "'" + v.ToString().Replace("'", "''") + "'";
         }
     }
 
@@ -36,6 +53,9 @@ namespace BranoMex.DataAbstract.Expressions
         protected abstract XmlElement WriteXml(XmlDocument doc);
 
         public string ToSQL(SqlBuilder sql) { WriteSql(sql); return sql.Text.ToString(); }
+
+        /// The where text with values written as literals and fields by their plain names.
+        public string CreateSQL() => ToSQL(new SqlBuilder { Inline = true, QuoteField = (t, f) => string.IsNullOrEmpty(t) ? f : t + "." + f });
 
         public XmlNode ToXmlNode()
         {
@@ -79,7 +99,7 @@ namespace BranoMex.DataAbstract.Expressions
         static WhereExpression ReadXml(XmlElement x)
         {
             Func<string, DataType> dt = s => string.IsNullOrEmpty(s) ? DataType.Unknown : (DataType)Enum.Parse(typeof(DataType), s, true);
-            var items = x.ChildNodes.OfType<XmlElement>().Select(ReadXml).ToArray();
+            Func<WhereExpression[]> items = () => x.ChildNodes.OfType<XmlElement>().Select(ReadXml).ToArray();
             switch (x.Name)
             {
                 case "binaryoperation":
@@ -98,9 +118,9 @@ namespace BranoMex.DataAbstract.Expressions
                     DataType t = dt(x.GetAttribute("type"));
                     return new ConstantExpression(x.GetAttribute("null") == "1" ? null : ConstantExpression.Parse(x.InnerText, t), t);
                 case "list":
-                    return new ListExpression(items);
+                    return new ListExpression(items());
                 case "macro":
-                    return new MacroExpression(x.GetAttribute("name"), items);
+                    return new MacroExpression(x.GetAttribute("name"), items());
             }
             throw new FormatException("Unknown where element: " + x.Name);
         }

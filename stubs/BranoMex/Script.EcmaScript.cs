@@ -351,6 +351,7 @@ namespace BranoMex.Script.EcmaScript
                 o.Debugger.InitialStepMode = StepMode.None;
                 o.AddObjectConverter(new Converter(this));
             });
+            typeof(Engine).GetProperty("TypeConverter").GetSetMethod(true).Invoke(fEngine, new object[] { new TypeConverter(fEngine) });
             fEngine.Debugger.Step += OnStep;
             fEngine.Debugger.Break += OnBreak;
             fGlobal = new GlobalObject(fEngine);
@@ -379,6 +380,20 @@ namespace BranoMex.Script.EcmaScript
                 result = null;
                 return false;
             }
+        }
+
+        /// Hands script objects to .NET parameters typed EcmaScriptObject / EcmaScriptArrayObject.
+        sealed class TypeConverter : DefaultTypeConverter
+        {
+            public TypeConverter(Engine engine) : base(engine) { }
+            public override bool TryConvert(object value, Type type, IFormatProvider formatProvider, out object converted)
+            {
+                if (type == typeof(EcmaScriptArrayObject) && value is object[] a) { converted = (EcmaScriptArrayObject)a; return true; }
+                if (type == typeof(EcmaScriptObject) && value is ExpandoObject e) { converted = (EcmaScriptObject)e; return true; }
+                return base.TryConvert(value, type, formatProvider, out converted);
+            }
+            public override object Convert(object value, Type type, IFormatProvider formatProvider) =>
+                TryConvert(value, type, formatProvider, out object c) && (c != null || value == null) ? c : base.Convert(value, type, formatProvider);
         }
 
         StepMode OnStep(object sender, DebugInformation info)
