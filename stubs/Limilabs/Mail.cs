@@ -21,12 +21,9 @@ namespace Limilabs.Mail
         DateTime? Date { get; }
         string MessageID { get; }
         bool IsHtml { get; }
-        string Html { get; }
-        string Text { get; }
         AttachmentCollection Attachments { get; }
         string GetBodyAsHtml();
         string GetBodyAsText();
-        byte[] Render();
     }
 
     public class MailBuilder
@@ -103,8 +100,6 @@ namespace Limilabs.Mail
         public DateTime? Date { get { return m.Date == DateTimeOffset.MinValue ? (DateTime?)null : m.Date.LocalDateTime; } }
         public string MessageID { get { return m.MessageId; } }
         public bool IsHtml { get { return m.HtmlBody != null; } }
-        public string Html { get { return m.HtmlBody; } }
-        public string Text { get { return m.TextBody; } }
         public AttachmentCollection Attachments { get; } = new AttachmentCollection();
 
         public string GetBodyAsHtml()
@@ -114,7 +109,7 @@ namespace Limilabs.Mail
 
         public string GetBodyAsText()
         {
-            return m.TextBody ?? System.Text.RegularExpressions.Regex.Replace(m.HtmlBody ?? "", "<[^>]*>", "");
+            return m.TextBody ?? System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(m.HtmlBody ?? "", "<[^>]*>", ""));
         }
 
         internal MimeMessage ToMime()
@@ -137,15 +132,6 @@ namespace Limilabs.Mail
                 body.Attachments.Add(a.FileName ?? "attachment", a.Data);
             o.Body = body.ToMessageBody();
             return o;
-        }
-
-        public byte[] Render()
-        {
-            using (var s = new MemoryStream())
-            {
-                ToMime().WriteTo(s);
-                return s.ToArray();
-            }
         }
     }
 }
