@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Isql;
 
 using TelriVik.Utils;
 
@@ -115,18 +116,18 @@ namespace TelriVik.DB {
         }
 
         public override DataTable ListOfTables() {
-            return base.CreateListOfTables(((FbConnection)GetConnection()).GetSchema("TABLE"));
+            return base.CreateListOfTables(((FbConnection)GetConnection()).GetSchema("TABLES"));
         }
 
         public override DataTable ListOfColumns(string tableName) {
-            // Firebird takes the table name as the first restriction, unlike the other engines
-            // here.
-            return base.CreateListOfColumns(tableName, ((FbConnection)GetConnection()).GetSchema("COLUMN", new string[] { tableName, null }));
+            // The first restriction is the catalog, which Firebird ignores; CreateListOfColumns
+            // keeps the columns of tableName.
+            return base.CreateListOfColumns(tableName, ((FbConnection)GetConnection()).GetSchema("COLUMNS", new string[] { tableName, null }));
         }
 
         protected override string GetScalarSQL() {
             // The placeholders %f, %t, %k and %v stand for field, table, key and value. The value
-            // is inlined inside single quotes.
+            // goes in as a parameter in the place of '%v'.
             return "SELECT FIRST 1 %f AS ValueField FROM %t WHERE %k='%v'";
         }
 

@@ -12,6 +12,9 @@ namespace TelriVik.DB
 	public class MsSql : ADOClient
 	{
 		private LocalDB localDB;
+		private char openQuoteChar, closeQuoteChar;
+		private int rowLimit, rowOffset, lastInsertId, connectionId;
+		private string otherOptions = "";
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MsSql()
@@ -32,10 +35,10 @@ namespace TelriVik.DB
 			try
 			{
 				this.InitDefaults();
-				this.serverName = server;
-				this.databaseName = database;
-				this.userName = userID;
-				this.userPassword = password;
+				this.server = server;
+				this.database = database;
+				this.userID = userID;
+				this.password = password;
 			}
 			catch (Exception ex)
 			{
@@ -51,7 +54,7 @@ namespace TelriVik.DB
 				this.InitDefaults();
 				// The whole string is stored as the server name, so BuildConnectionString prefixes
 				// it with "Server=".
-				this.serverName = connectionString;
+				this.server = connectionString;
 			}
 			catch (Exception ex)
 			{
@@ -72,10 +75,10 @@ namespace TelriVik.DB
 				{
 					throw new Exception("ID does not exist");
 				}
-				this.serverName = this.localDB.GetStringValue("SERVER");
-				this.databaseName = this.localDB.GetStringValue("DATABASE");
-				this.userName = this.localDB.GetStringValue("USERID");
-				this.userPassword = this.localDB.GetStringValue("PWD");
+				this.server = this.localDB.GetStringValue("SERVER");
+				this.database = this.localDB.GetStringValue("DATABASE");
+				this.userID = this.localDB.GetStringValue("USERID");
+				this.password = this.localDB.GetStringValue("PWD");
 				this.otherOptions = this.localDB.GetStringValue("OTHER");
 				// The id is taken from the loaded record rather than the argument, so it reflects
 				// what LocalDB actually found.
@@ -91,7 +94,8 @@ namespace TelriVik.DB
         private void InitDefaults()
 		{
 			this.localDB = new LocalDB();
-			base.DBTech = DBTech.MSSQL;
+			base.Engine = EngineType.MsSQL;
+			this.server = this.database = this.userID = this.password = "";
 			this.openQuoteChar = '\0';
 			this.closeQuoteChar = '\0';
 			this.rowLimit = 0;
@@ -117,10 +121,10 @@ namespace TelriVik.DB
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string BuildConnectionString()
 		{
-			string text = "Server=" + this.serverName;
-			if (this.databaseName.Length > 0)
+			string text = "Server=" + this.server;
+			if (this.database.Length > 0)
 			{
-				text = text + ";Database=" + this.databaseName;
+				text = text + ";Database=" + this.database;
 			}
 			// With TrustedConnection set, no user name or password is written; otherwise both are
 			// included even when they are empty.
@@ -130,8 +134,8 @@ namespace TelriVik.DB
 			}
 			else
 			{
-				text = text + ";User Id=" + this.userName;
-				text = text + ";Password=" + this.userPassword;
+				text = text + ";User Id=" + this.userID;
+				text = text + ";Password=" + this.password;
 			}
 			if ((base.Options & ClientDBOptions.Multiple) > 0)
 			{
@@ -159,13 +163,13 @@ namespace TelriVik.DB
 			{
 				// Every value is checked before the string is built; any failure makes this return
 				// false instead of throwing.
-				this.CheckValue(this.serverName);
-				this.CheckValue(this.databaseName);
-				this.CheckValue(this.userName);
-				this.CheckValue(this.userPassword);
+				this.CheckValue(this.server);
+				this.CheckValue(this.database);
+				this.CheckValue(this.userID);
+				this.CheckValue(this.password);
 				this.CheckValue(this.otherOptions);
 				this.CheckValue(base.AppName);
-				this.connString = this.BuildConnectionString();
+				this.connectionString = this.BuildConnectionString();
 				result = true;
 			}
 			catch (Exception ex)
@@ -196,7 +200,7 @@ namespace TelriVik.DB
 			{
 				this.Connect();
 			}
-			this.connection = sqlConnection;
+			this.oNC = sqlConnection;
 			this.SetConnected(true);
 			return sqlConnection;
 		}
@@ -204,13 +208,13 @@ namespace TelriVik.DB
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object GetNewID(string tableName)
 		{
-			DbParameter parameter = this.CreateParameter();
+			DbParameter parameter = this.GetParameter();
 			parameter.ParameterName = "@tableName";
 			parameter.DbType = DbType.String;
 			parameter.Direction = ParameterDirection.Input;
 			parameter.Size = 50;
 			parameter.Value = tableName;
-			DbParameter parameter2 = this.CreateParameter();
+			DbParameter parameter2 = this.GetParameter();
 			parameter2.ParameterName = "ReturnValue";
 			parameter2.DbType = DbType.Int32;
 			parameter2.Direction = ParameterDirection.Output;

@@ -70,12 +70,12 @@ namespace TelriVik.DB {
         }
 
         public override DataTable ListOfTables() {
-            return base.CreateListOfTables(((MySqlConnection)GetConnection()).GetSchema("TABLE"));
+            return base.CreateListOfTables(((MySqlConnection)GetConnection()).GetSchema("TABLES"));
         }
 
         public override DataTable ListOfColumns(string tableName) {
             // The table name is the third of four restrictions.
-            return base.CreateListOfColumns(tableName, ((MySqlConnection)GetConnection()).GetSchema("COLUMN", new string[] { null, null, tableName, null }));
+            return base.CreateListOfColumns(tableName, ((MySqlConnection)GetConnection()).GetSchema("COLUMNS", new string[] { null, null, tableName, null }));
         }
 
         protected override string GetScalarSQL() {

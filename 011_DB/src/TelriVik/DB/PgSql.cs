@@ -68,15 +68,15 @@ namespace TelriVik.DB {
         }
 
         public override DataTable ListOfTables() {
-            return base.CreateListOfTables(((NpgsqlConnection)GetConnection()).GetSchema("TABLE"));
+            return base.CreateListOfTables(((NpgsqlConnection)GetConnection()).GetSchema("TABLES"));
         }
 
         public override DataTable ListOfColumns(string tableName) {
-            return base.CreateListOfColumns(tableName, ((NpgsqlConnection)GetConnection()).GetSchema("COLUMN", new string[] { null, null, tableName, null }));
+            return base.CreateListOfColumns(tableName, ((NpgsqlConnection)GetConnection()).GetSchema("COLUMNS", new string[] { null, null, tableName, null }));
         }
 
         protected override string GetScalarSQL() {
-            // %v is inlined inside single quotes. LIMIT 1 returns at most one row.
+            // '%v' becomes the value's parameter. LIMIT 1 returns at most one row.
             return "SELECT %f AS ValueField FROM %t WHERE %k='%v' LIMIT 1";
         }
     }
