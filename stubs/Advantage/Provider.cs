@@ -24,7 +24,7 @@ namespace Advantage.Data.Provider
         public override string ServerVersion { get { return ""; } }
         public override ConnectionState State { get { return ConnectionState.Closed; } }
 
-        /// <summary>Fails as a missing server does.</summary>
+        // Fails as a missing server does.
         public override void Open()
         {
             throw new AdsException("Advantage Database Server is not available for \"" + DataSource + "\"");

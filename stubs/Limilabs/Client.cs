@@ -12,13 +12,13 @@ using MailKit.Security;
 
 namespace Limilabs.Client
 {
-    /// <summary>The server refused a command (a login, a message).</summary>
+    // The server refused a command (a login, a message).
     public class CommandException : Exception
     {
         public CommandException(string message, Exception inner) : base(message, inner) { }
     }
 
-    /// <summary>One connection to a mail server. A host may carry its port as "host:port".</summary>
+    // One connection to a mail server. A host may carry its port as "host:port".
     public abstract class ClientBase<T> : IDisposable where T : MailService
     {
         protected readonly T client;
@@ -110,7 +110,7 @@ namespace Limilabs.Client.SMTP
 
 namespace Limilabs.Client.IMAP
 {
-    /// <summary>Messages are named by their UIDs in the selected folder (the inbox until another is selected).</summary>
+    // Messages are named by their UIDs in the selected folder (the inbox until another is selected).
     public class Imap : ClientBase<ImapClient>
     {
         IMailFolder folder;
@@ -139,7 +139,7 @@ namespace Limilabs.Client.IMAP
             return Folder.Search(SearchQuery.All).Select(u => (long)u.Id).ToList();
         }
 
-        /// <summary>Messages delivered from one day to another, both included.</summary>
+        // Messages delivered from one day to another, both included.
         public List<long> Search(DateTime from, DateTime to)
         {
             var q = SearchQuery.DeliveredAfter(from.Date).And(SearchQuery.DeliveredBefore(to.Date.AddDays(1)));
@@ -166,7 +166,7 @@ namespace Limilabs.Client.IMAP
 
 namespace Limilabs.Client.POP3
 {
-    /// <summary>Messages are named by their server UIDs.</summary>
+    // Messages are named by their server UIDs.
     public class Pop3 : ClientBase<Pop3Client>
     {
         public Pop3() : base(new Pop3Client()) { }

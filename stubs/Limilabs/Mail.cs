@@ -62,7 +62,7 @@ namespace Limilabs.Mail
             return mail;
         }
 
-        /// <summary>Reads a message as it came from a server (RFC 822 bytes).</summary>
+        // Reads a message as it came from a server (RFC 822 bytes).
         public IMail CreateFromEml(byte[] eml)
         {
             using (var s = new MemoryStream(eml))
@@ -70,7 +70,7 @@ namespace Limilabs.Mail
         }
     }
 
-    /// <summary>A message held as a MimeKit message; attachments added later are put in when it is rendered.</summary>
+    // A message held as a MimeKit message; attachments added later are put in when it is rendered.
     internal sealed class MimeMail : IMail
     {
         readonly MimeMessage m;
@@ -154,7 +154,7 @@ namespace Limilabs.Mail.Headers
 
     public class MailBox : MailAddress
     {
-        /// <summary>Takes a bare address or one with a display name ("Name &lt;a@b.pl&gt;").</summary>
+        // Takes a bare address or one with a display name ("Name <a@b.pl>").
         public MailBox(string address)
         {
             MailboxAddress b;
@@ -225,6 +225,6 @@ namespace Limilabs.Mail.MIME
 
 namespace Limilabs.Mail.Fluent
 {
-    /// <summary>Holds nothing yet: the program only imports this namespace.</summary>
+    // Holds nothing yet: the program only imports this namespace.
     public static class FluentMail { }
 }

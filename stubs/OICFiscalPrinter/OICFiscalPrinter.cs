@@ -3,7 +3,6 @@ namespace OICFiscalPrinterLib
 {
     public enum ReceiptPrintTypeEnum { ptPrinter, ptAsym }
 
-    /// <summary>A printer on a serial port or a TCP address; in asym mode receipts go to the asym target instead.</summary>
     public class OICFiscalPrinter
     {
         public OICFiscalPrinter(int type, string model, string port, string tcp, int speed, string asym, ReceiptPrintTypeEnum printType)
@@ -26,6 +25,5 @@ namespace OICFiscalPrinterLib
         public ReceiptPrintTypeEnum PrintType { get; }
     }
 
-    /// <summary>The totals of a printed receipt.</summary>
     public class OICFPReceiptSummary { }
 }

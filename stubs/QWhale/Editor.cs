@@ -36,7 +36,7 @@ namespace QWhale.Editor
         public bool IndentsGuides { get; set; }
     }
 
-    /// <summary>Outlining is not shown: a RichTextBox has no regions to fold.</summary>
+    // Outlining is not shown: a RichTextBox has no regions to fold.
     public class ViewOptions
     {
         public StructureAllowed StructureAllowed { get; set; }
@@ -72,7 +72,7 @@ namespace QWhale.Editor
         public LongLineOptions LongLine { get; } = new LongLineOptions();
         public EditorOptions Options { get; } = new EditorOptions();
         public ViewOptions ViewOptions { get; } = new ViewOptions();
-        /// <summary>The editor's text as lines; changing it changes what the editor shows.</summary>
+        // The editor's text as lines; changing it changes what the editor shows.
         public TS Source { get; }
         public TS Document { get { return Source; } }
 
@@ -119,7 +119,7 @@ namespace QWhale.Editor
         public void SetSelectedText(string text) { SelectedText = text; }
         public TextPosition SelectionEnd { get { return SelectionStart + SelectionLength; } }
 
-        /// <summary>One position puts the caret there; two select from the first to the second.</summary>
+        // One position puts the caret there; two select from the first to the second.
         public void SetSelectedPosition(params TextPosition[] positions)
         {
             int start = Math.Max(0, Math.Min(positions[0].Position, TextLength));
@@ -163,7 +163,7 @@ namespace QWhale.Editor.TextSource
         int GetSymbolPositionInRange(Point from, SourceRangeType range, char[] symbols, out int column);
     }
 
-    /// <summary>Lines of text; positions count characters with one '\n' between lines.</summary>
+    // Lines of text; positions count characters with one '\n' between lines.
     public class TextSource : ITextSource
     {
         int locks;
@@ -205,7 +205,7 @@ namespace QWhale.Editor.TextSource
                 Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Holds back the editor's refresh until Unlock.</summary>
+        // Holds back the editor's refresh until Unlock.
         public void Lock() { locks++; }
 
         public void Unlock()
@@ -214,7 +214,7 @@ namespace QWhale.Editor.TextSource
                 Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>There is no undo history: the state needs no saving.</summary>
+        // There is no undo history: the state needs no saving.
         public void SaveState() { }
 
         public void Clear() { Text = ""; }
@@ -238,7 +238,7 @@ namespace QWhale.Editor.TextSource
 
         int PosToInt(Point p) { return Lines.Take(p.Y).Sum(l => l.Length + 1) + p.X; }
 
-        /// <summary>The first of the symbols from the given point on (to its line's end or the text's end), or -1.</summary>
+        // The first of the symbols from the given point on (to its line's end or the text's end), or -1.
         public int GetSymbolPositionInRange(Point from, SourceRangeType range, char[] symbols, out int column)
         {
             column = -1;
@@ -254,7 +254,7 @@ namespace QWhale.Editor.TextSource
             return pos;
         }
 
-        /// <summary>Where the found text starts, searching from the given line on, or -1.</summary>
+        // Where the found text starts, searching from the given line on, or -1.
         public int FindRegion(int fromLine, XmlFind find)
         {
             int start = PosToInt(new Point(0, Math.Max(0, Math.Min(fromLine, Lines.Count))));
@@ -266,10 +266,8 @@ namespace QWhale.Editor.TextSource
 
         public Range FindBracketPair(int position, Range within) { return FindBracket(position, within); }
 
-        /// <summary>
-        /// From an opening bracket or a "#region" at position to its closing pair ("#endregion" for a region);
-        /// the search stays inside within unless that is Range.Empty. With no pair, the range is the position itself.
-        /// </summary>
+        // From an opening bracket or a "#region" at position to its closing pair ("#endregion" for a region), inside
+        // within unless that is Range.Empty. With no pair, the range is the position itself.
         public Range FindBracket(int position, Range within)
         {
             string t = Text;

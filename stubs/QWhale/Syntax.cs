@@ -22,7 +22,7 @@ namespace QWhale.Syntax
         public Color CommentColor { get; set; } = Color.Green;
     }
 
-    /// <summary>A language's colours: keywords and prefixes are kept, not painted.</summary>
+    // A language's colours: keywords and prefixes are kept, not painted.
     public class SyntaxLanguage
     {
         public SyntaxLanguage(string name) { Name = name; }
@@ -65,7 +65,7 @@ namespace QWhale.Syntax
         public string Name { get; }
     }
 
-    /// <summary>Base of the parsers. They colour nothing: parsing leaves the text as it is.</summary>
+    // Base of the parsers. They colour nothing: parsing leaves the text as it is.
     public class SyntaxParser
     {
         public SyntaxParser() { }
@@ -101,7 +101,7 @@ namespace QWhale.Syntax.Parsers
 
     public class NetSyntaxParser : SyntaxParser { }
 
-    /// <summary>Checks a SQL condition (brackets and quotes paired) and gives it as a filter expression.</summary>
+    // Checks a SQL condition (brackets and quotes paired) and gives it as a filter expression.
     public class SqlParser : SyntaxParser
     {
         public char DelimiterAliasing { get; set; } = '.';
@@ -112,7 +112,7 @@ namespace QWhale.Syntax.Parsers
         public bool Parsed { get; private set; }
         public string FilterExpression { get; private set; }
 
-        /// <summary>Checks the editor's text; the faults go to messages' text, one a line.</summary>
+        // Checks the editor's text; the faults go to messages' text, one a line.
         public void Validate(SyntaxEdit edit, Control messages)
         {
             string text = (edit.Text ?? "").Trim();
