@@ -473,7 +473,8 @@ namespace TelriVik.DB {
         }
 
         protected virtual string GetScalarSQL() {
-            return null;
+            // Engines with no template of their own get plain SQL, which returns every matching row.
+            return "SELECT %f AS ValueField FROM %t WHERE %k='%v'";
         }
 
         public void SetNullValues(DataRow row) {

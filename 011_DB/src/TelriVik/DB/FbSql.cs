@@ -121,7 +121,7 @@ namespace TelriVik.DB {
 
         public override DataTable ListOfColumns(string tableName) {
             // The first restriction is the catalog, which Firebird ignores; CreateListOfColumns
-            // keeps the columns of tableName.
+            // keeps the columns of tableName, in any case of its letters.
             return base.CreateListOfColumns(tableName, ((FbConnection)GetConnection()).GetSchema("COLUMNS", new string[] { tableName, null }));
         }
 
