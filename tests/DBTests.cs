@@ -148,6 +148,17 @@ namespace Tests.DB {
         }
     }
 
+    public class AdsWithoutServer {
+        [Fact]
+        public void DatabaseServesAsConnectionStringAndFailureShows() {
+            using (ADS ads = new ADS(null, "Data Source=/data/jpk.add;ServerType=local", null, null)) {
+                Exception e = Assert.ThrowsAny<Exception>(() => ads.GetSQLTable("SELECT * FROM kontrahenci"));
+                Assert.Contains("/data/jpk.add", e.Message);
+                Assert.Null(ads.GetScalar("SELECT 1 FROM system.iota"));
+            }
+        }
+    }
+
     public class MsSqlBuilding {
         static string ConnectionString(MsSql db) { return ((SqlConnection)db.GetConnection()).ConnectionString; }
 
