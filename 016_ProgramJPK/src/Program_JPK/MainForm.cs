@@ -110,6 +110,7 @@ namespace Program_JPK
             this.barButtonItemOProgramie = new BarButtonItem();
             this.barButtonItemBiblioteki = new BarButtonItem();
             this.panelMain = new PanelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
             this.barManager1.Bars.AddRange(new Bar[] { this.barMenu });
             this.barManager1.DockControls.Add(this.barDockControlTop);
@@ -136,6 +137,7 @@ namespace Program_JPK
             this.Text = "Program JPK";
             this.WindowState = FormWindowState.Maximized;
             this.Shown += new EventHandler(this.MainForm_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.ResumeLayout(false);
         }
     }
