@@ -235,6 +235,8 @@ namespace DevExpress.XtraGrid.Views.Base
             hooked = g;
             Hook(g);
             g.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            Src.PositionChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
+            Src.ListChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c) OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c && Prop(c.FieldName) == null) unbound[(GetRow(e.RowIndex), c)] = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellFormatting += OnCellFormatting;
@@ -346,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
-        public int RowCount => Dgv?.Rows.Count ?? Src?.Count ?? 0;
+        public int RowCount => Src?.Count ?? 0;
         public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
@@ -359,21 +361,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int FocusedRowHandle
         {
-            get
-            {
-                if (Dgv?.CurrentCell != null) return Dgv.CurrentCell.RowIndex;
-                var s = Src; return s != null && s.Count > 0 && s.Position >= 0 ? s.Position : GridControl.InvalidRowHandle;
-            }
+            get { var s = Src; return s != null && s.Count > 0 && s.Position >= 0 ? s.Position : GridControl.InvalidRowHandle; }
             set
             {
+                if (Src == null || !IsValidRowHandle(value)) { CheckFocusedRow(); return; }
+                Src.Position = value;
                 var g = Dgv;
-                if (g != null && IsValidRowHandle(value))
+                if (g != null && value < g.Rows.Count)
                 {
                     int col = g.CurrentCell?.ColumnIndex ?? g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? -1;
-                    if (col >= 0) g.CurrentCell = g[col, value]; else if (Src != null) Src.Position = value;
-                    if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; }
+                    try { if (col >= 0) g.CurrentCell = g[col, value]; if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; } } catch (InvalidOperationException) { }
                 }
-                else if (g != null && value == GridControl.InvalidRowHandle) g.CurrentCell = null;
                 CheckFocusedRow();
             }
         }
@@ -385,7 +383,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object FocusedValue => GetFocusedRowCellValue(FocusedColumn);
         public object EditingValue { get => Dgv?.CurrentCell?.EditedFormattedValue; set { if (Dgv?.CurrentCell != null) Dgv.CurrentCell.Value = value; } }
-        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Dgv != null && IsValidRowHandle(value)) Dgv.FirstDisplayedScrollingRowIndex = value; } }
+        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (InDgv(value)) try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } } }
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && Src != null && rowHandle < Src.Count ? Src[rowHandle] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
@@ -425,10 +423,10 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 if (p != null) { if (row is DataRowView drv) drv.Row[column.FieldName] = value ?? DBNull.Value; else p.SetValue(row, value); }
-                else { unbound[(row, column)] = value; var dc = DgvColumn(column); if (dc != null) Dgv[dc.Index, rowHandle].Value = value; }
+                else { unbound[(row, column)] = value; var dc = DgvColumn(column); if (dc != null && InDgv(rowHandle)) Dgv[dc.Index, rowHandle].Value = value; }
             }
             finally { layoutLock--; }
-            Dgv?.InvalidateRow(rowHandle);
+            if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle);
             OnCellValueChanged(rowHandle, column, value);
         }
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
@@ -459,9 +457,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(r); }
         public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
         public int SelectedRowsCount => GetSelectedRows().Length;
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv.Rows[rowHandle].Selected = false; }
-        public bool IsRowSelected(int rowHandle) => IsValidRowHandle(rowHandle) && Dgv != null && Dgv.Rows[rowHandle].Selected;
+        public void SelectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = false; }
+        public bool IsRowSelected(int rowHandle) => InDgv(rowHandle) && Dgv.Rows[rowHandle].Selected;
+        bool InDgv(int h) => Dgv != null && h >= 0 && h < Dgv.Rows.Count;
         public void SelectAll() => Dgv?.SelectAll();
         public void ClearSelection() => Dgv?.ClearSelection();
         public void SelectRange(int from, int to) { for (int h = Math.Min(from, to); h <= Math.Max(from, to); h++) SelectRow(h); }
@@ -475,7 +474,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public override void RefreshData() { Src?.ResetBindings(false); LayoutChanged(); CheckFocusedRow(); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv?.InvalidateRow(rowHandle); }
+        public void RefreshRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
         public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
         public void InvalidateRows() => Dgv?.Invalidate();

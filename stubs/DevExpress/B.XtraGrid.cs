@@ -167,7 +167,7 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumn : Component
     {
         internal ColumnView view;
-        string caption, fieldName = ""; bool visible = true; int visibleIndex = -1, width = 75;
+        string caption, fieldName = ""; bool visible; int visibleIndex = -1, width = 75;
         public GridColumn() { }
         public string Name { get; set; }
         public string Caption { get => caption; set { caption = value; Changed(); } }
