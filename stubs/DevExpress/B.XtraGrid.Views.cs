@@ -237,7 +237,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += (s, e) => CheckFocusedRow();
             Src.PositionChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
             Src.ListChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
-            g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c) OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); };
+            g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && layoutLock == 0 && ColumnOf(e.ColumnIndex) is GridColumn c) { c.ColumnEdit?.RaiseEditValueChanged(this, EventArgs.Empty); OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); } };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c && Prop(c.FieldName) == null) unbound[(GetRow(e.RowIndex), c)] = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellFormatting += OnCellFormatting;
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -287,7 +287,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in VisibleColumns)
                 {
                     var t = c.ColumnType;
-                    DataGridViewColumn dc = t == typeof(bool) || t == typeof(bool?) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    DataGridViewColumn dc = t == typeof(bool) || t == typeof(bool?) || c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     dc.Name = c.Name ?? c.FieldName; dc.HeaderText = HeaderText(c); dc.Tag = c; dc.Width = Math.Max(c.Width, 20);
                     dc.FillWeight = Math.Max(c.Width, 1);
                     dc.DataPropertyName = Prop(c.FieldName) != null ? c.FieldName : "";
@@ -324,6 +324,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || !(ColumnOf(e.ColumnIndex) is GridColumn c)) return;
+            if (c.ColumnEdit != null && !(c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)) { e.Value = c.ColumnEdit.GetDisplayText(e.Value); e.FormattingApplied = true; }
             if (CustomColumnDisplayText != null)
             {
                 var a = new CustomColumnDisplayTextEventArgs(c, e.Value, e.Value is IFormattable f && e.CellStyle.Format != "" ? f.ToString(e.CellStyle.Format, null) : Convert.ToString(e.Value), e.RowIndex);

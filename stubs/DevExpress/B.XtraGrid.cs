@@ -177,7 +177,8 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get => width; set { width = value; Changed(); } }
         public int AbsoluteIndex => view?.Columns.IndexOf(this) ?? -1;
         public ColumnView View => view;
-        public RepositoryItem ColumnEdit { get; set; }
+        public RepositoryItem ColumnEdit { get => edit; set { edit = value; Changed(); } }
+        RepositoryItem edit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
