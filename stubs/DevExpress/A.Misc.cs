@@ -47,6 +47,7 @@ namespace DevExpress.XtraFilterEditor
         public string FilterExpression { get => box.Text == "" ? null : box.Text; set => box.Text = value ?? ""; }
         public object DataSource { get; set; }
         public bool ActiveFilterEnabled { get; set; }
+        public int PreviewLineCount { get; set; }
         public FilterSourceMode FilterSource { get; set; }
         public XtraGrid.Views.Grid.GridView ActiveColumnChooserGridView { get; } = new XtraGrid.Views.Grid.GridView();
         public event EventHandler FilterChanged;

@@ -78,10 +78,8 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var g in p.Groups)
                 {
                     if (!g.Visible) continue;
-                    var part = new ToolStrip();
-                    BarViews.Fill(part.Items, g.ItemLinks, false);
                     if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    while (part.Items.Count > 0) strip.Items.Add(part.Items[0]);
+                    BarViews.Fill(strip.Items, g.ItemLinks, false, false);
                 }
                 t.Controls.Add(strip); tabs.TabPages.Add(t);
             }

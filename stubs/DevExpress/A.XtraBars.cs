@@ -134,9 +134,9 @@ namespace DevExpress.XtraBars
 
     internal static class BarViews
     {
-        internal static void Fill(ToolStripItemCollection target, BarItemLinkCollection links, bool menu)
+        internal static void Fill(ToolStripItemCollection target, BarItemLinkCollection links, bool menu, bool clear = true)
         {
-            target.Clear();
+            if (clear) target.Clear();
             foreach (var l in links)
             {
                 if (l.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
