@@ -40,9 +40,11 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public Control Form { get; set; }
-        public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
+        Control form;
+        public Control Form { get => form; set { form = value; if (IsInitialized) foreach (var b in Bars) b.Build(); } }
+        Bar mainMenu, statusBar;
+        public Bar MainMenu { get => mainMenu; set { var old = mainMenu; mainMenu = value; old?.Reset(); value?.Reset(); } }
+        public Bar StatusBar { get => statusBar; set { var old = statusBar; statusBar = value; old?.Reset(); value?.Reset(); } }
         public int MaxItemId { get; set; }
         public object Images { get; set; }
         public object LargeImages { get; set; }
@@ -73,7 +75,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarCollection(BarManager m) { manager = m; }
-        protected override void InsertItem(int index, Bar item) { base.InsertItem(index, item); item.Manager = manager; }
+        protected override void InsertItem(int index, Bar item) { base.InsertItem(index, item); item.Manager = manager; if (manager.IsInitialized) item.Build(); }
         public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
         public Bar this[string name] { get { foreach (var b in this) if (b.BarName == name) return b; return null; } }
     }
@@ -189,11 +191,12 @@ namespace DevExpress.XtraBars
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public void ClearLinks() => ItemLinks.Clear();
-        void ILinksOwner.LinksChanged() { if (strip != null) BarViews.Fill(strip.Items, ItemLinks, IsMainMenu); }
+        void ILinksOwner.LinksChanged() { if (strip != null || Manager != null && Manager.IsInitialized) Build(); }
+        internal void Reset() { if (strip == null) return; strip.Parent?.Controls.Remove(strip); strip.Dispose(); strip = null; Build(); }
         internal void Build()
         {
             var form = Manager?.Form;
-            if (form == null) return;
+            if (form == null || !Manager.IsInitialized) return;
             if (strip == null)
             {
                 strip = IsMainMenu ? new MenuStrip() : IsStatusBar ? new StatusStrip() : new ToolStrip();
