@@ -103,7 +103,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// editors
     public class BaseEdit : Control
     {
         object value; bool showing;
