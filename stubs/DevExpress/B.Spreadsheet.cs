@@ -73,7 +73,6 @@ namespace DevExpress.Spreadsheet
         public int Count => list.Count;
         public Worksheet this[int index] => list[index];
         public Worksheet this[string name] => list.FirstOrDefault(w => string.Equals(w.Name, name, StringComparison.OrdinalIgnoreCase));
-        public Worksheet ActiveWorksheet { get => active ?? (Count > 0 ? list[0] : null); set => active = value; }
         Worksheet active;
         public Worksheet Add() => Add("Sheet" + (Count + 1));
         public Worksheet Add(string name) { var w = new Worksheet(book, name); list.Add(w); return w; }
@@ -176,14 +175,8 @@ namespace DevExpress.Spreadsheet
         CellValue(object v) { this.v = v; }
         public static readonly CellValue Empty = new CellValue(null);
         public bool IsEmpty => v == null;
-        public bool IsText => v is string;
-        public bool IsNumeric => v is double;
-        public bool IsBoolean => v is bool;
-        public bool IsDateTime => v is DateTime;
         public string TextValue => v as string;
         public double NumericValue => v is double d ? d : 0;
-        public bool BooleanValue => v is bool b && b;
-        public DateTime DateTimeValue => v is DateTime t ? t : v is double d ? DateTime.FromOADate(d) : DateTime.MinValue;
         public object ToObject() => v;
         public static CellValue FromObject(object o)
         {

@@ -13,22 +13,15 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum NewItemRowPosition { None, Top, Bottom }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
     public class GridView : ColumnView
     {
         public GridView() { }
         public GridView(GridControl grid) { GridControl = grid; }
-        public string GroupPanelText { get; set; }
         public int GroupCount { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; }
-        public int GroupRowHeight { get; set; }
         public int PreviewIndent { get; set; }
         public int PreviewLineCount { get; set; }
-        public string PreviewFieldName { get; set; }
         public int IndicatorWidth { get; set; }
         public GridHitInfo CalcHitInfo(Point pt)
         {
@@ -42,17 +35,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator : GridHitTest.EmptyRow;
             return hi;
         }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
-        public void ShowCustomization() { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public bool GetRowExpanded(int rowHandle) => true;
-        public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public int GetChildRowHandle(int rowHandle, int index) => GridControl.InvalidRowHandle;
-        public int GetChildRowCount(int rowHandle) => 0;
-        public int GetParentRowHandle(int rowHandle) => GridControl.InvalidRowHandle;
-        public void StartGrouping() { }
 
         internal override void OnRowCellStyle(int row, GridColumn c, DataGridViewCellStyle style)
         {
@@ -96,7 +78,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -135,20 +116,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; set; }
         public GridHitTest HitTest { get; set; }
         public bool InRow => RowHandle >= 0;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => InColumn;
-        public bool InDataRow => InRow;
-        public bool InGroupRow => false;
         public bool IsValid => true;
     }
 
-    public class GridCellInfo
-    {
-        public GridColumn Column { get; set; }
-        public int RowHandle { get; set; }
-        public Rectangle Bounds { get; set; }
-    }
 }
 
 
@@ -160,19 +130,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
         public int RowCount { get; set; } = 1;
-        public int ColVIndex { get; set; }
-        public bool AutoFillDown { get; set; }
-    }
-
-    public class OptionsBand
-    {
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowPress { get; set; } = true;
-        public bool AllowHotTrack { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class GridBand : Component
@@ -181,11 +138,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal BandedGridView view;
         public string Name { get; set; }
         public string Caption { get; set; }
-        public string CustomizationCaption { get; set; }
         public bool Visible { get; set; } = true;
         public int VisibleIndex { get; set; }
         public int Width { get; set; } = 75;
-        public int MinWidth { get; set; }
         public int RowCount { get; set; } = 1;
         public int Index => ParentBand?.Children.IndexOf(this) ?? view?.Bands.IndexOf(this) ?? -1;
         public object Tag { get; set; }
@@ -193,10 +148,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView View => view ?? ParentBand?.View;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridBandImageOptions ImageOptions { get; } = new GridBandImageOptions();
-        public OptionsBand OptionsBand { get; } = new OptionsBand();
         public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
-        public bool HasChildren => Children.Count > 0;
         public override string ToString() => Caption;
     }
 
@@ -222,9 +175,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand this[string name] => this.FirstOrDefault(b => b.Name == name || b.Caption == name);
         public new void Add(GridBand band) { band.view = view; band.ParentBand = parent; base.Add(band); }
         public GridBand Add() { var b = new GridBand(); Add(b); return b; }
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); view?.LayoutChanged(); }
-        public GridBand FirstVisibleBand => this.FirstOrDefault(b => b.Visible);
     }
 
     public class BandedGridView : GridView
@@ -233,7 +184,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView(GridControl grid) : this() { GridControl = grid; }
         public GridBandCollection Bands { get; }
         public int BandPanelRowHeight { get; set; }
-        public int MinBandPanelRowCount { get; set; }
         public new GridColumnCollection Columns => base.Columns;
         protected override string HeaderText(GridColumn c)
         {
@@ -251,5 +201,5 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
 namespace DevExpress.XtraGrid.Banding
 {
-    public class GridBandBase : DevExpress.XtraGrid.Views.BandedGrid.GridBand { }
+    internal static class BandingMarker { }
 }

@@ -21,7 +21,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public string ViewCaption { get; set; }
         public object Tag { get; set; }
-        public bool IsFocusedView => grid?.MainView == this;
         public bool IsLoading { get; private set; }
         protected int updates;
         internal DataGridView Dgv => grid?.MainView == this ? grid.Grid : null;
@@ -31,16 +30,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RefreshData() { }
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; LayoutChanged(); } }
-        public void BeginDataUpdate() => BeginUpdate();
-        public void EndDataUpdate() => EndUpdate();
         public void BeginInit() { IsLoading = true; updates++; }
         public void EndInit() { IsLoading = false; EndUpdate(); }
         public void Focus() => Dgv?.Focus();
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
         public void Print() { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
         public event EventHandler Click, DoubleClick, GotFocus, LostFocus;
         public event KeyEventHandler KeyDown, KeyUp;
         public event KeyPressEventHandler KeyPress;
@@ -62,22 +55,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ReadOnly { get; set; }
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AllowFixedGroups { get; set; }
     }
 
     public class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
     }
 
     public class ColumnViewOptionsView
@@ -85,31 +67,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowPreview { get; set; }
-        public bool ShowBands { get; set; } = true;
         public bool ShowCheckBoxes { get; set; }
-        public bool ShowViewCaption { get; set; }
-        public bool ShowFilterPanel { get; set; } = true;
-        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
         public bool AllowCellMerge { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
-        public DefaultBoolean AllowHtmlDrawHeaders { get; set; }
-        public bool AllowHtmlDrawGroups { get; set; } = true;
     }
 
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class ColumnViewOptionsPrint
     {
@@ -117,10 +86,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UsePrintStyles { get; set; }
         public bool ExpandAllDetails { get; set; }
         public bool AllowMultilineHeaders { get; set; }
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
     }
 
     public class OptionsLayoutColumns
@@ -137,68 +102,28 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutColumns Columns { get; } = new OptionsLayoutColumns();
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
     }
 
     public class ColumnViewOptionsMenu
     {
-        public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
         public bool ShowConditionalFormattingItem { get; set; }
         public bool ShowFooterItem { get; set; }
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool ShowGroupSortSummaryItems { get; set; } = true;
-    }
-
-    public class ColumnViewOptionsCustomization
-    {
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowChangeColumnParent { get; set; }
-    }
-
-    public class ColumnViewOptionsFind
-    {
-        public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public string FindNullPrompt { get; set; }
     }
 
     public class ColumnViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject BandPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
         public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
-        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
     }
 
     public class ColumnView : BaseView
@@ -216,12 +141,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
-        public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
-        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public ColumnViewAppearances Appearance { get; } = new ColumnViewAppearances();
-        public ColumnViewAppearances AppearancePrint { get; } = new ColumnViewAppearances();
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 
         internal int NextVisibleIndex() => Columns.Count(c => c.VisibleIndex >= 0);
@@ -303,8 +224,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual string HeaderText(GridColumn c) => c.Caption ?? c.FieldName;
         public IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
-        public int VisibleColumnCount => VisibleColumns.Count();
-        public GridColumn GetVisibleColumn(int index) => VisibleColumns.ElementAtOrDefault(index);
         GridColumn ColumnOf(int dgvIndex) => dgvIndex >= 0 && Dgv != null && dgvIndex < Dgv.Columns.Count ? Dgv.Columns[dgvIndex].Tag as GridColumn : null;
         DataGridViewColumn DgvColumn(GridColumn c) => Dgv?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(d => d.Tag == c);
 
@@ -350,15 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int RowCount => Src?.Count ?? 0;
-        public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public bool IsGroupRow(int rowHandle) => false;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int rowVisibleIndex) => rowVisibleIndex;
-        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
-        public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
 
         public int FocusedRowHandle
         {
@@ -382,12 +293,9 @@ namespace DevExpress.XtraGrid.Views.Base
             get => ColumnOf(Dgv?.CurrentCell?.ColumnIndex ?? -1);
             set { var g = Dgv; var dc = value == null ? null : DgvColumn(value); if (g != null && dc != null && g.CurrentCell != null) g.CurrentCell = g[dc.Index, g.CurrentCell.RowIndex]; }
         }
-        public object FocusedValue => GetFocusedRowCellValue(FocusedColumn);
-        public object EditingValue { get => Dgv?.CurrentCell?.EditedFormattedValue; set { if (Dgv?.CurrentCell != null) Dgv.CurrentCell.Value = value; } }
         public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (InDgv(value)) try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } } }
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && Src != null && rowHandle < Src.Count ? Src[rowHandle] : null;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
@@ -407,12 +315,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (CustomColumnDisplayText == null || column == null) return text;
             var a = new CustomColumnDisplayTextEventArgs(column, v, text, rowHandle); CustomColumnDisplayText(this, a); return a.DisplayText;
         }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public string GetFocusedDisplayText() => GetFocusedRowCellDisplayText(FocusedColumn);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -430,9 +334,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle);
             OnCellValueChanged(rowHandle, column, value);
         }
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
-        public void SetFocusedValue(object value) => SetFocusedRowCellValue(FocusedColumn, value);
 
         public int LocateByValue(string fieldName, object value) => LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         public int LocateByValue(int startRowHandle, GridColumn column, object value)
@@ -455,40 +356,16 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = h;
         }
         public void DeleteRow(int rowHandle) { var r = GetRow(rowHandle); if (r is DataRowView drv) drv.Row.Delete(); else if (r != null) Src.Remove(r); RowDeleted?.Invoke(this, EventArgs.Empty); }
-        public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(r); }
-        public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
-        public int SelectedRowsCount => GetSelectedRows().Length;
-        public void SelectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = false; }
-        public bool IsRowSelected(int rowHandle) => InDgv(rowHandle) && Dgv.Rows[rowHandle].Selected;
         bool InDgv(int h) => Dgv != null && h >= 0 && h < Dgv.Rows.Count;
         public void SelectAll() => Dgv?.SelectAll();
-        public void ClearSelection() => Dgv?.ClearSelection();
-        public void SelectRange(int from, int to) { for (int h = Math.Min(from, to); h <= Math.Max(from, to); h++) SelectRow(h); }
 
         public bool CloseEditor() { Dgv?.EndEdit(); return true; }
-        public bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
-        public bool UpdateCurrentRow() { PostEditor(); Dgv?.EndEdit(); Src?.EndEdit(); return true; }
-        public void CancelUpdateCurrentRow() { Dgv?.CancelEdit(); Src?.CancelEdit(); }
-        public void ShowEditor() { if (Dgv?.CurrentCell != null) Dgv.BeginEdit(true); }
-        public void HideEditor() => Dgv?.EndEdit();
-        public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public override void RefreshData() { Src?.ResetBindings(false); LayoutChanged(); CheckFocusedRow(); }
-        public void RefreshRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle); }
-        public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
-        public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
-        public void InvalidateRows() => Dgv?.Invalidate();
         public void BestFitColumns() => Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         public void BestFitColumns(bool fast) => BestFitColumns();
         public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() { if (FocusedRowHandle + 1 < RowCount) FocusedRowHandle++; }
-        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle--; }
-        public void MakeRowVisible(int rowHandle) => TopRowIndex = rowHandle;
-        public void ClearColumnsFilter() => ActiveFilterString = "";
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         string filter = "";
         public string ActiveFilterString
@@ -507,17 +384,6 @@ namespace DevExpress.XtraGrid.Views.Base
             .Select(m => { var c = Columns.ColumnByFieldName(m.Groups[1].Value); var t = c?.ColumnType; object v = m.Groups[2].Value.Trim();
                 try { if (t != null && t != typeof(object)) v = Convert.ChangeType(v, Nullable.GetUnderlyingType(t) ?? t, System.Globalization.CultureInfo.InvariantCulture); } catch (Exception) { }
                 return new DevExpress.XtraGrid.Filter.FilterInfo(c, v); }).ToList();
-
-        public void ExportToXlsx(string filePath)
-        {
-            var wb = new DevExpress.Spreadsheet.Workbook();
-            var ws = wb.Worksheets.Add("Sheet1");
-            var cols = VisibleColumns.ToList();
-            for (int c = 0; c < cols.Count; c++) ws[0, c].SetValue(HeaderText(cols[c]));
-            for (int r = 0; r < RowCount; r++) for (int c = 0; c < cols.Count; c++) ws[r + 1, c].SetValue(GetRowCellValue(r, cols[c]));
-            wb.SaveDocument(filePath);
-        }
-        public void ExportToXls(string filePath) => ExportToXlsx(filePath);
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
@@ -558,7 +424,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow => false;
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 

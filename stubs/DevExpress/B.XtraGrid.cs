@@ -32,7 +32,6 @@ namespace DevExpress.XtraGrid
             Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
         }
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
-        public string DataMember { get => dataMember; set { dataMember = value; Bind(); } }
         void Bind()
         {
             Grid.DataSource = null;
@@ -48,33 +47,18 @@ namespace DevExpress.XtraGrid
             set { mainView = value; if (value == null) return; if (!Views.Contains(value)) Views.Add(value); value.GridControl = this; }
         }
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
         public ViewRepositoryCollection Views { get; }
         public ViewRepositoryCollection ViewCollection => Views;
         public RepositoryItemCollection RepositoryItems { get; }
         public object MenuManager { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public void RefreshDataSource() { Source.ResetBindings(false); mainView?.RefreshData(); }
         public void BeginUpdate() => Grid.SuspendLayout();
         public void EndUpdate() { Grid.ResumeLayout(); mainView?.LayoutChanged(); }
         public void BeginInit() { }
         public void EndInit() => mainView?.LayoutChanged();
-        public void ForceInitialize() => mainView?.LayoutChanged();
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
         public void Print() { }
-        public void ExportToXlsx(string filePath) => (mainView as ColumnView)?.ExportToXlsx(filePath);
-        public void ExportToXls(string filePath) => ExportToXlsx(filePath);
         public event KeyEventHandler ProcessGridKey;
-    }
-
-    public class GridLevelNode
-    {
-        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
-        public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
     }
 
     public class ViewRepositoryCollection : List<BaseView>
@@ -111,7 +95,6 @@ namespace DevExpress.XtraGrid
     {
         public bool ApplyToRow { get; set; }
         public GridColumn Column { get; set; }
-        public GridColumn ColumnApplyTo { get; set; }
         public object Rule { get; set; }
         public string Name { get; set; }
         public bool Enabled { get; set; } = true;
@@ -152,16 +135,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; }
-        public DefaultBoolean AllowFilter { get; set; }
     }
 
     public class GridColumn : Component
@@ -181,7 +156,6 @@ namespace DevExpress.XtraGrid.Columns
         RepositoryItem edit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
@@ -205,11 +179,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public new void Add(GridColumn column) { column.view = view; base.Add(column); view.LayoutChanged(); }
         public GridColumn Add() { var c = new GridColumn(); Add(c); return c; }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName, string caption = null) { var c = new GridColumn { FieldName = fieldName, Caption = caption, Visible = true }; Add(c); c.VisibleIndex = view.NextVisibleIndex(); return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) { c.view = view; base.Add(c); } view.LayoutChanged(); }
         public new void Remove(GridColumn column) { base.Remove(column); view.LayoutChanged(); }
         public new void Clear() { base.Clear(); view.LayoutChanged(); }

@@ -27,7 +27,6 @@ namespace DevExpress.XtraPdfViewer
         public PdfZoomMode ZoomMode { get; set; } = PdfZoomMode.FitToWidth;
         public float ZoomFactor { get; set; } = 100;
         public object MenuManager { get; set; }
-        public PdfNavigationPanePage NavigationPaneInitialSelectedPage { get; set; }
         public int PageCount => Document?.Pages.Count ?? 0;
         public int CurrentPageNumber { get => page; set { int p = Math.Max(1, Math.Min(value, PageCount)); if (p == page) return; page = p; CurrentPageChanged?.Invoke(this, new PdfCurrentPageChangedEventArgs(p, PageCount)); } }
         public void LoadDocument(string path) { using (var s = File.OpenRead(path)) LoadDocument(s); DocumentFilePath = path; }
@@ -56,7 +55,6 @@ namespace DevExpress.XtraPdfViewer
             DocumentChanged?.Invoke(this, new PdfDocumentChangedEventArgs(null));
         }
         public void Print() { }
-        public void ShowPrintPageSetupDialog() { }
         public event PdfDocumentChangedEventHandler DocumentChanged;
         public event PdfCurrentPageChangedEventHandler CurrentPageChanged;
         public event PdfDocumentClosingEventHandler DocumentClosing;
@@ -95,7 +93,6 @@ namespace DevExpress.XtraPdfViewer.Bars
     public class PdfBarController : Component
     {
         public PdfViewer Control { get; set; }
-        public List<BarItem> BarItems { get; } = new List<BarItem>();
     }
     public class PdfCommandBarButtonItem : BarButtonItem { }
     public class PdfCommandCheckItem : BarCheckItem { }

@@ -33,17 +33,12 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLink(PrintingSystem ps) { PrintingSystem = ps; }
         public IPrintable Component { get; set; }
         public PrintingSystem PrintingSystem { get; set; }
-        public bool Landscape { get; set; }
-        public System.Drawing.Printing.PaperKind PaperKind { get; set; }
-        public System.Drawing.Printing.Margins Margins { get; set; } = new System.Drawing.Printing.Margins();
         public void CreateDocument()
         {
             var g = new BrickGraphics();
             CreateMarginalHeaderArea?.Invoke(this, new CreateAreaEventArgs(g));
             CreateMarginalFooterArea?.Invoke(this, new CreateAreaEventArgs(g));
         }
-        public void ShowPreview() => CreateDocument();
-        public void ShowPreviewDialog() => CreateDocument();
         public void Print() => CreateDocument();
         public event CreateAreaEventHandler CreateMarginalHeaderArea, CreateMarginalFooterArea, CreateReportHeaderArea;
     }

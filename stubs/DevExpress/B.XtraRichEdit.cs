@@ -20,7 +20,6 @@ namespace DevExpress.XtraRichEdit
         public Document Document { get; }
         public RichEditViewType ActiveViewType { get; set; } = RichEditViewType.PrintLayout;
         public object MenuManager { get; set; }
-        public string RtfText { get => Rtf; set => Rtf = value; }
         public string HtmlText
         {
             get => html ?? "<html><body>" + System.Net.WebUtility.HtmlEncode(Text).Replace("\n", "<br>") + "</body></html>";
@@ -34,7 +33,6 @@ namespace DevExpress.XtraRichEdit
             h = Regex.Replace(h, @"<br\s*/?>|</p>|</div>|</tr>", "\n", RegexOptions.IgnoreCase);
             return System.Net.WebUtility.HtmlDecode(Regex.Replace(h, "<[^>]+>", "")).Trim();
         }
-        public void CreateNewDocument() => Clear();
         public bool LoadDocument(string fileName) => LoadDocument(fileName, FormatOf(fileName));
         public bool LoadDocument(string fileName, DocumentFormat format) { using (var s = File.OpenRead(fileName)) return LoadDocument(s, format); }
         public bool LoadDocument(Stream stream, DocumentFormat format)
@@ -74,7 +72,6 @@ namespace DevExpress.XtraRichEdit
                 default: return DocumentFormat.PlainText;
             }
         }
-        public void ShowPrintPreview() { }
         public void Print() { }
     }
 }
@@ -104,13 +101,10 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentRange Range => new DocumentRange(0, owner.TextLength);
         public string Text { get => owner.Text; set => owner.Text = value; }
         public string HtmlText { get => owner.HtmlText; set => owner.HtmlText = value; }
-        public string RtfText { get => owner.Rtf; set => owner.Rtf = value; }
         public string GetText(DocumentRange range) => owner.Text.Substring(range.Start.ToInt(), Math.Min(range.Length, owner.TextLength - range.Start.ToInt()));
-        public string GetHtmlText(DocumentRange range) => range.Length >= owner.TextLength ? owner.HtmlText : "<html><body>" + System.Net.WebUtility.HtmlEncode(GetText(range)) + "</body></html>";
         public Document BeginUpdate() { owner.SuspendLayout(); return this; }
         public void EndUpdate(Document update) => owner.ResumeLayout();
         public void EndUpdate() => owner.ResumeLayout();
-        public DocumentRange AppendText(string text) { int s = owner.TextLength; owner.AppendText(text); return new DocumentRange(s, text.Length); }
         public void Delete(DocumentRange range) { owner.Select(range.Start.ToInt(), range.Length); owner.SelectedText = ""; }
     }
 }
@@ -127,7 +121,6 @@ namespace DevExpress.XtraRichEdit.UI
     public class RichEditBarController : Component
     {
         public RichEditControl Control { get; set; }
-        public System.Collections.Generic.List<BarItem> BarItems { get; } = new System.Collections.Generic.List<BarItem>();
     }
     public class RichEditCommandBarButtonItem : BarButtonItem { }
     public class FileSaveAsItem : RichEditCommandBarButtonItem { }

@@ -51,16 +51,13 @@ namespace DevExpress.XtraScheduler
         public string Location { get => location; set { location = value; Changed(); } }
         public DateTime Start { get => start; set { var d = end - start; start = value; if (end < start) end = start + d; Changed(); } }
         public DateTime End { get => end; set { end = value; Changed(); } }
-        public TimeSpan Duration { get => end - start; set => End = start + value; }
         public bool AllDay { get => allDay; set { allDay = value; Changed(); } }
         public object LabelKey { get; set; }
         public object StatusKey { get; set; }
         public object ResourceId { get; set; }
         public CustomFieldCollection CustomFields { get; }
         public Reminder Reminder { get; private set; }
-        public bool HasReminder { get => Reminder != null; set => Reminder = value ? Reminder ?? new Reminder(this) : null; }
         public RecurrenceInfo RecurrenceInfo { get; set; }
-        public bool IsRecurring => RecurrenceInfo != null;
         public object RowHandle => row;
         public void Delete() => storage?.Delete(this);
         internal void Changed() => storage?.OnChanged(this);
@@ -100,16 +97,13 @@ namespace DevExpress.XtraScheduler
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
         public Dictionary<string, string> CustomFieldMappings { get; } = new Dictionary<string, string>();
         public object DataSource { get => dataSource; set { dataSource = value; Load(); } }
-        public string DataMember { get; set; }
         public bool ResourceSharing { get; set; }
-        public bool AutoReload { get; set; } = true;
         public int Count => items.Count;
         public Appointment this[int index] => items[index];
         public AppointmentCollection Items => items;
         public AppointmentCollection Added => new AppointmentCollection(added);
         public AppointmentCollection Modified => new AppointmentCollection(modified.Except(added));
         public AppointmentCollection Deleted => new AppointmentCollection(deleted);
-        public Appointment CreateAppointment(AppointmentType type) => new Appointment();
         public Appointment CreateNewAppointment() => new Appointment();
         public int Add(Appointment a)
         {
@@ -180,7 +174,6 @@ namespace DevExpress.XtraScheduler
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
-    public enum AppointmentType { Normal, Pattern, Occurrence, ChangedOccurrence, DeletedOccurrence }
 
     public class SchedulerStorage : Component, ISupportInitialize
     {
@@ -189,12 +182,10 @@ namespace DevExpress.XtraScheduler
         public SchedulerStorage() { Appointments = new AppointmentStorage(this); }
         public SchedulerStorage(IContainer container) : this() { container?.Add(this); }
         public AppointmentStorage Appointments { get; }
-        public bool EnableReminders { get; set; } = true;
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates > 0) return; updates = 0; if (pending) RaiseChanged(); }
         public void BeginInit() => BeginUpdate();
         public void EndInit() => EndUpdate();
-        public bool IsUpdateLocked => updates > 0;
         public void RefreshData() => Appointments.DataSource = Appointments.DataSource;
         public void RaiseStorageChanged() => StorageChanged?.Invoke(this, EventArgs.Empty);
 
@@ -258,7 +249,6 @@ namespace DevExpress.XtraScheduler
         public TimeInterval(DateTime start, DateTime end) { Start = start; End = end; }
         public DateTime Start { get; }
         public DateTime End { get; }
-        public TimeSpan Duration => End - Start;
     }
 
     public class TimeIntervalCollection : List<TimeInterval>
@@ -303,12 +293,10 @@ namespace DevExpress.XtraScheduler
         public object MenuManager { get; set; }
         public List<Appointment> SelectedAppointments => list.SelectedItems.Cast<ListViewItem>().Select(i => (Appointment)i.Tag).ToList();
         public void GoToDate(DateTime date) => Start = date;
-        public void GoToToday() => Start = DateTime.Today;
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; RefreshData(); } }
         public void BeginInit() => updates++;
         public void EndInit() => EndUpdate();
-        public void ShowPrintPreview() { }
         public void Print() { }
 
         public TimeIntervalCollection GetVisibleIntervals()
@@ -378,7 +366,6 @@ namespace DevExpress.XtraScheduler.UI
     public class SchedulerBarController : Component
     {
         public SchedulerControl Control { get; set; }
-        public List<BarItem> BarItems { get; } = new List<BarItem>();
     }
 
     public class SchedulerBar : Bar { }

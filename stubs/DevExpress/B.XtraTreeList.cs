@@ -19,9 +19,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowIndicator { get; set; } = true;
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowBandsMode { get; set; }
         public bool AutoWidth { get; set; } = true;
     }
 
@@ -30,8 +27,6 @@ namespace DevExpress.XtraTreeList
         public bool AllowRecursiveNodeChecking { get; set; }
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool EnableFiltering { get; set; }
-        public bool PopulateServiceColumns { get; set; }
     }
 
     public class TreeList : UserControl, ISupportInitialize
@@ -55,11 +50,9 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
         public string ImageIndexFieldName { get; set; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public string DataMember { get; set; }
         public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
         TreeListNode focused;
         public TreeListNode FocusedNode
@@ -84,29 +77,17 @@ namespace DevExpress.XtraTreeList
             return n;
         }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
-        public void DeleteNode(TreeListNode node) => (node.ParentNode?.Nodes ?? Nodes).Remove(node);
-        public void ClearNodes() { Nodes.Clear(); focused = null; }
         public TreeListNode FindNode(Predicate<TreeListNode> match) => AllNodes.FirstOrDefault(n => match(n));
         public TreeListNode FindNodeByID(int id) => AllNodes.FirstOrDefault(n => n.Id == id);
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes.FirstOrDefault(n => Equals(n.GetValue(fieldName), value));
-        public TreeListNode FindNodeByKeyID(object keyID) => FindNodeByFieldValue(KeyFieldName, keyID);
         public object GetDataRecordByNode(TreeListNode node) => node?.Record;
-        public TreeListNode GetNodeByVisibleIndex(int index) => AllNodes.Where(n => n.Visible).ElementAtOrDefault(index);
         public void ExpandAll() { foreach (var n in AllNodes) n.Expanded = true; }
-        public void CollapseAll() { foreach (var n in AllNodes) n.Expanded = false; }
         public void BeginUpdate() { updates++; View.BeginUpdate(); }
         public void EndUpdate() { View.EndUpdate(); if (--updates <= 0) { updates = 0; RefreshView(); } }
-        public void BeginUnboundLoad() => BeginUpdate();
-        public void EndUnboundLoad() => EndUpdate();
         public void BeginInit() => updates++;
         public void EndInit() { if (--updates <= 0) { updates = 0; RefreshView(); } }
         public void BestFitColumns() { }
-        public void ShowPrintPreview() { }
         public void Print() { }
-        public void PostEditor() { }
         public void CloseEditor() { }
-        public void RefilterNodes() => RefreshView();
-        public void RefreshNode(TreeListNode node) => node?.UpdateText();
 
         public void RefreshDataSource()
         {
@@ -267,12 +248,7 @@ namespace DevExpress.XtraTreeList.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class TreeListColumn : Component
@@ -286,16 +262,13 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; tree?.RefreshView(); } }
         public int AbsoluteIndex => tree?.Columns.IndexOf(this) ?? -1;
         public int Width { get; set; } = 75;
-        public int MinWidth { get; set; }
         public object Tag { get; set; }
         public TreeList TreeList => tree;
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListColumnOptions OptionsColumn { get; } = new TreeListColumnOptions();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public Type ColumnType { get; set; } = typeof(object);
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public override string ToString() => Caption ?? FieldName;
     }
 
@@ -305,11 +278,8 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public TreeListColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public new void Add(TreeListColumn column) { column.tree = tree; base.Add(column); }
         public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName }; Add(c); return c; }
-        public TreeListColumn AddVisible(string fieldName, string caption = null) { var c = AddField(fieldName); c.Caption = caption; c.Visible = true; return c; }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); tree.RefreshView(); }
     }
 
@@ -342,22 +312,12 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; }
         public TreeListNodes Nodes { get; }
         public TreeListNode ParentNode { get; internal set; }
-        public TreeListNode RootNode => ParentNode?.RootNode ?? this;
         public int Id { get; }
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public bool HasChildren => Nodes.Count > 0;
         public object Tag { get; set; }
         public object Record { get; internal set; }
         public int ImageIndex { get; set; } = -1;
-        public int SelectImageIndex { get; set; } = -1;
         public int StateImageIndex { get; set; } = -1;
         public bool Visible { get => visible; set { visible = value; } }
-        public bool Selected => TreeList?.FocusedNode == this;
-        public bool Focused => Selected;
-        public TreeListNode PrevNode => Owner.ElementAtOrDefault(Owner.IndexOf(this) - 1);
-        public TreeListNode NextNode => Owner.ElementAtOrDefault(Owner.IndexOf(this) + 1);
-        public TreeListNode FirstNode => Nodes.FirstOrDefault();
-        public TreeListNode LastNode => Nodes.LastOrDefault();
         TreeListNodes Owner => ParentNode?.Nodes ?? TreeList.Nodes;
         internal TreeNode TreeNode { get; set; }
         public bool Expanded
@@ -379,8 +339,6 @@ namespace DevExpress.XtraTreeList.Nodes
         }
         public CheckState CheckState { get => isChecked ? CheckState.Checked : CheckState.Unchecked; set => Checked = value != CheckState.Unchecked; }
         public void ExpandAll() { foreach (var n in Self()) n.Expanded = true; }
-        public void Collapse() => Expanded = false;
-        public void Expand() => Expanded = true;
         internal IEnumerable<TreeListNode> Self() => new[] { this }.Concat(Nodes.SelectMany(n => n.Self()));
 
         int IndexOf(object columnID)
@@ -405,7 +363,6 @@ namespace DevExpress.XtraTreeList.Nodes
             int i = IndexOf(columnID);
             return i >= 0 && i < values.Length ? values[i] : null;
         }
-        public string GetDisplayText(object columnID) => Convert.ToString(GetValue(columnID));
         public void SetValue(object columnID, object value)
         {
             var f = FieldOf(columnID);
@@ -435,8 +392,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode => owner;
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
-        public TreeListNode FirstNode => list.FirstOrDefault();
-        public TreeListNode LastNode => list.LastOrDefault();
         public int IndexOf(TreeListNode node) => list.IndexOf(node);
         internal void Attach(TreeListNode n) { n.ParentNode = owner; list.Add(n); }
         internal TreeListNode AddNode(object nodeData)

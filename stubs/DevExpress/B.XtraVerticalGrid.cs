@@ -23,10 +23,7 @@ namespace DevExpress.XtraVerticalGrid
         }
         public VGridRows Rows { get; }
         public object DataSource { get => dataSource; set { dataSource = value; RefreshData(); } }
-        public int FocusedRecord { get => record; set { record = value; RefreshData(); } }
         public object MenuManager { get; set; }
-        public int RecordWidth { get; set; }
-        public int RowHeaderWidth { get; set; }
         object Record { get { var l = dataSource is IListSource ls ? ls.GetList() : dataSource as System.Collections.IList; return l != null && record >= 0 && record < l.Count ? l[record] : null; } }
         object GetValue(RowProperties p)
         {
@@ -40,8 +37,6 @@ namespace DevExpress.XtraVerticalGrid
             var d = r == null || string.IsNullOrEmpty(p.FieldName) ? null : TypeDescriptor.GetProperties(r).Find(p.FieldName, true);
             if (d != null && !d.IsReadOnly) d.SetValue(r, v); else p.Value = v;
         }
-        public object GetCellValue(BaseRow row, int recordIndex) => row.Properties == null ? null : GetValue(row.Properties);
-        public void SetCellValue(BaseRow row, int recordIndex, object value) { if (row.Properties != null) { SetValue(row.Properties, value); RefreshData(); } }
         public void RefreshData()
         {
             grid.Rows.Clear();
@@ -65,7 +60,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public string FieldName { get; set; }
         public object Value { get; set; }
         public bool ReadOnly { get; set; }
-        public DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get; set; }
         public DevExpress.Utils.FormatInfo Format { get; } = new DevExpress.Utils.FormatInfo();
     }
 
@@ -74,7 +68,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public class MultiEditorRowProperties : RowProperties
     {
         public int Width { get; set; }
-        public int CellWidth { get; set; }
     }
 
     public class BaseRow : Component
@@ -83,7 +76,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
         public int Height { get; set; }
-        public bool Expanded { get; set; } = true;
         public VGridRows ChildRows { get; }
         public virtual RowProperties Properties { get; } = new RowProperties();
         internal virtual IEnumerable<RowProperties> AllProperties => new[] { Properties };

@@ -51,14 +51,12 @@ namespace DevExpress.XtraWizard
     {
         public WelcomeWizardPage() { ShowPrevious = false; }
         public string IntroductionText { get; set; }
-        public string ProceedText { get; set; }
     }
 
     public class CompletionWizardPage : BaseWizardPage
     {
         public CompletionWizardPage() { ShowFinish = true; }
         public string FinishText { get; set; }
-        public string ProceedText { get; set; }
     }
 
     public class WizardPageCollection : List<BaseWizardPage>
@@ -92,10 +90,8 @@ namespace DevExpress.XtraWizard
         public string PreviousText { get; set; } = "< &Back";
         public string FinishText { get; set; } = "&Finish";
         public string CancelText { get; set; } = "Cancel";
-        public string HelpText { get; set; }
         public object Image { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public int SelectedPageIndex { get => selected == null ? -1 : Pages.IndexOf(selected); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
         public BaseWizardPage SelectedPage
         {
             get => selected ?? Visible_().FirstOrDefault();
