@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; } = -1;
         public int Index { get; internal set; }
         internal bool Auto;
-        internal string Text => Caption != "" ? Caption : Kind == ButtonPredefines.Combo || Kind == ButtonPredefines.DropDown ? "▼" : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close || Kind == ButtonPredefines.Clear ? "✕" : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Minus ? "-" : Kind == ButtonPredefines.OK ? "OK" : "...";
+        internal string Text => Caption != "" ? Caption : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close || Kind == ButtonPredefines.Clear ? "x" : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Minus ? "-" : Kind == ButtonPredefines.OK ? "OK" : "...";
     }
 
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>

@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
         CurrencyManager Manager => DataSource == null || FindForm() == null && Parent == null ? null : (BindingContext ?? new BindingContext())[DataSource, DataMember ?? ""] as CurrencyManager;
         void Build()
         {
-            string[] texts = { "|<", "<", ">", ">|", "+", "✎", "✕" };
+            string[] texts = { "|<", "<", ">", ">|", "+", "*", "-" };
             var all = ButtonsFile.All;
             for (int i = 0; i < all.Length; i++)
             {

@@ -40,12 +40,23 @@ namespace DevExpress.XtraEditors
                 buttons.Controls.Clear();
                 foreach (var b in Properties.Buttons)
                 {
-                    var btn = new Button { Tag = b, Text = b.Image == null ? b.Text : "", Image = b.Image, Width = b.Width > 0 ? b.Width : 22, Height = Box.Height, Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.System };
+                    var btn = new EditButton { Tag = b, Text = b.Image == null ? b.Text : "", Image = b.Image, Width = b.Width > 0 ? b.Width : 20, Height = Box.Height, Margin = Padding.Empty, TabStop = false };
                     btn.Click += (s, e) => { if (!Properties.ReadOnly || b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown) PerformClick(b); };
                     buttons.Controls.Add(btn);
                 }
             }
             foreach (Control c in buttons.Controls) { var b = (EditorButton)c.Tag; c.Visible = b.Visible; c.Enabled = b.Enabled && Enabled; }
+        }
+    }
+
+    class EditButton : Button
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var k = ((EditorButton)Tag).Kind;
+            if (k == ButtonPredefines.Combo || k == ButtonPredefines.DropDown) ControlPaint.DrawComboButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else if (k == ButtonPredefines.SpinUp || k == ButtonPredefines.SpinDown) ControlPaint.DrawScrollButton(e.Graphics, ClientRectangle, k == ButtonPredefines.SpinUp ? ScrollButton.Up : ScrollButton.Down, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else base.OnPaint(e);
         }
     }
 
@@ -185,7 +196,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : ButtonEdit
     {
-        public SpinEdit() { Properties.Buttons.Clear(); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinUp) { Caption = "▲", Auto = true }); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinDown) { Caption = "▼", Auto = true }); EditValue = 0m; }
+        public SpinEdit() { Properties.Buttons.Clear(); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinUp) { Auto = true }); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinDown) { Auto = true }); EditValue = 0m; }
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }
