@@ -131,6 +131,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public XtraGrid.Views.Grid.GridView View { get; set; } = new XtraGrid.Views.Grid.GridView();
+        internal override System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> PopupColumns()
+        {
+            bool any = false;
+            if (View != null) foreach (XtraGrid.Columns.GridColumn c in View.Columns) if (c.Visible && !string.IsNullOrEmpty(c.FieldName)) { any = true; yield return new System.Collections.Generic.KeyValuePair<string, string>(c.FieldName, c.Caption ?? c.FieldName); }
+            if (!any) foreach (var c in base.PopupColumns()) yield return c;
+        }
         protected internal override BaseEdit CreateEditorCore() => new GridLookUpEdit();
     }
 
