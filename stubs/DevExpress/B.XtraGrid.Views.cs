@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class BaseView : Component, ISupportInitialize
     {
         GridControl grid;
-        public GridControl GridControl { get => grid; set { if (grid == value) return; grid = value; Attach(); } }
+        public GridControl GridControl { get => grid; set { if (grid == value) return; grid = value; if (value != null && value.MainView == null) value.MainView = this; Attach(); } }
         public string Name { get; set; }
         public string ViewCaption { get; set; }
         public object Tag { get; set; }

@@ -39,6 +39,7 @@ namespace DevExpress.XtraGrid
             Source.DataSource = dataSource;
             if (!string.IsNullOrEmpty(dataMember) && dataSource != null) Source.DataMember = dataMember;
             Grid.DataSource = Source;
+            if (mainView == null) MainView = new DevExpress.XtraGrid.Views.Grid.GridView();
             (mainView as ColumnView)?.OnDataSourceChanged();
         }
         public BaseView MainView
