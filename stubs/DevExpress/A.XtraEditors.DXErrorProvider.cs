@@ -79,8 +79,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class ValidationSucceededEventArgs : EventArgs { public ValidationSucceededEventArgs(Control c) { ValidatedControl = c; } public Control ValidatedControl { get; } }
     public delegate void ValidationSucceededEventHandler(object sender, ValidationSucceededEventArgs e);
 
-    public class DXErrorProvider : Component
+    public class DXErrorProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         readonly Dictionary<Control, KeyValuePair<string, ErrorType>> errors = new Dictionary<Control, KeyValuePair<string, ErrorType>>();
         public DXErrorProvider() { }
@@ -104,8 +106,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }
     }
 
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         readonly DXErrorProvider errors = new DXErrorProvider();
         public DXValidationProvider() { }

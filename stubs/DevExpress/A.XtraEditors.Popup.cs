@@ -283,8 +283,10 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 
-    public class StyleController : Component, IStyleController
+    public class StyleController : Component, IStyleController, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -81,8 +81,10 @@ namespace DevExpress.XtraEditors
         public new ContentAlignment ImageAlign { get => base.ImageAlign; set => base.ImageAlign = value; }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }

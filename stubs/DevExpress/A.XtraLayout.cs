@@ -53,8 +53,10 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); root?.Paint(e.Graphics); }
     }
 
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { Relayout(); }
         LayoutVisibility vis; string text = ""; bool textVisible = true;
         public LayoutGroup Parent { get; internal set; }
         internal virtual LayoutControl OwnerControl => Parent?.OwnerControl;
