@@ -69,8 +69,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
-        public event CustomRowFilterEventHandler CustomRowFilter;
-        public event EventHandler CustomHeaderButtonClick;
     }
 
     public class RowStyleEventArgs : EventArgs
@@ -93,14 +91,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 
 
-    public class CustomRowFilterEventArgs : EventArgs
-    {
-        public CustomRowFilterEventArgs(int listSourceRow) { ListSourceRow = listSourceRow; }
-        public int ListSourceRow { get; }
-        public bool Visible { get; set; } = true;
-        public bool Handled { get; set; }
-    }
-    public delegate void CustomRowFilterEventHandler(object sender, CustomRowFilterEventArgs e);
 
 
 }

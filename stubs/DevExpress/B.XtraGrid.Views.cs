@@ -161,6 +161,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && layoutLock == 0 && ColumnOf(e.ColumnIndex) is GridColumn c) { c.ColumnEdit?.RaiseEditValueChanged(this, EventArgs.Empty); OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); } };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c && Prop(c.FieldName) == null) unbound[(GetRow(e.RowIndex), c)] = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellFormatting += OnCellFormatting;
+            g.CellBeginEdit += (s, e) => e.Cancel = !Editable || ColumnOf(e.ColumnIndex)?.ReadOnly == true;
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.DataBindingComplete += (s, e) => FillUnbound();
             g.DataError += (s, e) => e.ThrowException = false;
