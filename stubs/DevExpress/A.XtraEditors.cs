@@ -142,8 +142,8 @@ namespace DevExpress.XtraEditors
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); OnPropertiesChanged(); }
         public virtual object EditValue { get => value; set => SetValue(value, false); }
         public virtual object OldEditValue { get; private set; }
-        public virtual string DisplayText => props.GetDisplayText(value);
-        [Browsable(true)] public override string Text { get => DisplayText; set => EditValue = value; }
+        public virtual string DisplayText => props?.GetDisplayText(value) ?? "";
+        [Browsable(true)] public override string Text { get => props == null ? "" : DisplayText; set { if (props != null) EditValue = value; } }
         protected bool Showing => showing;
         protected internal bool SetValue(object v, bool fromUser)
         {
@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnEditValueChanging(ChangingEventArgs e) { EditValueChanging?.Invoke(this, e); props.RaiseEditValueChanging(this, e); }
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); props.RaiseEditValueChanged(this, EventArgs.Empty); OnTextChanged(EventArgs.Empty); }
-        protected void ShowValue() { showing = true; try { ShowValueCore(value); } finally { showing = false; } }
+        protected void ShowValue() { if (Inner == null) return; showing = true; try { ShowValueCore(value); } finally { showing = false; } }
         protected virtual void ShowValueCore(object v) { }
         protected internal virtual void OnPropertiesChanged() { ShowValue(); }
         public virtual void Reset() { EditValue = null; }
@@ -187,7 +187,7 @@ namespace DevExpress.XtraEditors
             var m = Properties.Mask;
             var cur = EditValue;
             if (s == "" && (cur == null || cur is DBNull || !(cur is string))) return cur is string ? "" : null;
-            if (m.MaskType == MaskType.Numeric || (cur != null && !(cur is string) && cur is IConvertible && !(cur is DateTime)))
+            if (m.MaskType == MaskType.Numeric || (cur is IConvertible && !(cur is string) && !(cur is DBNull) && !(cur is DateTime) && !(cur is bool) && !(cur is char)))
             {
                 if (decimal.TryParse(s.Replace(" ", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out var d))
                     try { return cur != null && !(cur is string) && !(cur is DBNull) ? Convert.ChangeType(d, cur.GetType()) : d; } catch (Exception) { return d; }
@@ -221,7 +221,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         public override string DisplayText => Properties.Caption;
-        [Browsable(true)] public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
+        [Browsable(true)] public override string Text { get => Properties?.Caption ?? ""; set { if (Properties != null) Properties.Caption = value; } }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseCheckedChanged(this, EventArgs.Empty); }
         protected override void ShowValueCore(object v) { box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly; box.ThreeState = Properties.AllowGrayed; box.CheckState = CheckState; }
     }
