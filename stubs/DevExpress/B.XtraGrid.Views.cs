@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected int updates;
         internal DataGridView Dgv => grid?.MainView == this ? grid.Grid : null;
         internal BindingSource Src => grid?.Source;
-        protected virtual void Attach() { }
+        protected internal virtual void Attach() { }
         public virtual void LayoutChanged() { }
         public virtual void RefreshData() { }
         public void BeginUpdate() => updates++;
@@ -149,10 +149,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal Type FieldType(string field) => Prop(field)?.PropertyType;
         PropertyDescriptor Prop(string field) => string.IsNullOrEmpty(field) || Src == null ? null : Src.GetItemProperties(null)?.Find(field, true);
 
-        protected override void Attach()
+        protected internal override void Attach()
         {
             var g = Dgv;
-            if (g == null || g == hooked) return;
+            if (g == null) return;
+            if (g == hooked) { OnDataSourceChanged(); return; }
             hooked = g;
             Hook(g);
             g.CurrentCellChanged += (s, e) => CheckFocusedRow();
@@ -161,7 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && layoutLock == 0 && ColumnOf(e.ColumnIndex) is GridColumn c) { c.ColumnEdit?.RaiseEditValueChanged(this, EventArgs.Empty); OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); } };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c && Prop(c.FieldName) == null) unbound[(GetRow(e.RowIndex), c)] = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellFormatting += OnCellFormatting;
-            g.CellBeginEdit += (s, e) => e.Cancel = !Editable || ColumnOf(e.ColumnIndex)?.ReadOnly == true;
+            g.CellBeginEdit += (s, e) => { if (Dgv != null) e.Cancel = !Editable || ColumnOf(e.ColumnIndex)?.ReadOnly == true; };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.DataBindingComplete += (s, e) => FillUnbound();
             g.DataError += (s, e) => e.ThrowException = false;

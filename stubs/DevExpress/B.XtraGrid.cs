@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
         public BaseView MainView
         {
             get => mainView;
-            set { mainView = value; if (value == null) return; if (!Views.Contains(value)) Views.Add(value); value.GridControl = this; }
+            set { mainView = value; if (value == null) return; if (!Views.Contains(value)) Views.Add(value); value.GridControl = this; value.Attach(); }
         }
         public BaseView DefaultView => mainView;
         public ViewRepositoryCollection Views { get; }
