@@ -17,8 +17,7 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
-        public ButtonEdit() { Controls.Add(buttons); Properties.Buttons.Changed = OnPropertiesChanged; if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(DefaultButton) { Auto = true }); }
-        protected virtual ButtonPredefines DefaultButton => ButtonPredefines.Ellipsis;
+        public ButtonEdit() { Controls.Add(buttons); OnPropertiesChanged(); }
         protected override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
@@ -34,6 +33,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowValueCore(object v)
         {
             base.ShowValueCore(v);
+            Properties.Buttons.Changed = OnPropertiesChanged;
             Box.ReadOnly |= Properties.TextEditStyle != TextEditStyles.Standard;
             if (buttons.Controls.Count != Properties.Buttons.Count || Properties.Buttons.Count > 0 && buttons.Controls[0].Tag != Properties.Buttons[0])
             {
@@ -63,7 +63,6 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown drop;
-        protected override ButtonPredefines DefaultButton => ButtonPredefines.Combo;
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public bool IsPopupOpen => drop != null && drop.Visible;
@@ -188,7 +187,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
         public DateTime Time { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override ButtonPredefines DefaultButton => ButtonPredefines.SpinUp;
         protected override object ParseText(string s) => DateTime.TryParse(s, out var d) ? (object)(Time.Date + d.TimeOfDay) : EditValue;
         public override string DisplayText => EditValue is DateTime d ? d.ToString(Properties.Mask.EditMask != "" ? Properties.Mask.EditMask : "T") : "";
         protected override void OnButtonClick(EditorButton b) { if (!Properties.ReadOnly) Time = Time.AddMinutes(b.Kind == ButtonPredefines.SpinDown ? -1 : 1); }
@@ -196,7 +194,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : ButtonEdit
     {
-        public SpinEdit() { Properties.Buttons.Clear(); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinUp) { Auto = true }); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinDown) { Auto = true }); EditValue = 0m; }
+        public SpinEdit() { EditValue = 0m; }
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }

@@ -141,6 +141,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles style;
+        public RepositoryItemButtonEdit() { foreach (var k in DefaultButtons) Buttons.Add(new EditorButton(k) { Auto = true }); }
+        protected virtual ButtonPredefines[] DefaultButtons => new[] { ButtonPredefines.Ellipsis };
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => style; set { style = value; Changed(); } }
         public event ButtonPressedEventHandler ButtonClick;
@@ -152,6 +154,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
+        protected override ButtonPredefines[] DefaultButtons => new[] { ButtonPredefines.Combo };
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public bool ShowPopupShadow { get; set; } = true;
@@ -222,11 +225,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
+        protected override ButtonPredefines[] DefaultButtons => new[] { ButtonPredefines.SpinUp, ButtonPredefines.SpinDown };
         protected internal override BaseEdit CreateEditorCore() => new TimeEdit();
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        protected override ButtonPredefines[] DefaultButtons => new[] { ButtonPredefines.SpinUp, ButtonPredefines.SpinDown };
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
