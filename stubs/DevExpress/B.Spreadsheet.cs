@@ -27,7 +27,7 @@ namespace DevExpress.Spreadsheet
         public Workbook() { Worksheets = new WorksheetCollection(this); }
         public WorksheetCollection Worksheets { get; }
         public string Path { get; set; }
-        public bool LoadDocument(string fileName) => LoadDocument(fileName, DocumentFormat.Xlsx);
+        public bool LoadDocument(string fileName) => LoadDocument(fileName, System.IO.Path.GetExtension(fileName).ToLowerInvariant() == ".csv" ? DocumentFormat.Csv : System.IO.Path.GetExtension(fileName).ToLowerInvariant() == ".txt" ? DocumentFormat.Text : DocumentFormat.Xlsx);
         public bool LoadDocument(string fileName, DocumentFormat format)
         {
             using (var s = File.OpenRead(fileName)) { Path = fileName; return LoadDocument(s, format); }
@@ -35,6 +35,13 @@ namespace DevExpress.Spreadsheet
         public bool LoadDocument(Stream stream, DocumentFormat format)
         {
             Worksheets.Clear();
+            if (format == DocumentFormat.Csv || format == DocumentFormat.Text)
+            {
+                var ws = Worksheets.Add("Sheet1"); var lines = new StreamReader(stream).ReadToEnd().Replace("\r", "").Split('\n');
+                char sep = format == DocumentFormat.Text ? '\t' : lines[0].Contains(";") ? ';' : ',';
+                for (int r = 0; r < lines.Length; r++) { var f = lines[r].Split(sep); for (int c = 0; c < f.Length; c++) ws.Cells[r, c].Value = f[c].Trim('"'); }
+                return true;
+            }
             using (var xl = new XLWorkbook(stream))
                 foreach (var xs in xl.Worksheets)
                 {
