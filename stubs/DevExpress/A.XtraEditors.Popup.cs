@@ -63,6 +63,7 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown drop;
+        public PopupBaseEdit() { Box.MouseUp += (s, e) => { if (Properties.TextEditStyle != TextEditStyles.Standard && e.Button == MouseButtons.Left && !IsPopupOpen) ShowPopup(); }; }
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public bool IsPopupOpen => drop != null && drop.Visible;
@@ -176,6 +177,8 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             var c = new MonthCalendar { MaxSelectionCount = 1 };
+            if (Properties.MinValue.Year > 1753) c.MinDate = Properties.MinValue;
+            if (Properties.MaxValue.Year > 1753) c.MaxDate = Properties.MaxValue;
             if (EditValue is DateTime d) c.SetDate(d);
             c.DateSelected += (s, e) => Accept(EditValue is DateTime o ? e.Start.Date + o.TimeOfDay : e.Start.Date);
             return c;
