@@ -56,7 +56,8 @@ namespace TelriVik.Utils
     ST,
     CZ,
     Raporty,
-    SQLite
+    SQLite,
+    DAeria
   }
 
   public enum RejestryVAT

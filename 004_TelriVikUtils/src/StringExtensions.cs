@@ -32,7 +32,7 @@ namespace TelriVik.Utils
 
             // Set key and IV
             byte[] aesKey = new byte[32];
-            Array.Copy(key, 0, aesKey, 0, Math.Min(key.Length, aesKey.Length));
+            Array.Copy(key, 0, aesKey, 0, System.Math.Min(key.Length, aesKey.Length));
             encryptor.Key = aesKey;
             encryptor.IV = iv;
 
@@ -90,7 +90,7 @@ namespace TelriVik.Utils
 
             // Set key and IV
             byte[] aesKey = new byte[32];
-            Array.Copy(key, 0, aesKey, 0, Math.Min(key.Length, aesKey.Length));
+            Array.Copy(key, 0, aesKey, 0, System.Math.Min(key.Length, aesKey.Length));
             encryptor.Key = aesKey;
             encryptor.IV = iv;
 

@@ -1110,12 +1110,67 @@ namespace TelriVik.Utils
 
         [Description("blog_lista")]
         WS_blog_lista = 9001,
-        /// <summary>
-        /// This is the last member and has no trailing comma. A new member added after it needs a
-        /// comma on this line.
-        /// </summary>
         [Description("blog")]
-        WS_blog = 9002
+        WS_blog = 9002,
+
+        //Nazwy, pod którymi tabele wskazują Services (TelriVik.Tools) i DADataTableRecord (TelriVik.Data)
+
+        [Description("Akwizytorzy")]
+        Akwizytorzy = GMR_Akwizytorzy,
+        [Description("_DokumentyKB")]
+        DokumentyKB = _DokumentyKB,
+        [Description("_DokumentyKB_zapisy")]
+        DokumentyKB_zapisy = _DokumentyKB_zapisy,
+        [Description("_KE_pozycje_dla_VAT27")]
+        KE_pozycje_dla_VAT27 = _KE_pozycje_dla_VAT27,
+        [Description("_KE_pozycje_dla_VATUE")]
+        KE_pozycje_dla_VATUE = _KE_pozycje_dla_VATUE,
+        [Description("_KE_rejestry_vat_sumy")]
+        KE_rejestry_vat_sumy = _KE_rejestry_vat_sumy,
+        [Description("_KE_rejestry_vat_szczegoly")]
+        KE_rejestry_vat_szczegoly = _KE_rejestry_vat_szczegoly,
+        [Description("kontrahenci")]
+        KONTRAHENCI = kontrahenci,
+        [Description("ListaFakturImport")]
+        ListaFakturImport = GMR_ListaFakturImport,
+        [Description("rozrachunki")]
+        Rozrachunki = rozrachunki,
+        [Description("_RozrachunkiAnalizy")]
+        RozrachunkiAnalizy = _RozrachunkiAnalizy,
+        [Description("_RozrachunkiSalda")]
+        RozrachunkiSalda = _RozrachunkiSalda,
+        [Description("_SaldaKontrahentow")]
+        SaldaKontrahentow = _SaldaKontrahentow,
+        [Description("View_dokumenty_wewn")]
+        View_dokumenty_wewn = lite_View_dokumenty_wewn,
+        [Description("View_kp_listy_plac")]
+        View_kp_listy_plac = lite_View_kp_listy_plac,
+        [Description("db_connections")]
+        db_connections = TGS_db_connections,
+        [Description("View_sumyKPiR")]
+        ke_SumyPKPiR = View_sumyKPiR,
+        [Description("ke_raportys")]
+        ke_raportys = TGS_ke_raportys,
+        [Description("kontrahenci_lista")]
+        kontrahenci_lista = lite_kontrahenci_lista,
+        [Description("_KE_ksiega_sumy_dochodu")]
+        ksiega_sumy_dochodu = _KE_ksiega_sumy_dochodu,
+        [Description("_KE_ksiega_sumy_kont")]
+        ksiega_sumy_kont = _KE_ksiega_sumy_kont,
+        [Description("pojazdy_stawki")]
+        pojazdy_stawki = TGS_pojazdy_stawki,
+        [Description("urzedy_skarbowe")]
+        urzedy_skarbowe = TGS_urzedy_skarbowe,
+        [Description("waluty")]
+        waluty = TGS_waluty,
+        [Description("waluty_tabele")]
+        waluty_tabele = TGS_waluty_tabele,
+        [Description("waluty_tabele_kursy")]
+        waluty_tabele_kursy = TGS_waluty_tabele_kursy,
+        [Description("wskazniki")]
+        wskazniki = TGS_wskazniki,
+        [Description("kontrahenci_zrodla_kontaktu")]
+        zrodla_kontaktu = kontrahenci_zrodla_kontaktu
     }
 
 }

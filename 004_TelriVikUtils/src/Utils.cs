@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 
 namespace TelriVik.Utils
@@ -189,14 +190,45 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     static string SpellPolishGroup(string digits, out bool isEmpty)
     {
-      isEmpty = default(bool);
-      return default(string);
+      string[] jednosci = { "", "jeden", "dwa", "trzy", "cztery", "pięć", "sześć", "siedem", "osiem", "dziewięć" };
+      string[] nastki = { "dziesięć", "jedenaście", "dwanaście", "trzynaście", "czternaście", "piętnaście", "szesnaście", "siedemnaście", "osiemnaście", "dziewiętnaście" };
+      string[] dziesiatki = { "", "", "dwadzieścia", "trzydzieści", "czterdzieści", "pięćdziesiąt", "sześćdziesiąt", "siedemdziesiąt", "osiemdziesiąt", "dziewięćdziesiąt" };
+      string[] setki = { "", "sto", "dwieście", "trzysta", "czterysta", "pięćset", "sześćset", "siedemset", "osiemset", "dziewięćset" };
+      digits = digits.PadLeft(3, '0');
+      int s = digits[0] - '0', d = digits[1] - '0', j = digits[2] - '0';
+      isEmpty = s == 0 && d == 0 && j == 0;
+      var words = new List<string> { setki[s], d == 1 ? nastki[j] : dziesiatki[d], d == 1 ? "" : jednosci[j] };
+      return String.Join(" ", words.FindAll(w => w.Length > 0));
     }
     
+    /// <summary>
+    /// Kwota słownie, np. 1234.5 - "jeden tysiąc dwieście trzydzieści cztery złote 50/100".
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string KwotaSlownie(double x)
     {
-      return default(string);
+      string[,] formy = { { "złoty", "złote", "złotych" }, { "tysiąc", "tysiące", "tysięcy" }, { "milion", "miliony", "milionów" }, { "miliard", "miliardy", "miliardów" } };
+      long grosze = (long)System.Math.Round(System.Math.Abs(x) * 100, MidpointRounding.AwayFromZero);
+      string cyfry = (grosze / 100).ToString();
+      var slowa = new List<string>();
+      for (int grupa = (cyfry.Length + 2) / 3 - 1; grupa >= 0; grupa--)
+      {
+        int koniec = cyfry.Length - grupa * 3;
+        string trzy = cyfry.Substring(System.Math.Max(0, koniec - 3), koniec - System.Math.Max(0, koniec - 3));
+        bool isEmpty;
+        string tekst = SpellPolishGroup(trzy, out isEmpty);
+        int n = int.Parse(trzy), j = n % 10, nn = n % 100;
+        int forma = n == 1 ? 0 : j >= 2 && j <= 4 && (nn < 12 || nn > 14) ? 1 : 2;
+        if (!isEmpty)
+          slowa.Add(tekst);
+        if (!isEmpty || grupa == 0)
+          slowa.Add(formy[grupa, forma]);
+      }
+      if (grosze < 100)
+        slowa.Insert(0, "zero");
+      if (x < 0 && grosze > 0)
+        slowa.Insert(0, "minus");
+      return String.Join(" ", slowa) + " " + (grosze % 100).ToString("00") + "/100";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -275,13 +307,16 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string ByteArrayToHexString(byte[] Bytes)
     {
-      return default(string);
+      return BitConverter.ToString(Bytes).Replace("-", "");
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static byte[] HexStringToByteArray(string Hex)
     {
-      return default(byte[]);
+      var bytes = new byte[Hex.Length / 2];
+      for (int i = 0; i < bytes.Length; i++)
+        bytes[i] = System.Convert.ToByte(Hex.Substring(i * 2, 2), 16);
+      return bytes;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -390,12 +425,15 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DescriptionAttribute(string text)
     {
+      Text = text;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string EnumToString(Enum value)
     {
-      return default(string);
+      var field = value.GetType().GetField(value.ToString());
+      var attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
+      return attribute == null ? value.ToString() : attribute.Text;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -661,37 +699,69 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int Kod2Vat(int kod)
     {
-      return default(int);
+      // Kod nieujemny to stawka w procentach, kody ujemne (zw, np, rr, oo) nie niosą stawki.
+      return kod < 0 ? 0 : kod;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string Kod2VatOpis(int kod)
     {
-      return default(string);
+      switch (kod)
+      {
+        case stawka_vat_zw: return "zw";
+        case stawka_vat_np: return "np";
+        case stawka_vat_rr: return "rr";
+        case stawka_vat_oo: return "oo";
+        default: return kod + "%";
+      }
     }
     
+    /// <summary>
+    /// Stawka w procentach: podana w vat, a bez niej wg kodu; zw, np i oo są bez podatku.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static decimal Stawka(object kod, object vat)
+    {
+      int k = kod.ToInt();
+      if (k == stawka_vat_zw || k == stawka_vat_np || k == stawka_vat_oo)
+        return 0;
+      return Sys.IsNull(vat) ? Kod2Vat(k) : vat.ToDecimal();
+    }
+    
+    /// <summary>
+    /// Cena netto z ceny brutto x.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static decimal CenaNetto(decimal x, object kod, object vat)
     {
-      return default(decimal);
+      return System.Math.Round(x * 100 / (100 + Stawka(kod, vat)), 2, MidpointRounding.AwayFromZero);
     }
     
+    /// <summary>
+    /// Cena brutto z ceny netto x.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static decimal CenaBrutto(decimal x, object kod, object vat)
     {
-      return default(decimal);
+      return System.Math.Round(x * (100 + Stawka(kod, vat)) / 100, 2, MidpointRounding.AwayFromZero);
     }
     
+    /// <summary>
+    /// Cena x obniżona o rabat procentowy.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static decimal CenaZrabatem(decimal x, decimal rabat)
     {
-      return default(decimal);
+      return System.Math.Round(x * (100 - rabat) / 100, 2, MidpointRounding.AwayFromZero);
     }
     
+    /// <summary>
+    /// Kwota podatku od kwoty netto x.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static decimal KwotaVat(decimal x, object kod, object vat)
     {
-      return default(decimal);
+      return System.Math.Round(x * Stawka(kod, vat) / 100, 2, MidpointRounding.AwayFromZero);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -706,48 +776,77 @@ namespace TelriVik.Utils
   }
   
   
+  /// <summary>
+  /// Null i DBNull dają wartość domyślną; tekst liczby może mieć przecinek dziesiętny ("-12,5"),
+  /// tekst, który nie jest liczbą ani datą, daje wartość domyślną.
+  /// </summary>
   public static class ObjectExtensions
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string ToStr(this object input)
     {
-      return default(string);
+      if (Sys.IsNull(input))
+        return "";
+      var bytes = input as byte[];
+      return bytes != null ? ByteExtensions.Latin1.GetString(bytes) : System.Convert.ToString(input);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int ToInt(this object input)
     {
-      return default(int);
+      return (int)input.ToDecimal();
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static long ToLong(this object input)
     {
-      return default(long);
+      return (long)input.ToDecimal();
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static decimal ToDecimal(this object input)
     {
-      return default(decimal);
+      if (Sys.IsNull(input))
+        return 0;
+      if (!(input is string))
+        return System.Convert.ToDecimal(input, CultureInfo.InvariantCulture);
+      decimal d;
+      return decimal.TryParse(((string)input).Replace(" ", "").Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static double ToDouble(this object input)
     {
-      return default(double);
+      if (Sys.IsNull(input))
+        return 0;
+      if (!(input is string))
+        return System.Convert.ToDouble(input, CultureInfo.InvariantCulture);
+      double d;
+      return double.TryParse(((string)input).Replace(" ", "").Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? d : 0;
     }
     
+    /// <summary>
+    /// Tekst "Y", "T", "TAK", "1" lub "True" (bez względu na wielkość liter) i liczba różna od zera to true.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool ToBool(this object input)
     {
-      return true;
+      if (Sys.IsNull(input))
+        return false;
+      if (input is bool)
+        return (bool)input;
+      if (input is string)
+        return Array.IndexOf(new[] { "Y", "T", "TAK", "1", "TRUE" }, ((string)input).Trim().ToUpperInvariant()) >= 0;
+      return input.ToDecimal() != 0;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DateTime ToDateTime(this object input)
     {
-      return default(DateTime);
+      if (input is DateTime)
+        return (DateTime)input;
+      DateTime d;
+      return !Sys.IsNull(input) && DateTime.TryParse(input.ToString(), out d) ? d : default(DateTime);
     }
   }
   
