@@ -38,13 +38,13 @@ namespace TelriVik.Repository
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Zasob Kod2Zasob(Int32 kod)
         {
-            return Zasob.Brak;
+            return (Zasob)TelriVik.Utilites.Description.GetEnumItemAt(typeof(Zasob), kod);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static String NazwaZasobu(Int32 kod)
         {
-            return null;
+            return DescriptionAttribute.EnumToString(Kod2Zasob(kod));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,6 +62,9 @@ namespace TelriVik.Repository
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void AddRepositoryItems(object sender)
         {
+            var editor = sender as RepositoryItemImageComboBox;
+            if (editor != null)
+                editor.Items.AddRange(EnumHelper.AsArray(typeof(Zasob), true));
         }
     }
 }
