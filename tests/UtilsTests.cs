@@ -143,10 +143,18 @@ namespace Tests
         }
 
         [Fact]
-        public void TableNameIsReadFromDescription()
+        public void TableNameIsReadFromTheCatalogue()
         {
-            Assert.Equal("kontrahenci", TelriVik.Utils.DescriptionAttribute.EnumToString(Tables.kontrahenci));
-            Assert.Equal("urzedy_skarbowe", TelriVik.Utils.DescriptionAttribute.EnumToString(Tables.urzedy_skarbowe));
+            Assert.Equal("kontrahenci", ServiceTables.Instance.Name2Item(Tables.kontrahenci).table_name);
+            Assert.Equal("urzedy_skarbowe", ServiceTables.Instance.Name2Item(Tables.urzedy_skarbowe).table_name);
+            Assert.Equal(Tables.TGS_urzedy_skarbowe, ServiceTables.Instance.Name2Table("urzedy_skarbowe"));
+        }
+
+        [Fact]
+        public void SharedTableNameGoesToTheLowestNumberAndUnknownNameIsRejected()
+        {
+            Assert.Equal(Tables.GMR_gm_karty, ServiceTables.Instance.Name2Table("gm_karty"));
+            Assert.Throws<ArgumentException>(() => ServiceTables.Instance.Name2Table("brak_tabeli"));
         }
     }
 }
