@@ -143,6 +143,17 @@ namespace Tests
         }
 
         [Fact]
+        public void SqlTextQuotesValuesAndDates()
+        {
+            Assert.Equal("'O''Brien'", SqlUtilities.VarToSQL("O'Brien"));
+            Assert.Equal("12.5", SqlUtilities.VarToSQL(12.5m));
+            Assert.Equal("NULL", SqlUtilities.VarToSQL(DBNull.Value));
+            Assert.Equal(" BETWEEN '2024-01-01T00:00:00' AND '2024-01-31T23:59:00'",
+                SqlUtilities.BetweenSQLDate(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31, 23, 59, 0)));
+            Assert.Equal(" IN (1,2)", SqlUtilities.CreateINFromArray(new[] { 1, 2 }));
+        }
+
+        [Fact]
         public void TableNameIsReadFromTheCatalogue()
         {
             Assert.Equal("kontrahenci", ServiceTables.Instance.Name2Item(Tables.kontrahenci).table_name);

@@ -160,7 +160,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string QuotedStr(string input)
     {
-      return default(string);
+      return "'" + input.Replace("'", "''") + "'";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -859,16 +859,29 @@ namespace TelriVik.Utils
       return default(string);
     }
     
+    /// <summary>
+    /// Wartość jako stała SQL: NULL, liczba z kropką, data, tekst w apostrofach (apostrofy podwojone).
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string VarToSQL(object value)
     {
-      return default(string);
+      if (Sys.IsNull(value))
+        return "NULL";
+      if (value is DateTime)
+        return DateToSql((DateTime)value);
+      if (value is bool)
+        return (bool)value ? "1" : "0";
+      if (value is Enum)
+        return System.Convert.ToInt64(value).ToString();
+      if (value is string || value is char || value is Guid)
+        return Conversions.QuotedStr(value.ToString());
+      return System.Convert.ToString(value, CultureInfo.InvariantCulture);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string DateToSql(DateTime d)
     {
-      return default(string);
+      return "'" + d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -886,7 +899,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string BetweenSQLDate(DateTime data1, DateTime data2)
     {
-      return default(string);
+      return " BETWEEN " + DateToSql(data1) + " AND " + DateToSql(data2);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -895,16 +908,22 @@ namespace TelriVik.Utils
       return default(string);
     }
     
+    /// <summary>
+    /// Lista " IN (...)" z wartości kolumny name.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string CreateINFromTable(DataTable table, string name)
     {
-      return default(string);
+      var values = new List<string>();
+      foreach (DataRow r in table.Rows)
+        values.Add(VarToSQL(r[name]));
+      return " IN (" + String.Join(",", values) + ")";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string CreateINFromArray(int[] iArray)
     {
-      return default(string);
+      return " IN (" + String.Join(",", iArray) + ")";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
