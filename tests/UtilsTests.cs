@@ -65,6 +65,15 @@ namespace Tests
         }
 
         [Fact]
+        public void ObjectIsSavedToAFileAndLoadedBack()
+        {
+            var file = Path.GetTempFileName();
+            Sys.SaveAsEncrypted(new System.Collections.Generic.List<string> { "a", "b" }, file);
+            Assert.Equal(new[] { "a", "b" }, (System.Collections.Generic.List<string>)Sys.LoadEncryptedObject(file));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void NipIsChecked()
         {
             Assert.Null(Sys.ValidateNIP("123-456-32-18"));
