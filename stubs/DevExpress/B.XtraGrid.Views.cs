@@ -235,7 +235,9 @@ namespace DevExpress.XtraGrid.Views.Base
             hooked = g;
             Hook(g);
             g.CurrentCellChanged += (s, e) => CheckFocusedRow();
-            g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c) OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); };
+            Src.PositionChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
+            Src.ListChanged += (s, e) => { if (GridControl?.MainView == this) CheckFocusedRow(); };
+            g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && layoutLock == 0 && ColumnOf(e.ColumnIndex) is GridColumn c) { c.ColumnEdit?.RaiseEditValueChanged(this, EventArgs.Empty); OnCellValueChanged(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)); } };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && ColumnOf(e.ColumnIndex) is GridColumn c && Prop(c.FieldName) == null) unbound[(GetRow(e.RowIndex), c)] = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellFormatting += OnCellFormatting;
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -285,7 +287,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in VisibleColumns)
                 {
                     var t = c.ColumnType;
-                    DataGridViewColumn dc = t == typeof(bool) || t == typeof(bool?) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    DataGridViewColumn dc = t == typeof(bool) || t == typeof(bool?) || c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     dc.Name = c.Name ?? c.FieldName; dc.HeaderText = HeaderText(c); dc.Tag = c; dc.Width = Math.Max(c.Width, 20);
                     dc.FillWeight = Math.Max(c.Width, 1);
                     dc.DataPropertyName = Prop(c.FieldName) != null ? c.FieldName : "";
@@ -322,6 +324,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || !(ColumnOf(e.ColumnIndex) is GridColumn c)) return;
+            if (c.ColumnEdit != null && !(c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)) { e.Value = c.ColumnEdit.GetDisplayText(e.Value); e.FormattingApplied = true; }
             if (CustomColumnDisplayText != null)
             {
                 var a = new CustomColumnDisplayTextEventArgs(c, e.Value, e.Value is IFormattable f && e.CellStyle.Format != "" ? f.ToString(e.CellStyle.Format, null) : Convert.ToString(e.Value), e.RowIndex);
@@ -346,7 +349,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
-        public int RowCount => Dgv?.Rows.Count ?? Src?.Count ?? 0;
+        public int RowCount => Src?.Count ?? 0;
         public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
@@ -359,21 +362,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int FocusedRowHandle
         {
-            get
-            {
-                if (Dgv?.CurrentCell != null) return Dgv.CurrentCell.RowIndex;
-                var s = Src; return s != null && s.Count > 0 && s.Position >= 0 ? s.Position : GridControl.InvalidRowHandle;
-            }
+            get { var s = Src; return s != null && s.Count > 0 && s.Position >= 0 ? s.Position : GridControl.InvalidRowHandle; }
             set
             {
+                if (Src == null || !IsValidRowHandle(value)) { CheckFocusedRow(); return; }
+                Src.Position = value;
                 var g = Dgv;
-                if (g != null && IsValidRowHandle(value))
+                if (g != null && value < g.Rows.Count)
                 {
                     int col = g.CurrentCell?.ColumnIndex ?? g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? -1;
-                    if (col >= 0) g.CurrentCell = g[col, value]; else if (Src != null) Src.Position = value;
-                    if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; }
+                    try { if (col >= 0) g.CurrentCell = g[col, value]; if (!OptionsSelection.MultiSelect) { g.ClearSelection(); g.Rows[value].Selected = true; } } catch (InvalidOperationException) { }
                 }
-                else if (g != null && value == GridControl.InvalidRowHandle) g.CurrentCell = null;
                 CheckFocusedRow();
             }
         }
@@ -385,7 +384,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object FocusedValue => GetFocusedRowCellValue(FocusedColumn);
         public object EditingValue { get => Dgv?.CurrentCell?.EditedFormattedValue; set { if (Dgv?.CurrentCell != null) Dgv.CurrentCell.Value = value; } }
-        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Dgv != null && IsValidRowHandle(value)) Dgv.FirstDisplayedScrollingRowIndex = value; } }
+        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (InDgv(value)) try { Dgv.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } } }
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && Src != null && rowHandle < Src.Count ? Src[rowHandle] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
@@ -425,10 +424,10 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 if (p != null) { if (row is DataRowView drv) drv.Row[column.FieldName] = value ?? DBNull.Value; else p.SetValue(row, value); }
-                else { unbound[(row, column)] = value; var dc = DgvColumn(column); if (dc != null) Dgv[dc.Index, rowHandle].Value = value; }
+                else { unbound[(row, column)] = value; var dc = DgvColumn(column); if (dc != null && InDgv(rowHandle)) Dgv[dc.Index, rowHandle].Value = value; }
             }
             finally { layoutLock--; }
-            Dgv?.InvalidateRow(rowHandle);
+            if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle);
             OnCellValueChanged(rowHandle, column, value);
         }
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
@@ -459,9 +458,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(r); }
         public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Dgv.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
         public int SelectedRowsCount => GetSelectedRows().Length;
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv.Rows[rowHandle].Selected = false; }
-        public bool IsRowSelected(int rowHandle) => IsValidRowHandle(rowHandle) && Dgv != null && Dgv.Rows[rowHandle].Selected;
+        public void SelectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.Rows[rowHandle].Selected = false; }
+        public bool IsRowSelected(int rowHandle) => InDgv(rowHandle) && Dgv.Rows[rowHandle].Selected;
+        bool InDgv(int h) => Dgv != null && h >= 0 && h < Dgv.Rows.Count;
         public void SelectAll() => Dgv?.SelectAll();
         public void ClearSelection() => Dgv?.ClearSelection();
         public void SelectRange(int from, int to) { for (int h = Math.Min(from, to); h <= Math.Max(from, to); h++) SelectRow(h); }
@@ -475,7 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public override void RefreshData() { Src?.ResetBindings(false); LayoutChanged(); CheckFocusedRow(); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv?.InvalidateRow(rowHandle); }
+        public void RefreshRow(int rowHandle) { if (InDgv(rowHandle)) Dgv.InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
         public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
         public void InvalidateRows() => Dgv?.Invalidate();

@@ -167,7 +167,7 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumn : Component
     {
         internal ColumnView view;
-        string caption, fieldName = ""; bool visible = true; int visibleIndex = -1, width = 75;
+        string caption, fieldName = ""; bool visible; int visibleIndex = -1, width = 75;
         public GridColumn() { }
         public string Name { get; set; }
         public string Caption { get => caption; set { caption = value; Changed(); } }
@@ -177,7 +177,8 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get => width; set { width = value; Changed(); } }
         public int AbsoluteIndex => view?.Columns.IndexOf(this) ?? -1;
         public ColumnView View => view;
-        public RepositoryItem ColumnEdit { get; set; }
+        public RepositoryItem ColumnEdit { get => edit; set { edit = value; Changed(); } }
+        RepositoryItem edit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
