@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Data;
 using BranoMex.DataAbstract;
+using System.Linq;
 using BranoMex.DataAbstract.Expressions;
+using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
 using BranoMex.DataAbstract.Scripting;
 using BranoMex.DataAbstract.Server;
@@ -103,5 +105,46 @@ public class BranoMexDataTests
         var ex = Assert.Throws<ScriptException>(() => provider.LoadScript("function a() {\n  var x = ;\n}"));
         Assert.Equal(ScriptExceptionType.Compiler, ex.Type);
         Assert.Equal(2, ex.Line);
+    }
+
+    [TableName(Table)]
+    public class Kontrahent
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("nazwa"), LogChanges, DataType(DataType.WideString)] public string Nazwa { get; set; }
+        [FieldName("nip"), LogChanges, DataType(DataType.WideString)] public string Nip { get; set; }
+    }
+
+    [Fact]
+    public void LinqQueryReadsRowsFilteredOnServer()
+    {
+        var service = NewService();
+        new LocalDataAdapter(service).Update(new[] { Insert(service, "alfa", "1"), Insert(service, "beta", "2") }, true);
+        var adapter = new LinqLocalDataAdapter(service);
+        var rows = adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToList();
+        Assert.Equal("beta", Assert.Single(rows).Nazwa);
+        Assert.Contains("WHERE (nip = '2')", adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToString());
+    }
+
+    [Fact]
+    public void LinqInsertAppliedGetsServerKey()
+    {
+        var service = NewService();
+        var adapter = new LinqLocalDataAdapter(service);
+        var row = new Kontrahent { Nazwa = "gamma", Nip = "3" };
+        adapter.InsertRow(row);
+        Assert.True(row.Id < 0);
+        adapter.ApplyChanges();
+        Assert.True(row.Id > 0);
+        Assert.Equal("gamma", adapter.GetTable<Kontrahent>().Single(k => k.Id == row.Id).Nazwa);
+    }
+
+    [Fact]
+    public void LinqClientRuleRunsOnNewRow()
+    {
+        var service = NewService();
+        service.Schema.FindDataset(Table).BusinessRulesClient.Script = "function onNewRow(row) { row['nip'] = '000'; }";
+        var adapter = new LinqLocalDataAdapter(service) { ScriptProvider = new EcmaScriptProvider() };
+        Assert.Equal("000", adapter.NewRow<Kontrahent>().Nip);
     }
 }

@@ -96,6 +96,9 @@ public interface IRemoteQueryProvider : IQueryProvider
 
 internal interface IRemoteTable : IQueryable, IEnumerable
 {
+    string TableName { get; }
+    Delta Changes { get; }
+
     // Methods
     void MergeChanges();
 

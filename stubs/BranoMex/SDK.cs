@@ -267,8 +267,10 @@ namespace BranoMex.SDK.Server
 }
 
 
-namespace BranoMex.SDK
+namespace BranoMex
 {
+    using System;
+
     /// Named only by [LicenseProvider] attributes; it grants no licence.
     public class ROLicenseProvider : System.ComponentModel.LicenseProvider
     {
