@@ -53,6 +53,10 @@ namespace BranoMex.DataAbstract.Server
         public string Sql { get; set; }
     }
 
+    /// The signed-in user as the login service reports it.
+    [Serializable]
+    public class UserInfo { }
+
     public interface IDataAbstractService : IROService { }
     public interface IDataAbstractService_Async : IROService_Async { }
     public interface ISimpleLoginService : IDataAbstractService { }

@@ -9,6 +9,7 @@ namespace BranoMex.DataAbstract.Modifiers { public static class ModifiersNamespa
 namespace BranoMex.DataAbstract.Encryption { public static class EncryptionNamespace { } }
 namespace BranoMex.DataAbstract.Data { public static class DataNamespace { } }
 namespace BranoMex.DataAbstract.Bin { public static class BinNamespace { } }
+namespace BranoMex.DataAbstract.Bin2DataFramework { public static class Bin2DataFrameworkNamespace { } }
 namespace BranoMex.SDK.RODL { public static class RODLNamespace { } }
 namespace BranoMex.SDK.Client { public static class ClientNamespace { } }
 namespace BranoMex.Script.EcmaScript.Internal { public static class InternalNamespace { } }
