@@ -107,6 +107,22 @@ public class BranoMexDataTests
         Assert.Equal(2, ex.Line);
     }
 
+    [Fact]
+    public void DebuggerStepsThroughScriptLines()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function onValidateDataTableAccess(t, n, v, a) {\n  var x = 1;\n  return x > 0;\n}");
+        service.ScriptProvider = provider;
+        var lines = new System.Collections.Generic.List<int>();
+        provider.DebugMode = ScriptDebugMode.BreakOnNextStatement;
+        provider.DebugTracePoint += (s, e) => { lines.Add(e.State.StartLine); provider.StepInto(); };
+        bool allowed = false;
+        provider.ValidateDataTableAccess(Table, new string[0], new object[0], ref allowed);
+        Assert.True(allowed);
+        Assert.Equal(new[] { 2, 3, 4 }, lines);
+    }
+
     [TableName(Table)]
     public class Kontrahent
     {
