@@ -229,13 +229,12 @@ namespace BranoMex.SDK
         protected ProxyChannel __ClientChannel => new ProxyChannel(this);
         protected virtual string __GetInterfaceName() => GetType().Name;
 
-        internal object[] Invoke(string method, object[] args)
+        protected internal object[] Invoke(string method, object[] args)
         {
             if (__channel == null)
                 throw new WebException("No channel for " + __GetInterfaceName(), WebExceptionStatus.ConnectFailure);
             return __channel.Dispatch(fServiceName ?? __GetInterfaceName(), method, args);
         }
-        protected object[] Invoke(string method, object[] args, bool unused = false) => Invoke(method, args);
         protected IAsyncResult BeginInvoke(string method, object[] args, AsyncCallback callback, object state)
             => RemoteCallResult.Run(() => Invoke(method, args), callback, state);
         protected object[] EndInvoke(IAsyncResult ar) => ((RemoteCallResult)ar).End();
