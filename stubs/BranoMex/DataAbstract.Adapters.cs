@@ -87,7 +87,7 @@ namespace BranoMex.DataAbstract
         }
     }
 
-    /// DataSet-style adapter: fills DataTables by table name and applies deltas through a data service.
+    // DataSet-style adapter: fills DataTables by table name and applies deltas through a data service.
     public abstract class DataAdapter : BaseDataAdapter
     {
         protected DataAdapter() { }
@@ -127,7 +127,7 @@ namespace BranoMex.DataAbstract
 
         public void Update(ref DataTable table) => Update(table);
 
-        /// Sends the DataTable's added, modified and deleted rows as one delta, then takes back server values.
+        // Sends the DataTable's added, modified and deleted rows as one delta, then takes back server values.
         public void Update(DataTable table)
         {
             SchemaDataTable st = Schema.FindDataset(table.TableName) ?? throw new DAException("Table not found in schema: " + table.TableName);
@@ -229,7 +229,7 @@ namespace BranoMex.DataAbstract
         public FieldInfo[] FieldsInfo { get; set; }
     }
 
-    /// Receives the readers the data service opens; 005's streamer overrides what it needs.
+    // Receives the readers the data service opens; 005's streamer overrides what it needs.
     public abstract class DataStreamer : Component
     {
         public virtual DataForAppend DoBeginWriteDataReader(SchemaDataTable aTableSchema, string[] aFieldNames, int aMaxRecords, bool aIncludeSchema) => throw new NotSupportedException();
@@ -257,7 +257,7 @@ namespace BranoMex.DataAbstract
         byte[] GetSchema(string filter);
     }
 
-    /// Finds local data services by name: a service registered under the name, else one on the default database.
+    // Finds local data services by name: a service registered under the name, else one on the default database.
     public static class LDAHelper
     {
         public static IDataAbstractLocalServiceAccess Acquire(Guid sessionId, string serviceName) =>
@@ -265,7 +265,7 @@ namespace BranoMex.DataAbstract
         public static void Release(Guid sessionId, string serviceName, IDataAbstractLocalServiceAccess instance) { }
     }
 
-    /// The data service on this machine: runs table selects with where expressions and applies deltas on PostgreSQL, firing server scripts.
+    // The data service on this machine: runs table selects with where expressions and applies deltas on PostgreSQL, firing server scripts.
     public class LocalDataService : IDataAbstractLocalServiceAccess, IServerScriptContext
     {
         public const string DefaultPg = "Host=localhost;Port=5432;Username=programjpk;Password=programjpk;Database=programjpk";
@@ -377,7 +377,7 @@ namespace BranoMex.DataAbstract
 
         public byte[] GetSchema(string filter) => Schema.Serialization.ToBytes();
 
-        /// Applies each change in its own statement; a failed change is marked Failed with its message.
+        // Applies each change in its own statement; a failed change is marked Failed with its message.
         public void Update(Delta[] deltas)
         {
             using (NpgsqlConnection conn = Open())

@@ -12,7 +12,7 @@ namespace BranoMex.DataAbstract.Expressions
     public enum BinaryOperator { And, Or, Xor, Less, LessOrEqual, Greater, GreaterOrEqual, NotEqual, Equal, Like, NotLike, In, NotIn, Addition, Subtraction, Multiply, Divide }
     public enum UnaryOperator { Not, Minus }
 
-    /// Collects SQL text and parameter values while an expression is written out.
+    // Collects SQL text and parameter values while an expression is written out.
     public class SqlBuilder
     {
         public readonly StringBuilder Text = new StringBuilder();
@@ -20,7 +20,7 @@ namespace BranoMex.DataAbstract.Expressions
         public Func<string, string, string> QuoteField = (table, field) => string.IsNullOrEmpty(table) ? "\"" + field + "\"" : "\"" + table + "\".\"" + field + "\"";
         public Func<string, object> ParameterValue = name => null;
         public Func<string, WhereExpression[], string> Macro;
-        /// Writes values as SQL literals instead of parameters (for callers that want plain where text).
+        // Writes values as SQL literals instead of parameters (for callers that want plain where text).
         public bool Inline;
         public string AddValue(object value)
         {
@@ -54,7 +54,7 @@ namespace BranoMex.DataAbstract.Expressions
 
         public string ToSQL(SqlBuilder sql) { WriteSql(sql); return sql.Text.ToString(); }
 
-        /// The where text with values written as literals and fields by their plain names.
+        // The where text with values written as literals and fields by their plain names.
         public string CreateSQL() => ToSQL(new SqlBuilder { Inline = true, QuoteField = (t, f) => string.IsNullOrEmpty(t) ? f : t + "." + f });
 
         public XmlNode ToXmlNode()

@@ -114,7 +114,7 @@ namespace BranoMex.DataAbstract.Schema
         public string InsertCommand { get; set; }
         public string UpdateCommand { get; set; }
         public string DeleteCommand { get; set; }
-        /// Name of the table in the database (the default statement's target, else the name).
+        // Name of the table in the database (the default statement's target, else the name).
         public string TargetTable => Statements.FirstOrDefault(s => s.Default)?.TargetTable ?? Statements.FirstOrDefault()?.TargetTable ?? Name;
     }
 
@@ -171,7 +171,7 @@ namespace BranoMex.DataAbstract.Schema
         public SchemaDataTable FindDataset(string name) =>
             (SchemaDataTable)DataTables.FindItem(name) ?? UnionDataTables.FindItem(name) ?? (SchemaDataTable)JoinDataTables.FindItem(name);
 
-        /// Reads the tables and columns of the public schema from the database's own catalog.
+        // Reads the tables and columns of the public schema from the database's own catalog.
         public static Schema FromDatabase(IDbConnection connection)
         {
             var schema = new Schema { Name = connection.Database };

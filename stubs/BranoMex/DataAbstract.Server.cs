@@ -53,7 +53,7 @@ namespace BranoMex.DataAbstract.Server
         public string Sql { get; set; }
     }
 
-    /// The signed-in user as the login service reports it.
+    // The signed-in user as the login service reports it.
     [Serializable]
     public class UserInfo { }
 

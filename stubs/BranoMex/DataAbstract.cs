@@ -50,7 +50,7 @@ namespace BranoMex.DataAbstract
         bool get_Changed(string name);
     }
 
-    /// The changes of one table: inserts, updates and deletes with old and new values of its logged fields.
+    // The changes of one table: inserts, updates and deletes with old and new values of its logged fields.
     public class Delta : IEnumerable<DeltaChange>, INamedObject
     {
         readonly List<DeltaChange> fChanges = new List<DeltaChange>();
@@ -92,7 +92,7 @@ namespace BranoMex.DataAbstract
         public void Remove(DeltaChange change) => fChanges.Remove(change);
         public void Clear() => fChanges.Clear();
 
-        /// Drops updates that change no value.
+        // Drops updates that change no value.
         public void RemoveUnnecessaryChanges() =>
             fChanges.RemoveAll(c => c.Type == ChangeType.Update && Enumerable.Range(0, c.Count).All(i => !c.get_Changed(i)));
 

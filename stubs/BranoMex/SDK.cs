@@ -20,7 +20,7 @@ namespace BranoMex.SDK
 
     public static class GlobalProxySettings { public static object InvokeMessageProperties { get; set; } }
 
-    /// In-process registry of service implementations by name; channels carry calls to them.
+    // In-process registry of service implementations by name; channels carry calls to them.
     public static class LocalServices
     {
         static readonly Dictionary<string, object> fServices = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -98,7 +98,10 @@ namespace BranoMex.SDK
         internal IClientChannel DefaultChannel { get; set; }
         public object CreateProxy(Type serviceInterface)
         {
-            Type proxyType = serviceInterface.IsClass ? serviceInterface : serviceInterface.Assembly.GetTypes().FirstOrDefault(t =>
+            Type[] types;
+            try { types = serviceInterface.Assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+            Type proxyType = serviceInterface.IsClass ? serviceInterface : types.FirstOrDefault(t =>
                 !t.IsAbstract && typeof(Proxy).IsAssignableFrom(t) && serviceInterface.IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null)
                 ?? throw new InvalidOperationException("No proxy for " + serviceInterface.FullName);
             var p = (Proxy)Activator.CreateInstance(proxyType);
@@ -145,7 +148,7 @@ namespace BranoMex.SDK
         public static IMessage GetHttpMessage(string url) => new BinMessage { DefaultChannel = new WinInetHttpClientChannel { TargetUrl = url } };
     }
 
-    /// A call made now whose result (or fault) is handed out by the End method.
+    // A call made now whose result (or fault) is handed out by the End method.
     public class RemoteCallResult : IAsyncResult
     {
         internal object[] Result;
@@ -189,7 +192,7 @@ namespace BranoMex.SDK
         public object GetValue(string name) => fValues.TryGetValue(name, out var v) ? v : null;
     }
 
-    /// Hands remote calls of a proxy to its channel under the proxy's service name.
+    // Hands remote calls of a proxy to its channel under the proxy's service name.
     public class ProxyChannel
     {
         readonly Proxy fProxy;
@@ -270,7 +273,7 @@ namespace BranoMex
 {
     using System;
 
-    /// Named only by [LicenseProvider] attributes; it grants no licence.
+    // Named only by [LicenseProvider] attributes; it grants no licence.
     public class ROLicenseProvider : System.ComponentModel.LicenseProvider
     {
         public override System.ComponentModel.License GetLicense(System.ComponentModel.LicenseContext context, Type type, object instance, bool allowExceptions) => null;

@@ -76,7 +76,7 @@ namespace BranoMex.Script.EcmaScript
         public GlobalObject Global { get; }
     }
 
-    /// The script's global object: owns the Jint engine and converts values between .NET and the script.
+    // The script's global object: owns the Jint engine and converts values between .NET and the script.
     public class GlobalObject
     {
         internal GlobalObject(Engine engine) { Engine = engine; }
@@ -113,7 +113,7 @@ namespace BranoMex.Script.EcmaScript
         }
     }
 
-    /// Lets a .NET EcmaScriptObject (or a subclass overriding Get/Put) act as a script object.
+    // Lets a .NET EcmaScriptObject (or a subclass overriding Get/Put) act as a script object.
     internal sealed class EcmaScriptObjectInstance : ObjectInstance
     {
         readonly GlobalObject fGlobal;
@@ -246,7 +246,7 @@ namespace BranoMex.Script.EcmaScript
         }
     }
 
-    /// Turns .NET values into JSON text: null for values JSON has no form for.
+    // Turns .NET values into JSON text: null for values JSON has no form for.
     public static class JSON
     {
         public static string ToString(object value)
@@ -313,7 +313,7 @@ namespace BranoMex.Script.EcmaScript
         public FrameScope Frame { get; }
     }
 
-    /// A script engine: runs its Source, calls functions by name, exposes globals and steps in the debugger.
+    // A script engine: runs its Source, calls functions by name, exposes globals and steps in the debugger.
     public class EcmaScriptComponent : System.ComponentModel.Component
     {
         Engine fEngine;
@@ -382,7 +382,7 @@ namespace BranoMex.Script.EcmaScript
             }
         }
 
-        /// Hands script objects to .NET parameters typed EcmaScriptObject / EcmaScriptArrayObject.
+        // Hands script objects to .NET parameters typed EcmaScriptObject / EcmaScriptArrayObject.
         sealed class TypeConverter : DefaultTypeConverter
         {
             public TypeConverter(Engine engine) : base(engine) { }
@@ -428,7 +428,7 @@ namespace BranoMex.Script.EcmaScript
         public void StepOut() => fNextStep = StepMode.Out;
         public void Stop() => fStop = true;
 
-        /// Runs Source; while paused in the debugger it resumes instead.
+        // Runs Source; while paused in the debugger it resumes instead.
         public void Run()
         {
             if (fPaused) { fNextStep = StepMode.None; return; }
