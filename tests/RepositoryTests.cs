@@ -91,5 +91,12 @@ namespace Tests
             Assert.Equal("Narzędzia", tree.Nodes[0].GetValue(1));
             Assert.Equal("Kalendarz", tree.Nodes[0].Nodes[2].GetValue(1));
         }
+
+        [Fact]
+        public void MainProgramOptionsHaveNamesAndOneIconEach()
+        {
+            Assert.Equal("Nowy e-mail", Uprawnienia.GetOptionName(Uprawnienia.Opcja.Poczta_Nowy));
+            Assert.Equal(Enum.GetValues(typeof(Uprawnienia.Opcja)).Length, Uprawnienia.AddRepositoryImages().Images.Count);
+        }
     }
 }
