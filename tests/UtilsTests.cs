@@ -41,7 +41,7 @@ namespace Tests
         public void ParametersFromXmlTextWithoutDefaultsAreText()
         {
             var p = new XMLParameters();
-            p.LoadParameters("<Wersje><Nazwa>JPK</Nazwa><Wersje_Pakiet>7</Wersje_Pakiet></Wersje>");
+            p.LoadParameters("<Wersje xmlns=\"urn:wersje\"><Nazwa>JPK</Nazwa><Wersje_Pakiet>7</Wersje_Pakiet></Wersje>");
             Assert.Equal("JPK", p["Nazwa"]);
             Assert.Equal(7, Convert.ToInt32(p["Wersje_Pakiet"]));
         }

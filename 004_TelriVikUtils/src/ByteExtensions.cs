@@ -52,7 +52,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static byte[] ToBase64Bytes(this byte[] value)
     {
-      return Convert.FromBase64String(Encoding.ASCII.GetString(value));
+      return System.Convert.FromBase64String(Encoding.ASCII.GetString(value));
     }
   }
 }

@@ -107,26 +107,26 @@ namespace TelriVik.Utils
                 if (n == Node)
                     continue;
                 object old;
-                var value = GetValue(n.Name);
-                if (parameters.TryGetValue(n.Name, out old) && old != null && !(old is string))
+                var value = GetValue(n.LocalName);
+                if (parameters.TryGetValue(n.LocalName, out old) && old != null && !(old is string))
                     value = old is DateTime ? XmlConvert.ToDateTime((string)value, XmlDateTimeSerializationMode.RoundtripKind)
-                        : Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture);
-                parameters[n.Name] = value;
+                        : System.Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture);
+                parameters[n.LocalName] = value;
             }
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         protected object GetValue(string name)
         {
-            var n = xmldoc.SelectSingleNode("//" + name);
+            var n = xmldoc.SelectSingleNode("//*[local-name()='" + name + "']");
             return n == null ? null : n.InnerText;
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         protected void SetNode(string name, object value)
         {
-            var n = xmldoc.SelectSingleNode("//" + name) ?? Node.AppendChild(xmldoc.CreateElement(name));
+            var n = xmldoc.SelectSingleNode("//*[local-name()='" + name + "']") ?? Node.AppendChild(xmldoc.CreateElement(name, Node.NamespaceURI));
             n.InnerText = value is DateTime ? XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind)
-                : Convert.ToString(value, CultureInfo.InvariantCulture);
+                : System.Convert.ToString(value, CultureInfo.InvariantCulture);
         }
         /// <summary>
         /// Tworzy dokument XML z parametrami.
