@@ -88,6 +88,18 @@ public class BranoMexDataTests
     }
 
     [Fact]
+    public void ScriptReadsSchemaOfTable()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function onValidateDataTableAccess(t, n, v, a) { return schema.findDataTable(t).fields.count == 3; }");
+        service.ScriptProvider = provider;
+        bool allowed = false;
+        provider.ValidateDataTableAccess(Table, new string[0], new object[0], ref allowed);
+        Assert.True(allowed);
+    }
+
+    [Fact]
     public void DoLoginReadsParametersInScript()
     {
         var service = NewService();
@@ -128,7 +140,7 @@ public class BranoMexDataTests
     {
         [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
         [FieldName("nazwa"), LogChanges, DataType(DataType.WideString)] public string Nazwa { get; set; }
-        [FieldName("nip"), LogChanges, DataType(DataType.WideString)] public string Nip { get; set; }
+        [FieldName("NIP"), LogChanges, DataType(DataType.WideString)] public string Nip { get; set; }
     }
 
     [Fact]
@@ -139,7 +151,7 @@ public class BranoMexDataTests
         var adapter = new LinqLocalDataAdapter(service);
         var rows = adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToList();
         Assert.Equal("beta", Assert.Single(rows).Nazwa);
-        Assert.Contains("WHERE (nip = '2')", adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToString());
+        Assert.Contains("WHERE (NIP = '2')", adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToString());
     }
 
     [Fact]

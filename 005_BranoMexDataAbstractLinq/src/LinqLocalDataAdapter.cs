@@ -489,7 +489,7 @@ namespace BranoMex.DataAbstract.Linq
                     lSelectedFields = new int[lNames.DynamicSelectFieldNames?.Length ?? 0];
                     for (int i = 0; i < (lNames.DynamicSelectFieldNames?.Length ?? 0); i++)
                     {
-                        var currField = Array.Find(aDataForAppend.FieldsInfo, item => item.FieldName == lNames.DynamicSelectFieldNames[i]);
+                        var currField = Array.Find(aDataForAppend.FieldsInfo, item => String.Equals(item.FieldName, lNames.DynamicSelectFieldNames[i], StringComparison.OrdinalIgnoreCase));
                         // The index is -1 when the reader has no column for that field.
                         lSelectedFields[i] = currField.MapToFieldIndex;
                     }

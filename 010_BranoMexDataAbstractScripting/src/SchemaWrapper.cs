@@ -89,7 +89,7 @@ namespace BranoMex.DataAbstract.Scripting
         /// </summary>
         public SchemaDataTableWrapper findDataTable(string name)
         {
-            return new SchemaDataTableWrapper(fGlobal, fDataTables.find(name) as SchemaDataTable);
+            return fDataTables.find(name) as SchemaDataTableWrapper;
         }
 
         #endregion

@@ -392,7 +392,7 @@ namespace BranoMex.DataAbstract
                         {
                             fScriptProvider?.BeforeProcessDeltaChange(delta, change, false, ref canRemove);
                             if (canRemove) { delta.Remove(change); continue; }
-                            Apply(conn, st, change);
+                            Apply(conn, Schema.FindDataset(st.Name) ?? st, change);
                             change.Status = ChangeStatus.Resolved;
                             fScriptProvider?.AfterProcessDeltaChange(delta, change, true);
                         }
@@ -412,16 +412,18 @@ namespace BranoMex.DataAbstract
         static bool IsUnsetIdentity(SchemaField f, object v) =>
             (f.DataType == DataType.AutoInc || f.DataType == DataType.LargeAutoInc) && (v == null || v is DBNull || Convert.ToInt64(v) <= 0);
 
+        // st is the database's table; the delta's fields are matched to its columns by name, ignoring case.
         void Apply(NpgsqlConnection conn, SchemaDataTable st, DeltaChange change)
         {
             SchemaField[] fields = change.Delta.LoggedFields;
+            Func<int, string> col = i => Quote(FieldName(st, fields[i].Name));
             var cmd = new NpgsqlCommand { Connection = conn };
             Func<object, string> par = v => { string n = "p" + cmd.Parameters.Count; cmd.Parameters.AddWithValue(n, v ?? DBNull.Value); return "@" + n; };
             Func<string> keyWhere = () =>
             {
                 var keys = Enumerable.Range(0, fields.Length).Where(i => fields[i].InPrimaryKey).ToArray();
                 if (keys.Length == 0) throw new DAException("No primary key in " + st.Name);
-                return string.Join(" AND ", keys.Select(i => Quote(fields[i].Name) + " = " + par(change.OldValues[i] ?? change.NewValues[i])));
+                return string.Join(" AND ", keys.Select(i => col(i) + " = " + par(change.OldValues[i] ?? change.NewValues[i])));
             };
             string table = Quote(st.TargetTable);
             switch (change.Type)
@@ -429,12 +431,12 @@ namespace BranoMex.DataAbstract
                 case ChangeType.Insert:
                     var cols = Enumerable.Range(0, fields.Length).Where(i => !fields[i].Calculated && !IsUnsetIdentity(fields[i], change.NewValues[i]) && change.NewValues[i] != null).ToArray();
                     cmd.CommandText = cols.Length == 0 ? "INSERT INTO " + table + " DEFAULT VALUES RETURNING *"
-                        : "INSERT INTO " + table + " (" + string.Join(", ", cols.Select(i => Quote(fields[i].Name))) + ") VALUES (" + string.Join(", ", cols.Select(i => par(change.NewValues[i]))) + ") RETURNING *";
+                        : "INSERT INTO " + table + " (" + string.Join(", ", cols.Select(col)) + ") VALUES (" + string.Join(", ", cols.Select(i => par(change.NewValues[i]))) + ") RETURNING *";
                     break;
                 case ChangeType.Update:
                     var set = Enumerable.Range(0, fields.Length).Where(i => !fields[i].Calculated && !fields[i].InPrimaryKey && change.get_Changed(i)).ToArray();
                     if (set.Length == 0) return;
-                    cmd.CommandText = "UPDATE " + table + " SET " + string.Join(", ", set.Select(i => Quote(fields[i].Name) + " = " + par(change.NewValues[i])));
+                    cmd.CommandText = "UPDATE " + table + " SET " + string.Join(", ", set.Select(i => col(i) + " = " + par(change.NewValues[i])));
                     cmd.CommandText += " WHERE " + keyWhere() + " RETURNING *";
                     break;
                 default:
