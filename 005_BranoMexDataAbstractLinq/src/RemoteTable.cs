@@ -190,7 +190,7 @@ namespace BranoMex.DataAbstract.Linq {
 			return v == null ? (DA.WhereExpression)new DA.NullExpression() : new DA.ConstantExpression(v);
 		}
 
-		class ParameterFinder : ExpressionVisitor {
+		class ParameterFinder : System.Linq.Expressions.ExpressionVisitor {
 			readonly ParameterExpression fParameter;
 			bool fFound;
 			public ParameterFinder(ParameterExpression p) { fParameter = p; }
@@ -225,7 +225,7 @@ namespace BranoMex.DataAbstract.Linq {
 			return lSource.Provider.Execute(lExpression);
 		}
 
-		class SourceReplacer : ExpressionVisitor {
+		class SourceReplacer : System.Linq.Expressions.ExpressionVisitor {
 			readonly object fTable;
 			readonly Expression fSource;
 			public SourceReplacer(object aTable, Expression aSource) { fTable = aTable; fSource = aSource; }
