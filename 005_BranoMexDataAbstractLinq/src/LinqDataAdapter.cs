@@ -27,8 +27,8 @@ namespace BranoMex.DataAbstract.Linq {
 			var aLambda = aExpression as LambdaExpression;
 			QueryResult lQResult;
 			// Queries returning a sequence read the reader lazily through the enumerable result;
-			// scalar or single-row queries are read fully first, each column placed at the
-			// position its offset gives.
+			// scalar or single-row queries are read fully first, each column taken from the
+			// reader field its offset names.
 			if (Utilities.FindEnumerable(aExpression.Type) != null)
 			{
 				lQResult = new EnumerableQueryResult(aReader, anOffsets);
@@ -40,7 +40,7 @@ namespace BranoMex.DataAbstract.Linq {
 				{
 					var lRow = new object[anOffsets == null ? 0 : anOffsets.Length];
 					for (var i = 0; i < (anOffsets == null ? 0 : anOffsets.Length); i++)
-						lRow[anOffsets[i]] = aReader.GetValue(i);
+						lRow[i] = aReader.GetValue(anOffsets[i]);
 					aData.Add(lRow);
 				}
                 lQResult = new CloningQueryResult(aData);

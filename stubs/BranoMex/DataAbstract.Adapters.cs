@@ -200,10 +200,7 @@ namespace BranoMex.DataAbstract
     public delegate void RemoteDataAdapterDataTableDeltaEventHandler(RemoteDataAdapter sender, RemoteDataAdapterDataTableDeltaEventArgs e);
     public delegate void RemoteDataAdapterDataTableDeltaHandler(RemoteDataAdapter sender, RemoteDataAdapterDataTableDeltaEventArgs e);
 
-    public class RemoteCommand : Component
-    {
-        public RemoteService RemoteService { get; set; }
-    }
+    public class RemoteCommand : Component { }
 
     public class SharedDictionaryStorage : Component { }
 

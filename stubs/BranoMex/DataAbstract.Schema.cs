@@ -216,7 +216,6 @@ from information_schema.columns c where c.table_schema = current_schema() order 
             foreach (var p in typeof(Schema).GetProperties().Where(p => p.CanWrite)) p.SetValue(fSchema, p.GetValue(s));
         }
         public void SaveToStream(Stream stream) => Xml.Serialize(stream, fSchema);
-        public void LoadFromFile(string fileName) { using (var f = File.OpenRead(fileName)) LoadFromStream(f); }
         public byte[] ToBytes() { using (var m = new MemoryStream()) { SaveToStream(m); return m.ToArray(); } }
     }
 }

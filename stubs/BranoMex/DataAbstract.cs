@@ -17,7 +17,7 @@ namespace BranoMex.DataAbstract
 {
     public enum ChangeType { Insert, Update, Delete }
     public enum ChangeStatus { Pending, Resolved, Failed }
-    public enum RemoteAdapterStatus { raIdle, raOpened, UpdateInProgress, FillInProgress }
+    public enum RemoteAdapterStatus { raIdle, raOpened, UpdateInProgress }
     public enum FailureBehavior { None, ThrowException, ShowDialog, ShowDialogAndThrowException }
 
     [Serializable]

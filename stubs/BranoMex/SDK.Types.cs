@@ -10,6 +10,5 @@ namespace BranoMex.SDK.Types
         public Binary() { }
         public Binary(byte[] bytes) { if (bytes != null) { Write(bytes, 0, bytes.Length); Position = 0; } }
         public Binary(Array bytes) : this(bytes as byte[]) { }
-        public Binary(Stream source) { if (source != null) { source.CopyTo(this); Position = 0; } }
     }
 }

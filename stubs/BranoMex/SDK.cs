@@ -84,7 +84,6 @@ namespace BranoMex.SDK
     }
 
     public class WinInetHttpClientChannel : ClientChannel { }
-    public class IpHttpClientChannel : ClientChannel { }
     public class NamedPipeClientChannel : ClientChannel { }
     public class LocalClientChannel : ClientChannel
     {
@@ -111,23 +110,15 @@ namespace BranoMex.SDK
         }
     }
 
-    public class BinMessage : Message
-    {
-        public object Envelopes { get; set; }
-    }
+    public class BinMessage : Message { }
 
-    public class AesEncryptionEnvelope : Component
-    {
-        public string Password { get; set; }
-        public string EnvelopeMarker { get; set; }
-    }
+    public class AesEncryptionEnvelope : Component { }
 
     public interface IRemoteService { object CreateProxy(Type serviceInterface); }
 
     public class RemoteService : Component, IRemoteService
     {
         public RemoteService() { }
-        public RemoteService(IMessage message, IClientChannel channel, string serviceName) { Message = message; Channel = channel; ServiceName = serviceName; }
         public IMessage Message { get; set; }
         public IClientChannel Channel { get; set; }
         public string ServiceName { get; set; }
