@@ -175,4 +175,33 @@ public class BranoMexDataTests
         var adapter = new LinqLocalDataAdapter(service) { ScriptProvider = new EcmaScriptProvider() };
         Assert.Equal("000", adapter.NewRow<Kontrahent>().Nip);
     }
+
+    [Fact]
+    public void TypedRowEndUpdateWritesNewValues()
+    {
+        var connection = LocalDataService.DefaultConnectionString + ";Search Path=t008";
+        var columns = typeof(TelriVik.LiteServer.LiteSchema.KONTRAHENCI).GetProperties().Where(p => p.IsDefined(typeof(FieldNameAttribute), true))
+            .Select(p => ((FieldNameAttribute)p.GetCustomAttributes(typeof(FieldNameAttribute), true)[0]).Name + " " + PgType(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+        using (var c = new NpgsqlConnection(LocalDataService.DefaultConnectionString))
+        {
+            c.Open();
+            using (var cmd = new NpgsqlCommand("CREATE SCHEMA IF NOT EXISTS t008; DROP TABLE IF EXISTS t008.KONTRAHENCI; CREATE TABLE t008.KONTRAHENCI (" + string.Join(", ", columns) + ")", c))
+                cmd.ExecuteNonQuery();
+        }
+        var adapter = new LinqLocalDataAdapter(new LocalDataService(connection));
+        var row = new TelriVik.LiteServer.LiteSchema.KONTRAHENCI { ID = 1, NAZWA1 = "stara" };
+        adapter.InsertRow(row);
+        adapter.ApplyChanges();
+        row.BeginUpdate();
+        row.NAZWA1 = "nowa";
+        row.EndUpdate(adapter);
+        adapter.ApplyChanges();
+        Assert.Equal("nowa", new LinqLocalDataAdapter(new LocalDataService(connection)).GetTable<TelriVik.LiteServer.LiteSchema.KONTRAHENCI>().Single(k => k.ID == 1).NAZWA1);
+    }
+
+    static string PgType(Type t)
+    {
+        return t == typeof(string) ? "varchar(200)" : t == typeof(int) ? "integer" : t == typeof(short) ? "smallint" : t == typeof(bool) ? "boolean"
+            : t == typeof(DateTime) ? "timestamp" : t == typeof(double) ? "float8" : t == typeof(byte[]) ? "bytea" : "numeric(18,4)";
+    }
 }

@@ -389,7 +389,7 @@ namespace TelriVik.LiteServer.LiteSchema
             // the update from both. BeginUpdate must come first; otherwise the snapshot passed
             // here is null or left over from an earlier cycle. A null dataAdapter throws here,
             // before the snapshot is cleared.
-            dataAdapter.UpdateRow(this, m____OldValues);
+            dataAdapter.UpdateRow(m____OldValues, this);
             // Cleared only after UpdateRow returns. If UpdateRow throws, the snapshot survives, so
             // the caller can retry EndUpdate or call CancelUpdate.
             m____OldValues = null;
