@@ -6,24 +6,23 @@ using BranoMex.SDK.Types;
 namespace TelriVik.Tools
 {
     /// <summary>
-    /// Factory overloads for IGMRaporty; every overload returns null, so callers must check the
-    /// result before use.
+    /// Factory overloads for IGMRaporty.
     /// </summary>
     public class CoGMRaporty
     {
         public  static IGMRaporty Create(IMessage aMessage, IClientChannel aClientChannel)
-        {return null;}
+        { IGMRaporty result = (IGMRaporty)aMessage.CreateProxy(typeof(IGMRaporty)); result.__channel = aClientChannel; return result; }
 
 
         public  static IGMRaporty Create(IRemoteService aRemoteService)
-        {return null;}
+        { return (IGMRaporty)aRemoteService.CreateProxy(typeof(IGMRaporty)); }
 
 
         public  static IGMRaporty Create(Uri aUri)
-        {return null;}
+        { return (IGMRaporty)BranoMex.SDK.Helpers.GetHttpMessage(aUri).CreateProxy(typeof(IGMRaporty)); }
         
         
         public  static IGMRaporty Create(String aUrl)
-        {return null;}
+        { return (IGMRaporty)BranoMex.SDK.Helpers.GetHttpMessage(aUrl).CreateProxy(typeof(IGMRaporty)); }
     }
 }

@@ -6,24 +6,23 @@ using BranoMex.SDK.Types;
 namespace TelriVik.Tools
 {
     /// <summary>
-    /// Factory overloads for IRoDaService; every overload returns null, so callers must check the
-    /// result before use.
+    /// Factory overloads for IRoDaService.
     /// </summary>
     public class CoRoDaService
     {
         public  static IRoDaService Create(IMessage aMessage, IClientChannel aClientChannel)
-        {return null;}
+        { IRoDaService result = (IRoDaService)aMessage.CreateProxy(typeof(IRoDaService)); result.__channel = aClientChannel; return result; }
 
 
         public  static IRoDaService Create(IRemoteService aRemoteService)
-        {return null;}
+        { return (IRoDaService)aRemoteService.CreateProxy(typeof(IRoDaService)); }
 
 
         public  static IRoDaService Create(Uri aUri)
-        {return null;}
+        { return (IRoDaService)BranoMex.SDK.Helpers.GetHttpMessage(aUri).CreateProxy(typeof(IRoDaService)); }
         
         
         public  static IRoDaService Create(String aUrl)
-        {return null;}
+        { return (IRoDaService)BranoMex.SDK.Helpers.GetHttpMessage(aUrl).CreateProxy(typeof(IRoDaService)); }
     }
 }

@@ -6,24 +6,23 @@ using BranoMex.SDK.Types;
 namespace TelriVik.Tools
 {
     /// <summary>
-    /// Factory overloads for ITGSoftService; every overload returns null, so callers must check the
-    /// result before use.
+    /// Factory overloads for ITGSoftService.
     /// </summary>
     public class CoTelriVikService
     {
         public  static ITGSoftService Create(IMessage aMessage, IClientChannel aClientChannel)
-        {return null;}
+        { ITGSoftService result = (ITGSoftService)aMessage.CreateProxy(typeof(ITGSoftService)); result.__channel = aClientChannel; return result; }
 
 
         public  static ITGSoftService Create(IRemoteService aRemoteService)
-        {return null;}
+        { return (ITGSoftService)aRemoteService.CreateProxy(typeof(ITGSoftService)); }
 
 
         public  static ITGSoftService Create(Uri aUri)
-        {return null;}
+        { return (ITGSoftService)BranoMex.SDK.Helpers.GetHttpMessage(aUri).CreateProxy(typeof(ITGSoftService)); }
         
         
         public  static ITGSoftService Create(String aUrl)
-        {return null;}
+        { return (ITGSoftService)BranoMex.SDK.Helpers.GetHttpMessage(aUrl).CreateProxy(typeof(ITGSoftService)); }
     }
 }

@@ -6,24 +6,23 @@ using BranoMex.SDK.Types;
 namespace TelriVik.Tools
 {
     /// <summary>
-    /// Factory overloads for ITGSoftXService; every overload returns null, so callers must check
-    /// the result before use.
+    /// Factory overloads for ITGSoftXService.
     /// </summary>
     public class CoTelriVikXService
     {
         public  static ITGSoftXService Create(IMessage aMessage, IClientChannel aClientChannel)
-        {return null;}
+        { ITGSoftXService result = (ITGSoftXService)aMessage.CreateProxy(typeof(ITGSoftXService)); result.__channel = aClientChannel; return result; }
 
 
         public  static ITGSoftXService Create(IRemoteService aRemoteService)
-        {return null;}
+        { return (ITGSoftXService)aRemoteService.CreateProxy(typeof(ITGSoftXService)); }
 
 
         public  static ITGSoftXService Create(Uri aUri)
-        {return null;}
+        { return (ITGSoftXService)BranoMex.SDK.Helpers.GetHttpMessage(aUri).CreateProxy(typeof(ITGSoftXService)); }
         
         
         public  static ITGSoftXService Create(String aUrl)
-        {return null;}
+        { return (ITGSoftXService)BranoMex.SDK.Helpers.GetHttpMessage(aUrl).CreateProxy(typeof(ITGSoftXService)); }
     }
 }

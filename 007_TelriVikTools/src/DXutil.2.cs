@@ -8,7 +8,7 @@ namespace TelriVik.Tools
     /// <summary>
     /// Static holder for grid helper types used by the desktop screens.
     /// </summary>
-    public static class DXutil
+    public static partial class DXutil
     {
         /// <summary>
         /// A grid cell identified by a row handle and a column, both handed unchanged to the base

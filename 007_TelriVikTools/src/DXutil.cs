@@ -23,7 +23,7 @@ using DevExpress.Docs;
 
 namespace TelriVik.Tools
 {
-  public static class DXutil
+  public static partial class DXutil
   {
     /// <summary>
     /// This is a fixed palette of six light tints. Any index outside 0 to 5 throws, so a caller

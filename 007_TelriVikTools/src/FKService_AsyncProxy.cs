@@ -14,7 +14,7 @@ namespace TelriVik.Tools
 public FKService_AsyncProxy() {}
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string __GetInterfaceName() {
-            return "FKService";
+            return "IFKService";
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -6,19 +6,6 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
 
-  #region IFKService
-  public interface IFKService
-  {
-    Double FKObrotySalda(Object firma, Int32 aRok, Int32 aMc1, Int32 aMc2, Int32 aZbiory, Int32 aTyp, Int32 aKod, String aKonto);
-    
-    Double FKSalda(Object firma, Int32 aRok, Int32 aMc, Int32 aTyp, Int32 aKod, String aKonto);
-    
-    Binary GetKartotekaBudzetowa(Int32 typ, Object id, Object rok, Object dw, Object nr_budzetu, Object konto, Object data1, Object data2, Int32 zbiory);
-    
-    Binary GetKartotekaKonta(String aKonto, Int32 aRok, Object aData1, Object aData2, Int32 aZbiory, Boolean aBO);
-  }
-  #endregion
-
   #region FKService_Proxy
   public class FKService_Proxy : DataAbstractService_Proxy, IFKService
   {

@@ -4,7 +4,7 @@ using BranoMex.DataAbstract.Server;
 namespace TelriVik.Tools
 {
   #region IGMRaporty
-  public interface IGMRaporty
+  public interface IGMRaporty : IDataAbstractService
   {
 
   }

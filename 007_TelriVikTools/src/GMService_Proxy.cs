@@ -6,41 +6,6 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
   
-  #region IGMService
-  public interface IGMService
-  {
-    Object DAZapiszProforma(Binary deltas, Int32 rok, Int32 user);
-    
-    Object ImportShoper(Binary table, Boolean createDetails, Boolean createDocument, Int32 user);
-    
-    Object DAZapiszDokument(Binary deltas, Int32 rok, Int32 user, Object idRaportuKasowego);
-    
-    Object EdycjaDokumentu(Binary deltas, Int32 rok, Int32 user);
-    
-    Boolean DAAnulowanieDokumentu(Int32 id, Int32 typ, Int32 user);
-    
-    Boolean DAZmianaNaglowkaFaktury(Binary deltas, Int32 user);
-    
-    Object ZapiszZamowienieOnLine(Binary deltas, Int32 idSklepu, Int32 idKontrahenta, Int32 user);
-    
-    Object DAZapiszFaktureDoWZ(Binary deltas, Int32 rok, Int32 user, Object idRaportuKasowego);
-    
-    Object DAZapiszZamowienieOdbiorcy(Binary deltas, Int32 user);
-    
-    Object EdycjaZamowieniaOdbiorcy(Binary deltas, Int32 user);
-    
-    Object EdycjaProformy(Binary deltas, Int32 user);
-    
-    Binary KartotekaMaterialowa(Object idMater, Object idMaterSz, Object numer, Object idZlecenia, Int32 rok);
-    
-    Boolean NowaKartotekaSzczegolowaPZ(Int32 mag, Int32 id_gm_mater, ref String numer, Decimal cena, Decimal cenaZb, Int32 user, out Int32 id_gm_mater_sz, out Int32 id_gm_mater_sz_a);
-
-    Object KolejnyNumerFaktury(Int32 mag, String fraRek, DateTime data);
-
-    Binary GetPdfInvoice(Int32 id, Boolean proforma);
-  }
-  #endregion IGMService
-
   #region GMService_Proxy
   public class GMService_Proxy : DataAbstractService_Proxy, IGMService
   {

@@ -14,7 +14,7 @@ public KEService_AsyncProxy() {}
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string __GetInterfaceName() {
             // Must match the server interface name, or calls will not be routed.
-            return "KEService";
+            return "IKEService";
         }
     }
 }

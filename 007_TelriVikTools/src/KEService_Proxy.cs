@@ -4,7 +4,7 @@ using BranoMex.DataAbstract.Server;
 namespace TelriVik.Tools
 {
   #region IKEService
-  public interface IKEService
+  public interface IKEService : IDataAbstractService
   {
 
   }

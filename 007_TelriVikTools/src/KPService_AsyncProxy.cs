@@ -15,7 +15,7 @@ public KPService_AsyncProxy() {}
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string __GetInterfaceName() {
             // Calls are routed by this name, so it must match the server interface exactly.
-            return "KPService";
+            return "IKPService";
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -14,22 +14,22 @@ namespace TelriVik.Tools
     /// to it.
     /// </summary>
     string _SubKey = "SOFTWARE\\" + "TelriVik\\";
-    RegistryKey _baseRegistryKey;
+    RegistryKey _baseRegistryKey = Registry.LocalMachine;
     /// <summary>
     /// Holds the name of the current Registry SubKey.
     /// </summary>
     public string SubKey
     {
-      get { return null; }
-      set { }
+      get { return _SubKey; }
+      set { _SubKey = value; }
     }
     /// <summary>
     /// Holds the Base Registry Key.
     /// </summary>
     public RegistryKey BaseRegistryKey
     {
-      get { return null; }
-      set { }
+      get { return _baseRegistryKey; }
+      set { _baseRegistryKey = value; }
     }
     /// <summary>
     /// ModifyRegistry Constructor.
@@ -43,7 +43,7 @@ namespace TelriVik.Tools
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string TelriVikKey()
     {
-      return null;
+      return _SubKey;
     }
 
     /// <summary>
@@ -55,7 +55,12 @@ namespace TelriVik.Tools
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public object Read(string KeyName)
     {
-      return null;
+      try
+      {
+        using (RegistryKey sk = _baseRegistryKey.OpenSubKey(_SubKey))
+          return sk == null ? null : sk.GetValue(KeyName);
+      }
+      catch (Exception) { return null; }
     }
     /// <summary>
     /// Write a subkeyvalue
@@ -65,31 +70,73 @@ namespace TelriVik.Tools
     /// <param name="Value">Value to Write to Key</param>
     /// <returns>True if successful / False if not</returns>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public bool Write(string KeyName, object Value) { return true; }
+    public bool Write(string KeyName, object Value)
+    {
+      try
+      {
+        using (RegistryKey sk = _baseRegistryKey.CreateSubKey(_SubKey))
+          sk.SetValue(KeyName, Value);
+        return true;
+      }
+      catch (Exception) { return false; }
+    }
     /// <summary>
     /// Delete a SubKey.
     /// (If Exception, Returns False)
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public bool DeleteKey(string KeyName) { return true; }
+    public bool DeleteKey(string KeyName)
+    {
+      try
+      {
+        using (RegistryKey sk = _baseRegistryKey.CreateSubKey(_SubKey))
+          sk.DeleteValue(KeyName);
+        return true;
+      }
+      catch (Exception) { return false; }
+    }
     /// <summary>
     /// Delete's own SubKey.
     /// (If Exception, Returns False)
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public bool DeleteSubKeyTree() { return true; }
+    public bool DeleteSubKeyTree()
+    {
+      try
+      {
+        _baseRegistryKey.DeleteSubKeyTree(_SubKey);
+        return true;
+      }
+      catch (Exception) { return false; }
+    }
     /// <summary>
     /// Counts the number of SubKeys in SubKey
     /// (If Exception, Return (-1)
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public int SubKeyCount() { return 0; }
+    public int SubKeyCount()
+    {
+      try
+      {
+        using (RegistryKey sk = _baseRegistryKey.OpenSubKey(_SubKey))
+          return sk == null ? 0 : sk.SubKeyCount;
+      }
+      catch (Exception) { return -1; }
+    }
     
     /// <summary>
     /// Returns a count of how many values are in the subkey.  
     /// (If Exception, Returns -1)
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public int ValueCount() { return 0; }
+    public int ValueCount()
+    {
+      try
+      {
+        using (RegistryKey sk = _baseRegistryKey.OpenSubKey(_SubKey))
+          return sk == null ? 0 : sk.ValueCount;
+      }
+      catch (Exception) { return -1; }
+    }
   }
 }

@@ -192,7 +192,7 @@ namespace TelriVik.Tools
 
                 while (fs.Position < fs.Length)
                 {
-                    numBytesToRead = (int)Math.Min(bufsize, fs.Length - fs.Position);
+                    numBytesToRead = (int)System.Math.Min(bufsize, fs.Length - fs.Position);
 
                     // Ignores the count Read returns; a short read would still send the full
                     // buffer.

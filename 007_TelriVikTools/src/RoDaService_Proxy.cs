@@ -6,15 +6,6 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
 
-  #region IRoDaService
-  public interface IRoDaService
-  {
-    Boolean LoginToEvlavex(String sessionID, String program_name, String program_ver, String pc, Int32 telrivik_ver, Int32 tgsoftx_ver, Int32 kp_ver, Int32 fk_ver, Int32 gm_ver, Int32 ke_ver, Int32 st_ver);
-
-    Object DALogin(String login, String pass);
-  }
-  #endregion
-
   #region RoDaService_Proxy
   public class RoDaService_Proxy : SimpleLoginService_Proxy, IRoDaService
   {

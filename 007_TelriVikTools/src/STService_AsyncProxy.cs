@@ -14,7 +14,7 @@ public STService_AsyncProxy() {}
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string __GetInterfaceName() {
             // Must match the server interface name, or calls will not be routed.
-            return "STService";
+            return "ISTService";
         }
     }
 }

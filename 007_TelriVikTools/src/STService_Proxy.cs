@@ -4,7 +4,7 @@ using System;
 namespace TelriVik.Tools
 {
   #region ISTService
-  public interface ISTService
+  public interface ISTService : IDataAbstractService
   {
 
   }

@@ -6,19 +6,6 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
 
-  #region ITGSoftService
-  public interface ITGSoftService
-  {
-    Boolean UploadFile(Binary bin, String fileName);
-
-    DateTime ServerTime();
-
-    Boolean DeleteRecordFromTable(String tableName, String keyName, Int32 id);
-
-    Int32 GetNewID(String aName);
-  }
-  #endregion ITGSoftService
-
   #region TelriVikService_Proxy
   public class TelriVikService_Proxy : DataAbstractService_Proxy, ITGSoftService
   {

@@ -46,7 +46,7 @@ namespace TelriVik.Tools {
                     Delta};
             // Returns at once; the result, or any server fault, surfaces only when EndMyUpdateData
             // is called with this IAsyncResult.
-            return base.__ClientChannel.BeginExecuteRemoteCall(@"UpdateData", __Params, __Callback, __UserData);
+            return base.__ClientChannel.BeginExecuteRemoteCall(@"MyUpdateData", __Params, __Callback, __UserData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,67 +6,6 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
   
-  #region ITGSoftXService
-  public interface ITGSoftXService
-  {
-    Binary MyUpdateData(string aTableName, Binary Delta);
-
-    Int32 GetNewXID(string aName);
-
-    String[] ListOfFiles(String prefix);
-
-    Binary DownloadFile(Int32 typ, String filename, out Int32 filesize);
-
-    Object EMail2Kontrahent(String subject, String email);
-
-    Object SaveEmail(Binary deltas, Object id_crm_kampanie, Object status, Object id_crm_biuletyny);
-
-    Boolean DeleteMail(Object aSprawa, Int32 aWiadomosc);
-
-    Object ZapiszZdarzenie(Int32 user, Int32 typZdarzenia, Int32 tryb, Int32 typID, Int32 idRekordu, String opisZdarzenia, String tresc, Object idSprawy);
-
-    Boolean DeleteRecordFromTable(String tableName, Int32 id);
-
-    Boolean AnulowanieKasowanieDokumentuKB(Int32 typ, Int32 idDowodu, Int32 idRaportu, Decimal wplata, Decimal wyplata, String nazwaProgramu);
-
-    Object SzukajNaglowekKomunikatu(Int32 typ, String tabela, Int32 idRekordu, Int32 user);
-
-    Object DodajKomunikatCRM(Int32 user, Int32 status, Int32 typ, Object rodzaj, String tabela, Int32 idRekordu, Object opisRekordu, Object tresc, Object uwagi);
-
-    Object UpdateMail(Object aSprawa, Int32 aWiadomosc, Object aKontrahent, Int32 aUser);
-
-    Object RemoveMail(Int32 aWiadomosc, Int32 aUser);
-
-    Object DAZapiszDokumentKB(Binary deltas, Int32 rok, Int32 user);
-    
-    Boolean DARozlicz1Rozrachunek(Object idWn, Object idMa, Decimal kwota1, Decimal kwota2, Decimal saldoWn, Decimal saldoMa, DateTime dataWn, DateTime dataMa, Int32 user);
-
-    Object Ewyciag2RaportBankowy(Int32 id_ewyciagi, Int32 id_raportykb, String tresc, Int32 user, object id_rozrachunki);
-    
-    Object SaveBankHistory(Int32 idRachunku, Binary historia, Int32 user);
-
-    Boolean NowyRok(Int32 rok, Int32 user, Boolean wyposazenie);
-
-    Boolean Wyciagi2Rozrachunki(Object[] idArr, Int32 id_raportykb, Int32 user);
-
-    Binary GetPdfReport(String name, Object[] parameters, Object[] values, Boolean extConnection);
-    
-    Boolean GetPdfParameters(String name, out Object[] parameters, out Object[] descriptions, out Object[] values);
-    
-    Binary GetDocument(Int32 typ, Int32 id);
-    
-    Binary GetTable(String sql);
-    
-    Object GetScalar(String sql);
-    
-    Binary Kontrahent(Int32 typ, Object id, String user);
-
-    Int32 KontrahentUpdate(Object id, Binary row, String user);
-
-    Binary GetLicense(String id, String nip, String sn, String user);
-  }
-  #endregion ITGSoftXService
-
   #region TelriVikXService_Proxy
   public class TelriVikXService_Proxy : DataAbstractService_Proxy, ITGSoftXService
   {

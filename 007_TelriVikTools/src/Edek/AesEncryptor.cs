@@ -12,24 +12,31 @@ namespace TelriVik.Tools.Edek
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public AesEncryptor()
         {
+            aes = new System.Security.Cryptography.RijndaelManaged { KeySize = 256, BlockSize = 128, Mode = CipherMode.CBC, Padding = PaddingMode.PKCS7 };
+            aes.GenerateKey();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Byte[] Encrypt(System.Byte[] data)
         {
-            return default(System.Byte[]);
+            return CryptoHelper.Encrypt(data, GetKey());
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.String GetKey()
         {
-            return default(System.String);
+            return Convert.ToBase64String(aes.Key);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.String EncryptKey(System.Byte[] publicKey)
         {
-            return default(System.String);
+            // publicKey is the receiver's certificate (DER); the key goes out RSA PKCS#1 v1.5 encrypted.
+            using (var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(publicKey))
+            {
+                var rsa = (RSACryptoServiceProvider)cert.PublicKey.Key;
+                return Convert.ToBase64String(rsa.Encrypt(aes.Key, false));
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

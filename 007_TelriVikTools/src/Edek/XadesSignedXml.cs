@@ -119,7 +119,7 @@ namespace TelriVik.Tools.Edek
 
 		public void SetKeyId(string id)
 		{
-            string tmp = new X509SubjectKeyIdentifier(base.Signature.KeyInfo.OfType<KeyInfoX509Data>().Single<KeyInfoX509Data>().Certificates.OfType<X509Certificate2>().Last<X509Certificate2>().PublicKey.EncodedKeyValue.RawData, false).RawData.Select(delegate (byte b)
+            string tmp = new X509SubjectKeyIdentifierExtension(base.Signature.KeyInfo.OfType<KeyInfoX509Data>().Single<KeyInfoX509Data>().Certificates.OfType<X509Certificate2>().Last<X509Certificate2>().PublicKey.EncodedKeyValue.RawData, false).RawData.Select(delegate (byte b)
             {
                 string text = b.ToString("X2");
                 if (text.Length <= 1)

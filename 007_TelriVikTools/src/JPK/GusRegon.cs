@@ -11,7 +11,7 @@ namespace TelriVik.Tools.JPK
     /// Looks up and validates Polish business identifiers. Key is chosen from the Windows domain or
     /// user name when the object is created.
     /// </summary>
-    public class GusRegon
+    public partial class GusRegon
     {
         private string Key;
         private int currentStep;
