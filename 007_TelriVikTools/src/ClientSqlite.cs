@@ -39,7 +39,7 @@ namespace TelriVik.Tools
     public string CompanyVAT { get { return null; } }
     public UserInfo UserInformation { get { return null; } }
     public object SessionToken { get { return null; } }
-    public bool ClientActivated { get { return true; } }
+    public bool ClientActivated { get { return Lic != null && Lic.Validate(DateTime.Today, DateTime.Today); } }
     public string SymbolProgramu { get { return null; } }
     public int KodFirmy { get { return 0; } }
     public int BiezacyRok { get { return 0; } }

@@ -312,11 +312,11 @@ namespace TelriVik.Tools
       }
 
       /// <summary>
-      /// It is private and always returns true, so any caller of it always sees a passing state.
+      /// Passes only while the Lite data module holds a licence that is valid today.
       /// </summary>
       static bool CheckState()
       {
-          return true;  
+          return cdmLite != null && cdmLite.ClientActivated;  
       }    
 
     #region User extensions

@@ -107,15 +107,15 @@ namespace TelriVik.Tools.JPK
 
         #region NipVal
         /// <summary>
-        /// Accepts a NIP with optional dashes and checks its control digit. A 10-digit form may
-        /// still pass the second pattern below. Any other input returns false.
+        /// Accepts a 10-digit NIP or a 9-digit REGON with optional dashes and checks its control
+        /// digit. Any other input returns false.
         /// </summary>
         public bool ValidatePL(string nip)//PL
         {
             // The last group allows 3 digits, so an 11-digit input can match. The length check
             // below rejects it.
             Regex nipRx = new Regex(@"^(\d{3})-?(\d{3})-?(\d{2})-?(\d{2}|\d{3})$");
-            Regex nip_regon = new Regex(@"^(\d{7})-?(\d{2})-?(\d)$");
+            Regex nip_regon = new Regex(@"^(\d{6})-?(\d{2})-?(\d)$");
 
             if (nipRx.IsMatch(nip))
             {
