@@ -165,5 +165,35 @@ namespace Tests
             }
             finally { http.Stop(); }
         }
+
+        // A XAdES reference to SignedProperties names it by xades:Id, which only XadesSignedXml resolves.
+        [Fact]
+        public void XadesSignedPropertiesAreSignedAndTamperingIsDetected()
+        {
+            RSAPKCS1SHA256SignatureDescription.Register();
+            var doc = new System.Xml.XmlDocument { PreserveWhitespace = true };
+            doc.LoadXml("<Deklaracja><Kwota>100</Kwota></Deklaracja>");
+            const string Xades = "http://uri.etsi.org/01903/v1.3.2#";
+            var props = new System.Xml.XmlDocument();
+            props.LoadXml("<xades:QualifyingProperties xmlns:xades='" + Xades + "'><xades:SignedProperties xades:Id='SP1'><xades:SigningTime>2024-01-01T00:00:00Z</xades:SigningTime></xades:SignedProperties></xades:QualifyingProperties>");
+            using (var rsa = new RSACryptoServiceProvider(1024))
+            {
+                var signed = new XadesSignedXml(doc) { SigningKey = rsa };
+                signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+                var whole = new System.Security.Cryptography.Xml.Reference("") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
+                whole.AddTransform(new System.Security.Cryptography.Xml.XmlDsigEnvelopedSignatureTransform());
+                signed.AddReference(whole);
+                signed.AddReference(new System.Security.Cryptography.Xml.Reference("#SP1") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" });
+                signed.AddObject(new System.Security.Cryptography.Xml.DataObject { Data = props.ChildNodes });
+                signed.ComputeSignature();
+                doc.DocumentElement.AppendChild(doc.ImportNode(signed.GetXml(), true));
+
+                var check = new XadesSignedXml(doc);
+                check.LoadXml((System.Xml.XmlElement)doc.GetElementsByTagName("Signature", System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl)[0]);
+                Assert.True(check.CheckSignature(rsa));
+                doc.DocumentElement["Kwota"].InnerText = "1";
+                Assert.False(check.CheckSignature(rsa));
+            }
+        }
     }
 }

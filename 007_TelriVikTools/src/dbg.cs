@@ -1,0 +1,16 @@
+using System;
+using TelriVik.Utils;
+
+namespace TelriVik.Tools
+{
+    /// <summary>
+    /// Writes a caught exception to the program's error log.
+    /// </summary>
+    internal static class dbg
+    {
+        public static void V(Exception ex, string message)
+        {
+            Sys.LogError(message + ": " + ex.Message);
+        }
+    }
+}
