@@ -9,6 +9,12 @@ namespace TelriVik.Tools
   #region RoDaService_Proxy
   public class RoDaService_Proxy : SimpleLoginService_Proxy, IRoDaService
   {
+    public RoDaService_Proxy() { }
+    public RoDaService_Proxy(IMessage aMessage, IClientChannel aClientChannel) : base(aMessage, aClientChannel) { }
+    public RoDaService_Proxy(IRemoteService aRemoteService) : base(aRemoteService) { }
+    public RoDaService_Proxy(Uri aUri) : base(aUri) { }
+    public RoDaService_Proxy(string aUrl) : base(aUrl) { }
+
     [CLSCompliant(false)]
     protected override String __GetInterfaceName()
     {

@@ -11,6 +11,10 @@ namespace TelriVik.Tools.Azure
     public class CRMService_Proxy : DataAbstractService_Proxy, TelriVik.Tools.Azure.ICRMService
     {
 public CRMService_Proxy() {}
+public CRMService_Proxy(IMessage aMessage, IClientChannel aClientChannel) : base(aMessage, aClientChannel) {}
+public CRMService_Proxy(IRemoteService aRemoteService) : base(aRemoteService) {}
+public CRMService_Proxy(Uri aUri) : base(aUri) {}
+public CRMService_Proxy(string aUrl) : base(aUrl) {}
         [MethodImpl(MethodImplOptions.NoInlining)]
         [CLSCompliant(false)]
         protected override string __GetInterfaceName() {
@@ -29,10 +33,10 @@ public CRMService_Proxy() {}
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public virtual object BELNEZARequest(string id, string name, object param1) {
+        public virtual object TGSRequest(string id, string name, object param1) {
             // param1 is object and is forwarded as given. The untyped result must be cast by the
             // caller.
-            return ((object)(base.Invoke("BELNEZARequest", new Object[] {id, name, param1})[0]));
+            return ((object)(base.Invoke("TGSRequest", new Object[] {id, name, param1})[0]));
         }
     }
 }
