@@ -7,7 +7,7 @@ using TelriVik.Utils;
 
 namespace TelriVik.Tools
 {
-  public class ProgramVersion : XMLParameters
+  public partial class ProgramVersion : XMLParameters
   {
     public string ProgramName
     {

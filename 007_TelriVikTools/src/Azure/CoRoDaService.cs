@@ -12,25 +12,25 @@ namespace TelriVik.Tools.Azure
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static IRoDaService Create(IMessage aMessage, IClientChannel aClientChannel)
         {
-            return new RoDaService_Proxy(aMessage, aClientChannel);
+            return new TelriVik.Tools.RoDaService_Proxy(aMessage, aClientChannel);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static IRoDaService Create(IRemoteService aRemoteService)
         {
-            return new RoDaService_Proxy(aRemoteService);
+            return new TelriVik.Tools.RoDaService_Proxy(aRemoteService);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static IRoDaService Create(Uri aUri)
         {
-            return new RoDaService_Proxy(aUri);
+            return new TelriVik.Tools.RoDaService_Proxy(aUri);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static IRoDaService Create(string aUrl)
         {
-            return new RoDaService_Proxy(aUrl);
+            return new TelriVik.Tools.RoDaService_Proxy(aUrl);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
