@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using BranoMex.SDK;
@@ -28,6 +29,10 @@ namespace Tests
             byte[] sent = enc.Encrypt(jpk);
             Assert.NotEqual(jpk, sent.Skip(16).Take(jpk.Length));
             Assert.Equal(jpk, CryptoHelper.Decrypt(sent, enc.GetKey()));
+            // The key travels RSA-encrypted for the receiver's certificate.
+            var cert = TestCertificate();
+            byte[] key = cert.GetRSAPrivateKey().Decrypt(Convert.FromBase64String(enc.EncryptKey(cert.RawData)), RSAEncryptionPadding.Pkcs1);
+            Assert.Equal(enc.GetKey(), Convert.ToBase64String(key));
 
             string other = new AesEncryptor().GetKey();
             try { Assert.NotEqual(jpk, CryptoHelper.Decrypt(sent, other)); }
@@ -166,34 +171,54 @@ namespace Tests
             finally { http.Stop(); }
         }
 
-        // A XAdES reference to SignedProperties names it by xades:Id, which only XadesSignedXml resolves.
-        [Fact]
-        public void XadesSignedPropertiesAreSignedAndTamperingIsDetected()
-        {
-            RSAPKCS1SHA256SignatureDescription.Register();
-            var doc = new System.Xml.XmlDocument { PreserveWhitespace = true };
-            doc.LoadXml("<Deklaracja><Kwota>100</Kwota></Deklaracja>");
-            const string Xades = "http://uri.etsi.org/01903/v1.3.2#";
-            var props = new System.Xml.XmlDocument();
-            props.LoadXml("<xades:QualifyingProperties xmlns:xades='" + Xades + "'><xades:SignedProperties xades:Id='SP1'><xades:SigningTime>2024-01-01T00:00:00Z</xades:SigningTime></xades:SignedProperties></xades:QualifyingProperties>");
-            using (var rsa = new RSACryptoServiceProvider(1024))
-            {
-                var signed = new XadesSignedXml(doc) { SigningKey = rsa };
-                signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
-                var whole = new System.Security.Cryptography.Xml.Reference("") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
-                whole.AddTransform(new System.Security.Cryptography.Xml.XmlDsigEnvelopedSignatureTransform());
-                signed.AddReference(whole);
-                signed.AddReference(new System.Security.Cryptography.Xml.Reference("#SP1") { DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" });
-                signed.AddObject(new System.Security.Cryptography.Xml.DataObject { Data = props.ChildNodes });
-                signed.ComputeSignature();
-                doc.DocumentElement.AppendChild(doc.ImportNode(signed.GetXml(), true));
+        // Self-signed test certificate (CN=Podatnik) with its key, password "test".
+        static readonly byte[] Pfx = Convert.FromBase64String(
+            "MIIGAQIBAzCCBccGCSqGSIb3DQEHAaCCBbgEggW0MIIFsDCCAq8GCSqGSIb3DQEHBqCCAqAwggKcAgEAMIIClQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQMw" +
+            "DgQIaqnXOOw2pTUCAggAgIICaMMyAHY3u9LIsmWmkHItqhhVInqxyg3qyJQTOu8/UfO6enbMIlbZ7dZPXJbXLqZUY6peaZuLp5+DfwG4eJGWM9hlTV8qoldu" +
+            "Y+MoUyLJ+oXbfN3ENtGhbJQoQ7Qy2P//06li2V/YABKWOZw16ODQZaOSwsCrMjAlq8lXySxXYOvxr15JOIRWn5VUVU0Kguc6crespTWCVNFo3TGxY7V5kOO8" +
+            "1BivQe0srvHQBha13i05hGwbqUtHzICrTe6jdV/y6QbHkig8AJEMWQaRIHP0hadlky/AebCOk7YOQTwAvKJr4FL0asyF1KdXcuPn4yjmFPUI8/81Xylogmpx" +
+            "olWwozswLAwHSIjqaPCYuR+PLMgPpFf2MtaujMXgtRAh+w5LEm8QfwD0Q4X6x4TRdwz2K1BL3gvaMXHMJzdCoFrGaZau++v6ZsV8V6uFyf89OwR5/n+rgAyY" +
+            "BmxHdpoA1Lg/DJ0iqcT3KnZ2HE/dNUL+3So6idb3UyQDwgSMchto4jq2566g5q9HLizRkLg/CcJyetzPrO8hgdI9697armHOvj7KpiJPyPQgcYipWTgfnPkQ" +
+            "JEEPyKWuGwHpnHOv7WGpaZt5qrrqoYqMw5lG+WaYBReOB3n/E7z10EoXnGS6rIJKVY2+BnY419W+4aUx8WZPFqBx5FFqFZE63mKtpE0IRSQxbl9c6vW/OoSJ" +
+            "e218T5eZzpveOYZ/1qu+cGU1hHqaw4chYbVo65zYriO/90i5HFM7/BTybtafqzBTKYGSPsbuTxhZxuiaobFBfWLxQh9O4XrW/6BQaC13c5lt+tnKlT6wFD68" +
+            "3rUHeeUwggL5BgkqhkiG9w0BBwGgggLqBIIC5jCCAuIwggLeBgsqhkiG9w0BDAoBAqCCAqYwggKiMBwGCiqGSIb3DQEMAQMwDgQIQgpUBUGKonsCAggABIIC" +
+            "gJhi1Ev8TncnP5qAXVnyGlyNv4fxPXQREQhKiCSU2581YsXGFZyQCgvy9PAjYBG83+JH0EtU3O4n8T2F5vEiT/lsLNGzgSQiTe0myHoXLelBzqTsP/AFGp1k" +
+            "93IOV6LA2A0rY9pURPTeZ4YWcE+Dq6ym3P59FiFXDKqG1GEVnW54NTRm1LkBnqldqAeNb2da5tT4dtiQEwSbJseTmbmuipbd8jhr0oj1IYmtbCvEoyGSQeXJ" +
+            "mQCawztchsUGVuzCykhbpmBv1nakLq2vDJEt/rU0xaWFHACkwTvXAh+OFPneqhZneDoy4DmV9CHtYbqVTkqOEwd74++JpPBNu6LRwsXeIVKZcO99AJjXagnE" +
+            "teBehfGv/8F7Tk1DJxp7FQqxbmjmKvfZSYBRDM34Xm2urO3FMVtNmfyKjeTMYvwb54+/5uDnP/Q2Doid0tse4yD/ixwFDQQhPz6vddABs0X+UdoXJaHjaqOh" +
+            "xigBwGzDKoKTtDlMKAe7G8IgU3e0U4Gl84GOLrzx+RTqBTajkQo/Ze+cUCB/fd6xc9LQVR8DVMSbWcuBu9otIxhr5rZzbLzxFO/Y6cR3BEDTLgVagTsl4+Sb" +
+            "Q8HVZTIO6oXiqCdQHscx2kdBFe5M0mzINOweeqC6c5+Vwqv8PIGyiPtU5wgSgeJyrwnEpaFLTVo31lVXqdOr+2BDMwKcTVR1QvgzsZZeoGa3q+EeSnxlzF3L" +
+            "ghwk7A4rlTT9vFsLEZFxuBasjoMptMKj3Z9oftxw+RlJ28ISLcLxl2REGSLRwtmj2syu1cfYU8wq8rHeGiOSNQKkuqjknDwAcShDSxSkro4NRoDTLNtaH7pK" +
+            "fAl6i8pxX3Uq/uQxJTAjBgkqhkiG9w0BCRUxFgQUH2inPN+mDgd6CGO6E8YK5+fRJXYwMTAhMAkGBSsOAwIaBQAEFLiCG5ChCCnfr1fwqFaCqgq2y4oABAjR" +
+            "aYjr1QefIgICCAA=");
 
-                var check = new XadesSignedXml(doc);
-                check.LoadXml((System.Xml.XmlElement)doc.GetElementsByTagName("Signature", System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl)[0]);
-                Assert.True(check.CheckSignature(rsa));
-                doc.DocumentElement["Kwota"].InnerText = "1";
-                Assert.False(check.CheckSignature(rsa));
-            }
+        static X509Certificate2 TestCertificate()
+        {
+            string pfx = Path.GetTempFileName();
+            File.WriteAllBytes(pfx, Pfx);
+            try { return CertUtil.LoadFromPfx(pfx, "test"); }
+            finally { File.Delete(pfx); }
+        }
+
+        // A declaration is signed XAdES-BES with the certificate's key; a change after signing breaks it.
+        [Fact]
+        public void DeclarationIsSignedXadesAndTamperingIsDetected()
+        {
+            var cert = TestCertificate();
+            var doc = System.Xml.Linq.XDocument.Parse("<Deklaracja><Kwota>100</Kwota></Deklaracja>");
+            var unsigned = new XmlDsigXades(doc, cert);
+            Assert.False(unsigned.IsSigned);
+            Assert.False(unsigned.VerifySignature());
+
+            var xades = new XmlDsigXades(doc, cert);
+            xades.Sign();
+            Assert.True(xades.IsSigned);
+            Assert.True(xades.VerifySignature());
+            Assert.Contains("SignedProperties", xades.GetString());
+
+            var tampered = xades.GetDocument();
+            tampered.Root.Element("Kwota").Value = "1";
+            Assert.False(new XmlDsigXades(tampered, cert).VerifySignature());
         }
     }
 }

@@ -34,8 +34,7 @@ namespace TelriVik.Tools.Edek
             // publicKey is the receiver's certificate (DER); the key goes out RSA PKCS#1 v1.5 encrypted.
             using (var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(publicKey))
             {
-                var rsa = (RSACryptoServiceProvider)cert.PublicKey.Key;
-                return Convert.ToBase64String(rsa.Encrypt(aes.Key, false));
+                return Convert.ToBase64String(System.Security.Cryptography.X509Certificates.RSACertificateExtensions.GetRSAPublicKey(cert).Encrypt(aes.Key, RSAEncryptionPadding.Pkcs1));
             }
         }
 
