@@ -151,7 +151,7 @@ namespace Tests
                     seen.Append(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + body + "\n");
                     byte[] answer = Encoding.UTF8.GetBytes(ctx.Request.HttpMethod == "POST"
                         ? "{\"referenceNumber\":\"R1\",\"timeoutInSec\":900,\"requestToUploadFileList\":[]}"
-                        : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<UPO/>\"}");
+                        : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<Potwierdzenie><NumerReferencyjny>R1</NumerReferencyjny><Dokument><NIP1>1234563218</NIP1><KodUrzedu>1471</KodUrzedu></Dokument></Potwierdzenie>\"}");
                     ctx.Response.ContentType = "application/json";
                     ctx.Response.OutputStream.Write(answer, 0, answer.Length);
                     ctx.Response.Close();
@@ -166,7 +166,10 @@ namespace Tests
                 Assert.True(serve.Wait(5000));
                 Assert.Equal("POST /api/InitUploadSigned <InitUpload/>\nGET /api/Status/R1 \n", seen.ToString());
                 Assert.Equal(200, api.EdekStatus);
-                Assert.Equal("<UPO/>", Encoding.UTF8.GetString(api.UPO));
+                var upo = new UpoXml(Encoding.UTF8.GetString(api.UPO));
+                Assert.Equal("R1", upo.NumerReferencyjny);
+                Assert.Equal("1234563218", upo.NIP1);
+                Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
             }
             finally { http.Stop(); }
         }
@@ -191,6 +194,18 @@ namespace Tests
             "ghwk7A4rlTT9vFsLEZFxuBasjoMptMKj3Z9oftxw+RlJ28ISLcLxl2REGSLRwtmj2syu1cfYU8wq8rHeGiOSNQKkuqjknDwAcShDSxSkro4NRoDTLNtaH7pK" +
             "fAl6i8pxX3Uq/uQxJTAjBgkqhkiG9w0BCRUxFgQUH2inPN+mDgd6CGO6E8YK5+fRJXYwMTAhMAkGBSsOAwIaBQAEFLiCG5ChCCnfr1fwqFaCqgq2y4oABAjR" +
             "aYjr1QefIgICCAA=");
+
+        [Fact]
+        public void DeclarationSignedWithAuthorisationDataCarriesTheTaxpayerData()
+        {
+            var edek = new XmlSignEdek("<Deklaracja><Kwota>100</Kwota></Deklaracja>") { NIP = "1234563218", Imie = "Jan", Nazwisko = "Kowalski", DataUrodzenia = new DateTime(1980, 2, 3), Kwota = 1234.5m };
+            Assert.False(edek.IsSigned);
+            edek.Sign();
+            Assert.True(edek.IsSigned);
+            var dane = System.Xml.Linq.XDocument.Parse(edek.GetXmlInfo()).Root.Elements().Last();
+            Assert.Equal("DaneAutoryzujace", dane.Name.LocalName);
+            Assert.Equal(new[] { "1234563218", "Jan", "Kowalski", "1980-02-03", "1234.50" }, dane.Elements().Select(e => e.Value));
+        }
 
         static X509Certificate2 TestCertificate()
         {

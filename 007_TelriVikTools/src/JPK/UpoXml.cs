@@ -21,12 +21,28 @@ namespace TelriVik.Tools.JPK
 		public string FullUpoInfo { get; }
 		public UpoXml(string oryginalDocument)
 		{
+			XML = oryginalDocument;
+			var document = new XmlDocument();
+			document.LoadXml(oryginalDocument);
+			ReadNode(document.DocumentElement);
+			var info = new System.Text.StringBuilder();
+			foreach (var p in GetType().GetProperties())
+				if (p.Name != "XML" && p.Name != "FullUpoInfo" && p.GetValue(this) != null)
+					info.AppendLine(p.Name + ": " + p.GetValue(this));
+			FullUpoInfo = info.ToString();
 		}
 		private void ReadNode(XmlNode node)
         {
             if (node.NodeType == XmlNodeType.Element && node.HasChildNodes) 
                 for (int i = 0; i < node.ChildNodes.Count; i++)
             		this.ReadNode(node.ChildNodes[i]);
+            else if (node.NodeType == XmlNodeType.Text)
+            {
+                // A leaf's text goes to the property named as its element.
+                var property = GetType().GetProperty(node.ParentNode.LocalName);
+                if (property != null && property.CanWrite)
+                    property.SetValue(this, node.Value.Trim());
+            }
         }
 	}
 }
