@@ -34,6 +34,7 @@ namespace Program_JPK
         public MainForm()
         {
             InitializeComponent();
+            TelriVik.Tools.Globals.MainForm = this;
         }
 
         public void LoadControl(Control control, object groupName = null, System.Drawing.Icon icon = null)
