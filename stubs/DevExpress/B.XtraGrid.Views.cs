@@ -34,6 +34,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { IsLoading = false; EndUpdate(); }
         public void Focus() => Dgv?.Focus();
         public void Print() { }
+        public void SaveLayoutToXml(string path) { }
+        public void RestoreLayoutFromXml(string path) { }
         public event EventHandler Click, DoubleClick, GotFocus, LostFocus;
         public event KeyEventHandler KeyDown, KeyUp;
         public event KeyPressEventHandler KeyPress;
@@ -362,6 +364,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectAll() => Dgv?.SelectAll();
 
         public bool CloseEditor() { Dgv?.EndEdit(); return true; }
+        public bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
+        public bool UpdateCurrentRow() { PostEditor(); Dgv?.EndEdit(); Src?.EndEdit(); return true; }
         public override void RefreshData() { Src?.ResetBindings(false); LayoutChanged(); CheckFocusedRow(); }
         public void BestFitColumns() => Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         public void BestFitColumns(bool fast) => BestFitColumns();
