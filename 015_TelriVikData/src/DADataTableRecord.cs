@@ -37,6 +37,9 @@ namespace TelriVik.Data
         public DataTable Table { get { return tableOrg; } }
         internal DataRowView currentRow;
         private readonly bool Changed;
+        public bool AutoUpdate { get; set; }
+        public event EventHandler BeforePost;
+        public event EventHandler AfterPost;
 
         public DADataTableRecord(Tables schemaTable, object id)
         {
@@ -66,14 +69,44 @@ namespace TelriVik.Data
             this.parameters = parameters;
         }
 
+        /// <summary>
+        /// A record over one row of a loaded table.
+        /// </summary>
+        public DADataTableRecord(DataRowView row)
+        {
+            currentRow = row;
+            tableOrg = row.Row.Table;
+        }
+
+        /// <summary>
+        /// The row the record stands on: the given one, else the first of the loaded table.
+        /// </summary>
+        public DataRow RowObject { get { return currentRow != null ? currentRow.Row : tableOrg.Rows[0]; } }
+
+        public object this[string name]
+        {
+            get { return RowObject[name] != DBNull.Value ? RowObject[name] : null; }
+            set
+            {
+                RowObject[name] = value ?? DBNull.Value;
+                if (AutoUpdate)
+                    Update();
+            }
+        }
+
+        public T Field<T>(string name)
+        {
+            return RowObject.Field<T>(name);
+        }
+
         public void Load()
         {
             Load(id);
         }
 
         /// <summary>
-        /// Builds the filter from the key only when no table name was given; otherwise an existing
-        /// Where or the table name is passed to GetSqlData.
+        /// Builds the filter from the key; with a table name given, from the PrimaryKey field when
+        /// one is set, else an existing Where or the table name is passed to GetSqlData.
         /// </summary>
         public void Load(object id)
         {
@@ -96,13 +129,17 @@ namespace TelriVik.Data
 
                 // Contractor rows are further limited to the group configured for the session,
                 // looked up by name in the KONFIG database.
-                if (table == Tables.KONTRAHENCI)
+                if (table == Tables.kontrahenci)
                     Where += " AND KTR_Grupa = (SELECT TOP 1 KGR_Symbol FROM KONFIG.dbo.KONTRAHENCI_GRUPY WHERE KG_Nazwa= N'" + ("" + Session.KonfigDbGrupaKontr).Replace("'", "''") + "')";
             }
+
+            else if (PrimaryKey != null)
+                Where = new BinaryExpression(new FieldExpression(PrimaryKey), new ConstantExpression(id), BinaryOperator.Equal).CreateSQL();
 
             // Replaces the loaded table and resets the new-row flag, so any unsaved edits or
             // appended row are dropped.
             tableOrg = DataModule.GetSqlData(sql, Where != null ? Where : tableName);
+            tableOrg.TableName = tableName ?? "";
             IsNewTable = false;
         }
 
@@ -142,6 +179,8 @@ namespace TelriVik.Data
             DataRow dr = tableOrg.Rows[0];
             // Null is stored as DBNull so the column is cleared instead of throwing.
             dr[name] = (value != null) ? value : DBNull.Value;
+            if (AutoUpdate)
+                Update();
         }
 
         public object FieldByName(string name)
@@ -158,12 +197,13 @@ namespace TelriVik.Data
             return (dr[name] == DBNull.Value);
         }
 
-        protected virtual void AfterInsert()
+        protected virtual void OnAfterInsert()
         {
         }
 
-        protected virtual void BeforePost()
+        protected virtual void OnBeforePost()
         {
+            BeforePost?.Invoke(this, EventArgs.Empty);
         }
 
         public bool IsDataModified
@@ -206,10 +246,11 @@ namespace TelriVik.Data
 
                 // Subclass hooks run in this order just before the delta is sent, so field changes
                 // they make are included.
-                AfterInsert();
-                BeforePost();
+                OnAfterInsert();
+                OnBeforePost();
 
                 RemoteDataAdapter.Update(ref table);
+                AfterPost?.Invoke(this, EventArgs.Empty);
 
                 // Detached on success so a reused adapter does not fire the handler twice; on an
                 // exception it stays attached.

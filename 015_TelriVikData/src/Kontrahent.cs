@@ -7,6 +7,13 @@ namespace TelriVik.Data
     {
         private readonly string groupSymbol;
 
+        public Kontrahent(object id) : base("SELECT * FROM kontrahenci", "kontrahenci", id)
+        {
+            PrimaryKey = "ID_Auto";
+        }
+
+        public static new KontrahentTable Table { get; } = new KontrahentTable();
+
         /// <summary>
         /// Prefixes the group with KTR; a null group gives just "KTR".
         /// </summary>
@@ -32,14 +39,15 @@ namespace TelriVik.Data
             return true;
         }
 
-        protected override void AfterInsert()
+        protected override void OnAfterInsert()
         {
 
 
         }
 
-        protected override void BeforePost()
+        protected override void OnBeforePost()
         {
+            base.OnBeforePost();
         }
 
         public int ID 

@@ -370,7 +370,7 @@ namespace TelriVik.Data
         /// Looks at pending changes on the underlying DataTable, whether it is bound directly or
         /// through a DataView.
         /// </summary>
-        public bool IsDataModified => dataSource != null && ((dataSource.DataSource as DataView) != null ? (dataSource.DataSource as DataView).Table.GetChanges() != null : ((DataTable)dataSource.DataSource).GetChanges() != null);
+        public bool IsDataModified => dataSource != null && ((dataSource.DataSource as System.Data.DataView) != null ? (dataSource.DataSource as System.Data.DataView).Table.GetChanges() != null : ((DataTable)dataSource.DataSource).GetChanges() != null);
 
         /// <summary>
         /// While editing or inserting, reads from Row, which can differ from the focused row. In
@@ -605,8 +605,8 @@ namespace TelriVik.Data
                 isClearing = true;
 
                 dataSource.RemoveCurrent();
-                if((dataSource.DataSource as DataView) != null)
-                    ((dataSource.DataSource as DataView).Table as DataTable).AcceptChanges();
+                if((dataSource.DataSource as System.Data.DataView) != null)
+                    ((dataSource.DataSource as System.Data.DataView).Table as DataTable).AcceptChanges();
                 else
                     (dataSource.DataSource as DataTable).AcceptChanges();
 
@@ -828,7 +828,7 @@ namespace TelriVik.Data
                                                                 if (IsExtRecord)
                                                                 {
                                                                     DataRow row = null;
-                                                                    var dv = dataSource.DataSource as DataView;
+                                                                    var dv = dataSource.DataSource as System.Data.DataView;
                                                                     if (dv != null)
                                                                     {
                                                                         row = dv.Table.NewRow();
@@ -858,7 +858,7 @@ namespace TelriVik.Data
                                                             {
                                                                 int s = -1;
                                                                 bool newItem = false;
-                                                                var dv = dataSource.DataSource as DataView;
+                                                                var dv = dataSource.DataSource as System.Data.DataView;
                                                                 if (dv != null)
                                                                 {
                                                                     foreach (var item in dv.Table.Rows)
@@ -968,8 +968,8 @@ namespace TelriVik.Data
                                                                 // underlying table.
                                                                 if (!this.stateLoaded || IsExtRecord)
                                                                 {
-                                                                    if ((dataSource.DataSource as DataView) != null)
-                                                                        ((DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
+                                                                    if ((dataSource.DataSource as System.Data.DataView) != null)
+                                                                        ((System.Data.DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
                                                                     if (dataSource.DataSource as DataTable != null)
                                                                     {
                                                                         var dt = dataSource.DataSource as DataTable;
@@ -981,8 +981,8 @@ namespace TelriVik.Data
                                                                 // Accepting changes makes the inserted row count as
                                                                 // unchanged, so IsDataModified reports false
                                                                 // afterwards.
-                                                                if (dataSource.DataSource as DataView != null)
-                                                                    ((DataView)dataSource.DataSource).Table.AcceptChanges();
+                                                                if (dataSource.DataSource as System.Data.DataView != null)
+                                                                    ((System.Data.DataView)dataSource.DataSource).Table.AcceptChanges();
                                                                 else
                                                                     (dataSource.DataSource as DataTable).AcceptChanges();
                                                             }
@@ -1012,8 +1012,8 @@ namespace TelriVik.Data
                                                 // thrown again afterwards.
                                                 if (ex.Message == "Columns 'packno' do not belong to table .")
                                                 {
-                                                    if ((dataSource.DataSource as DataView) != null)
-                                                        (dataSource.DataSource as DataView).Table.DefaultView.Sort = "packno ASC";
+                                                    if ((dataSource.DataSource as System.Data.DataView) != null)
+                                                        (dataSource.DataSource as System.Data.DataView).Table.DefaultView.Sort = "packno ASC";
                                                     else
                                                         (dataSource.DataSource as DataTable).DefaultView.Sort = "packno ASC";
                                                 }
@@ -1043,7 +1043,7 @@ namespace TelriVik.Data
                                         DataTable dt = dataSource.DataSource as DataTable;
 
                                         if (dt == null)
-                                            dt = ((DataView)dataSource.DataSource).Table;
+                                            dt = ((System.Data.DataView)dataSource.DataSource).Table;
 
                                         DataTable copyDT = dt.Copy();
 
@@ -1088,7 +1088,7 @@ namespace TelriVik.Data
                                             return;
                                         }
 
-                                        var dv = dataSource.DataSource as DataView;
+                                        var dv = dataSource.DataSource as System.Data.DataView;
                                         int s = 0;
                                         if (dv != null)
                                         {
@@ -1172,15 +1172,15 @@ namespace TelriVik.Data
 
                                         if (this.stateLoaded == false || IsExtRecord)
                                         {
-                                            if ((dataSource.DataSource as DataView) != null)
-                                                ((DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
+                                            if ((dataSource.DataSource as System.Data.DataView) != null)
+                                                ((System.Data.DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
                                             else
                                                 if (!(dataSource.DataSource as DataTable).Rows.Contains(Row))
                                                 (dataSource.DataSource as DataTable).Rows.Add(Row.Row);
                                         }
 
-                                        if (dataSource.DataSource as DataView != null)
-                                            ((DataView)dataSource.DataSource).Table.AcceptChanges();
+                                        if (dataSource.DataSource as System.Data.DataView != null)
+                                            ((System.Data.DataView)dataSource.DataSource).Table.AcceptChanges();
                                         else
                                             (dataSource.DataSource as DataTable).AcceptChanges();
 
@@ -1466,8 +1466,8 @@ namespace TelriVik.Data
                     // reverse order.
                     for (int i = dataSource.Position; i >= 0; i--)
                     {
-                        if ((dataSource.DataSource as DataView) != null)
-                            list.Add(((DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString());
+                        if ((dataSource.DataSource as System.Data.DataView) != null)
+                            list.Add(((System.Data.DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString());
                         else
                             list.Add(((DataTable)dataSource.DataSource).Rows[i]["packno"].ToString());
                     }
@@ -1482,15 +1482,15 @@ namespace TelriVik.Data
                         list.RemoveAt(list.Count - 1);
                     }
 
-                    for (int i = dataSource.Position; i < (dataSource.DataSource as DataView != null ? ((DataView)dataSource.DataSource).ToTable().Rows.Count : ((DataTable)dataSource.DataSource).Rows.Count); i++)
+                    for (int i = dataSource.Position; i < (dataSource.DataSource as System.Data.DataView != null ? ((System.Data.DataView)dataSource.DataSource).ToTable().Rows.Count : ((DataTable)dataSource.DataSource).Rows.Count); i++)
                     {
                         if (FocusedRow == null)
                             break;
 
-                        if ((dataSource.DataSource as DataView) != null)
+                        if ((dataSource.DataSource as System.Data.DataView) != null)
                         {
-                            if (((DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString() == FocusedRow["packno"].ToString())
-                                list.Add(((DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString());
+                            if (((System.Data.DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString() == FocusedRow["packno"].ToString())
+                                list.Add(((System.Data.DataView)dataSource.DataSource).ToTable().Rows[i]["packno"].ToString());
                         }
                         else
                         {
@@ -1555,20 +1555,20 @@ namespace TelriVik.Data
                         i++;
                         // Row indexes come from a fresh ToTable copy. Writes to ToTable() below go
                         // to another new copy, so they do not reach the view.
-                        foreach (int iy in dataSource.DataSource as DataView != null ? ((DataView)dataSource.DataSource).ToTable().Select("packno='" + itemList + "'").Select(r => r.Table.Rows.IndexOf(r)).ToArray() : (dataSource.DataSource as DataTable).Select("packno='" + itemList + "'").Select(r => r.Table.Rows.IndexOf(r)).ToArray())
+                        foreach (int iy in dataSource.DataSource as System.Data.DataView != null ? ((System.Data.DataView)dataSource.DataSource).ToTable().Select("packno='" + itemList + "'").Select(r => r.Table.Rows.IndexOf(r)).ToArray() : (dataSource.DataSource as DataTable).Select("packno='" + itemList + "'").Select(r => r.Table.Rows.IndexOf(r)).ToArray())
                         {
                             if (iy.ToString().Length == 0) continue;
 
-                            if (dataSource.DataSource as DataView != null)
+                            if (dataSource.DataSource as System.Data.DataView != null)
                             {
                                 // Rows with id -1, which are unsaved inserts, are never used as
                                 // the source or target of the copy.
-                                if (int.Parse(((DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())]["id"].ToString()) > -1)
+                                if (int.Parse(((System.Data.DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())]["id"].ToString()) > -1)
                                 {
 
                                     if (i == 0)
                                     {
-                                        values = (dataSource.DataSource as DataView).ToTable().Rows[int.Parse(iy.ToString())].ItemArray;
+                                        values = (dataSource.DataSource as System.Data.DataView).ToTable().Rows[int.Parse(iy.ToString())].ItemArray;
                                     }
                                     else
                                     {
@@ -1576,14 +1576,14 @@ namespace TelriVik.Data
                                             continue;
 
                                         int j = 0;
-                                        foreach (var itemObject in (dataSource.DataSource as DataView).ToTable().Rows[int.Parse(iy.ToString())].ItemArray)
+                                        foreach (var itemObject in (dataSource.DataSource as System.Data.DataView).ToTable().Rows[int.Parse(iy.ToString())].ItemArray)
                                         {
                                             if (values.Length == j)
                                                 break;
 
-                                            if (((DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())]["packno"].ToString() == FocusedRow["packno"].ToString())
+                                            if (((System.Data.DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())]["packno"].ToString() == FocusedRow["packno"].ToString())
                                             {
-                                                values[j] = ((DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j];
+                                                values[j] = ((System.Data.DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j];
                                             }
 
                                             j++;
@@ -1593,8 +1593,8 @@ namespace TelriVik.Data
                                         {
                                             foreach (object item in values)
                                             {
-                                                if (((DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j] == DBNull.Value)
-                                                    ((DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j] = item;
+                                                if (((System.Data.DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j] == DBNull.Value)
+                                                    ((System.Data.DataView)dataSource.DataSource).ToTable().Rows[int.Parse(iy.ToString())][j] = item;
 
                                                 j++;
                                             }
@@ -1771,7 +1771,7 @@ namespace TelriVik.Data
                     Post();
 
                 DataRow row = null;
-                var dv = dataSource.DataSource as DataView;
+                var dv = dataSource.DataSource as System.Data.DataView;
                 if (dv != null)
                 {
                     foreach (var item in dv.Table.Rows)
@@ -1950,11 +1950,11 @@ namespace TelriVik.Data
 
             CheckRecords();
 
-            if (dataSource.DataSource as DataView != null)
+            if (dataSource.DataSource as System.Data.DataView != null)
             {
                 // The DataView path sums all rows of the underlying table, ignoring the view
                 // filter. A null or non-numeric cell makes double.Parse throw.
-                foreach (DataRow dr in dataSource.DataSource as DataView != null ? ((DataView)dataSource.DataSource).Table.Rows : ((DataTable)dataSource.DataSource).Rows)
+                foreach (DataRow dr in dataSource.DataSource as System.Data.DataView != null ? ((System.Data.DataView)dataSource.DataSource).Table.Rows : ((DataTable)dataSource.DataSource).Rows)
                     sum += double.Parse(dr[fieldName].ToString());
             }
             else

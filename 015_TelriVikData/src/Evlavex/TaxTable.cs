@@ -80,7 +80,7 @@ namespace TelriVik.Data.Evlavex
             
             sql += " and typ='1'";
             // The view is built for the Added row state only and is never returned.
-            var view = new DataView(dtUS,sql,"kod", DataViewRowState.Added);
+            var view = new System.Data.DataView(dtUS,sql,"kod", DataViewRowState.Added);
 
             dtUS.EndLoadData();
         }

@@ -1,0 +1,591 @@
+using BranoMex.DataAbstract;
+using BranoMex.DataAbstract.Expressions;
+using BranoMex.DataAbstract.Server;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using DbDataAdapter = System.Data.Common.DbDataAdapter;
+using System.Linq;
+
+namespace TelriVik.Data
+{
+    /// <summary>
+    /// A table of the program's data: filled by its table name (or by the SQL it is given) through
+    /// the data adapter, it hands its rows to grids and editors (InternalRowSet) and posts inserts,
+    /// updates and deletes back, raising its events around each step.
+    /// </summary>
+    public class DADataTable : Component, IEnumerable<DADataTableRecord>
+    {
+        private static BranoMex.DataAbstract.DataAdapter defaultAdapter;
+        private readonly DADataRowSet rowSet = new DADataRowSet();
+        private readonly DbDataAdapter dbAdapter;
+        private readonly DACommandParameters commandParameters = new DACommandParameters();
+        private BranoMex.DataAbstract.DataAdapter adapter;
+        private int position;
+
+        public event DADataTableEventHandler TableLoading;
+        public event DADataTableEventHandler TableLoaded;
+        public event DADataTableEventHandler Changed;
+        public event DADataTableEventHandler BeforeInsert;
+        public event DADataTableEventHandler AfterInsert;
+        public event DADataTableEventHandler BeforeDelete;
+        public event DADataTableEventHandler AfterDelete;
+        public event DADataTableEventHandler BeforePost;
+        public event DADataTableEventHandler AfterPost;
+        public event DADataTableEventHandler PostError;
+
+        public DADataTable()
+        {
+            rowSet.ColumnChanged += (s, e) => OnChanged(new DADataTableEventArgs(e.Row));
+        }
+
+        /// <summary>
+        /// A text with a blank in it is a select statement, anything else the name of a table.
+        /// </summary>
+        public DADataTable(string sql) : this()
+        {
+            if (string.IsNullOrEmpty(sql))
+                return;
+            if (sql.Trim().IndexOfAny(new[] { ' ', '\r', '\n', '\t' }) >= 0)
+                SelectStatement = sql;
+            else
+                TableName = sql;
+        }
+
+        public DADataTable(string sql, string[] columns) : this(sql)
+        {
+            foreach (string column in columns ?? new string[0])
+                rowSet.Columns.Add(column);
+        }
+
+        /// <summary>
+        /// Loads and saves through an ADO.NET adapter of its own instead of the shared one.
+        /// </summary>
+        public DADataTable(string tableName, DbDataAdapter adapter) : this(tableName)
+        {
+            dbAdapter = adapter;
+        }
+
+        /// <summary>
+        /// The adapter all tables use unless one is set; it works on the program's database.
+        /// </summary>
+        public static BranoMex.DataAbstract.DataAdapter DefaultAdapter
+        {
+            get { return defaultAdapter ?? (defaultAdapter = new RemoteDataAdapter()); }
+            set { defaultAdapter = value; }
+        }
+
+        public BranoMex.DataAbstract.DataAdapter Adapter
+        {
+            get { return adapter ?? DefaultAdapter; }
+            set { adapter = value; }
+        }
+
+        public DADataRowSet InternalRowSet { get { return rowSet; } }
+        public DataRowCollection Rows { get { return rowSet.Rows; } }
+        public DataColumnCollection Columns { get { return rowSet.Columns; } }
+        public System.Data.DataView DefaultView { get { return rowSet.DefaultView; } }
+        public DACommandParameters CommandParameters { get { return commandParameters; } }
+        public DAParameterValues ParameterValues { get { return new DAParameterValues(commandParameters); } }
+
+        /// <summary>
+        /// The table the rows are read from and posted to.
+        /// </summary>
+        public string TableName
+        {
+            get { return rowSet.TableName; }
+            set { rowSet.TableName = value ?? ""; }
+        }
+
+        /// <summary>
+        /// The schema name of the data, when it differs from TableName.
+        /// </summary>
+        public string QueryName { get; set; }
+        public string SelectStatement { get; set; }
+
+        /// <summary>
+        /// A statement with its values by position ({0} or {$0}), read as the select statement.
+        /// </summary>
+        public DbCommand SelectCommand { get; set; }
+        public WhereExpression WhereExpression { get; set; }
+        public string Filter
+        {
+            get { return rowSet.DefaultView.RowFilter; }
+            set { rowSet.DefaultView.RowFilter = value; }
+        }
+        public DASelectQuery SelectQuery { get { return new DASelectQuery(this); } }
+        public string LastError { get; private set; }
+        public bool SaveDiffOnly { get; set; }
+        public bool GetDefaultRecord { get; set; } = true;
+        public string ActiveView { get; set; }
+        public string DataSetSource { get; set; }
+        public bool Active { get; private set; }
+
+        public int Count { get { return rowSet.DefaultView.Count; } }
+        public int RecordCount { get { return Count; } }
+
+        public void First()
+        {
+            position = 0;
+        }
+
+        public int Position
+        {
+            get { return position; }
+            set { position = value; }
+        }
+
+        /// <summary>
+        /// The row at Position among the visible rows, or null when there is none.
+        /// </summary>
+        public DataRow CurrentRow
+        {
+            get { return position >= 0 && position < rowSet.DefaultView.Count ? rowSet.DefaultView[position].Row : null; }
+        }
+
+        public object this[string name]
+        {
+            get { return FieldOfTable(name); }
+            set { SetValue(name, value); }
+        }
+
+        private string DataName
+        {
+            get { return string.IsNullOrEmpty(QueryName) ? TableName : QueryName; }
+        }
+
+        /// <summary>
+        /// Reads the rows again: through the own adapter, the select statement with the command
+        /// parameters, or the table by name with the where expression.
+        /// </summary>
+        public void Fill()
+        {
+            DADataTableEventArgs e = new DADataTableEventArgs { Cancelable = true };
+            OnTableLoading(e);
+            if (e.Cancel)
+                return;
+            rowSet.Clear();
+            rowSet.PrimaryKey = null;
+            if (dbAdapter != null)
+                dbAdapter.Fill(rowSet);
+            else if (SelectCommand != null)
+                Adapter.Fill(rowSet, new TableRequestInfoV6 { Sql = SelectCommand.ParameterizedSql, Parameters = SelectCommand.ToDataParameters() }, false);
+            else if (!string.IsNullOrEmpty(SelectStatement))
+                Adapter.Fill(rowSet, new TableRequestInfoV6 { Sql = SelectStatement, Parameters = commandParameters.ToDataParameters() }, false);
+            else
+            {
+                string name = rowSet.TableName;
+                rowSet.TableName = DataName;
+                try { Adapter.Fill(rowSet, WhereExpression, true); }
+                finally { rowSet.TableName = name; }
+            }
+            PrepareColumns();
+            rowSet.AcceptChanges();
+            position = 0;
+            Active = true;
+            OnTableLoaded(new DADataTableEventArgs());
+        }
+
+        /// <summary>
+        /// Columns stay writable, and a key column numbers new rows below zero until the
+        /// database gives them their own value.
+        /// </summary>
+        private void PrepareColumns()
+        {
+            foreach (DataColumn column in rowSet.Columns)
+            {
+                column.ReadOnly = false;
+                bool key = Array.IndexOf(rowSet.PrimaryKey, column) >= 0 || column.AutoIncrement;
+                if (key && (column.DataType == typeof(int) || column.DataType == typeof(long) || column.DataType == typeof(short)))
+                {
+                    column.AutoIncrement = true;
+                    column.AutoIncrementSeed = -1;
+                    column.AutoIncrementStep = -1;
+                }
+            }
+        }
+
+        public void Open() { Fill(); }
+        public void Load() { Fill(); }
+        public void Refresh() { Fill(); }
+        public void Requery() { Fill(); }
+
+        /// <summary>
+        /// Sets the parameters of the given statement (ParameterValues) and reads its result.
+        /// </summary>
+        public void PopulateUsingScript(string script)
+        {
+            SelectStatement = script;
+            Fill();
+        }
+
+        public void SelectDB(string filter)
+        {
+            SelectStatement = "SELECT * FROM " + TableName + " WHERE " + filter;
+            Fill();
+        }
+
+        public DataRow NewRow()
+        {
+            return rowSet.NewRow();
+        }
+
+        /// <summary>
+        /// Adds an empty row and makes it the current one.
+        /// </summary>
+        public DataRow Insert()
+        {
+            DADataTableEventArgs e = new DADataTableEventArgs { Cancelable = true };
+            OnBeforeInsert(e);
+            if (e.Cancel)
+                return null;
+            DataRow row = rowSet.NewRow();
+            rowSet.Rows.Add(row);
+            position = rowSet.DefaultView.Count - 1;
+            OnAfterInsert(this, new DADataTableEventArgs(row));
+            return row;
+        }
+
+        public DataRow AddNew() { return Insert(); }
+
+        public bool Delete()
+        {
+            DataRow row = CurrentRow;
+            if (row == null)
+                return false;
+            DADataTableEventArgs e = new DADataTableEventArgs(row) { Cancelable = true };
+            OnBeforeDelete(e);
+            if (e.Cancel)
+                return false;
+            row.Delete();
+            OnAfterDelete(new DADataTableEventArgs(row));
+            return true;
+        }
+
+        public DataRow[] Select(string filter) { return rowSet.Select(filter); }
+        public void Clear() { rowSet.Clear(); }
+        public void ImportRow(DataRow row) { rowSet.ImportRow(row); }
+
+        public void CopyDataTableStruct(DataTable table)
+        {
+            foreach (DataColumn column in table.Columns)
+                if (!rowSet.Columns.Contains(column.ColumnName))
+                    rowSet.Columns.Add(column.ColumnName, column.DataType);
+        }
+
+        /// <summary>
+        /// Makes the first visible row that matches the expression the current one; the second
+        /// argument names the sort it is looked up in.
+        /// </summary>
+        public bool Locate(string expression, string sort = null)
+        {
+            DataRow[] found = rowSet.Select(expression, sort ?? "");
+            if (found.Length == 0)
+                return false;
+            for (int i = 0; i < rowSet.DefaultView.Count; i++)
+                if (rowSet.DefaultView[i].Row == found[0])
+                {
+                    position = i;
+                    return true;
+                }
+            return false;
+        }
+
+        public object FieldOfTable(string name)
+        {
+            DataRow row = CurrentRow;
+            return row == null || row[name] == DBNull.Value ? null : row[name];
+        }
+
+        public T FieldOfTable<T>(string name)
+        {
+            object value = FieldOfTable(name);
+            if (value == null)
+                return default(T);
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            return (T)Convert.ChangeType(value, type);
+        }
+
+        public void SetValue(string name, object value)
+        {
+            DataRow row = CurrentRow ?? Insert();
+            row[name] = value ?? DBNull.Value;
+        }
+
+        public string GetText(string name) { return FieldOfTable<string>(name); }
+        public int? GetInt(string name) { return FieldOfTable<int?>(name); }
+        public bool? GetBool(string name) { return FieldOfTable<bool?>(name); }
+        public bool IsDBNull(string name) { return FieldOfTable(name) == null; }
+
+        /// <summary>
+        /// The first row whose first column holds the key; Value and text are its "value" and
+        /// "text" columns when the table has them.
+        /// </summary>
+        public DACachedRow GetCachedRow(object key)
+        {
+            foreach (DataRow row in rowSet.Rows)
+                if (row.RowState != DataRowState.Deleted && Equals(Convert.ToString(row[0]), Convert.ToString(key)))
+                    return new DACachedRow(row);
+            return null;
+        }
+
+        /// <summary>
+        /// A table holding the rows of source with the columns of lookup added, filled from the
+        /// lookup row whose key (its first column) equals the source column of the same name.
+        /// </summary>
+        public static DADataTable CreateCombined(DADataTable source, DADataTable lookup, bool load)
+        {
+            if (load)
+            {
+                if (!source.Active) source.Fill();
+                if (!lookup.Active) lookup.Fill();
+            }
+            DADataTable combined = new DADataTable(source.TableName) { SelectStatement = source.SelectStatement, Adapter = source.adapter };
+            combined.rowSet.Merge(source.rowSet);
+            DataColumn key = lookup.Columns.Count > 0 ? lookup.Columns[0] : null;
+            if (key == null || !combined.Columns.Contains(key.ColumnName))
+                return combined;
+            foreach (DataColumn column in lookup.Columns)
+                if (!combined.Columns.Contains(column.ColumnName))
+                    combined.Columns.Add(column.ColumnName, column.DataType);
+            foreach (DataRow row in combined.Rows)
+            {
+                DataRow match = lookup.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r[key], row[key.ColumnName]));
+                if (match != null)
+                    foreach (DataColumn column in lookup.Columns)
+                        if (!source.Columns.Contains(column.ColumnName))
+                            row[column.ColumnName] = match[column];
+            }
+            combined.rowSet.AcceptChanges();
+            combined.Active = true;
+            return combined;
+        }
+
+        public DADataTableRecord NewDataRecord()
+        {
+            Insert();
+            return new DADataTableRecord(rowSet.DefaultView[position]);
+        }
+
+        public DADataTableRecord GetDataRecord()
+        {
+            if (!Active)
+                Fill();
+            return CurrentRow == null ? null : new DADataTableRecord(rowSet.DefaultView[position]);
+        }
+
+        public IEnumerator<DADataTableRecord> GetEnumerator()
+        {
+            foreach (DataRowView row in rowSet.DefaultView.Cast<DataRowView>().ToArray())
+                yield return new DADataTableRecord(row);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        public bool Save() { return Post(); }
+        public bool ApplyChanges() { return Post(); }
+        public bool Update() { return Post(); }
+
+        /// <summary>
+        /// Sends the added, changed and deleted rows to the database as one delta. On failure the
+        /// rows keep their changes, LastError holds the reason and PostError is raised.
+        /// </summary>
+        public bool Post()
+        {
+            LastError = null;
+            DADataTableEventArgs e = new DADataTableEventArgs { Cancelable = true };
+            OnBeforePost(e);
+            if (e.Cancel)
+                return false;
+            foreach (DataRow row in rowSet.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted).ToArray())
+                rowSet.OnRowDeleted(row);
+            DataRow[] rows = rowSet.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToArray();
+            DataTable changes = rowSet.GetChanges();
+            if (changes != null)
+            {
+                try
+                {
+                    if (dbAdapter != null)
+                        dbAdapter.Update(changes);
+                    else
+                    {
+                        changes.TableName = DataName;
+                        Adapter.Update(changes);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    LastError = ex.Message;
+                    OnPostError(new DADataTableEventArgs { Error = ex });
+                    return false;
+                }
+                for (int i = 0; i < rows.Length; i++)
+                {
+                    if (rows[i].RowState == DataRowState.Deleted)
+                    {
+                        rowSet.OnRowRemoved(rows[i]);
+                        continue;
+                    }
+                    foreach (DataColumn column in changes.Columns)
+                        if (!Equals(rows[i][column.ColumnName], changes.Rows[i][column]))
+                            rows[i][column.ColumnName] = changes.Rows[i][column];
+                    rowSet.OnRowUpdating(rows[i]);
+                }
+                rowSet.AcceptChanges();
+                foreach (DataRow row in rows.Where(r => r.RowState != DataRowState.Detached))
+                    rowSet.OnRowUpdated(row);
+            }
+            OnAfterPost(new DADataTableEventArgs());
+            return true;
+        }
+
+        public void EngineBeginTransaction(TransactionParams tp, TransactionConfigParams tcp)
+        {
+            Transaction = tp;
+        }
+
+        /// <summary>
+        /// Posts what was changed since the transaction began.
+        /// </summary>
+        public bool EngineCommitTransaction()
+        {
+            Transaction = null;
+            return Post();
+        }
+
+        public TransactionParams Transaction { get; private set; }
+
+        public DADataTable CloneStructure()
+        {
+            DADataTable table = new DADataTable(TableName) { QueryName = QueryName, SelectStatement = SelectStatement, Adapter = adapter };
+            table.rowSet.Merge(rowSet.Clone());
+            return table;
+        }
+
+        protected virtual void OnTableLoading(DADataTableEventArgs e) { TableLoading?.Invoke(this, e); }
+        protected virtual void OnTableLoaded(DADataTableEventArgs e) { TableLoaded?.Invoke(this, e); }
+        protected virtual void OnChanged(DADataTableEventArgs e) { Changed?.Invoke(this, e); }
+        protected virtual void OnBeforeInsert(DADataTableEventArgs e) { BeforeInsert?.Invoke(this, e); }
+        protected virtual void OnAfterInsert(object sender, DADataTableEventArgs e) { AfterInsert?.Invoke(sender, e); }
+        protected virtual void OnBeforeDelete(DADataTableEventArgs e) { BeforeDelete?.Invoke(this, e); }
+        protected virtual void OnAfterDelete(DADataTableEventArgs e) { AfterDelete?.Invoke(this, e); }
+        protected virtual void OnBeforePost(DADataTableEventArgs e) { BeforePost?.Invoke(this, e); }
+        protected virtual void OnAfterPost(DADataTableEventArgs e) { AfterPost?.Invoke(this, e); }
+        protected virtual void OnPostError(DADataTableEventArgs e) { PostError?.Invoke(this, e); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                rowSet.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// The rows of a DADataTable, as grids and editors bind them, with the row events of posting.
+    /// </summary>
+    public class DADataRowSet : DataTable
+    {
+        public event DADataTableEventHandler RowUpdating;
+        public event DADataTableEventHandler RowUpdated;
+        public new event DADataTableEventHandler RowDeleted;
+        public event DADataTableEventHandler RowRemoved;
+
+        internal void OnRowUpdating(DataRow row) { RowUpdating?.Invoke(this, new DADataTableEventArgs(row)); }
+        internal void OnRowUpdated(DataRow row) { RowUpdated?.Invoke(this, new DADataTableEventArgs(row)); }
+        internal void OnRowDeleted(DataRow row) { RowDeleted?.Invoke(this, new DADataTableEventArgs(row)); }
+        internal void OnRowRemoved(DataRow row) { RowRemoved?.Invoke(this, new DADataTableEventArgs(row)); }
+
+        protected override DataTable CreateInstance()
+        {
+            return new DADataRowSet();
+        }
+    }
+
+    public class DACommandParameter
+    {
+        public DACommandParameter(string name) { Name = name; }
+        public string Name { get; private set; }
+        public object Value { get; set; }
+    }
+
+    /// <summary>
+    /// The named parameters of a table's statement; a name is added the first time it is used.
+    /// </summary>
+    public class DACommandParameters
+    {
+        private readonly List<DACommandParameter> items = new List<DACommandParameter>();
+
+        public DACommandParameters Params { get { return this; } }
+
+        public DACommandParameter this[string name]
+        {
+            get
+            {
+                DACommandParameter p = items.FirstOrDefault(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase));
+                if (p == null)
+                    items.Add(p = new DACommandParameter(name));
+                return p;
+            }
+        }
+
+        public int Count { get { return items.Count; } }
+
+        public DataParameter[] ToDataParameters()
+        {
+            return items.Select(i => new DataParameter(i.Name, i.Value)).ToArray();
+        }
+    }
+
+    /// <summary>
+    /// Parameter values by set and name; a table runs one set, the first.
+    /// </summary>
+    public class DAParameterValues
+    {
+        private readonly DACommandParameters parameters;
+
+        public DAParameterValues(DACommandParameters parameters) { this.parameters = parameters; }
+
+        public object this[int index, string name]
+        {
+            get { return Set(index)[name].Value; }
+            set { Set(index)[name].Value = value; }
+        }
+
+        private DACommandParameters Set(int index)
+        {
+            if (index != 0)
+                throw new ArgumentOutOfRangeException("index");
+            return parameters;
+        }
+    }
+
+    public class DASelectQuery
+    {
+        private readonly DADataTable table;
+
+        public DASelectQuery(DADataTable table) { this.table = table; }
+
+        /// <summary>
+        /// The visible rows' filter.
+        /// </summary>
+        public string Filter
+        {
+            get { return table.Filter; }
+            set { table.Filter = value; }
+        }
+    }
+
+    public class DACachedRow
+    {
+        public DACachedRow(DataRow row) { Row = row; }
+        public DataRow Row { get; private set; }
+        public object Value { get { return Row.Table.Columns.Contains("value") ? Row["value"] : Row; } }
+        public string text { get { return Row.Table.Columns.Contains("text") ? Convert.ToString(Row["text"]) : Convert.ToString(Row[0]); } }
+    }
+}
