@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using BranoMex.DataAbstract;
+using BranoMex.DataAbstract.Expressions;
+using Npgsql;
+using TelriVik.Data;
+using Xunit;
+
+// Jobs of the data core (015_TelriVikData): records and tables load from and post back to the program's
+// PostgreSQL database (PROGRAMJPK_PG or the default), whose tables 015_TelriVikData/sql/schema.sql creates.
+public class DataTests
+{
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static void Clean(string symbol) => Scalar("DELETE FROM kontrahenci WHERE symbol = @p0", symbol);
+
+    static DADataTable Contractors(string symbol) => new DADataTable("kontrahenci")
+    {
+        WhereExpression = new BinaryExpression(new FieldExpression("symbol"), new ConstantExpression(symbol), BinaryOperator.Equal)
+    };
+
+    [Fact]
+    public void ContractorRecordLoadsAndSaves()
+    {
+        Clean("dt-ktr");
+        try
+        {
+            Kontrahent k = Kontrahent.Table.New(null);
+            var events = new List<string>();
+            k.BeforePost += (s, e) => events.Add("before");
+            k.AfterPost += (s, e) => events.Add("after");
+            k.NameLine1 = "Firma Testowa";
+            k.TaxId = "5261040828";
+            k["symbol"] = "dt-ktr";
+            Assert.True(k.Update());
+            Assert.Equal(new[] { "before", "after" }, events);
+            Assert.True(k.ID > 0);
+
+            Kontrahent loaded = Kontrahent.Table.New(k.ID);
+            Assert.Equal("Firma Testowa", loaded.NameLine1);
+            Assert.Equal("dt-ktr", loaded.RowObject["symbol"]);
+            loaded.AutoUpdate = true;
+            loaded.Miasto = "Kraków";
+            Assert.Equal("Kraków", Scalar("SELECT ktr_miasto FROM kontrahenci WHERE id_auto = @p0", k.ID));
+        }
+        finally { Clean("dt-ktr"); }
+    }
+
+    [Fact]
+    public void TableFilledByNamePostsInsertUpdateDeleteWithEvents()
+    {
+        Clean("dt-tab");
+        try
+        {
+            DADataTable table = Contractors("dt-tab");
+            var events = new List<string>();
+            table.BeforePost += (s, e) => events.Add("BeforePost");
+            table.AfterPost += (s, e) => events.Add("AfterPost");
+            table.InternalRowSet.RowUpdated += (s, e) => events.Add("RowUpdated " + e.Row["ktr_skrot"]);
+            table.InternalRowSet.RowRemoved += (s, e) => events.Add("RowRemoved " + e.Row["id_auto", DataRowVersion.Original]);
+            table.Fill();
+            Assert.Equal(0, table.Count);
+
+            DataRow row = table.Insert();
+            row["symbol"] = "dt-tab";
+            row["ktr_skrot"] = "A";
+            Assert.True(table.Post());
+            int id = Convert.ToInt32(row["id_auto"]);
+            Assert.True(id > 0);
+            Assert.Equal("A", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
+
+            table.SetValue("ktr_skrot", "B");
+            Assert.True(table.Post());
+            Assert.Equal("B", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
+
+            Assert.True(table.Delete());
+            Assert.True(table.Post());
+            Assert.Equal(0L, Scalar("SELECT count(*) FROM kontrahenci WHERE id_auto = @p0", id));
+            Assert.Equal(new[] { "BeforePost", "RowUpdated A", "AfterPost", "BeforePost", "RowUpdated B", "AfterPost", "BeforePost", "RowRemoved " + id, "AfterPost" }, events);
+        }
+        finally { Clean("dt-tab"); }
+    }
+
+    [Fact]
+    public void TableGivenSqlReadsItsParametersAndPostsToItsTable()
+    {
+        Clean("dt-sql");
+        try
+        {
+            Scalar("INSERT INTO kontrahenci (symbol, ktr_kod) VALUES (@p0, 1), (@p0, 2)", "dt-sql");
+            var table = new DADataTable("SELECT * FROM kontrahenci WHERE symbol = @Symbol AND ktr_kod > @Kod") { TableName = "kontrahenci" };
+            table.CommandParameters.Params["Symbol"].Value = "dt-sql";
+            table.CommandParameters.Params["Kod"].Value = 1;
+            table.Fill();
+            Assert.Equal(1, table.Count);
+            table.SetValue("ktr_nip", "123");
+            Assert.True(table.Post());
+            Assert.Equal("123", Scalar("SELECT ktr_nip FROM kontrahenci WHERE symbol = @p0 AND ktr_kod = 2", "dt-sql"));
+        }
+        finally { Clean("dt-sql"); }
+    }
+
+    [Fact]
+    public void FailedPostKeepsTheChangesAndReportsTheError()
+    {
+        Clean("dt-err");
+        try
+        {
+            Scalar("INSERT INTO kontrahenci (symbol, ktr_skrot) VALUES (@p0, 'A')", "dt-err");
+            DADataTable table = Contractors("dt-err");
+            Exception reported = null;
+            table.PostError += (s, e) => reported = e.Error;
+            table.Fill();
+            Clean("dt-err");
+            table.SetValue("ktr_skrot", "B");
+            Assert.False(table.Post());
+            Assert.NotNull(reported);
+            Assert.Equal(reported.Message, table.LastError);
+            Assert.Equal(DataRowState.Modified, table.CurrentRow.RowState);
+            Assert.Equal("B", table.CurrentRow["ktr_skrot"]);
+        }
+        finally { Clean("dt-err"); }
+    }
+}
