@@ -11,6 +11,10 @@ namespace SqlParameters
     /// </summary>
     internal class SqlTableParameters : XMLParameters
     {
+        public SqlTableParameters() : base(null)
+        {
+        }
+
         public string TableName
         {
             // Each accessor is marked NoInlining, so every read and write stays a real method call

@@ -5,7 +5,9 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
+using TelriVik.Forms;
 using TelriVik.Tools.Interfaces;
+using TelriVik.UI.Scheduler;
 
 namespace Program_JPK
 {
@@ -29,11 +31,24 @@ namespace Program_JPK
 
         private BarButtonItem barButtonItemBiblioteki;
 
+        private BarSubItem barSubItemZadania;
+
+        private BarButtonItem barButtonItemKalendarz;
+
+        private BarButtonItem barButtonItemZadania;
+
+        private BarButtonItem barButtonItemListaZadan;
+
+        private BarButtonItem barButtonItemNoweZadanie;
+
+        private BarButtonItem barButtonItemEksportZadan;
+
         private PanelControl panelMain;
 
         public MainForm()
         {
             InitializeComponent();
+            VARIABLE.scheduler.fmMainForm.Owner = this;
         }
 
         public void LoadControl(Control control, object groupName = null, System.Drawing.Icon icon = null)
@@ -88,6 +103,47 @@ namespace Program_JPK
                 dlg.ShowDialog(this);
         }
 
+        private void barButtonItemKalendarz_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var kalendarz = new Kalendarz();
+            LoadControl(kalendarz, "Kalendarz");
+            kalendarz.Reload();
+        }
+
+        private void barButtonItemZadania_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var zadania = new Zadania();
+            LoadControl(zadania, "Zadania");
+            zadania.LoadData();
+        }
+
+        private void barButtonItemListaZadan_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ZadaniaData.MyZadaniaData.Load();
+            LoadControl(new Tasks(), "Lista zadań");
+        }
+
+        private void barButtonItemNoweZadanie_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var table = ZadaniaData.MyZadaniaData.Tables["Zadania"];
+            ZadaniaData.MyZadaniaData.Load();
+            using (var dlg = new ZadanieDlg(table.Insert(), table))
+                dlg.ShowDialog(this);
+        }
+
+        private void barButtonItemEksportZadan_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (var save = new SaveFileDialog { Filter = "Arkusz (*.xlsx)|*.xlsx", FileName = "zadania.xlsx" })
+            {
+                if (save.ShowDialog(this) != DialogResult.OK)
+                    return;
+                ZadaniaData.MyZadaniaData.Load();
+                var workbook = new DevExpress.Spreadsheet.Workbook();
+                new SpreadsheetExport.SpreadsheetTableExporter(workbook.Worksheets.Add("Zadania"), ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet, true).WriteSheet();
+                workbook.SaveDocument(save.FileName);
+            }
+        }
+
         private void barButtonItemBiblioteki_ItemClick(object sender, ItemClickEventArgs e)
         {
             ReferencedAssembliesDlg();
@@ -109,16 +165,23 @@ namespace Program_JPK
             this.barSubItemPomoc = new BarSubItem();
             this.barButtonItemOProgramie = new BarButtonItem();
             this.barButtonItemBiblioteki = new BarButtonItem();
+            this.barSubItemZadania = new BarSubItem();
+            this.barButtonItemKalendarz = new BarButtonItem();
+            this.barButtonItemZadania = new BarButtonItem();
+            this.barButtonItemListaZadan = new BarButtonItem();
+            this.barButtonItemNoweZadanie = new BarButtonItem();
+            this.barButtonItemEksportZadan = new BarButtonItem();
             this.panelMain = new PanelControl();
             this.SuspendLayout();
             this.barManager1.Bars.AddRange(new Bar[] { this.barMenu });
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.Form = this;
-            this.barManager1.Items.AddRange(new BarItem[] { this.barSubItemPomoc, this.barButtonItemOProgramie, this.barButtonItemBiblioteki });
+            this.barManager1.Items.AddRange(new BarItem[] { this.barSubItemPomoc, this.barButtonItemOProgramie, this.barButtonItemBiblioteki,
+                this.barSubItemZadania, this.barButtonItemKalendarz, this.barButtonItemZadania, this.barButtonItemListaZadan, this.barButtonItemNoweZadanie, this.barButtonItemEksportZadan });
             this.barManager1.MainMenu = this.barMenu;
             this.barMenu.BarName = "Menu";
             this.barMenu.DockStyle = BarDockStyle.Top;
-            this.barMenu.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barSubItemPomoc) });
+            this.barMenu.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barSubItemZadania), new LinkPersistInfo(this.barSubItemPomoc) });
             this.barMenu.Text = "Menu";
             this.barSubItemPomoc.Caption = "Pomoc";
             this.barSubItemPomoc.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barButtonItemBiblioteki), new LinkPersistInfo(this.barButtonItemOProgramie) });
@@ -126,6 +189,18 @@ namespace Program_JPK
             this.barButtonItemOProgramie.ItemClick += new ItemClickEventHandler(this.barButtonItemOProgramie_ItemClick);
             this.barButtonItemBiblioteki.Caption = "Biblioteki programu";
             this.barButtonItemBiblioteki.ItemClick += new ItemClickEventHandler(this.barButtonItemBiblioteki_ItemClick);
+            this.barSubItemZadania.Caption = "Zadania";
+            this.barSubItemZadania.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barButtonItemKalendarz), new LinkPersistInfo(this.barButtonItemZadania), new LinkPersistInfo(this.barButtonItemListaZadan), new LinkPersistInfo(this.barButtonItemNoweZadanie), new LinkPersistInfo(this.barButtonItemEksportZadan) });
+            this.barButtonItemKalendarz.Caption = "Kalendarz";
+            this.barButtonItemKalendarz.ItemClick += new ItemClickEventHandler(this.barButtonItemKalendarz_ItemClick);
+            this.barButtonItemZadania.Caption = "Zadania kontrahentów";
+            this.barButtonItemZadania.ItemClick += new ItemClickEventHandler(this.barButtonItemZadania_ItemClick);
+            this.barButtonItemListaZadan.Caption = "Lista zadań";
+            this.barButtonItemListaZadan.ItemClick += new ItemClickEventHandler(this.barButtonItemListaZadan_ItemClick);
+            this.barButtonItemNoweZadanie.Caption = "Nowe zadanie";
+            this.barButtonItemNoweZadanie.ItemClick += new ItemClickEventHandler(this.barButtonItemNoweZadanie_ItemClick);
+            this.barButtonItemEksportZadan.Caption = "Eksport zadań do arkusza";
+            this.barButtonItemEksportZadan.ItemClick += new ItemClickEventHandler(this.barButtonItemEksportZadan_ItemClick);
             this.barDockControlTop.Dock = DockStyle.Top;
             this.panelMain.Dock = DockStyle.Fill;
             this.ClientSize = new System.Drawing.Size(1024, 700);

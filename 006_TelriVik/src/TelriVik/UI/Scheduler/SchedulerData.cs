@@ -79,8 +79,8 @@ namespace TelriVik.UI.Scheduler
         {
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.Id = "id";
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.Subject = "nazwa";
-            sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.Start = "data1";
-            sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.End = "data2";
+            sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.Start = "miara_czasu_planowany";
+            sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.End = "miara_czasu_ostatecznie";
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.RecurrenceInfo = "recurrenceinfo";
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.ReminderInfo = "reminderinfo";
             sTORAGEZadaniaSchedulerStorage.AppointmentsChanged += new DevExpress.XtraScheduler.PersistentObjectsEventHandler(this.OnPersistentObjectsChanged);
@@ -204,11 +204,12 @@ namespace TelriVik.UI.Scheduler
                 if (_ZadaniaDataTable.InternalRowSet.Select("id=" + appointment.CustomFields["ID"]).Length == 0)
                     lock (sTORAGEZadaniaSchedulerStorage)
                     {
-                        DataRow row = _ZadaniaDataTable.Rows.Add(_ZadaniaDataTable.NewRow());
+                        DataRow row = _ZadaniaDataTable.NewRow();
+                        _ZadaniaDataTable.Rows.Add(row);
 
                         row["id"] = appointment.CustomFields["ID"];
-                        row["osoba_odpowiedzialna"] = appointment.CustomFields["OsobaOdpowiedzialna"];
-                        row["resourceid"] = appointment.CustomFields["ResourceId"];
+                        row["osoba_odpowiedzialna"] = appointment.CustomFields["OsobaOdpowiedzialna"] ?? DBNull.Value;
+                        row["resourceid"] = appointment.CustomFields["ResourceId"] ?? DBNull.Value;
                         row["nazwa"] = appointment.Subject;
                         row["miara_czasu_planowany"] = appointment.Start;
                         row["miara_czasu_ostatecznie"] = appointment.End;
@@ -217,7 +218,7 @@ namespace TelriVik.UI.Scheduler
                             row["reminderinfotime"] = appointment.Reminder.AlertTime;
                             row["reminderinfoalertime"] = appointment.Reminder.AlertTime;
                         }
-                        row["recurrenceinfo"] = appointment.RecurrenceInfo;
+                        row["recurrenceinfo"] = (object)appointment.RecurrenceInfo ?? DBNull.Value;
                     }
 
             foreach (DevExpress.XtraScheduler.Appointment appointment in sTORAGEZadaniaSchedulerStorage.Appointments.Deleted)
@@ -228,12 +229,12 @@ namespace TelriVik.UI.Scheduler
                         _ZadaniaDataTable.InternalRowSet.BeginLoadData();
                         foreach (DataRow row in rows)
                             row.Delete();
-                        // Deletions are written to the database at once; edits and additions are
-                        // not sent by this method.
                         ZadaniaData.MyZadaniaData.Update();
                         _ZadaniaDataTable.InternalRowSet.EndLoadData();
                     }
 
+            // Edits and additions are written to the database before the range is read again.
+            ZadaniaData.MyZadaniaData.Update();
             _instance.LoadTasks(
                 _ZadaniaDataTable.CommandParameters.Params["Status"].Value,
                 _ZadaniaDataTable.CommandParameters.Params["Data1"].Value,

@@ -16,7 +16,7 @@ namespace TelriVik.UI.Scheduler
         /// <summary>
         /// Grid control listing tasks; only its designer-made parts are set up here.
         /// </summary>
-        private readonly DADataTable zadaniaDataTable;
+        private readonly DADataTable zadaniaDataTable = ZadaniaData.MyZadaniaData.Tables["Zadania"];
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.GridControl tasksGridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView tasksGridView;

@@ -158,7 +158,7 @@ namespace TelriVik.UI.Scheduler
             {
                 // The customer id is looked up in the table's ID column; when it is not found, pos
                 // is a negative handle.
-                int pos = this.zadaniaGridView.LocateByValue(0, ZadaniaDataTable.InternalRowSet.Columns["ID"], Convert.ToInt64(this.IDkontrahenta));
+                int pos = this.zadaniaGridView.LocateByValue(ZadaniaDataTable.InternalRowSet.Columns["ID"].ColumnName, Convert.ToInt64(this.IDkontrahenta));
                 // Scrolls so that the found row sits about 15 rows below the top, when there is
                 // room for that.
                 this.zadaniaGridView.TopRowIndex = ((pos - 15) > 0) ? (pos - 15) : pos;
@@ -195,6 +195,19 @@ namespace TelriVik.UI.Scheduler
         private void barButtonItem7_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Filtr();
+        }
+
+        /// <summary>
+        /// Reads the tasks again with the status chosen on the filter bar and keeps those of the
+        /// date chosen there.
+        /// </summary>
+        private void Filtr()
+        {
+            if (barEditItemStatus.EditValue != null)
+                Status = Convert.ToInt32(barEditItemStatus.EditValue);
+            LoadData();
+            if (barEditItemData.EditValue is DateTime)
+                Data2 = (DateTime)barEditItemData.EditValue;
         }
 
         private void ZadaniaData_ZadaniaRowUpdated(object sender, DADataTableEventArgs e)

@@ -1,0 +1,211 @@
+#region using
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using TelriVik.Data;
+
+#endregion using
+
+namespace TelriVik.UI
+{
+    /// <summary>
+    /// Where a record dialog takes its record from: DTTable is the current record of the table it is
+    /// given.
+    /// </summary>
+    public enum ExecTarget
+    {
+        DTTable
+    }
+
+    /// <summary>
+    /// Binds one record of a DADataTable to the editors of a dialog and saves them back. An editor
+    /// is bound to the column named by its Tag, or else by its name after the first '_' (tb_nazwa
+    /// is nazwa), or by its whole name.
+    /// </summary>
+    public class RecordDialogController : Component
+    {
+        private Form form;
+        private DADataTable table;
+        private DXValidationProvider validationProvider;
+        private DataRow row;
+
+        public RecordDialogController()
+        {
+        }
+
+        public RecordDialogController(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public RecordDialogController(Form form)
+        {
+            this.form = form;
+        }
+
+        public RecordDialogController(Form form, DADataTable table)
+            : this(form, table, null)
+        {
+        }
+
+        public RecordDialogController(Form form, DADataTable table, DXValidationProvider validationProvider)
+        {
+            this.form = form;
+            this.validationProvider = validationProvider;
+            InitFrom(null, ExecTarget.DTTable, table);
+        }
+
+        public DADataTable DataTable
+        {
+            get { return table; }
+        }
+
+        /// <summary>
+        /// The record the editors show: the first row of the table, or a new row when it has none.
+        /// </summary>
+        public DataRow Row
+        {
+            get { return row; }
+        }
+
+        /// <summary>
+        /// Raised before the record is shown; cancelling closes the dialog.
+        /// </summary>
+        public event CancelEventHandler Opening;
+        public event EventHandler DataLoaded;
+
+        /// <summary>
+        /// Binds the dialog to the table's record (or to the row given as sender) and, when the form
+        /// is shown, fills its editors; a dialog without an OK button gets Zapisz and Anuluj.
+        /// </summary>
+        public void InitFrom(object sender, ExecTarget target, DADataTable table)
+        {
+            this.table = table;
+            DataRowView view = sender as DataRowView;
+            row = view != null ? view.Row : sender as DataRow;
+            if (form == null)
+                return;
+            form.Load += Form_Load;
+            form.FormClosing += Form_FormClosing;
+            if (form.AcceptButton == null)
+                AddButtons();
+        }
+
+        /// <summary>
+        /// Fills the editors from the record.
+        /// </summary>
+        public void LoadData()
+        {
+            DataTable rows = table.InternalRowSet;
+            if (row == null)
+            {
+                foreach (DataRow r in rows.Rows)
+                    if (r.RowState != DataRowState.Deleted)
+                    {
+                        row = r;
+                        break;
+                    }
+            }
+            if (row == null)
+            {
+                row = rows.NewRow();
+                rows.Rows.Add(row);
+            }
+            foreach (BaseEdit edit in Editors(form))
+            {
+                string field = FieldOf(edit);
+                if (field != null)
+                    edit.EditValue = row[field] is DBNull ? null : row[field];
+            }
+            if (DataLoaded != null)
+                DataLoaded(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Checks the editors against the validation rules, writes them to the record and posts it;
+        /// false when a rule fails or the table refuses the change.
+        /// </summary>
+        public bool Save()
+        {
+            if (validationProvider != null && !validationProvider.Validate())
+                return false;
+            row.BeginEdit();
+            foreach (BaseEdit edit in Editors(form))
+            {
+                string field = FieldOf(edit);
+                if (field == null || row.Table.Columns[field].ReadOnly)
+                    continue;
+                object value = edit.EditValue;
+                Type type = row.Table.Columns[field].DataType;
+                if (value == null || value is string && ((string)value).Length == 0 && type != typeof(string))
+                    row[field] = DBNull.Value;
+                else
+                    row[field] = type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type);
+            }
+            row.EndEdit();
+            return table.Save();
+        }
+
+        private void Form_Load(object sender, EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            if (Opening != null)
+                Opening(this, args);
+            if (args.Cancel)
+            {
+                form.BeginInvoke((Action)form.Close);
+                return;
+            }
+            LoadData();
+        }
+
+        private void Form_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (form.DialogResult == DialogResult.OK && !Save())
+            {
+                e.Cancel = true;
+                form.DialogResult = DialogResult.None;
+            }
+        }
+
+        private void AddButtons()
+        {
+            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
+            SimpleButton cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
+            SimpleButton ok = new SimpleButton { Text = "Zapisz", DialogResult = DialogResult.OK };
+            panel.Controls.Add(cancel);
+            panel.Controls.Add(ok);
+            form.Controls.Add(panel);
+            form.AcceptButton = ok;
+            form.CancelButton = cancel;
+        }
+
+        private string FieldOf(Control edit)
+        {
+            DataColumnCollection columns = table.InternalRowSet.Columns;
+            string name = edit.Tag as string ?? edit.Name ?? "";
+            int underscore = name.IndexOf('_');
+            if (columns.Contains(name))
+                return name;
+            if (underscore > 0 && columns.Contains(name.Substring(underscore + 1)))
+                return name.Substring(underscore + 1);
+            return null;
+        }
+
+        private static System.Collections.Generic.IEnumerable<BaseEdit> Editors(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit)
+                    yield return (BaseEdit)c;
+                else
+                    foreach (BaseEdit inner in Editors(c))
+                        yield return inner;
+            }
+        }
+    }
+}

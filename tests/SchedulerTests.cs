@@ -1,0 +1,126 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BranoMex.DataAbstract;
+using DevExpress.XtraScheduler;
+using Npgsql;
+using TelriVik.Data;
+using TelriVik.UI.Scheduler;
+using Xunit;
+
+namespace Tests
+{
+// Jobs of the calendar and tasks UI (006_TelriVik) on the program's PostgreSQL database, whose zadania
+// table 015_TelriVikData/sql/schema.sql creates.
+public class SchedulerTests
+{
+    static readonly DateTime Day = new DateTime(2031, 3, 12, 9, 0, 0);
+
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static long NewTask(string name, DateTime start, object contractor = null, int status = 1) =>
+        Convert.ToInt64(Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany, miara_czasu_ostatecznie, status, id_kontrahenci) VALUES (@p0, @p1, @p2, @p3, @p4) RETURNING id",
+            name, start, start.AddHours(1), status, contractor ?? DBNull.Value));
+
+    static void Clean(string prefix) => Scalar("DELETE FROM zadania WHERE nazwa LIKE @p0", prefix + "%");
+
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    [Fact]
+    public void TaskAddedAndMovedInCalendarIsInTable()
+    {
+        Clean("st-cal");
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var kalendarz = new Kalendarz { Status = -1 })
+                {
+                    kalendarz.Data1 = Day;
+                    kalendarz.Reload();
+                    AppointmentStorage appointments = SchedulerData.MySchedulerData.Storage.Appointments;
+                    long id = Convert.ToInt64(Scalar("SELECT nextval(pg_get_serial_sequence('zadania', 'id'))"));
+                    Appointment added = appointments.CreateNewAppointment();
+                    added.Subject = "st-cal";
+                    added.Start = Day;
+                    added.End = Day.AddHours(2);
+                    added.CustomFields["ID"] = id;
+                    appointments.Add(added);
+                    Assert.Equal(Day, Scalar("SELECT miara_czasu_planowany FROM zadania WHERE id = @p0 AND nazwa = 'st-cal'", id));
+
+                    Appointment shown = appointments.Items.Single(a => a.Subject == "st-cal");
+                    shown.Start = Day.AddDays(1);
+                    Assert.Equal(Day.AddDays(1), Scalar("SELECT miara_czasu_planowany FROM zadania WHERE id = @p0", id));
+                    Assert.Equal(Day.AddDays(1).AddHours(2), Scalar("SELECT miara_czasu_ostatecznie FROM zadania WHERE id = @p0", id));
+                }
+            });
+        }
+        finally { Clean("st-cal"); }
+    }
+
+    [Fact]
+    public void TaskEditedInDialogIsSaved()
+    {
+        Clean("st-dlg");
+        try
+        {
+            long id = NewTask("st-dlg", Day);
+            var table = new DADataTable("SELECT * FROM zadania WHERE id = @id") { TableName = "zadania" };
+            table.CommandParameters.Params["id"].Value = id;
+            table.Load();
+            Ui.Run(() =>
+            {
+                using (var dlg = new ZadanieDlg(null, table))
+                {
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        timer.Stop();
+                        Assert.Equal("st-dlg", Field<Control>(dlg, "textTitle").Text);
+                        Field<DevExpress.XtraEditors.TextEdit>(dlg, "textTitle").EditValue = "st-dlg zmienione";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateTermTo").EditValue = Day.AddDays(3);
+                        Field<DevExpress.XtraEditors.MemoEdit>(dlg, "memoDescription").EditValue = "opis zadania";
+                        Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasReminder").Checked = true;
+                        ((Button)dlg.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                    timer.Dispose();
+                }
+            });
+            Assert.Equal("st-dlg zmienione", Scalar("SELECT nazwa FROM zadania WHERE id = @p0", id));
+            Assert.Equal(Day.AddDays(3), Scalar("SELECT miara_czasu_ostatecznie FROM zadania WHERE id = @p0", id));
+            Assert.Equal("opis zadania", Scalar("SELECT opis FROM zadania WHERE id = @p0", id));
+            Assert.Equal(true, Scalar("SELECT ma_przypomnienie FROM zadania WHERE id = @p0", id));
+        }
+        finally { Clean("st-dlg"); }
+    }
+
+    [Fact]
+    public void TableExportsToSpreadsheet()
+    {
+        var table = new System.Data.DataTable();
+        table.Columns.Add("nazwa", typeof(string));
+        table.Columns.Add("status", typeof(int));
+        table.Rows.Add("pierwsze", 1);
+        table.Rows.Add("drugie", DBNull.Value);
+        table.Rows.Add("usunięte", 3).Delete();
+        var book = new DevExpress.Spreadsheet.Workbook();
+        var sheet = book.Worksheets.Add("Zadania");
+        new SpreadsheetExport.SpreadsheetTableExporter(sheet, table, true).WriteSheet();
+        Assert.Equal(new[] { "nazwa", "status" }, new[] { sheet[0, 0].DisplayText, sheet[0, 1].DisplayText });
+        Assert.Equal(new[] { "pierwsze", "1", "drugie", "" }, new[] { sheet[1, 0].DisplayText, sheet[1, 1].DisplayText, sheet[2, 0].DisplayText, sheet[2, 1].DisplayText });
+        Assert.True(sheet[3, 0].Value.IsEmpty);
+    }
+}
+}
