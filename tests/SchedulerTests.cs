@@ -107,6 +107,153 @@ public class SchedulerTests
     }
 
     [Fact]
+    public void ContractorTasksListAndFilterByStatus()
+    {
+        Clean("st-zad");
+        Scalar("DELETE FROM kontrahenci WHERE symbol = 'st-ktr'");
+        try
+        {
+            object contractor = Scalar("INSERT INTO kontrahenci (symbol) VALUES ('st-ktr') RETURNING id_auto");
+            NewTask("st-zad todo", DateTime.Now, contractor, 1);
+            NewTask("st-zad w trakcie", DateTime.Now, contractor, 2);
+            NewTask("st-zad inny", DateTime.Now, null, 1);
+            Ui.Run(() =>
+            {
+                using (var form = new Form())
+                using (var zadania = new Zadania { IDkontrahenta = contractor, Status = 1 })
+                {
+                    form.Controls.Add(zadania);
+                    form.Show();
+                    zadania.LoadData();
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(zadania, "zadaniaGridView");
+                    Assert.Equal("Zestaw zadań dla klienta : st-ktr", zadania.Text);
+                    Assert.Equal(new object[] { "st-zad todo" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "nazwa")).Where(n => n.ToString().StartsWith("st-zad")));
+
+                    Field<DevExpress.XtraBars.BarEditItem>(zadania, "barEditItemStatus").EditValue = TelriVik.Repository.StatusZadania.Status.WTrakcie;
+                    Field<DevExpress.XtraBars.BarItem>(zadania, "barButtonItemFiltr").PerformClick();
+                    Assert.Equal(new object[] { "st-zad w trakcie" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "nazwa")).Where(n => n.ToString().StartsWith("st-zad")));
+                }
+            });
+        }
+        finally
+        {
+            // The list and the calendar share the table and its parameters: the customer filter goes.
+            ZadaniaData.MyZadaniaData.Tables["Zadania"].CommandParameters.Params["idKontrahenci"].Value = null;
+            Clean("st-zad");
+            Scalar("DELETE FROM kontrahenci WHERE symbol = 'st-ktr'");
+        }
+    }
+
+    [Theory]
+    [InlineData("barButtonItemKalendarz", typeof(Kalendarz))]
+    [InlineData("barButtonItemZadania", typeof(Zadania))]
+    [InlineData("barButtonItemListaZadan", typeof(Tasks))]
+    [InlineData("barButtonItemNoweZadanie", typeof(ZadanieDlg))]
+    public void EachScreenOpensFromMainFormMenu(string item, Type screen)
+    {
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Form dialog = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == screen);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    dialog.Close();
+                };
+                timer.Start();
+                Field<DevExpress.XtraBars.BarItem>(form, item).PerformClick();
+                timer.Dispose();
+                Control shown = Field<Control>(form, "panelMain").Controls.Cast<Control>().SingleOrDefault();
+                Assert.Equal(screen, dialog != null ? dialog.GetType() : shown?.GetType());
+            }
+        });
+        Assert.Equal(0L, Scalar("SELECT count(*) FROM zadania WHERE nazwa IS NULL"));
+    }
+
+    [Fact]
+    public void CalendarOpensTaskFormAndShowsReminders()
+    {
+        Clean("st-open");
+        try
+        {
+            long id = NewTask("st-open", Day);
+            Ui.Run(() =>
+            {
+                using (var owner = new Form())
+                using (var kalendarz = new Kalendarz { Status = 1 })
+                {
+                    owner.Controls.Add(kalendarz);
+                    owner.Show();
+                    TelriVik.Forms.VARIABLE.scheduler.fmMainForm.Owner = owner;
+                    kalendarz.Data1 = Day;
+                    kalendarz.Reload();
+                    Appointment task = SchedulerData.MySchedulerData.Storage.Appointments.Items.Single(a => a.Subject == "st-open");
+                    Field<SchedulerControl>(kalendarz, "schedulerControl").ShowEditAppointmentForm(task);
+                    TelriVik.Forms.FormData opened = null;
+                    for (DateTime until = DateTime.Now.AddSeconds(10); opened == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                    {
+                        Application.DoEvents();
+                        opened = Application.OpenForms.OfType<TelriVik.Forms.FormData>().FirstOrDefault(f => f.TStag != null);
+                    }
+                    Assert.NotNull(opened);
+                    Assert.Equal(id, opened.TStag);
+                    Assert.Equal(id, Convert.ToInt64(opened.Siatka.GetFocusedRowCellValue("id")));
+                    opened.Close();
+
+                    task.HasReminder = true;
+                    task.Reminder.AlertTime = DateTime.Now.AddMinutes(-1);
+                    SchedulerData.MySchedulerData.ShowReminder(false);
+                    Assert.Contains(task, TelriVik.Forms.VARIABLE.scheduler.Reminders.Due);
+                    SchedulerData.MySchedulerData.CloseReminder();
+                }
+            });
+        }
+        finally { Clean("st-open"); }
+    }
+
+    [Fact]
+    public void GridControllerAddsSavesAndDeletesRowsFromItsBar()
+    {
+        Clean("st-grid");
+        try
+        {
+            var table = new DADataTable("SELECT * FROM zadania WHERE nazwa LIKE 'st-grid%'") { TableName = "zadania" };
+            table.Load();
+            Ui.Run(() =>
+            {
+                using (var form = new Form())
+                {
+                    var grid = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill };
+                    var view = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+                    grid.MainView = view;
+                    var bars = new DevExpress.XtraBars.BarManager { Form = form };
+                    form.Controls.Add(grid);
+                    form.Show();
+                    var controller = new TelriVik.UI.GridController(grid, view, bars, true);
+                    controller.Inicjalize(null, table, "zadania", false);
+                    controller.SetForeignKey("id_kontrahenci", 77L);
+                    DevExpress.XtraBars.BarItem Button(string caption) => bars.Items.Single(i => i.Caption == caption);
+
+                    Button("Dodaj").PerformClick();
+                    view.GetFocusedDataRow()["nazwa"] = "st-grid";
+                    Button("Zapisz").PerformClick();
+                    Assert.Equal(77L, Scalar("SELECT id_kontrahenci FROM zadania WHERE nazwa = 'st-grid'"));
+
+                    Button("Usuń").PerformClick();
+                    Assert.Equal(0L, Scalar("SELECT count(*) FROM zadania WHERE nazwa = 'st-grid'"));
+                }
+            });
+        }
+        finally { Clean("st-grid"); }
+    }
+
+    [Fact]
     public void TableExportsToSpreadsheet()
     {
         var table = new System.Data.DataTable();

@@ -170,6 +170,8 @@ namespace TelriVik.UI
                 e.Cancel = true;
                 form.DialogResult = DialogResult.None;
             }
+            else if (form.DialogResult != DialogResult.OK && row != null)
+                row.RejectChanges();
         }
 
         private void AddButtons()

@@ -285,6 +285,15 @@ namespace TelriVik.UI.Scheduler
         {
             if (disposing && components != null)
                 components.Dispose();
+            if (disposing)
+            {
+                // The shared table outlives this storage: its handlers come off, and the shared
+                // instance is no longer this one.
+                _ZadaniaDataTable.InternalRowSet.RowUpdating -= ZadaniaRowUpdating;
+                _ZadaniaDataTable.InternalRowSet.RowRemoved -= ZadaniaOnRowRemoved;
+                if (_instance == this)
+                    _instance = null;
+            }
             base.Dispose(disposing);
         }
     }
