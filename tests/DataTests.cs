@@ -130,4 +130,32 @@ public class DataTests
         }
         finally { Clean("dt-err"); }
     }
+
+    [Fact]
+    public void MemoryTableEditsAndPostsThroughTheSamePath()
+    {
+        Scalar("CREATE TABLE IF NOT EXISTS dt_test_pakiety (id serial PRIMARY KEY, packno varchar(20), nazwa varchar(100)); TRUNCATE dt_test_pakiety");
+        try
+        {
+            Scalar("INSERT INTO dt_test_pakiety (packno, nazwa) VALUES ('P1', 'stara')");
+            var dt = new DataTable();
+            dt.ExtendedProperties["TABLE"] = "SQL";
+            dt.ExtendedProperties["NAME"] = "dt_test_pakiety";
+            var table = new TDataTable(dt);
+            var events = new List<string>();
+            table.BeforePost += (s, e) => events.Add("BeforePost");
+            table.AfterPost += (s, e) => events.Add("AfterPost");
+            Assert.True(table.Open());
+            Assert.Equal(1, table.RecordCount);
+
+            table.Edit();
+            table.FieldByName("nazwa", "nowa");
+            table.Post();
+            Assert.Equal(TDataTable.TableState.Browse, table.State);
+            Assert.Equal("nowa", Scalar("SELECT nazwa FROM dt_test_pakiety WHERE packno = 'P1'"));
+            Assert.Equal(new[] { "BeforePost", "AfterPost" }, events);
+            Assert.EndsWith("nazwa=nowa", Convert.ToString(Scalar("SELECT nowe FROM maxop_std WHERE tabela = 'dt_test_pakiety' ORDER BY id DESC LIMIT 1")));
+        }
+        finally { Scalar("DROP TABLE dt_test_pakiety; DELETE FROM maxop_std WHERE tabela = 'dt_test_pakiety'"); }
+    }
 }

@@ -1,5 +1,6 @@
 -- Tables of the program's data on PostgreSQL, in their plainest working form.
 -- Loaded by .ci/run; safe to run again (CREATE TABLE IF NOT EXISTS).
+SET client_min_messages = warning;
 
 -- Contractors (TelriVik.Data.Kontrahent).
 CREATE TABLE IF NOT EXISTS kontrahenci (
@@ -57,4 +58,17 @@ CREATE TABLE IF NOT EXISTS zadania (
     reminderinfo text,
     reminderinfotime timestamp,
     reminderinfoalertime timestamp
+);
+
+-- Change log of edited records (TelriVik.Utils.Log.maxopSTD).
+CREATE TABLE IF NOT EXISTS maxop_std (
+    id bigserial PRIMARY KEY,
+    data timestamp DEFAULT now(),
+    uzytkownik varchar(100),
+    host varchar(200),
+    akcja varchar(20),
+    lokalizacja varchar(20),
+    tabela varchar(100),
+    stare text,
+    nowe text
 );

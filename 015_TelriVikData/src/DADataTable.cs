@@ -178,6 +178,7 @@ namespace TelriVik.Data
             {
                 string name = rowSet.TableName;
                 rowSet.TableName = DataName;
+                FindSchema();
                 try { Adapter.Fill(rowSet, WhereExpression, true); }
                 finally { rowSet.TableName = name; }
             }
@@ -186,6 +187,18 @@ namespace TelriVik.Data
             position = 0;
             Active = true;
             OnTableLoaded(new DADataTableEventArgs());
+        }
+
+        /// <summary>
+        /// Reads the database's schema again when it lacks the table, which was made after the
+        /// schema was read.
+        /// </summary>
+        private void FindSchema()
+        {
+            if (Adapter.Schema.FindDataset(DataName) != null)
+                return;
+            Adapter.Service.Schema = null;
+            Adapter.ReadSchema(true);
         }
 
         /// <summary>
@@ -415,6 +428,7 @@ namespace TelriVik.Data
                     else
                     {
                         changes.TableName = DataName;
+                        FindSchema();
                         Adapter.Update(changes);
                     }
                 }

@@ -24,7 +24,7 @@ namespace TelriVik.Data
     /// Wraps a DataTable and a BindingSource with browse, edit and insert states. Field writes,
     /// posting, deleting and change logging branch on the table kind.
     /// </summary>
-    public class TDataTable
+    public partial class TDataTable
     {
         #region Private Variables	
         public enum TableTyp
@@ -450,7 +450,7 @@ namespace TelriVik.Data
                         Post();
                 }
             }
-            else if (tableTyp == TableTyp.AdoClient)
+            else if (tableTyp == TableTyp.AdoClient || tableTyp == TableTyp.SQL)
             {
                 if (state == TableState.Edit || state == TableState.Insert)
                 {
@@ -642,6 +642,8 @@ namespace TelriVik.Data
                 {
                     dataSource.RemoveCurrent();
                 }
+                if (SelectCommand != null || (tableTyp == TableTyp.SQL && !string.IsNullOrEmpty(tableName)))
+                    LoadFromDatabase();
                 // Any exception is swallowed and reported as false. In that case isClearing may
                 // stay true.
                 if (initPrimaryKey != null)
@@ -810,6 +812,7 @@ namespace TelriVik.Data
                                                     switch (tableTyp)
                                                     {
                                                         case TableTyp.SQL:
+                                                            SaveToDatabase();
                                                             break;
                                                         case TableTyp.AdoClient:
                                                             break;
@@ -1069,6 +1072,7 @@ namespace TelriVik.Data
                                 switch (tableTyp)
                                 {
                                     case TableTyp.SQL:
+                                        SaveToDatabase();
                                         break;
                                     case TableTyp.AdoClient:
                                         break;

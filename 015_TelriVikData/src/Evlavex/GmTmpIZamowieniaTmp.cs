@@ -87,7 +87,7 @@ namespace TelriVik.Data.Evlavex
                 // Discount percent is 100 minus the unit amount over the price × 100. Example:
                 // price 10, quantity 2, amount 18 give 100 − 90 = 10. A zero quantity or price is
                 // treated as 1.
-                r["Rabat"] = Math.Round(100 - ((row.Field<decimal>("Kwota") / (row.Field<decimal>("Ilosc") == 0 ? 1 : row.Field<decimal>("Ilosc"))) / (row.Field<decimal>("Cena") == 0 ? 1 : row.Field<decimal>("Cena")) * 100));
+                r["Rabat"] = System.Math.Round(100 - ((row.Field<decimal>("Kwota") / (row.Field<decimal>("Ilosc") == 0 ? 1 : row.Field<decimal>("Ilosc"))) / (row.Field<decimal>("Cena") == 0 ? 1 : row.Field<decimal>("Cena")) * 100));
             }
             else
             {
@@ -95,7 +95,7 @@ namespace TelriVik.Data.Evlavex
                 r["RabatNetto"] = (row.Field<decimal>("CenaJedn") * row.Field<decimal>("Ilosc")) - row.Field<decimal>("Kwota");
                 // Takes Kwota as a unit amount against CenaJedn. Example: CenaJedn 10 and Kwota 8
                 // give 20.
-                r["Rabat"] = Math.Round((1 - row.Field<decimal>("Kwota") / (row.Field<decimal>("CenaJedn") == 0 ? 1 : row.Field<decimal>("CenaJedn"))) * 100);
+                r["Rabat"] = System.Math.Round((1 - row.Field<decimal>("Kwota") / (row.Field<decimal>("CenaJedn") == 0 ? 1 : row.Field<decimal>("CenaJedn"))) * 100);
             }
 
             r.Table.Rows.Add(r);

@@ -60,7 +60,7 @@ namespace TelriVik.Data.Evlavex
         
         public static DataTable CreateTable()
         {
-            DataTable dataTable = GmDataAccess.ExecuteSQLCommand("Select * From TAXTABLE") as DataTable;
+            DataTable dataTable = EDataAccess.ExecuteSQLCommand("Select * From TAXTABLE") as DataTable;
             dataTable.ExtendedProperties.Add("TABLE", "SQL");
             return dataTable;
         }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BranoMex.SDK;
 using TelriVik.Data.Shoper;
 using TelriVik.Forms;
-using TelriVik.HTTP;
 
 namespace TelriVik.Data.Sklep
 {  
