@@ -38,6 +38,7 @@ namespace TelriVik.Data
 
         public DADataTable()
         {
+            rowSet.Owner = this;
             rowSet.ColumnChanged += (s, e) => OnChanged(new DADataTableEventArgs(e.Row));
         }
 
@@ -67,6 +68,46 @@ namespace TelriVik.Data
         {
             dbAdapter = adapter;
         }
+
+        /// <summary>
+        /// Over a copy of the rows of an in-memory table, posting to the table of its name in the
+        /// program's database.
+        /// </summary>
+        public DADataTable(TDataTable table, object database) : this(table.TableName)
+        {
+            rowSet.Merge(table.Table);
+        }
+
+        /// <summary>
+        /// Reads its rows from a provider of its own (rowType and options are the provider's).
+        /// </summary>
+        public DADataTable(string tableName, IDADataProvider provider, params object[] options) : this(tableName)
+        {
+            Provider = provider;
+        }
+
+        public IDADataProvider Provider { get; set; }
+
+        /// <summary>
+        /// The data table a row of a DADataTable belongs to.
+        /// </summary>
+        public static explicit operator DADataTable(DataTable table)
+        {
+            DADataRowSet rows = table as DADataRowSet;
+            if (rows == null || rows.Owner == null)
+                throw new InvalidCastException("The table does not belong to a DADataTable.");
+            return rows.Owner;
+        }
+
+        /// <summary>
+        /// Where the table's rows come from, to make more tables like it.
+        /// </summary>
+        public DADataSource Datasource { get { return new DADataSource(this); } }
+
+        /// <summary>
+        /// Conditions on fields, joined with and to WhereExpression when the table is read by name.
+        /// </summary>
+        public List<WhereCondition> Where { get; } = new List<WhereCondition>();
 
         /// <summary>
         /// The adapter all tables use unless one is set; it works on the program's database.
@@ -170,6 +211,8 @@ namespace TelriVik.Data
             rowSet.PrimaryKey = null;
             if (dbAdapter != null)
                 dbAdapter.Fill(rowSet);
+            else if (Provider != null)
+                Provider.Fill(rowSet);
             else if (SelectCommand != null)
                 Adapter.Fill(rowSet, new TableRequestInfoV6 { Sql = SelectCommand.ParameterizedSql, Parameters = SelectCommand.ToDataParameters() }, false);
             else if (!string.IsNullOrEmpty(SelectStatement))
@@ -179,7 +222,10 @@ namespace TelriVik.Data
                 string name = rowSet.TableName;
                 rowSet.TableName = DataName;
                 FindSchema();
-                try { Adapter.Fill(rowSet, WhereExpression, true); }
+                WhereExpression where = WhereExpression;
+                foreach (WhereCondition condition in Where)
+                    where = where == null ? condition.Expression : new BinaryExpression(where, condition.Expression, BinaryOperator.And);
+                try { Adapter.Fill(rowSet, where, true); }
                 finally { rowSet.TableName = name; }
             }
             PrepareColumns();
@@ -505,6 +551,8 @@ namespace TelriVik.Data
     /// </summary>
     public class DADataRowSet : DataTable
     {
+        internal DADataTable Owner { get; set; }
+
         public event DADataTableEventHandler RowUpdating;
         public event DADataTableEventHandler RowUpdated;
         public new event DADataTableEventHandler RowDeleted;
@@ -601,5 +649,47 @@ namespace TelriVik.Data
         public DataRow Row { get; private set; }
         public object Value { get { return Row.Table.Columns.Contains("value") ? Row["value"] : Row; } }
         public string text { get { return Row.Table.Columns.Contains("text") ? Convert.ToString(Row["text"]) : Convert.ToString(Row[0]); } }
+    }
+
+    /// <summary>
+    /// Fills a table's rows from a source other than the adapter.
+    /// </summary>
+    public interface IDADataProvider
+    {
+        void Fill(DataTable table);
+    }
+
+    /// <summary>
+    /// A field equal to a value.
+    /// </summary>
+    public class WhereCondition
+    {
+        public WhereCondition(string field, object value)
+        {
+            Field = field;
+            Value = value;
+        }
+
+        public string Field { get; private set; }
+        public object Value { get; private set; }
+        public WhereExpression Expression { get { return new BinaryExpression(new FieldExpression(Field), new ConstantExpression(Value), BinaryOperator.Equal); } }
+    }
+
+    public class DADataSource
+    {
+        private readonly DADataTable table;
+
+        public DADataSource(DADataTable table) { this.table = table; }
+
+        /// <summary>
+        /// A new, empty table read the same way.
+        /// </summary>
+        public DADataTable CreateDataTable()
+        {
+            DADataTable created = table.CloneStructure();
+            created.Provider = table.Provider;
+            created.WhereExpression = table.WhereExpression;
+            return created;
+        }
     }
 }
