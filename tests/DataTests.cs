@@ -78,14 +78,21 @@ public class DataTests
             Assert.True(id > 0);
             Assert.Equal("A", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
 
-            table.SetValue("ktr_skrot", "B");
+            DataRow second = table.Insert();
+            second["symbol"] = "dt-tab";
+            second["ktr_skrot"] = "C";
             Assert.True(table.Post());
-            Assert.Equal("B", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
+            int id2 = Convert.ToInt32(second["id_auto"]);
 
+            // One post: the first row deleted, the second updated and read back.
+            table.First();
             Assert.True(table.Delete());
+            second["ktr_skrot"] = "D";
             Assert.True(table.Post());
             Assert.Equal(0L, Scalar("SELECT count(*) FROM kontrahenci WHERE id_auto = @p0", id));
-            Assert.Equal(new[] { "BeforePost", "RowUpdated A", "AfterPost", "BeforePost", "RowUpdated B", "AfterPost", "BeforePost", "RowRemoved " + id, "AfterPost" }, events);
+            Assert.Equal("D", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id2));
+            Assert.Equal(DataRowState.Unchanged, second.RowState);
+            Assert.Equal(new[] { "BeforePost", "RowUpdated A", "AfterPost", "BeforePost", "RowUpdated C", "AfterPost", "BeforePost", "RowRemoved " + id, "RowUpdated D", "AfterPost" }, events);
         }
         finally { Clean("dt-tab"); }
     }

@@ -467,6 +467,7 @@ namespace TelriVik.Data
             DataTable changes = rowSet.GetChanges();
             if (changes != null)
             {
+                DataRow[] sent = changes.Rows.Cast<DataRow>().ToArray();
                 try
                 {
                     if (dbAdapter != null)
@@ -492,8 +493,8 @@ namespace TelriVik.Data
                         continue;
                     }
                     foreach (DataColumn column in changes.Columns)
-                        if (!Equals(rows[i][column.ColumnName], changes.Rows[i][column]))
-                            rows[i][column.ColumnName] = changes.Rows[i][column];
+                        if (!Equals(rows[i][column.ColumnName], sent[i][column]))
+                            rows[i][column.ColumnName] = sent[i][column];
                     rowSet.OnRowUpdating(rows[i]);
                 }
                 rowSet.AcceptChanges();
