@@ -57,6 +57,7 @@ namespace DevExpress.XtraScheduler
         public object ResourceId { get; set; }
         public CustomFieldCollection CustomFields { get; }
         public Reminder Reminder { get; private set; }
+        public bool HasReminder { get => Reminder != null; set => Reminder = value ? Reminder ?? new Reminder(this) : null; }
         public RecurrenceInfo RecurrenceInfo { get; set; }
         public object RowHandle => row;
         public void Delete() => storage?.Delete(this);
@@ -366,6 +367,7 @@ namespace DevExpress.XtraScheduler.UI
     public class SchedulerBarController : Component
     {
         public SchedulerControl Control { get; set; }
+        public List<BarItem> BarItems { get; } = new List<BarItem>();
     }
 
     public class SchedulerBar : Bar { }
