@@ -69,9 +69,105 @@ namespace TelriVik.KE.UserControls
             gridBand3 = new GridBand();
             column5 = new BandedGridColumn();
             column6 = new BandedGridColumn();
+            ((ISupportInitialize)barManager).BeginInit();
+            ((ISupportInitialize)gridControl).BeginInit();
+            ((ISupportInitialize)gridView).BeginInit();
+            SuspendLayout();
+            // 
+            // barManager
+            // 
+            barManager.Bars.AddRange(new Bar[] { barTools, barStatus });
+            barManager.DockControls.Add(barDockControlTop);
+            barManager.DockControls.Add(barDockControlBottom);
+            barManager.DockControls.Add(barDockControlLeft);
+            barManager.DockControls.Add(barDockControlRight);
+            barManager.Form = this;
+            barManager.Items.AddRange(new BarItem[] { barButtonItem1 });
+            barManager.StatusBar = barStatus;
+            barTools.BarName = "Narzędzia";
+            barTools.DockStyle = BarDockStyle.Top;
+            barTools.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(barButtonItem1) });
+            barTools.Text = "Narzędzia";
+            barStatus.BarName = "Status";
+            barStatus.DockStyle = BarDockStyle.Bottom;
+            barStatus.Text = "Status";
+            barButtonItem1.Caption = "Zapisz";
+            barButtonItem1.Id = 0;
+            barButtonItem1.Name = "barButtonItem1";
+            barButtonItem1.ItemClick += new ItemClickEventHandler(barButtonItem1_ItemClick);
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlRight.Dock = DockStyle.Right;
+            // 
+            // gridControl
+            // 
+            gridControl.Dock = DockStyle.Fill;
+            gridControl.MainView = gridView;
+            gridControl.MenuManager = barManager;
+            gridControl.Name = "gridControl";
+            gridControl.RepositoryItems.AddRange(new RepositoryItem[] { repositoryImageComboBox });
+            gridControl.ViewCollection.AddRange(new BaseView[] { gridView });
+            // 
+            // gridView
+            // 
+            gridView.Bands.AddRange(new GridBand[] { gridBand1, gridBand2, gridBand3 });
+            gridView.Columns.AddRange(new BandedGridColumn[] { column1, column2, column3, column4, column5, column6 });
+            gridView.GridControl = gridControl;
+            gridView.Name = "gridView";
+            gridView.OptionsView.ShowGroupPanel = false;
+            gridBand1.Caption = "Pojazd";
+            gridBand1.Columns.Add(column1);
+            gridBand1.Columns.Add(column2);
+            gridBand2.Caption = "Rodzaj i pojemność";
+            gridBand2.Columns.Add(column3);
+            gridBand2.Columns.Add(column4);
+            gridBand3.Caption = "Używany";
+            gridBand3.Columns.Add(column5);
+            gridBand3.Columns.Add(column6);
+            column1.Caption = "Nr rejestracyjny";
+            column1.FieldName = "nr_rejestracyjny";
+            column1.Name = "column1";
+            column1.Visible = true;
+            column2.Caption = "Marka i model";
+            column2.FieldName = "marka";
+            column2.Name = "column2";
+            column2.Visible = true;
+            column3.Caption = "Rodzaj";
+            column3.ColumnEdit = repositoryImageComboBox;
+            column3.FieldName = "typ";
+            column3.Name = "column3";
+            column3.Visible = true;
+            column4.Caption = "Pojemność [cm3]";
+            column4.FieldName = "pojemnosc";
+            column4.Name = "column4";
+            column4.Visible = true;
+            column5.Caption = "Od";
+            column5.FieldName = "data_od";
+            column5.Name = "column5";
+            column5.Visible = true;
+            column6.Caption = "Do";
+            column6.FieldName = "data_do";
+            column6.Name = "column6";
+            column6.Visible = true;
+            repositoryImageComboBox.Name = "repositoryImageComboBox";
+            // 
+            // PojazdyLista
+            // 
+            Controls.Add(gridControl);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "PojazdyLista";
+            Size = new System.Drawing.Size(700, 400);
+            ((ISupportInitialize)barManager).EndInit();
+            ((ISupportInitialize)gridControl).EndInit();
+            ((ISupportInitialize)gridView).EndInit();
+            ResumeLayout(false);
         }
 
-        private readonly DADataTable vehiclesTable;
+        private readonly DADataTable vehiclesTable = new DADataTable("pojazdy");
         private readonly GridController gridController;
         private BarManager barManager;
         private Bar barTools;

@@ -77,6 +77,128 @@ namespace TelriVik.KE.UserControls
             column8 = new BandedGridColumn();
             barButtonItem2 = new BarButtonItem();
             barButtonItem3 = new BarButtonItem();
+            ((ISupportInitialize)barManager).BeginInit();
+            ((ISupportInitialize)gridControl).BeginInit();
+            ((ISupportInitialize)gridView).BeginInit();
+            SuspendLayout();
+            // 
+            // barManager
+            // 
+            barManager.Bars.AddRange(new Bar[] { barTools, barStatus });
+            barManager.DockControls.Add(barDockControlTop);
+            barManager.DockControls.Add(barDockControlBottom);
+            barManager.DockControls.Add(barDockControlLeft);
+            barManager.DockControls.Add(barDockControlRight);
+            barManager.Form = this;
+            barManager.Items.AddRange(new BarItem[] { barButtonItem1, barEditItem1, barEditItem2, barButtonItem2, barButtonItem3 });
+            barManager.RepositoryItems.AddRange(new RepositoryItem[] { repositoryLookUpEdit, repositoryComboBox });
+            barManager.StatusBar = barStatus;
+            barTools.BarName = "Narzędzia";
+            barTools.DockStyle = BarDockStyle.Top;
+            barTools.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(barEditItem1), new LinkPersistInfo(barEditItem2), new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem2) });
+            barTools.Text = "Narzędzia";
+            barStatus.BarName = "Status";
+            barStatus.DockStyle = BarDockStyle.Bottom;
+            barStatus.Text = "Status";
+            barEditItem1.Caption = "Pojazd";
+            barEditItem1.Edit = repositoryLookUpEdit;
+            barEditItem1.EditWidth = 150;
+            barEditItem1.Name = "barEditItem1";
+            barEditItem1.EditValueChanged += new System.EventHandler(barEditItem_EditValueChanged);
+            barEditItem2.Caption = "Miesiąc";
+            barEditItem2.Edit = repositoryComboBox;
+            barEditItem2.Name = "barEditItem2";
+            barEditItem2.EditValueChanged += new System.EventHandler(barEditItem_EditValueChanged);
+            repositoryLookUpEdit.Name = "repositoryLookUpEdit";
+            repositoryLookUpEdit.NullText = "";
+            repositoryComboBox.Name = "repositoryComboBox";
+            barButtonItem1.Caption = "Dodaj przejazd";
+            barButtonItem1.Name = "barButtonItem1";
+            barButtonItem1.ItemClick += new ItemClickEventHandler(barButtonItem1_ItemClick);
+            barButtonItem2.Caption = "Zapisz";
+            barButtonItem2.Name = "barButtonItem2";
+            barButtonItem2.ItemClick += new ItemClickEventHandler(barButtonItem2_ItemClick);
+            barButtonItem3.Caption = "Usuń";
+            barButtonItem3.Name = "barButtonItem3";
+            barButtonItem3.ItemClick += new ItemClickEventHandler(barButtonItem3_ItemClick);
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlRight.Dock = DockStyle.Right;
+            // 
+            // gridControl
+            // 
+            gridControl.Dock = DockStyle.Fill;
+            gridControl.MainView = gridView;
+            gridControl.MenuManager = barManager;
+            gridControl.Name = "gridControl";
+            gridControl.ViewCollection.AddRange(new BaseView[] { gridView });
+            // 
+            // gridView
+            // 
+            gridView.Bands.AddRange(new GridBand[] { gridBand1, gridBand2, gridBand3 });
+            gridView.Columns.AddRange(new BandedGridColumn[] { column1, column2, column3, column4, column5, column6, column7, column8 });
+            gridView.GridControl = gridControl;
+            gridView.Name = "gridView";
+            gridView.OptionsView.ShowGroupPanel = false;
+            gridBand1.Caption = "Przejazd";
+            gridBand1.Columns.Add(column1);
+            gridBand1.Columns.Add(column2);
+            gridBand1.Columns.Add(column3);
+            gridBand2.Caption = "Trasa";
+            gridBand2.Columns.Add(column4);
+            gridBand2.Columns.Add(column5);
+            gridBand2.Columns.Add(column6);
+            gridBand2.Columns.Add(column7);
+            gridBand3.Caption = "Wartość";
+            gridBand3.Columns.Add(column8);
+            column1.Caption = "Lp.";
+            column1.FieldName = "lp";
+            column1.Name = "column1";
+            column1.Visible = true;
+            column2.Caption = "Data";
+            column2.FieldName = "data";
+            column2.Name = "column2";
+            column2.Visible = true;
+            column3.Caption = "Kierowca";
+            column3.FieldName = "kierowca";
+            column3.Name = "column3";
+            column3.Visible = true;
+            column4.Caption = "Trasa (skąd - dokąd)";
+            column4.FieldName = "id_trasy";
+            column4.Name = "column4";
+            column4.Visible = true;
+            column5.Caption = "Cel wyjazdu";
+            column5.FieldName = "cel";
+            column5.Name = "column5";
+            column5.Visible = true;
+            column6.Caption = "Km";
+            column6.FieldName = "km";
+            column6.Name = "column6";
+            column6.Visible = true;
+            column7.Caption = "Stawka";
+            column7.FieldName = "stawka";
+            column7.Name = "column7";
+            column7.Visible = true;
+            column8.Caption = "Kwota";
+            column8.FieldName = "kwota";
+            column8.Name = "column8";
+            column8.Visible = true;
+            column8.OptionsColumn.AllowEdit = false;
+            // 
+            // PojazdyPrzejazdy
+            // 
+            Controls.Add(gridControl);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "PojazdyPrzejazdy";
+            Size = new System.Drawing.Size(800, 400);
+            ((ISupportInitialize)barManager).EndInit();
+            ((ISupportInitialize)gridControl).EndInit();
+            ((ISupportInitialize)gridView).EndInit();
+            ResumeLayout(false);
         }
 
         private readonly DADataTable ridesTable;
@@ -127,6 +249,8 @@ namespace TelriVik.KE.UserControls
                 ridesTable.Columns.Add("SzczegolyWidoczne", typeof(short));
             }
             ridesTable.Columns["SzczegolyWidoczne"].DefaultValue = 0;
+            routesTable = sender.LookupProvider["id_trasy"];
+            gridController = new GridController(gridControl, ridesTable, gridView);
             PrepareData();
         }
     }

@@ -81,6 +81,140 @@ namespace TelriVik.KE.UserControls
             column12 = new BandedGridColumn();
             repositoryCheckEdit = new RepositoryItemCheckEdit();
             column13 = new BandedGridColumn();
+            ((ISupportInitialize)barManager).BeginInit();
+            ((ISupportInitialize)gridControl).BeginInit();
+            ((ISupportInitialize)gridView).BeginInit();
+            SuspendLayout();
+            // 
+            // barManager
+            // 
+            barManager.Bars.AddRange(new Bar[] { barTools, barStatus });
+            barManager.DockControls.Add(barDockControlTop);
+            barManager.DockControls.Add(barDockControlBottom);
+            barManager.DockControls.Add(barDockControlLeft);
+            barManager.DockControls.Add(barDockControlRight);
+            barManager.Form = this;
+            barManager.Items.AddRange(new BarItem[] { barEditItem1, barButtonItem1, barButtonItem2, barButtonItem3 });
+            barManager.RepositoryItems.AddRange(new RepositoryItem[] { repositoryComboBox });
+            barManager.StatusBar = barStatus;
+            barTools.BarName = "Narzędzia";
+            barTools.DockStyle = BarDockStyle.Top;
+            barTools.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(barEditItem1), new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3) });
+            barTools.Text = "Narzędzia";
+            barStatus.BarName = "Status";
+            barStatus.DockStyle = BarDockStyle.Bottom;
+            barStatus.Text = "Status";
+            barEditItem1.Caption = "Miesiąc";
+            barEditItem1.Edit = repositoryComboBox;
+            barEditItem1.Name = "barEditItem1";
+            barEditItem1.EditValueChanged += new System.EventHandler(barEditItem1_EditValueChanged);
+            repositoryComboBox.Name = "repositoryComboBox";
+            barButtonItem1.Caption = "Rozlicz miesiąc";
+            barButtonItem1.Name = "barButtonItem1";
+            barButtonItem1.ItemClick += new ItemClickEventHandler(barButtonItem1_ItemClick);
+            barButtonItem2.Caption = "Zapisz";
+            barButtonItem2.Name = "barButtonItem2";
+            barButtonItem2.ItemClick += new ItemClickEventHandler(barButtonItem2_ItemClick);
+            barButtonItem3.Caption = "Historia";
+            barButtonItem3.Name = "barButtonItem3";
+            barButtonItem3.ItemClick += new ItemClickEventHandler(barButtonItem3_ItemClick);
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlRight.Dock = DockStyle.Right;
+            // 
+            // gridControl
+            // 
+            gridControl.Dock = DockStyle.Fill;
+            gridControl.MainView = gridView;
+            gridControl.MenuManager = barManager;
+            gridControl.Name = "gridControl";
+            gridControl.RepositoryItems.AddRange(new RepositoryItem[] { repositoryImageComboBox, repositoryCheckEdit });
+            gridControl.ViewCollection.AddRange(new BaseView[] { gridView });
+            // 
+            // gridView
+            // 
+            gridView.Bands.AddRange(new GridBand[] { gridBand1, gridBand2, gridBand3 });
+            gridView.Columns.AddRange(new BandedGridColumn[] { column1, column2, column3, column4, column5, column6, column7, column8, column9, column10, column12 });
+            gridView.GridControl = gridControl;
+            gridView.Name = "gridView";
+            gridView.OptionsView.ShowGroupPanel = false;
+            gridBand1.Caption = "Pojazd i okres";
+            gridBand1.Columns.Add(column1);
+            gridBand1.Columns.Add(column2);
+            gridBand1.Columns.Add(column3);
+            gridBand2.Caption = "Przebieg";
+            gridBand2.Columns.Add(column4);
+            gridBand2.Columns.Add(column5);
+            gridBand2.Columns.Add(column6);
+            gridBand2.Columns.Add(column7);
+            gridBand3.Caption = "Rozliczenie";
+            gridBand3.Columns.Add(column12);
+            gridBand3.Columns.Add(column8);
+            gridBand3.Columns.Add(column9);
+            gridBand3.Columns.Add(column10);
+            column1.Caption = "Pojazd";
+            column1.FieldName = "id_pojazdu";
+            column1.Name = "column1";
+            column1.Visible = true;
+            column2.Caption = "Rok";
+            column2.FieldName = "rok";
+            column2.Name = "column2";
+            column2.Visible = true;
+            column3.Caption = "Miesiąc";
+            column3.FieldName = "miesiac";
+            column3.Name = "column3";
+            column3.Visible = true;
+            column4.Caption = "Przejazdy";
+            column4.FieldName = "przejazdy";
+            column4.Name = "column4";
+            column4.Visible = true;
+            column5.Caption = "Km";
+            column5.FieldName = "km";
+            column5.Name = "column5";
+            column5.Visible = true;
+            column6.Caption = "Stawka";
+            column6.FieldName = "stawka";
+            column6.Name = "column6";
+            column6.Visible = true;
+            column7.Caption = "Kwota";
+            column7.FieldName = "kwota";
+            column7.Name = "column7";
+            column7.Visible = true;
+            column8.Caption = "Wstawiono";
+            column8.FieldName = "data_wstawienia";
+            column8.Name = "column8";
+            column8.Visible = true;
+            column9.Caption = "Wstawił";
+            column9.FieldName = "wstawil_uzytkownik_nazwa";
+            column9.Name = "column9";
+            column9.Visible = true;
+            column10.Caption = "Uwagi";
+            column10.FieldName = "uwagi";
+            column10.Name = "column10";
+            column10.Visible = true;
+            column12.Caption = "Rozliczone";
+            column12.FieldName = "rozliczone";
+            column12.Name = "column12";
+            column12.Visible = true;
+            column1.ColumnEdit = repositoryImageComboBox;
+            column12.ColumnEdit = repositoryCheckEdit;
+            repositoryImageComboBox.Name = "repositoryImageComboBox";
+            repositoryCheckEdit.Name = "repositoryCheckEdit";
+            // 
+            // PojazdyRozliczenie
+            // 
+            Controls.Add(gridControl);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "PojazdyRozliczenie";
+            Size = new System.Drawing.Size(800, 400);
+            ((ISupportInitialize)barManager).EndInit();
+            ((ISupportInitialize)gridControl).EndInit();
+            ((ISupportInitialize)gridView).EndInit();
+            ResumeLayout(false);
         }
 
         private readonly DADataTable settlementsTable;
@@ -130,6 +264,8 @@ namespace TelriVik.KE.UserControls
             entriesTable.Columns.Add("WstawilUzytkownikNazwa", typeof(string));
             entriesTable.Columns["WstawilUzytkownikNazwa"].DefaultValue = CurrentUser.GetName();
             InitializeComponent();
+            settlementsTable = new DADataTable("pojazdy_rozliczenia");
+            gridController = new GridController(gridControl, settlementsTable, gridView);
             SetupGrid();
         }
     }

@@ -64,9 +64,96 @@ namespace TelriVik.KE.UserControls
             column3 = new BandedGridColumn();
             column4 = new BandedGridColumn();
             column5 = new BandedGridColumn();
+            ((ISupportInitialize)barManager).BeginInit();
+            ((ISupportInitialize)gridControl).BeginInit();
+            ((ISupportInitialize)gridView).BeginInit();
+            SuspendLayout();
+            // 
+            // barManager
+            // 
+            barManager.Bars.AddRange(new Bar[] { barTools, barStatus });
+            barManager.DockControls.Add(barDockControlTop);
+            barManager.DockControls.Add(barDockControlBottom);
+            barManager.DockControls.Add(barDockControlLeft);
+            barManager.DockControls.Add(barDockControlRight);
+            barManager.Form = this;
+            barManager.Items.AddRange(new BarItem[] { barButtonItem1 });
+            barManager.StatusBar = barStatus;
+            barTools.BarName = "Narzędzia";
+            barTools.DockStyle = BarDockStyle.Top;
+            barTools.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(barButtonItem1) });
+            barTools.Text = "Narzędzia";
+            barStatus.BarName = "Status";
+            barStatus.DockStyle = BarDockStyle.Bottom;
+            barStatus.Text = "Status";
+            barButtonItem1.Caption = "Zapisz";
+            barButtonItem1.Id = 0;
+            barButtonItem1.Name = "barButtonItem1";
+            barButtonItem1.ItemClick += new ItemClickEventHandler(barButtonItem1_ItemClick);
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlRight.Dock = DockStyle.Right;
+            // 
+            // gridControl
+            // 
+            gridControl.Dock = DockStyle.Fill;
+            gridControl.MainView = gridView;
+            gridControl.MenuManager = barManager;
+            gridControl.Name = "gridControl";
+            gridControl.ViewCollection.AddRange(new BaseView[] { gridView });
+            // 
+            // gridView
+            // 
+            gridView.Bands.AddRange(new GridBand[] { gridBand1, gridBand2 });
+            gridView.Columns.AddRange(new BandedGridColumn[] { column1, column2, column3, column4, column5 });
+            gridView.GridControl = gridControl;
+            gridView.Name = "gridView";
+            gridView.OptionsView.ShowGroupPanel = false;
+            gridBand1.Caption = "Obowiązuje";
+            gridBand1.Columns.Add(column1);
+            gridBand1.Columns.Add(column2);
+            gridBand2.Caption = "Stawka za 1 km [zł]";
+            gridBand2.Columns.Add(column3);
+            gridBand2.Columns.Add(column4);
+            gridBand2.Columns.Add(column5);
+            column1.Caption = "Obowiązuje od";
+            column1.FieldName = "data_od";
+            column1.Name = "column1";
+            column1.Visible = true;
+            column2.Caption = "Podstawa";
+            column2.FieldName = "opis";
+            column2.Name = "column2";
+            column2.Visible = true;
+            column3.Caption = "Do 900 cm3";
+            column3.FieldName = "do900";
+            column3.Name = "column3";
+            column3.Visible = true;
+            column4.Caption = "Powyżej 900 cm3";
+            column4.FieldName = "pow900";
+            column4.Name = "column4";
+            column4.Visible = true;
+            column5.Caption = "Motocykl";
+            column5.FieldName = "motocykl";
+            column5.Name = "column5";
+            column5.Visible = true;
+            // 
+            // PojazdyStawki
+            // 
+            Controls.Add(gridControl);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "PojazdyStawki";
+            Size = new System.Drawing.Size(700, 400);
+            ((ISupportInitialize)barManager).EndInit();
+            ((ISupportInitialize)gridControl).EndInit();
+            ((ISupportInitialize)gridView).EndInit();
+            ResumeLayout(false);
         }
 
-        private readonly DADataTable ratesTable;
+        private readonly DADataTable ratesTable = new DADataTable("pojazdy_stawki");
         private readonly GridController gridController;
         private BarManager barManager;
         private Bar barTools;
