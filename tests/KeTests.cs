@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Reflection;
 using BranoMex.DataAbstract;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using ConnectionConfig;
+using DevExpress.XtraEditors;
 using Npgsql;
+using Program_JPK;
 using TelriVik.KE.UserControls;
 using Xunit;
 
@@ -30,12 +35,16 @@ public class KeTests
 
     static void Click(object owner, string item) => Field<BarButtonItem>(owner, item).PerformClick();
 
+    // Runs a button's click handler, as a click on the button of a window not shown does nothing.
+    static void Press(object owner, string handler) =>
+        owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+
     static void CleanVehicles(string plate)
     {
-        Scalar("DELETE FROM przejazdy WHERE id_pojazdu IN (SELECT id FROM pojazdy WHERE nr_rejestracyjny = @p0)", plate);
-        Scalar("DELETE FROM pojazdy_rozliczenia WHERE id_pojazdu IN (SELECT id FROM pojazdy WHERE nr_rejestracyjny = @p0)", plate);
-        Scalar("DELETE FROM pojazdy WHERE nr_rejestracyjny = @p0", plate);
-        Scalar("DELETE FROM trasy WHERE trasa = @p0", plate);
+        Scalar("DELETE FROM ke_pojazdy_przejazdy WHERE id_pojazdu IN (SELECT id FROM ke_pojazdy WHERE nr_rejestracyjny = @p0)", plate);
+        Scalar("DELETE FROM ke_pojazdy_rozliczenie WHERE id_pojazdu IN (SELECT id FROM ke_pojazdy WHERE nr_rejestracyjny = @p0)", plate);
+        Scalar("DELETE FROM ke_pojazdy WHERE nr_rejestracyjny = @p0", plate);
+        Scalar("DELETE FROM ke_pojazdy_trasy WHERE trasa = @p0", plate);
         Scalar("DELETE FROM pojazdy_stawki WHERE opis = @p0", plate);
     }
 
@@ -48,8 +57,8 @@ public class KeTests
         CleanVehicles(plate);
         try
         {
-            int vehicle = Convert.ToInt32(Scalar("INSERT INTO pojazdy (nr_rejestracyjny, typ, pojemnosc) VALUES (@p0, 1, 1600) RETURNING id", plate));
-            int route = Convert.ToInt32(Scalar("INSERT INTO trasy (trasa, dlugosc) VALUES (@p0, 120) RETURNING id_trasy", plate));
+            int vehicle = Convert.ToInt32(Scalar("INSERT INTO ke_pojazdy (nr_rejestracyjny, typ, pojemnosc) VALUES (@p0, 1, 1600) RETURNING id", plate));
+            int route = Convert.ToInt32(Scalar("INSERT INTO ke_pojazdy_trasy (trasa, dlugosc) VALUES (@p0, 120) RETURNING id_trasy", plate));
             Scalar("INSERT INTO pojazdy_stawki (data_od, opis, do900, pow900, motocykl) VALUES ('2000-01-01', @p0, 0.5, 1.25, 0.2)", plate);
             var month = new DateTime(2001, 5, 1);
             Ui.Run(() =>
@@ -70,12 +79,103 @@ public class KeTests
                     Click(settlement, "barButtonItem2");
                 }
             });
-            Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT kwota FROM przejazdy WHERE id_pojazdu = @p0 AND data = @p1", vehicle, month)));
-            Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT kwota FROM pojazdy_rozliczenia WHERE id_pojazdu = @p0 AND rok = 2001 AND miesiac = 5", vehicle)));
+            Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT kwota FROM ke_pojazdy_przejazdy WHERE id_pojazdu = @p0 AND data = @p1", vehicle, month)));
+            Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT kwota FROM ke_pojazdy_rozliczenie WHERE id_pojazdu = @p0 AND rok = 2001 AND miesiac = 5", vehicle)));
         }
         finally
         {
             CleanVehicles(plate);
+        }
+    }
+    // Runs the body with the given connections kept in the user's connections file, and puts the
+    // file back as it was afterwards.
+    static void WithConnections(List<ConnectionSettings> connections, Action body)
+    {
+        string file = ConnectionSettings.SettingsFile;
+        byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+        try
+        {
+            ConnectionSettings.Save(connections);
+            body();
+        }
+        finally
+        {
+            if (saved != null) File.WriteAllBytes(file, saved); else File.Delete(file);
+        }
+    }
+
+    static List<ConnectionSettings> YearConnection(int year) =>
+        new List<ConnectionSettings> { new ConnectionSettings { Nazwa = "test", Serwer = "localhost", BazaDanych = "programjpk", Rok = year, Domyslne = true } };
+
+    // The parameters dialog edits the current year's record: a wrong NIP is refused with its
+    // reason and nothing is saved; right values are saved.
+    [Fact]
+    public void ParametersOfCurrentYearAreValidatedAndSaved()
+    {
+        Scalar("DELETE FROM ke_parametry WHERE rok = 2080");
+        try
+        {
+            WithConnections(YearConnection(2080), () => Ui.Run(() =>
+            {
+                using (var dlg = new ParametryProgramuDlg(null))
+                {
+                    var editor = Field<ParametryKEStd>(dlg, "parametryKE");
+                    Field<TextEdit>(editor, "textEdit1").EditValue = "Firma KE";
+                    Field<TextEdit>(editor, "textEdit2").EditValue = "5260250275";
+                    Field<CheckEdit>(editor, "checkEdit5").Checked = true;
+                    Press(dlg, "buttonOk_Click");
+                    Assert.Equal("Numer NIP jest niepoprawny.", Field<LabelControl>(dlg, "labelControl1").Text);
+                    Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM ke_parametry WHERE rok = 2080")));
+                    Field<TextEdit>(editor, "textEdit2").EditValue = "5260250274";
+                    Press(dlg, "buttonOk_Click");
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
+                }
+            }));
+            Assert.Equal("Firma KE", Scalar("SELECT nazwa FROM ke_parametry WHERE rok = 2080 AND jpk_vat"));
+        }
+        finally
+        {
+            Scalar("DELETE FROM ke_parametry WHERE rok = 2080");
+        }
+    }
+
+    // Opening a new year copies the current year's parameters and the equipment still in use,
+    // and makes a connection to the new year the default; a year already open is refused.
+    [Fact]
+    public void NewYearCopiesParametersAndEquipment()
+    {
+        Scalar("DELETE FROM ke_parametry WHERE rok IN (2090, 2091)");
+        Scalar("DELETE FROM ke_wyposazenie WHERE rok IN (2090, 2091)");
+        try
+        {
+            Scalar("INSERT INTO ke_parametry (rok, nazwa) VALUES (2090, 'Firma NR')");
+            Scalar("INSERT INTO ke_wyposazenie (rok, nazwa, data_likwidacji) VALUES (2090, 'biurko', NULL), (2090, 'drukarka', '2090-06-01')");
+            WithConnections(YearConnection(2090), () =>
+            {
+                Ui.Run(() =>
+                {
+                    using (var wizard = new NowyRok())
+                    {
+                        Field<SpinEdit>(wizard, "spinEdit1").Value = 2091;
+                        Field<CheckEdit>(wizard, "checkEdit1").Checked = true;
+                        Press(wizard, "simpleButton1_Click");
+                        Assert.Equal(1, wizard.GetPageIndex());
+                    }
+                    using (var wizard = new NowyRok())
+                    {
+                        Field<SpinEdit>(wizard, "spinEdit1").Value = 2091;
+                        Assert.False(Field<DevExpress.XtraWizard.WelcomeWizardPage>(wizard, "welcomeWizardPage1").AllowNext);
+                    }
+                });
+                Assert.Equal(2091, ConnectionSettings.Current.Rok);
+            });
+            Assert.Equal("Firma NR", Scalar("SELECT nazwa FROM ke_parametry WHERE rok = 2091"));
+            Assert.Equal("biurko", Scalar("SELECT string_agg(nazwa, ',') FROM ke_wyposazenie WHERE rok = 2091"));
+        }
+        finally
+        {
+            Scalar("DELETE FROM ke_parametry WHERE rok IN (2090, 2091)");
+            Scalar("DELETE FROM ke_wyposazenie WHERE rok IN (2090, 2091)");
         }
     }
 }

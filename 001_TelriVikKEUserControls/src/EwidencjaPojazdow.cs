@@ -13,7 +13,7 @@ namespace TelriVik.KE.UserControls
     /// </summary>
     public class EwidencjaPojazdow : XtraForm
     {
-        private readonly DADataTable ridesSource = new DADataTable("przejazdy");
+        private readonly DADataTable ridesSource = new DADataTable("ke_pojazdy_przejazdy");
         private readonly Dictionary<string, DADataTable> lookupProvider = new Dictionary<string, DADataTable>();
 
         private XtraTabControl tabControl;

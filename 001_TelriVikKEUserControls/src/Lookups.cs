@@ -15,12 +15,12 @@ namespace TelriVik.KE.UserControls
     {
         public static DADataTable RoutesSource
         {
-            get { return new DADataTable("SELECT id_trasy, trasa, dlugosc FROM trasy ORDER BY trasa"); }
+            get { return new DADataTable("SELECT id_trasy, trasa, dlugosc FROM ke_pojazdy_trasy ORDER BY trasa"); }
         }
 
         public static DADataTable VehiclesSource
         {
-            get { return new DADataTable("SELECT id AS id_pojazdu, nr_rejestracyjny, marka, typ, pojemnosc FROM pojazdy ORDER BY nr_rejestracyjny"); }
+            get { return new DADataTable("SELECT id AS id_pojazdu, nr_rejestracyjny, marka, typ, pojemnosc FROM ke_pojazdy ORDER BY nr_rejestracyjny"); }
         }
     }
 

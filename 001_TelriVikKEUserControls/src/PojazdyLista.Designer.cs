@@ -167,7 +167,7 @@ namespace TelriVik.KE.UserControls
             ResumeLayout(false);
         }
 
-        private readonly DADataTable vehiclesTable = new DADataTable("pojazdy");
+        private readonly DADataTable vehiclesTable = new DADataTable("ke_pojazdy");
         private readonly GridController gridController;
         private BarManager barManager;
         private Bar barTools;

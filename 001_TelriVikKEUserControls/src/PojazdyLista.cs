@@ -16,7 +16,7 @@ namespace TelriVik.KE.UserControls
         {
             repositoryImageComboBox.Items.AddRange(new[] { new ImageComboBoxItem("Samochód osobowy", RodzajSamochod), new ImageComboBoxItem("Motocykl", RodzajMotocykl) });
             gridController.Navigator.Visible = true;
-            gridController.Inicjalize(null, vehiclesTable, "pojazdy", false);
+            gridController.Inicjalize(null, vehiclesTable, "ke_pojazdy", false);
             gridController.RefreshData(true);
         }
 

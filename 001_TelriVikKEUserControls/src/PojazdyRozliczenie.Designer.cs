@@ -264,7 +264,7 @@ namespace TelriVik.KE.UserControls
             entriesTable.Columns.Add("WstawilUzytkownikNazwa", typeof(string));
             entriesTable.Columns["WstawilUzytkownikNazwa"].DefaultValue = CurrentUser.GetName();
             InitializeComponent();
-            settlementsTable = new DADataTable("pojazdy_rozliczenia");
+            settlementsTable = new DADataTable("ke_pojazdy_rozliczenie");
             gridController = new GridController(gridControl, settlementsTable, gridView);
             SetupGrid();
         }

@@ -40,7 +40,7 @@ namespace TelriVik.KE.UserControls
         /// </summary>
         internal void Settle(DateTime month)
         {
-            DADataTable rides = new DADataTable("SELECT id_pojazdu, count(*) AS przejazdy, sum(km) AS km, sum(kwota) AS kwota FROM przejazdy WHERE data >= @od AND data < @do GROUP BY id_pojazdu");
+            DADataTable rides = new DADataTable("SELECT id_pojazdu, count(*) AS przejazdy, sum(km) AS km, sum(kwota) AS kwota FROM ke_pojazdy_przejazdy WHERE data >= @od AND data < @do GROUP BY id_pojazdu");
             rides.CommandParameters["od"].Value = month;
             rides.CommandParameters["do"].Value = month.AddMonths(1);
             rides.Fill();

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;using ConnectionConfig;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
@@ -50,31 +51,100 @@ namespace Program_JPK
 
         public NowyRok()
         {
+            currentYear = GetCurrentYear();
+            newYear = GetLastYear() + 1;
+            InitializeComponent();
         }
 
         private void NowyRok_Load(object sender, EventArgs e)
         {
+            spinEdit1.Value = newYear;
+            UpdateControls();
         }
 
         /// <summary>
         /// Static helpers, so they can run before any instance fields are set.
+        /// The current year is the one of the default connection, else the latest year opened,
+        /// else the calendar year.
         /// </summary>
-        static private int GetCurrentYear()
+        static internal int GetCurrentYear()
         {
-            return 0;
+            ConnectionSettings current = ConnectionSettings.Current;
+            return current != null && current.Rok > 0 ? current.Rok : GetLastYear();
         }
 
+        /// <summary>
+        /// The latest year that has its parameters, or the calendar year when none has.
+        /// </summary>
         static private int GetLastYear()
         {
-            return 0;
+            DADataTable years = new DADataTable("SELECT max(rok) AS rok FROM ke_parametry");
+            years.Fill();
+            object last = years.Rows[0]["rok"];
+            return last is DBNull ? DateTime.Today.Year : Convert.ToInt32(last);
         }
 
         private void UpdateControls()
         {
+            int year = (int)spinEdit1.Value;
+            bool free = YearParameters(year).Rows.Count == 0;
+            labelControl1.Text = free ? "Zostanie otwarty rok " + year + " na podstawie roku " + currentYear + "." : "Rok " + year + " jest już otwarty.";
+            welcomeWizardPage1.AllowNext = free;
+            simpleButton1.Enabled = free;
+        }
+
+        private static DADataTable YearParameters(int year)
+        {
+            DADataTable table = new DADataTable("SELECT * FROM ke_parametry WHERE rok = @rok") { TableName = "ke_parametry" };
+            table.CommandParameters["rok"].Value = year;
+            table.Fill();
+            return table;
+        }
+
+        /// <summary>
+        /// Opens the year: its parameters copied from the current year, the equipment still in use
+        /// carried over when asked, and a connection to the year, made the default when asked.
+        /// </summary>
+        private void OpenYear(int year, bool equipment, bool makeDefault)
+        {
+            DADataTable parameters = YearParameters(currentYear);
+            System.Data.DataRow row = parameters.InternalRowSet.NewRow();
+            if (parameters.Rows.Count > 0)
+                row.ItemArray = parameters.Rows[0].ItemArray;
+            row["rok"] = year;
+            parameters.InternalRowSet.Rows.Add(row);
+            if (!parameters.Save())
+                throw new InvalidOperationException(parameters.LastError);
+            if (equipment)
+            {
+                DADataTable items = new DADataTable("SELECT * FROM ke_wyposazenie WHERE rok = @rok AND data_likwidacji IS NULL") { TableName = "ke_wyposazenie" };
+                items.CommandParameters["rok"].Value = currentYear;
+                items.Fill();
+                foreach (System.Data.DataRow item in items.Rows.Cast<System.Data.DataRow>().ToArray())
+                {
+                    System.Data.DataRow copy = items.InternalRowSet.NewRow();
+                    copy.ItemArray = item.ItemArray;
+                    copy["id"] = DBNull.Value;
+                    copy["rok"] = year;
+                    items.InternalRowSet.Rows.Add(copy);
+                }
+                if (!items.Save())
+                    throw new InvalidOperationException(items.LastError);
+            }
+            var connections = ConnectionSettings.Load();
+            ConnectionSettings current = connections.FirstOrDefault(c => c.Domyslne);
+            ConnectionSettings connection = current != null ? current.Copy()
+                : new ConnectionSettings { Typ = ConnectionSettings.PostgreSql, Serwer = "localhost", BazaDanych = "programjpk" };
+            connection.Nazwa = "Rok " + year;
+            connection.Rok = year;
+            connection.Domyslne = makeDefault;
+            connections.Add(connection);
+            ConnectionSettings.Save(connections);
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
+            wizardControl1.SelectedPage = completionWizardPage1;
         }
 
         /// <summary>
@@ -82,23 +152,124 @@ namespace Program_JPK
         /// </summary>
         internal int GetPageIndex()
         {
-            return 0;
+            return wizardControl1.SelectedPageIndex;
         }
 
         /// <summary>
         /// Raised before the wizard changes page, so the change can still be cancelled through the
-        /// event arguments.
+        /// event arguments. Going on from the first page opens the year; a failure keeps the page.
         /// </summary>
         private void wizardControl1_SelectedPageChanging(object sender, WizardPageChangingEventArgs e)
         {
+            if (e.Direction != Direction.Forward || e.Page != completionWizardPage1)
+                return;
+            int year = (int)spinEdit1.Value;
+            try
+            {
+                OpenYear(year, checkEdit1.Checked, checkEdit2.Checked);
+                labelControl2.Text = "Otwarto rok " + year + "." + (checkEdit2.Checked ? " Program pracuje teraz w tym roku." : "");
+            }
+            catch (Exception ex)
+            {
+                labelControl1.Text = "Nie otwarto roku " + year + ": " + ex.Message;
+                e.Cancel = true;
+            }
+        }
+
+        private void spinEdit1_EditValueChanged(object sender, EventArgs e)
+        {
+            UpdateControls();
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.wizardControl1 = new DevExpress.XtraWizard.WizardControl();
+            this.welcomeWizardPage1 = new DevExpress.XtraWizard.WelcomeWizardPage();
+            this.completionWizardPage1 = new DevExpress.XtraWizard.CompletionWizardPage();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit2 = new DevExpress.XtraEditors.CheckEdit();
+            this.spinEdit1 = new DevExpress.XtraEditors.SpinEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // wizardControl1
+            // 
+            this.wizardControl1.Dock = DockStyle.Fill;
+            this.wizardControl1.Name = "wizardControl1";
+            this.wizardControl1.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] { this.welcomeWizardPage1, this.completionWizardPage1 });
+            this.wizardControl1.NextText = "Dalej >";
+            this.wizardControl1.PreviousText = "< Wstecz";
+            this.wizardControl1.FinishText = "Zakończ";
+            this.wizardControl1.CancelText = "Anuluj";
+            this.wizardControl1.SelectedPageChanging += new WizardPageChangingEventHandler(this.wizardControl1_SelectedPageChanging);
+            this.wizardControl1.FinishClick += (s, e) => Close();
+            this.wizardControl1.CancelClick += (s, e) => Close();
+            // 
+            // welcomeWizardPage1
+            // 
+            this.welcomeWizardPage1.Controls.Add(this.labelControl1);
+            this.welcomeWizardPage1.Controls.Add(this.spinEdit1);
+            this.welcomeWizardPage1.Controls.Add(this.checkEdit1);
+            this.welcomeWizardPage1.Controls.Add(this.checkEdit2);
+            this.welcomeWizardPage1.Controls.Add(this.simpleButton1);
+            this.welcomeWizardPage1.IntroductionText = "Kreator otwiera nowy rok obrachunkowy.";
+            this.welcomeWizardPage1.Name = "welcomeWizardPage1";
+            this.welcomeWizardPage1.Text = "Nowy rok obrachunkowy";
+            this.labelControl1.Location = new System.Drawing.Point(20, 20);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(420, 32);
+            this.spinEdit1.Location = new System.Drawing.Point(20, 60);
+            this.spinEdit1.Name = "spinEdit1";
+            this.spinEdit1.Properties.MinValue = 2000;
+            this.spinEdit1.Properties.MaxValue = 2100;
+            this.spinEdit1.Size = new System.Drawing.Size(100, 20);
+            this.spinEdit1.EditValueChanged += new EventHandler(this.spinEdit1_EditValueChanged);
+            this.checkEdit1.Location = new System.Drawing.Point(20, 92);
+            this.checkEdit1.Name = "checkEdit1";
+            this.checkEdit1.Properties.Caption = "Przenieś wyposażenie w użyciu";
+            this.checkEdit1.Size = new System.Drawing.Size(300, 20);
+            this.checkEdit2.Checked = true;
+            this.checkEdit2.Location = new System.Drawing.Point(20, 118);
+            this.checkEdit2.Name = "checkEdit2";
+            this.checkEdit2.Properties.Caption = "Pracuj w nowym roku";
+            this.checkEdit2.Size = new System.Drawing.Size(300, 20);
+            this.simpleButton1.Location = new System.Drawing.Point(20, 150);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Size = new System.Drawing.Size(120, 24);
+            this.simpleButton1.Text = "Otwórz rok";
+            this.simpleButton1.Click += new EventHandler(this.simpleButton1_Click);
+            // 
+            // completionWizardPage1
+            // 
+            this.completionWizardPage1.Controls.Add(this.labelControl2);
+            this.completionWizardPage1.AllowBack = false;
+            this.completionWizardPage1.Name = "completionWizardPage1";
+            this.completionWizardPage1.Text = "Nowy rok otwarty";
+            this.labelControl2.Location = new System.Drawing.Point(20, 20);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(420, 32);
+            // 
+            // NowyRok
+            // 
+            this.ClientSize = new System.Drawing.Size(520, 360);
+            this.Controls.Add(this.wizardControl1);
+            this.Name = "NowyRok";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Nowy rok obrachunkowy";
+            this.Load += new EventHandler(this.NowyRok_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.wizardControl1)).EndInit();
+            this.ResumeLayout(false);
         }
     }
 }
