@@ -178,5 +178,52 @@ public class KeTests
             Scalar("DELETE FROM ke_wyposazenie WHERE rok IN (2090, 2091)");
         }
     }
+    // The connection editor adds a connection, tests it against the server (a wrong password is
+    // refused, the right one connects) and keeps it as the default in the connections file.
+    [Fact]
+    public void ConnectionIsTestedAndKept()
+    {
+        WithConnections(new List<ConnectionSettings>(), () => Ui.Run(() =>
+        {
+            using (var form = new DataEditing.DataEditorForm())
+            {
+                Press(form, "simpleButton4_Click");
+                Field<TextEdit>(form, "textEdit1").Text = "Lokalna";
+                Field<TextEdit>(form, "textEdit2").Text = "localhost";
+                Field<TextEdit>(form, "textEdit4").Text = "programjpk";
+                Field<TextEdit>(form, "textEdit5").Text = "programjpk";
+                Field<TextEdit>(form, "textEdit6").Text = "zle-haslo";
+                Field<CheckEdit>(form, "checkEdit1").Checked = true;
+                Press(form, "simpleButton3_Click");
+                Assert.StartsWith("Brak połączenia", Field<DevExpress.XtraLayout.SimpleLabelItem>(form, "simpleLabelItem2").Text);
+                Field<TextEdit>(form, "textEdit6").Text = "programjpk";
+                Press(form, "simpleButton3_Click");
+                Assert.StartsWith("Połączenie udane", Field<DevExpress.XtraLayout.SimpleLabelItem>(form, "simpleLabelItem2").Text);
+                Press(form, "simpleButton5_Click");
+            }
+            Assert.Equal("Lokalna", ConnectionSettings.Current.Nazwa);
+        }));
+    }
+
+    // Activation asks the licence server, which refuses; no licence is written and the program
+    // stays unlicensed.
+    [Fact]
+    public void ActivationIsRefusedAndWritesNoLicence()
+    {
+        bool existed = File.Exists(Licensing.LicenseInfo.LicenseFile);
+        Ui.Run(() =>
+        {
+            using (var form = new Activation.ActivationForm(null, 0))
+            {
+                Field<TextEdit>(form, "textEditSerial").Text = "SN-1";
+                Field<TextEdit>(form, "textEditNip").Text = "5260250274";
+                Field<CheckEdit>(form, "checkEdit1").Checked = true;
+                Press(form, "buttonActivate_Click");
+                Assert.StartsWith("Serwer licencji odmówił", Field<LabelControl>(form, "labelControl5").Text);
+            }
+        });
+        Assert.Equal(existed, File.Exists(Licensing.LicenseInfo.LicenseFile));
+        Assert.False(Licensing.LicenseInfo.GetInstance().IsLicenseValid());
+    }
 }
 }

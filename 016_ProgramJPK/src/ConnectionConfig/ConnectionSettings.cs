@@ -29,6 +29,7 @@ namespace ConnectionConfig
         public string Haslo { get; set; }
         public int Rok { get; set; }
         public string Opis { get; set; }
+        public int Timeout { get; set; }
         public bool Domyslne { get; set; }
         public bool BezpieczneLogowanie { get; set; }
 
@@ -82,22 +83,22 @@ namespace ConnectionConfig
                 case PostgreSql:
                     return new Npgsql.NpgsqlConnection(new Npgsql.NpgsqlConnectionStringBuilder
                     {
-                        Host = Serwer, Port = Port > 0 ? Port : 5432, Database = BazaDanych, Username = Uzytkownik, Password = Haslo, IntegratedSecurity = BezpieczneLogowanie
+                        Host = Serwer, Port = Port > 0 ? Port : 5432, Database = BazaDanych, Username = Uzytkownik, Password = Haslo, IntegratedSecurity = BezpieczneLogowanie, Timeout = Timeout > 0 ? Timeout : 15
                     }.ConnectionString);
                 case MsSql:
                     return new System.Data.SqlClient.SqlConnection(new System.Data.SqlClient.SqlConnectionStringBuilder
                     {
-                        DataSource = Port > 0 ? Serwer + "," + Port : Serwer, InitialCatalog = BazaDanych, UserID = Uzytkownik ?? "", Password = Haslo ?? "", IntegratedSecurity = BezpieczneLogowanie
+                        DataSource = Port > 0 ? Serwer + "," + Port : Serwer, InitialCatalog = BazaDanych, UserID = Uzytkownik ?? "", Password = Haslo ?? "", IntegratedSecurity = BezpieczneLogowanie, ConnectTimeout = Timeout > 0 ? Timeout : 15
                     }.ConnectionString);
                 case Firebird:
                     return new FirebirdSql.Data.FirebirdClient.FbConnection(new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder
                     {
-                        DataSource = Serwer, Port = Port > 0 ? Port : 3050, Database = string.IsNullOrEmpty(PlikBazy) ? BazaDanych : PlikBazy, UserID = Uzytkownik, Password = Haslo
+                        DataSource = Serwer, Port = Port > 0 ? Port : 3050, Database = string.IsNullOrEmpty(PlikBazy) ? BazaDanych : PlikBazy, UserID = Uzytkownik, Password = Haslo, ConnectionTimeout = Timeout > 0 ? Timeout : 15
                     }.ConnectionString);
                 case MySql:
                     return new MySql.Data.MySqlClient.MySqlConnection(new MySql.Data.MySqlClient.MySqlConnectionStringBuilder
                     {
-                        Server = Serwer, Port = (uint)(Port > 0 ? Port : 3306), Database = BazaDanych, UserID = Uzytkownik, Password = Haslo
+                        Server = Serwer, Port = (uint)(Port > 0 ? Port : 3306), Database = BazaDanych, UserID = Uzytkownik, Password = Haslo, ConnectionTimeout = (uint)(Timeout > 0 ? Timeout : 15)
                     }.ConnectionString);
                 default:
                     throw new NotSupportedException("Nieznany rodzaj serwera: " + Typ);
