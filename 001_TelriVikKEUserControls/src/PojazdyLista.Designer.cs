@@ -98,7 +98,9 @@ namespace TelriVik.KE.UserControls
             barDockControlTop.Dock = DockStyle.Top;
             barDockControlBottom.Dock = DockStyle.Bottom;
             barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlLeft.Size = new System.Drawing.Size(0, 0);
             barDockControlRight.Dock = DockStyle.Right;
+            barDockControlRight.Size = new System.Drawing.Size(0, 0);
             // 
             // gridControl
             // 
@@ -129,27 +131,33 @@ namespace TelriVik.KE.UserControls
             column1.FieldName = "nr_rejestracyjny";
             column1.Name = "column1";
             column1.Visible = true;
+            column1.VisibleIndex = 0;
             column2.Caption = "Marka i model";
             column2.FieldName = "marka";
             column2.Name = "column2";
             column2.Visible = true;
+            column2.VisibleIndex = 1;
             column3.Caption = "Rodzaj";
             column3.ColumnEdit = repositoryImageComboBox;
             column3.FieldName = "typ";
             column3.Name = "column3";
             column3.Visible = true;
+            column3.VisibleIndex = 2;
             column4.Caption = "Pojemność [cm3]";
             column4.FieldName = "pojemnosc";
             column4.Name = "column4";
             column4.Visible = true;
+            column4.VisibleIndex = 3;
             column5.Caption = "Od";
             column5.FieldName = "data_od";
             column5.Name = "column5";
             column5.Visible = true;
+            column5.VisibleIndex = 4;
             column6.Caption = "Do";
             column6.FieldName = "data_do";
             column6.Name = "column6";
             column6.Visible = true;
+            column6.VisibleIndex = 5;
             repositoryImageComboBox.Name = "repositoryImageComboBox";
             // 
             // PojazdyLista

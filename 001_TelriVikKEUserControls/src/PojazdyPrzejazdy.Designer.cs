@@ -124,7 +124,9 @@ namespace TelriVik.KE.UserControls
             barDockControlTop.Dock = DockStyle.Top;
             barDockControlBottom.Dock = DockStyle.Bottom;
             barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlLeft.Size = new System.Drawing.Size(0, 0);
             barDockControlRight.Dock = DockStyle.Right;
+            barDockControlRight.Size = new System.Drawing.Size(0, 0);
             // 
             // gridControl
             // 
@@ -156,34 +158,42 @@ namespace TelriVik.KE.UserControls
             column1.FieldName = "lp";
             column1.Name = "column1";
             column1.Visible = true;
+            column1.VisibleIndex = 0;
             column2.Caption = "Data";
             column2.FieldName = "data";
             column2.Name = "column2";
             column2.Visible = true;
+            column2.VisibleIndex = 1;
             column3.Caption = "Kierowca";
             column3.FieldName = "kierowca";
             column3.Name = "column3";
             column3.Visible = true;
+            column3.VisibleIndex = 2;
             column4.Caption = "Trasa (skąd - dokąd)";
             column4.FieldName = "id_trasy";
             column4.Name = "column4";
             column4.Visible = true;
+            column4.VisibleIndex = 3;
             column5.Caption = "Cel wyjazdu";
             column5.FieldName = "cel";
             column5.Name = "column5";
             column5.Visible = true;
+            column5.VisibleIndex = 4;
             column6.Caption = "Km";
             column6.FieldName = "km";
             column6.Name = "column6";
             column6.Visible = true;
+            column6.VisibleIndex = 5;
             column7.Caption = "Stawka";
             column7.FieldName = "stawka";
             column7.Name = "column7";
             column7.Visible = true;
+            column7.VisibleIndex = 6;
             column8.Caption = "Kwota";
             column8.FieldName = "kwota";
             column8.Name = "column8";
             column8.Visible = true;
+            column8.VisibleIndex = 7;
             column8.OptionsColumn.AllowEdit = false;
             // 
             // PojazdyPrzejazdy

@@ -93,7 +93,9 @@ namespace TelriVik.KE.UserControls
             barDockControlTop.Dock = DockStyle.Top;
             barDockControlBottom.Dock = DockStyle.Bottom;
             barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlLeft.Size = new System.Drawing.Size(0, 0);
             barDockControlRight.Dock = DockStyle.Right;
+            barDockControlRight.Size = new System.Drawing.Size(0, 0);
             // 
             // gridControl
             // 
@@ -121,22 +123,27 @@ namespace TelriVik.KE.UserControls
             column1.FieldName = "data_od";
             column1.Name = "column1";
             column1.Visible = true;
+            column1.VisibleIndex = 0;
             column2.Caption = "Podstawa";
             column2.FieldName = "opis";
             column2.Name = "column2";
             column2.Visible = true;
+            column2.VisibleIndex = 1;
             column3.Caption = "Do 900 cm3";
             column3.FieldName = "do900";
             column3.Name = "column3";
             column3.Visible = true;
+            column3.VisibleIndex = 2;
             column4.Caption = "Powyżej 900 cm3";
             column4.FieldName = "pow900";
             column4.Name = "column4";
             column4.Visible = true;
+            column4.VisibleIndex = 3;
             column5.Caption = "Motocykl";
             column5.FieldName = "motocykl";
             column5.Name = "column5";
             column5.Visible = true;
+            column5.VisibleIndex = 4;
             // 
             // PojazdyStawki
             // 
