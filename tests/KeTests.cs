@@ -87,6 +87,33 @@ public class KeTests
             CleanVehicles(plate);
         }
     }
+    // A vehicle added to the list tab's table is saved by its Zapisz button.
+    [Fact]
+    public void VehicleAddedToListIsSaved()
+    {
+        const string plate = "KE-TEST2";
+        CleanVehicles(plate);
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new EwidencjaPojazdow())
+                {
+                    var list = (PojazdyLista)Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").TabPages[0].Controls[0];
+                    DataRow row = Field<TelriVik.Data.DADataTable>(list, "vehiclesTable").Insert();
+                    row["nr_rejestracyjny"] = plate;
+                    row["typ"] = PojazdyLista.RodzajMotocykl;
+                    Click(list, "barButtonItem1");
+                }
+            });
+            Assert.Equal(PojazdyLista.RodzajMotocykl, Convert.ToInt32(Scalar("SELECT typ FROM ke_pojazdy WHERE nr_rejestracyjny = @p0", plate)));
+        }
+        finally
+        {
+            CleanVehicles(plate);
+        }
+    }
+
     // Runs the body with the given connections kept in the user's connections file, and puts the
     // file back as it was afterwards.
     static void WithConnections(List<ConnectionSettings> connections, Action body)
