@@ -97,6 +97,7 @@ namespace DevExpress.XtraWizard
             get => selected ?? Visible_().FirstOrDefault();
             set => Go(value, selected == null || value == null || Pages.IndexOf(value) >= Pages.IndexOf(selected) ? Direction.Forward : Direction.Backward, false);
         }
+        public int SelectedPageIndex { get => selected == null ? -1 : Pages.IndexOf(selected); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
         IEnumerable<BaseWizardPage> Visible_() => Pages.Where(p => p.PageVisible);
         bool IsLast => selected != null && (selected is CompletionWizardPage || Visible_().LastOrDefault() == selected);
 
