@@ -1,3 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using BranoMex.DataAbstract.Expressions;
+using TelriVik.Data;
+using Banki = TelriVik.Repository.eBank;
+
 namespace TelriVik.Core.eBank
 {
     /// <summary>
@@ -12,8 +19,82 @@ namespace TelriVik.Core.eBank
         /// <returns></returns>
         public static ImportCSVBase GetInstance(int typ)
         {
-            // Callers must check the result for null before using the importer.
+            // Callers must check the result for null before using the importer: an unknown code
+            // and the Excel format have no CSV importer.
+            switch (Banki.CodeToBankType(typ))
+            {
+                case Banki.BankType.biElixir: return new ImportCSVElixir();
+                case Banki.BankType.bimBank: return new ImportCSVMBANK();
+                case Banki.BankType.bimultiBank: return new ImportCSVMULTIBANK();
+                case Banki.BankType.biInteligoBank: return new ImportCSVINTELIGO();
+                case Banki.BankType.biRaiffeisen: return new ImportCSVRaiffeisen();
+                case Banki.BankType.bimBankHist: return new ImportCSVmBankHist();
+                case Banki.BankType.PkoIpko: return new ImportCSViPKO();
+                case Banki.BankType.BzWbk: return new ImportCSVBZWBK();
+                case Banki.BankType.biIdea: return new ImportCSVIdea();
+                case Banki.BankType.biINGBank: return new ImportCSVINGBANK();
+                case Banki.BankType.biAllegro: return new ImportCSVAllegro();
+                case Banki.BankType.biMillenium: return new ImportCSVMillennium();
+                case Banki.BankType.Pekao: return new ImportCSVPEKAO();
+                case Banki.BankType.PkoBp: return new ImportCSVPKOBP();
+                case Banki.BankType.biAlior: return new ImportCSVALIOR();
+            }
             return null;
+        }
+
+        /// <summary>
+        /// Wczytuje plik wyciagu rachunku (format wg typ_banku w rachunki_bankowe) do tabeli ewyciagi.
+        /// Pomija transakcje spoza zakresu dat i juz wczytane (ten sam skrot transakcji na rachunku).
+        /// Zwraca dodane pozycje.
+        /// </summary>
+        public static List<DataRow> Import(int accountID, string fileName, DateTime dateFrom, DateTime dateTo)
+        {
+            DADataTable rachunek = new DADataTable("rachunki_bankowe") { WhereExpression = Where("id", accountID) };
+            rachunek.Fill();
+            if (rachunek.Count == 0)
+                throw new ArgumentException("Brak rachunku bankowego o id " + accountID);
+            ImportCSVBase importer = GetInstance(Convert.ToInt32(rachunek.Rows[0]["typ_banku"]));
+            if (importer == null)
+                throw new NotSupportedException("Nieobsługiwany format wyciągu: " + Banki.GetName(Convert.ToInt32(rachunek.Rows[0]["typ_banku"])));
+            importer.AccountNumber = Convert.ToString(rachunek.Rows[0]["numer"]);
+            importer.Prepare(accountID, fileName);
+
+            DADataTable wyciagi = new DADataTable("ewyciagi") { WhereExpression = Where("idrap", accountID) };
+            wyciagi.Fill();
+            List<DataRow> added = new List<DataRow>();
+            ITransaction t;
+            while ((t = importer.GetNextTransaction()) != null)
+            {
+                if (t.TransactionOperationDate < dateFrom.Date || t.TransactionOperationDate > dateTo)
+                    continue;
+                string hash = TransactionBase.GetTransactionHash(accountID, t);
+                if (wyciagi.Select("hash = '" + hash + "'").Length > 0)
+                    continue;
+                TransactionBase tb = (TransactionBase)t;
+                DataRow row = wyciagi.Insert();
+                row["idrap"] = accountID;
+                row["lp"] = Convert.ToString(tb.Payload);
+                row["data"] = t.TransactionOperationDate;
+                row["data_waluty"] = t.TransactionBookingDate;
+                row["typ"] = t.TransactionType;
+                row["opis"] = t.TransactionDescription;
+                row["kontrahent"] = tb.Company;
+                row["rachunek"] = tb.Account;
+                row["kwota"] = t.TransactionAmount;
+                row["saldo"] = t.TransactionBalance;
+                row["nr_ref"] = t.TransactionRefNumber;
+                row["hash"] = hash;
+                row["status"] = 0;
+                added.Add(row);
+            }
+            if (!wyciagi.Post())
+                throw new InvalidOperationException(wyciagi.LastError);
+            return added;
+        }
+
+        internal static BinaryExpression Where(string field, object value)
+        {
+            return new BinaryExpression(new FieldExpression(field), new ConstantExpression(value), BinaryOperator.Equal);
         }
     }
 }

@@ -16,6 +16,10 @@ namespace TelriVik.Core.eBank
 		/// <param name="fileName"></param>
 		public override void Prepare(object accountID, string fileName)
 		{
+			headerStart = "Data transakcji";
+			dateFormat = "dd-MM-yyyy";
+			columns = new[] { 0, 1, -1, 4, 3, 10, 7, -1, -1 };
+			base.Prepare(accountID, fileName);
 		}
 	}
 }

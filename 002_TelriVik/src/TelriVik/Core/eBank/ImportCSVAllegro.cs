@@ -16,6 +16,20 @@ namespace TelriVik.Core.eBank
 		/// <param name="fileName"></param>
 		public override void Prepare(object accountID, string fileName)
 		{
+			headerStart = "data";
+			columns = new[] { 0, -1, 1, 2, 3, 4, 5, 6, -1 };
+			base.Prepare(accountID, fileName);
+		}
+
+		/// <summary>
+		/// Wiersz: data;operacja;oferta;kontrahent;rachunek;kwota;saldo. Rachunek bez prefiksu PL.
+		/// </summary>
+		public override ITransaction GetNextTransaction()
+		{
+			TransactionBase t = (TransactionBase)base.GetNextTransaction();
+			if (t != null && t.Account != null)
+				t.Account = RemovePlPrefix(t.Account);
+			return t;
 		}
 
 		/// <summary>

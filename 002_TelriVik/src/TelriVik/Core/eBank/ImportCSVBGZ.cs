@@ -17,6 +17,8 @@ namespace TelriVik.Core.eBank
 		/// <param name="enc"></param>
 		public override void Prepare(string content, Encoding enc)
 		{
+			headerStart = "Data";
+			base.Prepare(content, enc);
 		}
 
 		/// <summary>
@@ -25,7 +27,9 @@ namespace TelriVik.Core.eBank
         /// <param name="accountID"></param>
         /// <param name="fileName"></param>
         public override void Prepare(object accountID, string fileName)
-		{
-		}
+        {
+            headerStart = "Data";
+            base.Prepare(accountID, fileName);
+        }
 	}
 }

@@ -18,12 +18,15 @@ namespace TelriVik.Core.eBank
         /// <param name="enc"></param>
         public override void Prepare(string content, Encoding enc)
         {
+            headerStart = "Data";
+            base.Prepare(content, enc);
         }
 
         public override void Prepare(object accountID, string fileName)
         {
             // Base setup runs first, so anything it prepares is in place before the file is
             // opened.
+            headerStart = "Data";
             base.Prepare(accountID, fileName);
             try
             {

@@ -16,8 +16,10 @@ namespace TelriVik.Core.eBank
         /// <param name="content"></param>
         /// <param name="enc"></param>
         public override void Prepare(string content, Encoding enc)
-		{
-		}
+        {
+            headerStart = "Data";
+            base.Prepare(content, enc);
+        }
 
 		/// <summary>
 		/// This overrides the file-based Prepare separately from the content-based overload, so the
@@ -25,6 +27,8 @@ namespace TelriVik.Core.eBank
 		/// </summary>
 		public override void Prepare(object accountID, string fileName)
 		{
+			headerStart = "Data";
+			base.Prepare(accountID, fileName);
 		}
 	}
 }

@@ -9,13 +9,11 @@ namespace TelriVik.Core.eBank
 	/// </summary>
 	public class ImportCSVBRE : ImportCSVBase
 	{
-		/// <summary>
-		/// Przygotowanie
-		/// </summary>
-		/// <param name="accountID"></param>
-		/// <param name="fileName"></param>
 		public override void Prepare(object accountID, string fileName)
 		{
+			separator = ";";
+			headerStart = "#Data operacji";
+			base.Prepare(accountID, fileName);
 		}
 	}
 }

@@ -14,24 +14,34 @@ namespace TelriVik.Core.eBank
 		public ImportCSVBZWBK()
 			: base()
 		{
+			separator = ",";
+			dateFormat = "dd-MM-yyyy";
+			columns = new[] { 0, 1, -1, 2, 3, 4, 5, 6, -1 };
 		}
 
 		public override void Prepare(string content, Encoding enc)
 		{
-			
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-        
 		/// <summary>
-		/// Returns null on every call, so a caller reading until null gets no transactions from
-		/// this format.
+		/// Pierwszy wiersz pliku opisuje rachunek: data do, data od, numer rachunku, nazwa, waluta, salda.
 		/// </summary>
+		public override string[] GetFirstRowData()
+		{
+			string[] data = base.GetFirstRowData();
+			if (data != null && data.Length > 2)
+				AccountNumber = data[2].Replace(" ", "");
+			return data;
+		}
+
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

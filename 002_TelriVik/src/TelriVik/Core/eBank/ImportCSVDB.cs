@@ -15,31 +15,26 @@ namespace TelriVik.Core.eBank
 		public ImportCSVDB()
 			: base()
 		{
+			headerStart = "Data";
 		}
 
 		public override void Prepare(string content, Encoding enc)
 		{
-			
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null for every line, so callers must handle a null field array rather than an
-		/// empty one.
-		/// </summary>
 		protected override string[] GetLineData(string line)
 		{
-			return null;
+			return base.GetLineData(line);
 		}
 		
-		/// <summary>
-		/// Returns null on every call; a read loop that stops on null ends at once.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -9,18 +9,17 @@ namespace TelriVik.Core.eBank
         public ImportCSVEUROBANK()
             : base()
         {
+            headerStart = "Data";
         }
         public override void Prepare(object accountID, string fileName)
         {
+            base.Prepare(accountID, fileName);
         }
 
 
-        /// <summary>
-        /// Returns null on every call, so no transaction is produced for this format.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
 
 

@@ -1,3 +1,5 @@
+using System;
+
 namespace TelriVik.Core.eBank
 {
     /// <summary>
@@ -11,30 +13,52 @@ namespace TelriVik.Core.eBank
         /// </summary>
         private int CurrentLineIndex = 0;
 
+        private string[] lines;
+
         public ImportCSVElixir()
             : base()
         {
+            separator = ",";
+            dateFormat = "yyyyMMdd";
         }
         public override void Prepare(object accountID, string fileName)
         {
-
+            base.Prepare(accountID, fileName);
+            lines = streamReader.ReadToEnd().Split(new[] { "\r\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+            CurrentLineIndex = 0;
         }
 
         /// <summary>
-        /// Returns null on every call and never moves CurrentLineIndex.
+        /// Wiersz Elixir: kod operacji, data RRRRMMDD, kwota w groszach, numery rozliczeniowe,
+        /// rachunek zleceniodawcy, rachunek kontrahenta, nazwy stron, ..., tytul (pola z "|").
+        /// Operacja z rachunku AccountNumber jest obciazeniem, a kontrahentem jest odbiorca.
         /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            if (lines == null || CurrentLineIndex >= lines.Length)
+                return null;
+            string[] d = GetLineData(lines[CurrentLineIndex++]);
+            bool debit = !string.IsNullOrEmpty(AccountNumber) && Field(d, 5) == AccountNumber;
+            decimal amount = ParseAmount(Field(d, 2)) / 100m;
+            DateTime date;
+            if (!ParseDate(Field(d, 1), out date))
+                return null;
+            TransactionBase t = new TransactionBase(null, date, date, debit ? -amount : amount, 0m, Field(d, 0), RemoveCHars(Field(d, 11)));
+            t.Company = RemoveCHars(Field(d, debit ? 8 : 7));
+            t.Account = Field(d, debit ? 6 : 5);
+            t.Operation = t.TransactionType;
+            t.Description = t.TransactionDescription;
+            t.Payload = CurrentLineIndex;
+            return t;
         }
 
 
         /// <summary>
-        /// Returns null for any input, including null and empty strings.
+        /// Laczy czesci pola rozdzielone "|" spacja i usuwa cudzyslowy.
         /// </summary>
         private static string RemoveCHars(string s)
         {
-            return null;
+            return s == null ? null : string.Join(" ", s.Replace("\"", "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries)).Trim();
         }
 
     }

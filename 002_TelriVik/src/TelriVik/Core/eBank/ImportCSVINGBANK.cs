@@ -10,27 +10,23 @@ namespace TelriVik.Core.eBank
 		public ImportCSVINGBANK()
 			: base()
 		{
+			headerStart = "Data transakcji";
+			columns = new[] { 0, 1, 6, 3, 2, 4, 8, 14, 7 };
 		}
 
-		/// <summary>
-		/// Both Prepare overloads leave the instance unchanged, so calling either one, or both in
-		/// any order, has the same effect.
-		/// </summary>
 		public override void Prepare(string content, Encoding enc)
 		{
-
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
 
-		/// <summary>
-		/// Returns null on every call.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

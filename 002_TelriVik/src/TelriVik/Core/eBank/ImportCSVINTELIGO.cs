@@ -9,18 +9,19 @@ namespace TelriVik.Core.eBank
 		public ImportCSVINTELIGO()
 			: base()
 		{
+			separator = ",";
+			headerStart = "Numer transakcji";
+			polishNumbers = false;
+			columns = new[] { 1, 2, 3, 7, -1, -1, 4, 6, 0 };
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
-
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null on every call, so nothing is read for this format.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

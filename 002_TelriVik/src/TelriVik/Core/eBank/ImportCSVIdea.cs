@@ -9,18 +9,17 @@ namespace TelriVik.Core.eBank
 		public ImportCSVIdea()
 			: base()
 		{
+			headerStart = "Data operacji";
+			columns = new[] { 0, 1, -1, 4, 5, 6, 2, 7, -1 };
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
-
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null on every call; callers see an empty import.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

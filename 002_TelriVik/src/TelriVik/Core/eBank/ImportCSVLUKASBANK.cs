@@ -11,26 +11,22 @@ namespace TelriVik.Core.eBank
 		public ImportCSVLUKASBANK()
 			: base()
 		{
+			headerStart = "Data";
 		}
 
-		/// <summary>
-		/// Ignores both the content and the encoding, so the instance keeps its initial state.
-		/// </summary>
 		public override void Prepare(string content, Encoding enc)
 		{
-
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
 
-		/// <summary>
-		/// Returns null on every call.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -9,18 +9,18 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMBANK()
 			: base()
 		{
+			separator = ";";
+			headerStart = "#Data operacji";
 		}
 
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null on every call, whatever Prepare was given.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

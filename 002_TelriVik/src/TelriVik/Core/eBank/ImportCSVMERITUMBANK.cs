@@ -11,25 +11,21 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMERITUMBANK()
 			: base()
 		{
+			headerStart = "Data";
 		}
-		/// <summary>
-		/// Ignores both the content and the encoding it is given.
-		/// </summary>
 		public override void Prepare(string content, Encoding enc)
 		{
-
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
 
-		/// <summary>
-		/// Returns null on every call.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

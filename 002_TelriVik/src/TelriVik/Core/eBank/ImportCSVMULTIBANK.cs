@@ -9,18 +9,18 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMULTIBANK()
 			: base()
 		{
+			separator = ";";
+			headerStart = "#Data operacji";
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
 
-		/// <summary>
-		/// Returns null on every call.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -9,18 +9,23 @@ namespace TelriVik.Core.eBank
         public ImportCSVMillennium()
             : base()
         {
+            separator = ",";
+            headerStart = "Numer rachunku";
+            polishNumbers = false;
+            columns = new[] { 1, 2, 3, 6, 5, 4, -1, 9, -1 };
         }
         public override void Prepare(object accountID, string fileName)
         {
-
+            base.Prepare(accountID, fileName);
         }
 
         /// <summary>
-        /// Returns null on every call, whatever file Prepare was given.
+        /// Obciazenia i uznania stoja w osobnych kolumnach; kwota to uznanie minus obciazenie.
         /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            string[] d = GetNext();
+            return d == null ? null : CreateTransaction(d, ParseAmount(Field(d, 8)) - System.Math.Abs(ParseAmount(Field(d, 7))));
         }
 
 

@@ -12,26 +12,24 @@ namespace TelriVik.Core.eBank
         public ImportCSVPEKAO()
             : base()
         {
+            headerStart = "Data";
+            dateFormat = "dd.MM.yyyy";
+            columns = new[] { 0, 1, 10, 6, 2, 5, 7, -1, 9 };
         }
 
-        /// <summary>
-        /// Ignores both the content and the encoding; nothing is kept for GetNextTransaction.
-        /// </summary>
         public override void Prepare(string content, Encoding enc)
         {
-
+            base.Prepare(content, enc);
         }
         public override void Prepare(object accountID, string fileName)
         {
+            base.Prepare(accountID, fileName);
         }
 
 
-        /// <summary>
-        /// Returns null on every call, so reading ends on the first request.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
 
 

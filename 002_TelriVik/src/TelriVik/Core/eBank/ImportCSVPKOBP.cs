@@ -9,21 +9,18 @@ namespace TelriVik.Core.eBank
         public ImportCSVPKOBP()
             : base()
         {
+            headerStart = "Data operacji";
+            dateFormat = "dd-MM-yyyy";
+            columns = new[] { 0, 1, 2, 6, 7, 8, 3, 5, -1 };
         }
 
-        /// <summary>
-        /// Ignores the account and file name; no state is set.
-        /// </summary>
         public override void Prepare(object accountID, string fileName)
         {
-
+            base.Prepare(accountID, fileName);
         }
-        /// <summary>
-        /// Returns null on every call.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
 
 

@@ -12,31 +12,24 @@ namespace TelriVik.Core.eBank
         public ImportCSVPOLBANK()
             : base()
         {
+            headerStart = "Data";
         }
        
 
-        /// <summary>
-        /// Ignores both the content and the encoding it is given.
-        /// </summary>
         public override void Prepare(string content, Encoding enc)
         {
-
+            base.Prepare(content, enc);
         }
 
-        /// <summary>
-        /// Ignores the account and file name and keeps no state.
-        /// </summary>
         public override void Prepare(object accountID, string fileName)
         {
+            base.Prepare(accountID, fileName);
         }
 
 
-        /// <summary>
-        /// Returns null on every call, so the import produces no entries.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
     }
 

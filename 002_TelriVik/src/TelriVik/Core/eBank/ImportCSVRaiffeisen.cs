@@ -9,18 +9,18 @@ namespace TelriVik.Core.eBank
         public ImportCSVRaiffeisen()
             : base()
         {
+            headerStart = "Data";
+            dateFormat = "dd.MM.yyyy";
+            columns = new[] { 1, 0, -1, 2, 3, 4, 5, 7, -1 };
         }
         public override void Prepare(object accountID, string fileName)
         {
-
+            base.Prepare(accountID, fileName);
         }
 
-        /// <summary>
-        /// Returns null on every call.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
 
 

@@ -11,23 +11,22 @@ namespace TelriVik.Core.eBank
 		public ImportCSVVWBANK()
 			: base()
 		{
+			headerStart = "Data";
 		}
 
 		public override void Prepare(string content, Encoding enc)
 		{
-			
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
         
-		/// <summary>
-		/// Returns null on every call, whatever was prepared before.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -13,17 +13,42 @@ namespace TelriVik.Core.eBank
         public ImportCSViPKO()
             : base()
         {
+            separator = ",";
+            headerStart = "Data operacji";
+            polishNumbers = false;
+            columns = new[] { 0, 1, 2, 6, -1, -1, 3, 5, -1 };
         }
         public override void Prepare(object accountID, string fileName)
         {
+            base.Prepare(accountID, fileName);
         }
 
         /// <summary>
-        /// Returns null on every call; a loop ending on null yields no rows.
+        /// Opis transakcji zajmuje kolumny od 7. do konca wiersza ("Tytul: ...", "Nazwa odbiorcy: ",
+        /// "Rachunek nadawcy: " ...); kontrahent i jego rachunek sa brane z tych pol.
         /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            string[] d = GetNext();
+            if (d == null)
+                return null;
+            string company = null, account = null;
+            for (int i = 6; i < d.Length; i++)
+            {
+                if (d[i].StartsWith("Nazwa odbiorcy: ") || d[i].StartsWith("Nazwa nadawcy: "))
+                    company = d[i].Substring(d[i].IndexOf(": ") + 2);
+                else if (d[i].StartsWith("Rachunek odbiorcy: ") || d[i].StartsWith("Rachunek nadawcy: "))
+                    account = d[i].Substring(d[i].IndexOf(": ") + 2).Replace(" ", "");
+                if (i > 6 && d[i].Length > 0)
+                    d[6] = d[6].Length == 0 ? d[i] : d[6] + " " + d[i];
+            }
+            TransactionBase t = (TransactionBase)CreateTransaction(d, ParseAmount(d[3]));
+            if (t != null)
+            {
+                t.Company = company;
+                t.Account = account;
+            }
+            return t;
         }
 
 

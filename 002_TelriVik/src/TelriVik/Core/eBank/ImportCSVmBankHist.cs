@@ -9,17 +9,18 @@ namespace TelriVik.Core.eBank
 		public ImportCSVmBankHist()
 			: base()
 		{
+			separator = ";";
+			headerStart = "#Data operacji";
+			columns = new[] { 0, -1, 3, 1, -1, -1, 4, -1, -1 };
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null on every call, so no transactions come from this history format.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using BranoMex.DataAbstract;
+using Npgsql;
+using TelriVik.Core.eBank;
+using TelriVik.Data;
+using Xunit;
+
+namespace Tests
+{
+// Jobs of bank statements and small dialogs (002_TelriVik): statement files of each bank format read into
+// transactions and imported into the ewyciagi table of the program's PostgreSQL database
+// (002_TelriVik/sql/schema.sql), the statement list, settling against open items, NIP rules.
+public class EBankTests
+{
+    static string Sample(string name)
+    {
+        for (string dir = Path.GetDirectoryName(typeof(EBankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
+            if (File.Exists(Path.Combine(dir, "EBank", name)))
+                return Path.Combine(dir, "EBank", name);
+        throw new FileNotFoundException(name);
+    }
+
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static List<TransactionBase> Read(ImportCSVBase importer, string file, string account = null)
+    {
+        importer.AccountNumber = account;
+        importer.Prepare(1, Sample(file));
+        var list = new List<TransactionBase>();
+        ITransaction t;
+        while ((t = importer.GetNextTransaction()) != null)
+            list.Add((TransactionBase)t);
+        return list;
+    }
+
+    [Fact]
+    public void EachBankFormatReadsItsTransactions()
+    {
+        var files = new Dictionary<int, string> {
+            { 1, "elixir.txt" }, { 2, "mbank.csv" }, { 3, "mbank.csv" }, { 4, "inteligo.csv" }, { 5, "raiffeisen.csv" },
+            { 6, "mbankhist.csv" }, { 7, "ipko.csv" }, { 8, "bzwbk.csv" }, { 9, "idea.csv" }, { 10, "ing.csv" },
+            { 11, "allegro.csv" }, { 12, "millennium.csv" }, { 13, "pekao.csv" }, { 14, "pkobp.csv" }, { 15, "alior.csv" } };
+        foreach (var f in files)
+        {
+            var list = Read(FileImporter.GetInstance(f.Key), f.Value, "11114020040000300201355387");
+            Assert.True(list.Count == 2, f.Value);
+            Assert.Equal(new DateTime(2024, 1, 15), list[0].TransactionOperationDate);
+            Assert.Equal(1234.56m, list[0].TransactionAmount);
+            Assert.Equal(-50m, list[1].TransactionAmount);
+            Assert.True(list[1].TransactionDescription.Contains("FZ 7/2024"), f.Value);
+            if (f.Key != 4 && f.Key != 6) // Inteligo and mBank history name no contractor
+                Assert.True(list[1].Company.StartsWith("Dostawca B"), f.Value + " " + list[1].Company);
+        }
+        Assert.Null(FileImporter.GetInstance(16));
+        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(17));
+    }
+
+    [Fact]
+    public void FormatDetails()
+    {
+        var ipko = Read(new ImportCSViPKO(), "ipko.csv");
+        Assert.Equal("12109010140000071219812874", ipko[0].Account);
+        Assert.Equal(5234.56m, ipko[0].TransactionBalance);
+        var allegro = Read(new ImportCSVAllegro(), "allegro.csv");
+        Assert.Equal("12109010140000071219812874", allegro[0].Account);
+        var bzwbk = new ImportCSVBZWBK();
+        Read(bzwbk, "bzwbk.csv");
+        Assert.Equal("11114020040000300201355387", bzwbk.AccountNumber);
+        var mbank = Read(new ImportCSVMBANK(), "mbank.csv");
+        Assert.Equal(new DateTime(2024, 1, 17), mbank[1].TransactionBookingDate);
+        Assert.Equal("12109010140000071219812874", mbank[0].Account);
+        var elixir = Read(new ImportCSVElixir(), "elixir.txt", "11114020040000300201355387");
+        Assert.Equal("Firma A ul. Polna 1 Krakow", elixir[0].Company);
+        Assert.Equal("61109010140000071219812875", elixir[1].Account);
+        // formats the bank table no longer names share one layout
+        foreach (ImportCSVBase legacy in new ImportCSVBase[] { new ImportCSVBGZ(), new ImportCSVBOS(), new ImportCSVBPH(), new ImportCSVDB(),
+            new ImportCSVEUROBANK(), new ImportCSVLUKASBANK(), new ImportCSVMERITUMBANK(), new ImportCSVPOLBANK(), new ImportCSVVWBANK() })
+            Assert.Equal(new[] { 1234.56m, -50m }, Read(legacy, "ogolny.csv").Select(t => t.TransactionAmount));
+        var history = new ImportCSVMBANK();
+        history.Prepare(1, Sample("mbank.csv"));
+        DataTable table = history.GetHistoryTable(new DateTime(2024, 1, 16), true);
+        Assert.Equal(1, table.Rows.Count);
+        Assert.Equal("1", table.Rows[0]["eLp"]);
+    }
+
+    static int NewAccount(string name, int format) =>
+        Convert.ToInt32(Scalar("INSERT INTO rachunki_bankowe (numer, nazwa, typ_banku) VALUES ('11114020040000300201355387', @p0, @p1) RETURNING id", name, format));
+
+    static void Clean(string name)
+    {
+        Scalar("DELETE FROM ewyciagi WHERE idrap IN (SELECT id FROM rachunki_bankowe WHERE nazwa = @p0)", name);
+        Scalar("DELETE FROM rachunki_bankowe WHERE nazwa = @p0", name);
+    }
+
+    [Fact]
+    public void StatementFileImportsOnceIntoTable()
+    {
+        Clean("eb-import");
+        try
+        {
+            int account = NewAccount("eb-import", 2);
+            Assert.Equal(2, FileImporter.Import(account, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue).Count);
+            Assert.Empty(FileImporter.Import(account, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0 AND status = 0", account));
+            Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B'", account));
+            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 16), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
+        }
+        finally { Clean("eb-import"); }
+    }
+}
+}
