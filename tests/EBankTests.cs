@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraWizard;
 using BranoMex.DataAbstract;
 using Npgsql;
 using TelriVik.Core.eBank;
@@ -118,6 +121,80 @@ public class EBankTests
             Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 16), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
         }
         finally { Clean("eb-import"); }
+    }
+
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    [Fact]
+    public void ImportWizardListsNewEntriesAndStatementListAcceptsThem()
+    {
+        Clean("eb-list");
+        try
+        {
+            int account = NewAccount("eb-list", 14);
+            Ui.Run(() =>
+            {
+                using (var wizard = new TransakcjeCSV(account))
+                {
+                    wizard.Show();
+                    Field<DevExpress.XtraEditors.ButtonEdit>(wizard, "fileButtonEdit").Text = Sample("pkobp.csv");
+                    Field<WizardControl>(wizard, "wizardControl").Next();
+                    Assert.Equal(2, Field<DataTable>(wizard, "_transactionsDataTable").Rows.Count);
+                    Assert.Same(Field<WizardPage>(wizard, "transactionsWizardPage"), Field<WizardControl>(wizard, "wizardControl").SelectedPage);
+                }
+                using (var list = new eWyciagi(true, true))
+                {
+                    list.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(list, "barEditAccount").EditValue = account;
+                    Field<DevExpress.XtraBars.BarEditItem>(list, "barEditDateFrom").EditValue = new DateTime(2024, 1, 16);
+                    Field<DevExpress.XtraBars.BarEditItem>(list, "barEditDateTo").EditValue = new DateTime(2024, 1, 31);
+                    var view = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView1");
+                    Assert.Equal(1, view.RowCount);
+                    view.FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem4").PerformClick();
+                }
+            });
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0 AND status = 1 AND kwota = -50", account));
+        }
+        finally { Clean("eb-list"); }
+    }
+
+    [Fact]
+    public void EntrySettlesContractorOpenItem()
+    {
+        Clean("eb-settle");
+        Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-settle'");
+        try
+        {
+            int account = NewAccount("eb-settle", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('eb-settle', 'Firma A') RETURNING id_auto"));
+            int item = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 1/2024', 1234.56) RETURNING id", contractor));
+            var entries = new DADataTable("ewyciagi") { WhereExpression = FileImporter.Where("idrap", account) };
+            entries.Fill();
+            DataRow row = entries.Rows.Cast<DataRow>().Single(r => (decimal)r["kwota"] > 0);
+            Ui.Run(() =>
+            {
+                using (var wizard = new KreatorRozrachunekBank(row))
+                {
+                    wizard.Show();
+                    var pages = Field<WizardControl>(wizard, "CNLkreatorRozrachunekBank");
+                    Field<DevExpress.XtraEditors.TextEdit>(wizard, "textEditSymbol").EditValue = "eb-settle";
+                    pages.Next();
+                    pages.Next();
+                    Assert.Equal(item, wizard.SaveToBank());
+                }
+            });
+            Assert.Equal(1234.56m, Scalar("SELECT rozliczono FROM rozrachunki WHERE id = @p0", item));
+            Assert.Equal(item, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE id = @p0", row["id"]));
+        }
+        finally
+        {
+            Scalar("DELETE FROM rozrachunki WHERE id_kontrahenci IN (SELECT id_auto FROM kontrahenci WHERE symbol = 'eb-settle')");
+            Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-settle'");
+            Clean("eb-settle");
+        }
     }
 }
 }

@@ -19,7 +19,7 @@ namespace TelriVik.Core.Forms
 		/// <summary>
 		/// Typowanoy rok.
 		/// </summary>
-        public int Year { get; }
+        public int Year { get; private set; }
           
 		/// <summary>
 		/// Konstruktor klasy.
@@ -27,6 +27,19 @@ namespace TelriVik.Core.Forms
 		public ZmianaRoku()
         {
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// OK przyjmuje rok wybrany na liscie; bez wyboru okno zostaje otwarte.
+        /// </summary>
+        private void simpleButtonOk_Click(object sender, EventArgs e)
+        {
+            if (this.comboBoxYear.EditValue == null)
+            {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
+            this.Year = Convert.ToInt32(this.comboBoxYear.EditValue);
         }
 
         /// <summary>

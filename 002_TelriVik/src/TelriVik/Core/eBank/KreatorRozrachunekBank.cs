@@ -21,7 +21,7 @@ namespace TelriVik.Core.eBank
 		private SaldaKontrahenta SaldaKontrahenta1;
 
 		/// <summary>
-		/// The row argument is not stored, so r stays null after construction.
+		/// row: pozycja wyciagu (ewyciagi), ktora rozlicza sie z rozrachunkiem kontrahenta.
 		/// </summary>
 		public KreatorRozrachunekBank(DataRow row)
 		{
@@ -29,6 +29,13 @@ namespace TelriVik.Core.eBank
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			r = row;
+			textEditNrRach.EditValue = row["rachunek"];
+			textEditOI.EditValue = row["kontrahent"];
+			textEditI.EditValue = row["opis"];
+			tDataOperacji.EditValue = row["data"];
+			textEditKwota.EditValue = row["kwota"];
+			tData.EditValue = DateTime.Today;
 
 			// Built in code rather than by the designer; docking it to fill makes it take up the
 			// whole second page.
@@ -55,11 +62,32 @@ namespace TelriVik.Core.eBank
 		#region Tworzenie danych ostatecznych
 
 		/// <summary>
-		/// Returns null on every call, so callers must handle a null result.
+		/// Rozlicza pozycje wyciagu z wybranym rozrachunkiem: kwota wyciagu zwieksza kwote
+		/// rozliczona, a pozycja dostaje kontrahenta, rozrachunek i stan zaakceptowany. Zwraca id
+		/// rozrachunku albo null, gdy nic nie wybrano lub zapis sie nie udal.
 		/// </summary>
 		public object SaveToBank()
 		{
-			return null;
+			DataRow rozrachunek = SaldaKontrahenta1.Wybrany;
+			if (rozrachunek == null)
+				return null;
+			rozrachunek["rozliczono"] = Convert.ToDecimal(rozrachunek["rozliczono"]) + Convert.ToDecimal(r["kwota"]);
+			rozrachunek["data_rozliczenia"] = tData.EditValue ?? DateTime.Today;
+			if (!SaldaKontrahenta1.Rozrachunki.Post())
+				return null;
+			r["id_kontrahenci"] = rozrachunek["id_kontrahenci"];
+			r["id_rozrachunki"] = rozrachunek["id"];
+			r["status"] = 1;
+			dd = new DADataTable("ewyciagi") { WhereExpression = FileImporter.Where("id", r["id"]) };
+			dd.Fill();
+			if (dd.Count == 0)
+				return null;
+			foreach (string f in new[] { "id_kontrahenci", "id_rozrachunki", "status" })
+				dd.Rows[0][f] = r[f];
+			if (!dd.Post())
+				return null;
+			r.Table.AcceptChanges();
+			return rozrachunek["id"];
 		}
 
 
@@ -77,15 +105,45 @@ namespace TelriVik.Core.eBank
 		#region Validacja
 
 		/// <summary>
-		/// Does nothing, so moving between pages is never blocked.
+		/// Z pierwszej strony dalej tylko ze znanym kontrahentem (symbol), ktorego rozrachunki
+		/// pokazuje druga strona; z drugiej dalej tylko z wybranym rozrachunkiem.
 		/// </summary>
 		private void WizardPageKonta_PageChanging(object sender, WizardPageChangingEventArgs e)
 		{
+			if (e.Direction != Direction.Forward)
+				return;
+			if (e.PrevPage == wizardPage1)
+			{
+				DADataTable kontrahenci = new DADataTable("kontrahenci") { WhereExpression = FileImporter.Where("symbol", Convert.ToString(textEditSymbol.EditValue)) };
+				kontrahenci.Fill();
+				if (kontrahenci.Count == 0)
+				{
+					XtraMessageBox.Show("Brak kontrahenta o symbolu " + textEditSymbol.EditValue);
+					e.Cancel = true;
+					return;
+				}
+				SaldaKontrahenta1.Wczytaj(kontrahenci.Rows[0]["id_auto"]);
+				CNLresetujStanDokumentyNaPoczatek();
+			}
+			else if (e.PrevPage == wizardPage2 && !SprawdzStan())
+			{
+				XtraMessageBox.Show("Wybierz rozrachunek do rozliczenia.");
+				e.Cancel = true;
+			}
 		}
 
 		#endregion
 
 		#region Finish
+
+		private void CNLkreatorRozrachunekBank_FinishClick(object sender, CancelEventArgs e)
+		{
+			if (SaveToBank() == null)
+			{
+				XtraMessageBox.Show("Nie udało się rozliczyć pozycji wyciągu.");
+				e.Cancel = true;
+			}
+		}
 
 		private void rg_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -102,18 +160,19 @@ namespace TelriVik.Core.eBank
 
 
 		/// <summary>
-		/// Returns true on every call, so any check that depends on it always passes.
+		/// Czy wybrano rozrachunek do rozliczenia.
 		/// </summary>
 		private bool SprawdzStan()
 		{
-			return true;
+			return SaldaKontrahenta1.Wybrany != null;
 		}
 
 		/// <summary>
-		/// Does nothing when the wizard is cancelled; no state is rolled back.
+		/// Przy anulowaniu pozycja wyciagu wraca do stanu sprzed kreatora.
 		/// </summary>
 		private void wizardControl1_CancelClick(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			r.RejectChanges();
 		}
 		#endregion
 
@@ -124,6 +183,9 @@ namespace TelriVik.Core.eBank
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 
@@ -161,6 +223,97 @@ namespace TelriVik.Core.eBank
 		/// </summary>
 		private void InitializeComponent()
 		{
+			components = new Container();
+			CNLkreatorRozrachunekBank = new WizardControl();
+			wizardPage1 = new WelcomeWizardPage();
+			wizardPage2 = new WizardPage();
+			completionWizardPage1 = new CompletionWizardPage();
+			labelControl4 = new LabelControl();
+			textEditNrRach = new TextEdit();
+			labelControl3 = new LabelControl();
+			textEditOI = new TextEdit();
+			labelControl6 = new LabelControl();
+			tDataOperacji = new DateEdit();
+			labelControl1 = new LabelControl();
+			textEditI = new TextEdit();
+			labelControl10 = new LabelControl();
+			textEditKwota = new TextEdit();
+			labelControl7 = new LabelControl();
+			cCodeEdit1 = new TextEdit();
+			labelControl5 = new LabelControl();
+			tData = new DateEdit();
+			labelControl2 = new LabelControl();
+			textEditSymbol = new TextEdit();
+			SuspendLayout();
+
+			labelControl4.Text = "Rachunek kontrahenta";
+			labelControl4.Location = new System.Drawing.Point(16, 19);
+			textEditNrRach.Location = new System.Drawing.Point(170, 16);
+			textEditNrRach.Size = new System.Drawing.Size(280, 20);
+			textEditNrRach.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl4);
+			wizardPage1.Controls.Add(textEditNrRach);
+			labelControl3.Text = "Kontrahent z wyciągu";
+			labelControl3.Location = new System.Drawing.Point(16, 49);
+			textEditOI.Location = new System.Drawing.Point(170, 46);
+			textEditOI.Size = new System.Drawing.Size(280, 20);
+			textEditOI.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl3);
+			wizardPage1.Controls.Add(textEditOI);
+			labelControl6.Text = "Data operacji";
+			labelControl6.Location = new System.Drawing.Point(16, 79);
+			tDataOperacji.Location = new System.Drawing.Point(170, 76);
+			tDataOperacji.Size = new System.Drawing.Size(280, 20);
+			tDataOperacji.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl6);
+			wizardPage1.Controls.Add(tDataOperacji);
+			labelControl1.Text = "Opis";
+			labelControl1.Location = new System.Drawing.Point(16, 109);
+			textEditI.Location = new System.Drawing.Point(170, 106);
+			textEditI.Size = new System.Drawing.Size(280, 20);
+			textEditI.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl1);
+			wizardPage1.Controls.Add(textEditI);
+			labelControl10.Text = "Kwota";
+			labelControl10.Location = new System.Drawing.Point(16, 139);
+			textEditKwota.Location = new System.Drawing.Point(170, 136);
+			textEditKwota.Size = new System.Drawing.Size(280, 20);
+			textEditKwota.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl10);
+			wizardPage1.Controls.Add(textEditKwota);
+			labelControl7.Text = "Waluta";
+			labelControl7.Location = new System.Drawing.Point(16, 169);
+			cCodeEdit1.Location = new System.Drawing.Point(170, 166);
+			cCodeEdit1.Size = new System.Drawing.Size(280, 20);
+			cCodeEdit1.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl7);
+			wizardPage1.Controls.Add(cCodeEdit1);
+			labelControl5.Text = "Data rozliczenia";
+			labelControl5.Location = new System.Drawing.Point(16, 199);
+			tData.Location = new System.Drawing.Point(170, 196);
+			tData.Size = new System.Drawing.Size(280, 20);
+			wizardPage1.Controls.Add(labelControl5);
+			wizardPage1.Controls.Add(tData);
+			labelControl2.Text = "Symbol kontrahenta";
+			labelControl2.Location = new System.Drawing.Point(16, 229);
+			textEditSymbol.Location = new System.Drawing.Point(170, 226);
+			textEditSymbol.Size = new System.Drawing.Size(280, 20);
+			wizardPage1.Controls.Add(labelControl2);
+			wizardPage1.Controls.Add(textEditSymbol);
+			cCodeEdit1.EditValue = "PLN";
+			wizardPage1.Text = "Pozycja wyciągu";
+			wizardPage2.Text = "Rozrachunki kontrahenta";
+			completionWizardPage1.Text = "Rozliczenie";
+			completionWizardPage1.FinishText = "Zakończ, aby rozliczyć pozycję wyciągu z wybranym rozrachunkiem.";
+			CNLkreatorRozrachunekBank.Pages.AddRange(new BaseWizardPage[] { wizardPage1, wizardPage2, completionWizardPage1 });
+			CNLkreatorRozrachunekBank.SelectedPageChanging += WizardPageKonta_PageChanging;
+			CNLkreatorRozrachunekBank.FinishClick += CNLkreatorRozrachunekBank_FinishClick;
+			CNLkreatorRozrachunekBank.CancelClick += wizardControl1_CancelClick;
+			ClientSize = new System.Drawing.Size(640, 440);
+			Controls.Add(CNLkreatorRozrachunekBank);
+			StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			Text = "Rozliczenie pozycji wyciągu";
+			ResumeLayout(false);
 		}
 
 		#endregion

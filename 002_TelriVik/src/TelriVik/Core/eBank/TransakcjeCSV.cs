@@ -15,9 +15,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraWizard;
-using TelriVik.Core.DODevice;
 using TelriVik.Core.Forms;
-using TelriVik.Core.Repository;
 using TelriVik.Data;
 using TelriVik.Forms;
 using TelriVik.UI;
@@ -118,12 +116,7 @@ namespace TelriVik.Core.eBank
 
 			bandedGridView.BestFitColumns(true);
 
-			Lych.Data.DataRepository repository = new Lych.Data.DataRepository();
-			// Access settings are written to shared static storage before the accessor is created;
-			// they affect every later use of that storage.
-			Temp.DataStorage.currentNewTransactionsAccessType = Temp.AccessLevels.AccessType.ownerChoice;
-			Temp.DataStorage.currentNewTransactionsOwnerId = null;
-			daNewTransactions = (DADataTable)repository.GetSingleDataAccessor<NewTransaction>();
+			daNewTransactions = new DADataTable("ewyciagi");
 		}
 
 		/// <summary>
@@ -143,19 +136,34 @@ namespace TelriVik.Core.eBank
 		}
 
 		/// <summary>
-		/// Runs on every page change; only moving forward reloads new transactions for this account
-		/// and stays on the page when none exist.
+		/// Runs on every page change; moving forward from the first page imports the chosen file
+		/// into the account's statement entries, lists the entries it added and stays on the page
+		/// when the account has no new entries.
 		/// </summary>
 		private void xpFOpen_SetNextPage(object sender, WizardPageChangingEventArgs e)
 		{
 			Validate();
 
-			if (e.Direction == Direction.Forward)
+			if (e.Direction == Direction.Forward && e.PrevPage == welcomeWizardPage)
 			{
-				// Clearing the conditions first keeps filters from an earlier forward step from
-				// piling up on the shared accessor.
-				daNewTransactions.Where.Clear();
-				daNewTransactions.Where.Add(new WhereCondition(NewTransaction.Columns.bankAccountId, _accountID));
+				List<DataRow> added;
+				try
+				{
+					added = FileImporter.Import(_accountID, fileButtonEdit.Text,
+						dateFromEdit.EditValue is DateTime ? (DateTime)dateFromEdit.EditValue : DateTime.MinValue,
+						dateToEdit.EditValue is DateTime ? ((DateTime)dateToEdit.EditValue).Date.AddDays(1).AddTicks(-1) : DateTime.MaxValue);
+				}
+				catch (Exception ex)
+				{
+					XtraMessageBox.Show(ex.Message);
+					e.Cancel = true;
+					return;
+				}
+				_transactionsDataTable.Rows.Clear();
+				foreach (DataRow r in added)
+					_transactionsDataTable.Rows.Add(r["id"], r["lp"], r["kontrahent"], r["rachunek"], r["typ"], r["data"], r["typ"], r["opis"], r["kwota"], r["saldo"], null, r["uwagi"]);
+
+				daNewTransactions.WhereExpression = new BranoMex.DataAbstract.Expressions.BinaryExpression(FileImporter.Where("idrap", _accountID), FileImporter.Where("status", 0), BranoMex.DataAbstract.Expressions.BinaryOperator.And);
 				daNewTransactions.ActiveView = "NT";
 				daNewTransactions.Fill();
 				if (daNewTransactions.Count == 0)
@@ -251,6 +259,15 @@ namespace TelriVik.Core.eBank
 			buttonEdit = new ButtonEdit();
 
 			SuspendLayout();
+
+			bandedGridColumn2.FieldName = "eOperationDate";
+			bandedGridColumn3.FieldName = "eCompany";
+			bandedGridColumn4.FieldName = "eAccount";
+			bandedGridColumn5.FieldName = "eTransactionType";
+			bandedGridColumn6.FieldName = "eTransactionDescription";
+			bandedGridColumn7.FieldName = "eAmount";
+			bandedGridColumn8.FieldName = "eBalance";
+			fileButtonEdit.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
 
 			gridControl.MainView = bandedGridView;
 			gridControl.ViewCollection.AddRange(new BaseView[] { bandedGridView, gridView });

@@ -9,7 +9,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
+using System.Data;
 using System.Windows.Forms;
+using BranoMex.DataAbstract.Expressions;
 using TelriVik.Data;
 using TelriVik.Forms;
 using TelriVik.UI;
@@ -19,8 +21,7 @@ namespace TelriVik.Core.eBank
     public partial class eWyciagi : DevExpress.XtraEditors.XtraUserControl
     {
 		/// <summary>
-		/// These readonly fields can be assigned only in the constructor. Later code sees whatever
-		/// was set there, or null and false if nothing was.
+		/// Pozycje wyciagow (ewyciagi) wybranego rachunku z zakresu dat oraz lista rachunkow.
 		/// </summary>
 		readonly DADataTable tableWyciagi;
 		readonly DADataTable tablePozycje;
@@ -94,12 +95,11 @@ namespace TelriVik.Core.eBank
 		private BarButtonItem barButtonItem13;
 
 		/// <summary>
-		/// Data1 and Data2 are get-only, so outside code can read the date range but not change it.
-		/// Unless set in the constructor they stay at DateTime.MinValue.
+		/// Zakres dat listy (pola Od i Do paska filtru).
 		/// </summary>
-		public DateTime Data1 { get; }
+		public DateTime Data1 { get { return barEditDateFrom.EditValue is DateTime ? (DateTime)barEditDateFrom.EditValue : DateTime.MinValue; } }
 
-		public DateTime Data2 { get; }
+		public DateTime Data2 { get { return barEditDateTo.EditValue is DateTime ? (DateTime)barEditDateTo.EditValue : DateTime.MaxValue.AddDays(-1); } }
         
 
         /// <summary>
@@ -109,6 +109,11 @@ namespace TelriVik.Core.eBank
         public eWyciagi(bool programJpk, bool jpk)
         {
             this.InitializeComponent();
+            this.programJpk = programJpk;
+            this.jpk = jpk;
+            tableWyciagi = new DADataTable("ewyciagi");
+            tablePozycje = new DADataTable("rachunki_bankowe");
+            lookUpRachunki = repositoryItemLookUpEdit1;
         }
 
         /// <summary>
@@ -117,6 +122,15 @@ namespace TelriVik.Core.eBank
         /// </summary>
         private void ewyciagi_Load(object sender, EventArgs e)
         {
+            tablePozycje.Fill();
+            lookUpRachunki.DataSource = tablePozycje.InternalRowSet;
+            if (barEditAccount.EditValue == null && tablePozycje.Count > 0)
+                barEditAccount.EditValue = tablePozycje.Rows[0]["id"];
+            if (barEditDateFrom.EditValue == null)
+                barEditDateFrom.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            if (barEditDateTo.EditValue == null)
+                barEditDateTo.EditValue = DateTime.Today;
+            Reload();
         }      
 
         /// <summary>
@@ -124,6 +138,16 @@ namespace TelriVik.Core.eBank
         /// </summary>
         public void Reload()
         {
+            // Pozycje rachunku z dni od Data1 do Data2 wlacznie.
+            tableWyciagi.WhereExpression = new BinaryExpression(
+                new BinaryExpression(new FieldExpression("idrap"), new ConstantExpression(GetIDRachunku() ?? 0), BinaryOperator.Equal),
+                new BinaryExpression(
+                    new BinaryExpression(new FieldExpression("data"), new ConstantExpression(Data1.Date), BinaryOperator.GreaterOrEqual),
+                    new BinaryExpression(new FieldExpression("data"), new ConstantExpression(Data2.Date.AddDays(1)), BinaryOperator.Less),
+                    BinaryOperator.And),
+                BinaryOperator.And);
+            tableWyciagi.Fill();
+            gridControl1.DataSource = tableWyciagi.InternalRowSet;
         }
 
         /// <summary>
@@ -132,7 +156,7 @@ namespace TelriVik.Core.eBank
         /// <returns></returns>
         public object GetIDRachunku()
         {
-            object IDR = null;
+            object IDR = barEditAccount.EditValue;
          
             return IDR;
         }
@@ -144,7 +168,7 @@ namespace TelriVik.Core.eBank
         /// </summary>
         public void SetDefaultFocus()
         {
-           
+            gridControl1.Focus();
         }
 
         /// <summary>
@@ -153,16 +177,43 @@ namespace TelriVik.Core.eBank
         /// </summary>
         private void View_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
+            barButtonItem4.Enabled = Convert.ToInt32(GetDocumentValue("status") ?? 1) == 0;
         }
 
+        /// <summary>
+        /// Import pliku wyciagu kreatorem TransakcjeCSV.
+        /// </summary>
         private void imp1_Click(object sender, ItemClickEventArgs e)
         {
-           
+            if (GetIDRachunku() == null)
+                return;
+            using (TransakcjeCSV dlg = new TransakcjeCSV(Convert.ToInt32(GetIDRachunku())))
+                dlg.ShowDialog(this);
+            Reload();
         }
 
+        /// <summary>
+        /// Import wskazanego pliku bez kreatora, w zakresie dat listy.
+        /// </summary>
         private void imp2_Click(object sender, ItemClickEventArgs e)
         {
-           
+            if (GetIDRachunku() == null)
+                return;
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                try
+                {
+                    int count = FileImporter.Import(Convert.ToInt32(GetIDRachunku()), dlg.FileName, Data1, Data2.Date.AddDays(1).AddTicks(-1)).Count;
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Wczytano nowych pozycji: " + count);
+                }
+                catch (Exception ex)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                }
+            }
+            Reload();
         }
 
         private void imProcessDrop_Click(object sender, ItemClickEventArgs e)
@@ -170,18 +221,33 @@ namespace TelriVik.Core.eBank
            
         }
 
+        /// <summary>
+        /// Akceptuje biezaca pozycje (stan 1).
+        /// </summary>
         private void imAccept_Click(object sender, ItemClickEventArgs e)
         {
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            if (row == null || Convert.ToInt32(GetDocumentValue("status")) != 0)
+                return;
+            row["status"] = 1;
+            if (!tableWyciagi.Post())
+                DevExpress.XtraEditors.XtraMessageBox.Show(tableWyciagi.LastError);
         }
 
         object GetDocumentValue(string f)
         {
-            return null;
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            return row == null || row.IsNull(f) ? null : row[f];
         }
 
         private void imDelete_Click(object sender, ItemClickEventArgs e)
         {
-          
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            if (row == null || DevExpress.XtraEditors.XtraMessageBox.Show("Usunąć pozycję wyciągu?", "Wyciągi", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            row.Delete();
+            if (!tableWyciagi.Post())
+                DevExpress.XtraEditors.XtraMessageBox.Show(tableWyciagi.LastError);
         }
 
         private void imSearch_ItemClick(object sender, ItemClickEventArgs e)
@@ -194,12 +260,33 @@ namespace TelriVik.Core.eBank
            
         }
 
+        /// <summary>
+        /// Rozliczenie biezacej pozycji z rozrachunkiem kontrahenta.
+        /// </summary>
         private void item8_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            if (row == null)
+                return;
+            using (KreatorRozrachunekBank dlg = new KreatorRozrachunekBank(row))
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    Reload();
         }
 
+        /// <summary>
+        /// Edycja biezacej pozycji.
+        /// </summary>
         private void item9_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            if (row == null)
+                return;
+            for (int i = 0; i < tableWyciagi.Count; i++)
+                if (tableWyciagi.DefaultView[i].Row == row)
+                    tableWyciagi.Position = i;
+            using (eWyciagiDlg dlg = new eWyciagiDlg(this, tableWyciagi))
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    Reload();
         }
 
         private void item10_ItemClick(object sender, ItemClickEventArgs e)
@@ -224,6 +311,8 @@ namespace TelriVik.Core.eBank
         /// </summary>
         private void date_EditValueChanged(object sender, EventArgs e)
         {
+            if (tableWyciagi != null && barEditDateFrom.EditValue != null && barEditDateTo.EditValue != null)
+                Reload();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace TelriVik.Core.eBank
 	/// <summary>
     /// Okno edycji danych w eWyciagi
     /// </summary>
-	public class eWyciagiDlg : XtraForm
+	public partial class eWyciagiDlg : XtraForm
 	{
 		/// <summary>
 		/// Deklaracja tablicy rachunkow
@@ -64,23 +64,42 @@ namespace TelriVik.Core.eBank
 		/// </summary>
 		public eWyciagiDlg(eWyciagi sender, DADataTable table)
 		{
-
+			InitializeComponent();
+			LoadRachunki();
+			dlgSind = new RecordDialogController(this);
+			dlgSind.InitFrom(table.CurrentRow, ExecTarget.DTTable, table);
 		}
 
+		void LoadRachunki()
+		{
+			DADataTable rachunki = new DADataTable("rachunki_bankowe");
+			rachunki.Fill();
+			tableRachunki = rachunki.InternalRowSet;
+			gridLookUpRachunek.Properties.DataSource = tableRachunki;
+		}
+
+		/// <summary>
+		/// Odswieza liste rachunkow.
+		/// </summary>
 		void gridLookUpRachunek_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
+			LoadRachunki();
 		}
 
 		/// <summary>
 		/// The from and to dates have separate handlers, so a change to either bound is handled on
-		/// its own.
+		/// its own: the booking date is never before the operation date.
 		/// </summary>
 		private void deOdData_EditValueChanged(object sender, EventArgs e)
 		{
+			if (deOdData.EditValue is DateTime && !(deDoData.EditValue is DateTime && (DateTime)deDoData.EditValue >= (DateTime)deOdData.EditValue))
+				deDoData.EditValue = deOdData.EditValue;
 		}
 
 		private void deDoData_EditValueChanged(object sender, EventArgs e)
 		{
+			if (deDoData.EditValue is DateTime && deOdData.EditValue is DateTime && (DateTime)deDoData.EditValue < (DateTime)deOdData.EditValue)
+				deOdData.EditValue = deDoData.EditValue;
 		}
 
 		/// <summary>
