@@ -8,7 +8,9 @@ using System.Windows.Forms;
 using DevExpress.XtraWizard;
 using BranoMex.DataAbstract;
 using Npgsql;
+using TelriVik.Core.BramkaTestowa;
 using TelriVik.Core.eBank;
+using TelriVik.Core.Forms;
 using TelriVik.Data;
 using Xunit;
 
@@ -195,6 +197,86 @@ public class EBankTests
             Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-settle'");
             Clean("eb-settle");
         }
+    }
+
+    [Fact]
+    public void ContractorDialogSavesOnlyValidNip()
+    {
+        Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-nip'");
+        try
+        {
+            Ui.Run(() =>
+            {
+                var dlg = new KontrahentDlg(null);
+                dlg.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_symbol").EditValue = "eb-nip";
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_ktr_nip").EditValue = "5261040829";
+                dlg.DialogResult = DialogResult.OK;
+                dlg.Close();
+                Assert.False(dlg.IsDisposed);
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_ktr_nip").EditValue = "5261040828";
+                dlg.DialogResult = DialogResult.OK;
+                dlg.Close();
+                Assert.True(dlg.IsDisposed);
+            });
+            Assert.Equal("5261040828", Scalar("SELECT ktr_nip FROM kontrahenci WHERE symbol = 'eb-nip'"));
+        }
+        finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-nip'"); }
+    }
+
+    [Fact]
+    public void GatewayClientSendsDeclarationAndReadsReply()
+    {
+        var listener = new System.Net.HttpListener();
+        listener.Prefixes.Add("http://localhost:18765/uslugi/dokumenty/");
+        listener.Start();
+        string request = null;
+        var server = System.Threading.Tasks.Task.Run(() =>
+        {
+            var ctx = listener.GetContext();
+            request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" +
+                "<sendUnsignDocumentResponse xmlns=\"https://bramka.e-deklaracje.mf.gov.pl/xsd\"><refId>abc123</refId><status>300</status><statusOpis>Brak dokumentu</statusOpis></sendUnsignDocumentResponse>" +
+                "</soapenv:Body></soapenv:Envelope>");
+            ctx.Response.ContentType = "text/xml; charset=utf-8";
+            ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+            ctx.Response.Close();
+        });
+        try
+        {
+            // GateService is reached by reflection: its base class lives in System.Web.Services, which the test project does not reference.
+            Type type = typeof(sendUnsignDocument).Assembly.GetType("TelriVik.Core.BramkaTestowa.GateService");
+            object gate = Activator.CreateInstance(type);
+            PropertyInfo url = type.GetProperty("Url", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            Assert.StartsWith("http://localhost", (string)url.GetValue(gate));
+            url.SetValue(gate, "http://localhost:18765/uslugi/dokumenty/");
+            var answer = (sendUnsignDocumentResponse)type.GetMethod("sendUnsignDocument").Invoke(gate, new object[] {
+                new sendUnsignDocument { document = new byte[] { 60, 97, 47, 62 }, language = sendUnsignDocumentLanguage.pl, languageSpecified = true } });
+            server.Wait();
+            Assert.Equal("abc123", answer.refId);
+            Assert.Equal(300, answer.status);
+            Assert.Contains("<document>PGEvPg==</document>", request);
+        }
+        finally { listener.Stop(); }
+    }
+
+    [Fact]
+    public void YearDialogReturnsChosenYear()
+    {
+        Ui.Run(() =>
+        {
+            using (var dlg = new ZmianaRoku())
+            {
+                dlg.Show();
+                dlg.AddYearsToCombo();
+                var ok = Field<DevExpress.XtraEditors.SimpleButton>(dlg, "simpleButtonOk");
+                ok.PerformClick();
+                Assert.Equal(0, dlg.Year); // nothing chosen yet
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "comboBoxYear").EditValue = 2024;
+                ok.PerformClick();
+                Assert.Equal(2024, dlg.Year);
+            }
+        });
     }
 }
 }

@@ -45,3 +45,13 @@ CREATE TABLE IF NOT EXISTS rozrachunki (
     opis varchar(300),
     data_rozliczenia timestamp
 );
+
+-- Firms kept in the program (TelriVik.Core.Forms.ListaFirmDlg).
+CREATE TABLE IF NOT EXISTS dane_firmy (
+    id serial PRIMARY KEY,
+    nazwa varchar(200),
+    nip varchar(20),
+    ulica varchar(100),
+    kod_pocztowy varchar(10),
+    miasto varchar(100)
+);

@@ -66,6 +66,13 @@ namespace TelriVik.Core.BramkaTestowa
         
         private bool useDefaultCredentialsSetExplicitly;
         
+        /// <summary>
+        /// Adres bramki z ustawienia BramkaEDeklaracje (appSettings); bez ustawienia - ta maszyna.
+        /// </summary>
+        public GateService() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["BramkaEDeklaracje"] ?? "http://localhost:8080/uslugi/dokumenty/";
+        }
+        
         public new string Url {
             get {
                 return base.Url;
