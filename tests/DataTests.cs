@@ -78,14 +78,21 @@ public class DataTests
             Assert.True(id > 0);
             Assert.Equal("A", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
 
-            table.SetValue("ktr_skrot", "B");
+            DataRow second = table.Insert();
+            second["symbol"] = "dt-tab";
+            second["ktr_skrot"] = "C";
             Assert.True(table.Post());
-            Assert.Equal("B", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id));
+            int id2 = Convert.ToInt32(second["id_auto"]);
 
+            // One post: the first row deleted, the second updated and read back.
+            table.First();
             Assert.True(table.Delete());
+            second["ktr_skrot"] = "D";
             Assert.True(table.Post());
             Assert.Equal(0L, Scalar("SELECT count(*) FROM kontrahenci WHERE id_auto = @p0", id));
-            Assert.Equal(new[] { "BeforePost", "RowUpdated A", "AfterPost", "BeforePost", "RowUpdated B", "AfterPost", "BeforePost", "RowRemoved " + id, "AfterPost" }, events);
+            Assert.Equal("D", Scalar("SELECT ktr_skrot FROM kontrahenci WHERE id_auto = @p0", id2));
+            Assert.Equal(DataRowState.Unchanged, second.RowState);
+            Assert.Equal(new[] { "BeforePost", "RowUpdated A", "AfterPost", "BeforePost", "RowUpdated C", "AfterPost", "BeforePost", "RowRemoved " + id, "RowUpdated D", "AfterPost" }, events);
         }
         finally { Clean("dt-tab"); }
     }
@@ -129,5 +136,33 @@ public class DataTests
             Assert.Equal("B", table.CurrentRow["ktr_skrot"]);
         }
         finally { Clean("dt-err"); }
+    }
+
+    [Fact]
+    public void MemoryTableEditsAndPostsThroughTheSamePath()
+    {
+        Scalar("CREATE TABLE IF NOT EXISTS dt_test_pakiety (id serial PRIMARY KEY, packno varchar(20), nazwa varchar(100)); TRUNCATE dt_test_pakiety");
+        try
+        {
+            Scalar("INSERT INTO dt_test_pakiety (packno, nazwa) VALUES ('P1', 'stara')");
+            var dt = new DataTable();
+            dt.ExtendedProperties["TABLE"] = "SQL";
+            dt.ExtendedProperties["NAME"] = "dt_test_pakiety";
+            var table = new TDataTable(dt);
+            var events = new List<string>();
+            table.BeforePost += (s, e) => events.Add("BeforePost");
+            table.AfterPost += (s, e) => events.Add("AfterPost");
+            Assert.True(table.Open());
+            Assert.Equal(1, table.RecordCount);
+
+            table.Edit();
+            table.FieldByName("nazwa", "nowa");
+            table.Post();
+            Assert.Equal(TDataTable.TableState.Browse, table.State);
+            Assert.Equal("nowa", Scalar("SELECT nazwa FROM dt_test_pakiety WHERE packno = 'P1'"));
+            Assert.Equal(new[] { "BeforePost", "AfterPost" }, events);
+            Assert.EndsWith("nazwa=nowa", Convert.ToString(Scalar("SELECT nowe FROM maxop_std WHERE tabela = 'dt_test_pakiety' ORDER BY id DESC LIMIT 1")));
+        }
+        finally { Scalar("DROP TABLE dt_test_pakiety; DELETE FROM maxop_std WHERE tabela = 'dt_test_pakiety'"); }
     }
 }
