@@ -278,5 +278,30 @@ public class EBankTests
             }
         });
     }
+
+    [Fact]
+    public void ContractorChangeWizardReturnsChosenContractor()
+    {
+        Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'eb-zk%'");
+        try
+        {
+            int current = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('eb-zk1') RETURNING id_auto"));
+            int other = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('eb-zk2') RETURNING id_auto"));
+            Ui.Run(() =>
+            {
+                using (var dlg = new ZmianaKontrahenta { ID = current })
+                {
+                    dlg.Show();
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridView1");
+                    for (int i = 0; i < view.RowCount; i++)
+                        if (Equals(view.GetDataRow(i)["id_auto"], other))
+                            view.FocusedRowHandle = i;
+                    Field<WizardControl>(dlg, "wizardControl1").Next();
+                    Assert.Equal(other, dlg.IDA);
+                }
+            });
+        }
+        finally { Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'eb-zk%'"); }
+    }
 }
 }

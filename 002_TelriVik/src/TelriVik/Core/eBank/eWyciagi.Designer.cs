@@ -15,6 +15,7 @@ namespace TelriVik.Core.eBank
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
@@ -66,6 +67,7 @@ namespace TelriVik.Core.eBank
             this.barButtonItem5,
             this.barButtonItem8,
             this.barButtonItem9,
+            this.barButtonItem7,
             this.barEditDateFrom,
             this.barEditDateTo,
             this.barEditAccount});
@@ -80,7 +82,8 @@ namespace TelriVik.Core.eBank
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7)});
             this.bar2.BarName = "Filtr";
             this.bar2.Text = "Filtr";
             this.bar2.DockRow = 1;
@@ -100,6 +103,8 @@ namespace TelriVik.Core.eBank
             this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item8_ItemClick);
             this.barButtonItem9.Caption = "Edytuj";
             this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item9_ItemClick);
+            this.barButtonItem7.Caption = "Rachunki";
+            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.imListAcccounts_ItemClick);
             this.barEditAccount.Caption = "Rachunek";
             this.barEditAccount.Edit = this.repositoryItemLookUpEdit1;
             this.barEditAccount.Width = 220;

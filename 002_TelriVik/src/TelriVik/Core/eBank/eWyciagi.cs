@@ -255,9 +255,35 @@ namespace TelriVik.Core.eBank
            
         }
 
+        /// <summary>
+        /// Lista rachunkow bankowych do edycji: numer, nazwa i format plikow wyciagow banku.
+        /// </summary>
         private void imListAcccounts_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            using (DevExpress.XtraEditors.XtraForm form = new DevExpress.XtraEditors.XtraForm { Text = "Rachunki bankowe", Size = new System.Drawing.Size(700, 400), StartPosition = FormStartPosition.CenterParent })
+            {
+                GridControl grid = new GridControl { Dock = DockStyle.Fill };
+                GridView view = new GridView();
+                grid.MainView = view;
+                grid.ViewCollection.Add(view);
+                view.GridControl = grid;
+                RepositoryItemImageComboBox typy = new RepositoryItemImageComboBox();
+                foreach (TelriVik.Repository.eBank.BankType typ in Enum.GetValues(typeof(TelriVik.Repository.eBank.BankType)))
+                    typy.Items.Add(new ImageComboBoxItem(TelriVik.Repository.eBank.GetName((int)typ), (int)typ, -1));
+                view.Columns.Add(new GridColumn { FieldName = "numer", Caption = "Numer", Visible = true, VisibleIndex = 0 });
+                view.Columns.Add(new GridColumn { FieldName = "nazwa", Caption = "Nazwa", Visible = true, VisibleIndex = 1 });
+                view.Columns.Add(new GridColumn { FieldName = "typ_banku", Caption = "Format wyciągu", ColumnEdit = typy, Visible = true, VisibleIndex = 2 });
+                tablePozycje.Fill();
+                grid.DataSource = tablePozycje.InternalRowSet;
+                DevExpress.XtraEditors.SimpleButton dodaj = new DevExpress.XtraEditors.SimpleButton { Text = "Dodaj rachunek", Dock = DockStyle.Bottom };
+                dodaj.Click += (s, a) => tablePozycje.Insert()["typ_banku"] = 0;
+                form.Controls.Add(grid);
+                form.Controls.Add(dodaj);
+                form.ShowDialog(this);
+                if (!tablePozycje.Post())
+                    DevExpress.XtraEditors.XtraMessageBox.Show(tablePozycje.LastError);
+            }
+            ewyciagi_Load(this, EventArgs.Empty);
         }
 
         /// <summary>
