@@ -22,7 +22,8 @@ namespace TransactionMapping
 		private readonly object accountID;
 
 		/// <summary>
-		/// Keeps the caller's grid view and account ID; both are readonly and set only here.
+		/// Keeps the caller's grid view and account ID; both are readonly and set only here. The
+		/// wizard matches the transaction focused in the view with an open settlement.
 		/// </summary>
 		public TransactionMappingWizard(BandedGridView gView, object accountID)
 		{
@@ -32,6 +33,14 @@ namespace TransactionMapping
 			InitializeComponent();
 			this.gv = gView;
 			this.accountID = accountID;
+			DataRow row = gv.GetFocusedDataRow();
+			if (row != null)
+			{
+				textEditNrRach.EditValue = row["rachunek"];
+				dateEditNRozlRach.EditValue = row["data"];
+				textEditOI.EditValue = row["kontrahent"];
+				textEdit2.EditValue = row["kwota"];
+			}
 		}
 
 		/// <summary>
@@ -41,15 +50,17 @@ namespace TransactionMapping
 		#region Tworzenie danych ostatecznych
 
 		/// <summary>
-		/// Returns null on every call, so callers must treat null as no selection.
+		/// Id of the settlement chosen on the second page, or null when none is chosen.
 		/// </summary>
 		public object GetSelectedResult()
 		{
-			return null;
+			DataRow row = vwRozrachunekBank.GetFocusedDataRow();
+			return row == null ? null : row["id"];
 		}
 
 		private void wizardControl1_CancelClick(object sender, CancelEventArgs e)
 		{
+			ResetujStan();
 		}
 
         #endregion
@@ -60,10 +71,27 @@ namespace TransactionMapping
         #region Validacja
 
         /// <summary>
-        /// Does nothing, so page changes are never cancelled.
+        /// Forward from the first page lists the open settlements (with the transaction's amount
+        /// or, by the radio group, all); forward from the second needs one chosen.
         /// </summary>
         private void WizardPageKonta_PageChanging(object sender, WizardPageChangingEventArgs e)
 		{
+			if (e.Direction != Direction.Forward)
+				return;
+			if (e.PrevPage == wizardPage1)
+			{
+				dd = new DADataTable("rozrachunki");
+				dd.Fill();
+				dd.Filter = "kwota <> rozliczono" + (System.Convert.ToInt32(rg.EditValue ?? 0) == 0 && textEdit2.EditValue != null
+					? " AND kwota - rozliczono = " + System.Convert.ToDecimal(textEdit2.EditValue).ToString(System.Globalization.CultureInfo.InvariantCulture) : "");
+				dt = dd.InternalRowSet;
+				CNLgdRozrachunekBank.DataSource = dt;
+			}
+			else if (e.PrevPage == wizardPage2 && !SprawdzStan())
+			{
+				XtraMessageBox.Show("Wybierz rozrachunek.");
+				e.Cancel = true;
+			}
 		}
 
 		#endregion
@@ -74,14 +102,15 @@ namespace TransactionMapping
 
 		private void ResetujStan()
 		{
+			CNLgdRozrachunekBank.DataSource = null;
 		}
 
 		/// <summary>
-		/// Returns true on every call.
+		/// Whether a settlement is chosen.
 		/// </summary>
 		private bool SprawdzStan()
 		{
-			return true;
+			return GetSelectedResult() != null;
 		}
 
 		#endregion
@@ -93,6 +122,9 @@ namespace TransactionMapping
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 		#endregion
 
@@ -137,6 +169,135 @@ namespace TransactionMapping
 		/// </summary>
 		private void InitializeComponent()
 		{
+			components = new Container();
+			CNLkreatorRozrachunekBank = new WizardControl();
+			wizardPage1 = new WelcomeWizardPage();
+			wizardPage2 = new WizardPage();
+			completionWizardPage1 = new CompletionWizardPage();
+			rg = new RadioGroup();
+			CNLgdRozrachunekBank = new GridControl();
+			vwRozrachunekBank = new BandedGridView();
+			gridBand1 = new GridBand();
+			labelControl4 = new LabelControl();
+			textEditNrRach = new TextEdit();
+			labelControl3 = new LabelControl();
+			dateEditNRozlRach = new DateEdit();
+			labelControl6 = new LabelControl();
+			textEditOI = new TextEdit();
+			labelControl5 = new LabelControl();
+			textEdit2 = new TextEdit();
+			cIdDokPodrz = new BandedGridColumn();
+			colNrDok2 = new BandedGridColumn();
+			cDataDok = new BandedGridColumn();
+			colKwotaWn3 = new BandedGridColumn();
+			bandedGridColumn1 = new BandedGridColumn();
+			cKodWaluty1 = new BandedGridColumn();
+			colOpis3 = new BandedGridColumn();
+			colDataRozliczenia = new BandedGridColumn();
+			SuspendLayout();
+			labelControl4.Text = "Rachunek";
+			labelControl4.Location = new System.Drawing.Point(16, 19);
+			textEditNrRach.Location = new System.Drawing.Point(130, 16);
+			textEditNrRach.Size = new System.Drawing.Size(280, 20);
+			textEditNrRach.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl4);
+			wizardPage1.Controls.Add(textEditNrRach);
+			labelControl3.Text = "Data";
+			labelControl3.Location = new System.Drawing.Point(16, 49);
+			dateEditNRozlRach.Location = new System.Drawing.Point(130, 46);
+			dateEditNRozlRach.Size = new System.Drawing.Size(280, 20);
+			dateEditNRozlRach.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl3);
+			wizardPage1.Controls.Add(dateEditNRozlRach);
+			labelControl6.Text = "Kontrahent";
+			labelControl6.Location = new System.Drawing.Point(16, 79);
+			textEditOI.Location = new System.Drawing.Point(130, 76);
+			textEditOI.Size = new System.Drawing.Size(280, 20);
+			textEditOI.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl6);
+			wizardPage1.Controls.Add(textEditOI);
+			labelControl5.Text = "Kwota";
+			labelControl5.Location = new System.Drawing.Point(16, 109);
+			textEdit2.Location = new System.Drawing.Point(130, 106);
+			textEdit2.Size = new System.Drawing.Size(280, 20);
+			textEdit2.Properties.ReadOnly = true;
+			wizardPage1.Controls.Add(labelControl5);
+			wizardPage1.Controls.Add(textEdit2);
+			rg.Location = new System.Drawing.Point(130, 136);
+			rg.Size = new System.Drawing.Size(280, 50);
+			rg.EditValue = 0;
+			rg.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Rozrachunki na kwotę transakcji"),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Wszystkie nierozliczone") });
+			wizardPage1.Controls.Add(rg);
+			wizardPage1.Text = "Transakcja";
+			CNLgdRozrachunekBank.Dock = DockStyle.Fill;
+			CNLgdRozrachunekBank.MainView = vwRozrachunekBank;
+			CNLgdRozrachunekBank.ViewCollection.Add(vwRozrachunekBank);
+			vwRozrachunekBank.GridControl = CNLgdRozrachunekBank;
+			vwRozrachunekBank.OptionsBehavior.Editable = false;
+			vwRozrachunekBank.Bands.Add(gridBand1);
+			gridBand1.Caption = "Rozrachunki";
+			cIdDokPodrz.Caption = "Id";
+			cIdDokPodrz.FieldName = "id";
+			cIdDokPodrz.Visible = true;
+			cIdDokPodrz.VisibleIndex = 0;
+			vwRozrachunekBank.Columns.Add(cIdDokPodrz);
+			gridBand1.Columns.Add(cIdDokPodrz);
+			colNrDok2.Caption = "Dokument";
+			colNrDok2.FieldName = "nr_dok";
+			colNrDok2.Visible = true;
+			colNrDok2.VisibleIndex = 1;
+			vwRozrachunekBank.Columns.Add(colNrDok2);
+			gridBand1.Columns.Add(colNrDok2);
+			cDataDok.Caption = "Data";
+			cDataDok.FieldName = "data_dok";
+			cDataDok.Visible = true;
+			cDataDok.VisibleIndex = 2;
+			vwRozrachunekBank.Columns.Add(cDataDok);
+			gridBand1.Columns.Add(cDataDok);
+			colKwotaWn3.Caption = "Kwota";
+			colKwotaWn3.FieldName = "kwota";
+			colKwotaWn3.Visible = true;
+			colKwotaWn3.VisibleIndex = 3;
+			vwRozrachunekBank.Columns.Add(colKwotaWn3);
+			gridBand1.Columns.Add(colKwotaWn3);
+			bandedGridColumn1.Caption = "Rozliczono";
+			bandedGridColumn1.FieldName = "rozliczono";
+			bandedGridColumn1.Visible = true;
+			bandedGridColumn1.VisibleIndex = 4;
+			vwRozrachunekBank.Columns.Add(bandedGridColumn1);
+			gridBand1.Columns.Add(bandedGridColumn1);
+			cKodWaluty1.Caption = "Waluta";
+			cKodWaluty1.FieldName = "waluta";
+			cKodWaluty1.Visible = true;
+			cKodWaluty1.VisibleIndex = 5;
+			vwRozrachunekBank.Columns.Add(cKodWaluty1);
+			gridBand1.Columns.Add(cKodWaluty1);
+			colOpis3.Caption = "Opis";
+			colOpis3.FieldName = "opis";
+			colOpis3.Visible = true;
+			colOpis3.VisibleIndex = 6;
+			vwRozrachunekBank.Columns.Add(colOpis3);
+			gridBand1.Columns.Add(colOpis3);
+			colDataRozliczenia.Caption = "Data rozliczenia";
+			colDataRozliczenia.FieldName = "data_rozliczenia";
+			colDataRozliczenia.Visible = true;
+			colDataRozliczenia.VisibleIndex = 7;
+			vwRozrachunekBank.Columns.Add(colDataRozliczenia);
+			gridBand1.Columns.Add(colDataRozliczenia);
+			wizardPage2.Controls.Add(CNLgdRozrachunekBank);
+			wizardPage2.Text = "Rozrachunek";
+			completionWizardPage1.Text = "Dopasowanie";
+			completionWizardPage1.FinishText = "Zakończ, aby przypisać transakcji wybrany rozrachunek.";
+			CNLkreatorRozrachunekBank.Pages.AddRange(new BaseWizardPage[] { wizardPage1, wizardPage2, completionWizardPage1 });
+			CNLkreatorRozrachunekBank.SelectedPageChanging += WizardPageKonta_PageChanging;
+			CNLkreatorRozrachunekBank.CancelClick += wizardControl1_CancelClick;
+			ClientSize = new System.Drawing.Size(700, 440);
+			Controls.Add(CNLkreatorRozrachunekBank);
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "Dopasowanie transakcji do rozrachunku";
+			ResumeLayout(false);
 		}
 
 		#endregion

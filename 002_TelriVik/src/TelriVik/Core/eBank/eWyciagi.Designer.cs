@@ -16,6 +16,8 @@ namespace TelriVik.Core.eBank
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
@@ -68,6 +70,8 @@ namespace TelriVik.Core.eBank
             this.barButtonItem8,
             this.barButtonItem9,
             this.barButtonItem7,
+            this.barButtonItem3,
+            this.barButtonItem10,
             this.barEditDateFrom,
             this.barEditDateTo,
             this.barEditAccount});
@@ -79,9 +83,11 @@ namespace TelriVik.Core.eBank
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7)});
             this.bar2.BarName = "Filtr";
@@ -103,6 +109,10 @@ namespace TelriVik.Core.eBank
             this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item8_ItemClick);
             this.barButtonItem9.Caption = "Edytuj";
             this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item9_ItemClick);
+            this.barButtonItem3.Caption = "Wczytaj upuszczone";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.imProcessDrop_Click);
+            this.barButtonItem10.Caption = "Dopasuj";
+            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item10_ItemClick);
             this.barButtonItem7.Caption = "Rachunki";
             this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.imListAcccounts_ItemClick);
             this.barEditAccount.Caption = "Rachunek";
@@ -130,7 +140,10 @@ namespace TelriVik.Core.eBank
             // 
             // gridControl1
             // 
+            this.gridControl1.AllowDrop = true;
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridControl1_DragDrop);
+            this.gridControl1.DragEnter += new System.Windows.Forms.DragEventHandler(this.gridControl1_DragEnter);
             this.gridControl1.MainView = this.bandedGridView1;
             this.gridControl1.MenuManager = this.barManager1;
             this.gridControl1.Name = "gridControl1";

@@ -216,9 +216,41 @@ namespace TelriVik.Core.eBank
             Reload();
         }
 
+        /// <summary>
+        /// Pliki wyciagow upuszczone na liste, czekajace na wczytanie.
+        /// </summary>
+        readonly System.Collections.Generic.List<string> droppedFiles = new System.Collections.Generic.List<string>();
+
+        private void gridControl1_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        private void gridControl1_DragDrop(object sender, DragEventArgs e)
+        {
+            droppedFiles.AddRange((string[])e.Data.GetData(DataFormats.FileDrop));
+        }
+
+        /// <summary>
+        /// Wczytuje upuszczone pliki do wybranego rachunku.
+        /// </summary>
         private void imProcessDrop_Click(object sender, ItemClickEventArgs e)
         {
-           
+            if (GetIDRachunku() == null)
+                return;
+            int count = 0;
+            try
+            {
+                foreach (string file in droppedFiles)
+                    count += FileImporter.Import(Convert.ToInt32(GetIDRachunku()), file, Data1, Data2.Date.AddDays(1).AddTicks(-1)).Count;
+                droppedFiles.Clear();
+                DevExpress.XtraEditors.XtraMessageBox.Show("Wczytano nowych pozycji: " + count);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
+            Reload();
         }
 
         /// <summary>
@@ -315,8 +347,22 @@ namespace TelriVik.Core.eBank
                     Reload();
         }
 
+        /// <summary>
+        /// Dopasowanie biezacej pozycji do nierozliczonego rozrachunku (bez rozliczenia kwoty).
+        /// </summary>
         private void item10_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataRow row = bandedGridView1.GetFocusedDataRow();
+            if (row == null)
+                return;
+            using (TransactionMapping.TransactionMappingWizard dlg = new TransactionMapping.TransactionMappingWizard(bandedGridView1, GetIDRachunku()))
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK || dlg.GetSelectedResult() == null)
+                    return;
+                row["id_rozrachunki"] = dlg.GetSelectedResult();
+            }
+            if (!tableWyciagi.Post())
+                DevExpress.XtraEditors.XtraMessageBox.Show(tableWyciagi.LastError);
         }
 
         private void item11_ItemClick(object sender, ItemClickEventArgs e)
