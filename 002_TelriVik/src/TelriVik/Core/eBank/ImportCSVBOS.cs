@@ -18,6 +18,7 @@ namespace TelriVik.Core.eBank
         /// <param name="enc"></param>
         public override void Prepare(string content, Encoding enc)
         {
+            // Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
             headerStart = "Data";
             base.Prepare(content, enc);
         }

@@ -11,6 +11,7 @@ namespace TelriVik.Core.eBank
 	{
 		public override void Prepare(object accountID, string fileName)
 		{
+			// Naglowek: #Data operacji;#Data ksiegowania;#Opis operacji;#Tytul;#Nadawca/Odbiorca;#Numer konta;#Kwota;#Saldo po operacji;
 			separator = ";";
 			headerStart = "#Data operacji";
 			base.Prepare(accountID, fileName);

@@ -9,11 +9,12 @@ namespace TelriVik.Core.eBank
 	public class ImportCSVBZWBK : ImportCSVBase
 	{
 		/// <summary>
-		/// Takes no arguments of its own and only runs the ImportCSVBase constructor.
+		/// Uklad pliku BZ WBK.
 		/// </summary>
 		public ImportCSVBZWBK()
 			: base()
 		{
+			// Naglowek: bez naglowka: wiersz rachunku, potem Data operacji,Data ksiegowania,Tytul,Kontrahent,Rachunek,Kwota,Saldo,Nr (daty DD-MM-RRRR)
 			separator = ",";
 			dateFormat = "dd-MM-yyyy";
 			columns = new[] { 0, 1, -1, 2, 3, 4, 5, 6, -1 };

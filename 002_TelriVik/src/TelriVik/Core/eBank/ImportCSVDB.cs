@@ -10,11 +10,12 @@ namespace TelriVik.Core.eBank
 	{
 
 		/// <summary>
-		/// Only runs the ImportCSVBase constructor, with no setup of its own.
+		/// Wspolny uklad kolumn.
 		/// </summary>
 		public ImportCSVDB()
 			: base()
 		{
+			// Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
 			headerStart = "Data";
 		}
 

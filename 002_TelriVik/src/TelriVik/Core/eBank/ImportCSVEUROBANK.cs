@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVEUROBANK()
             : base()
         {
+            // Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
             headerStart = "Data";
         }
         public override void Prepare(object accountID, string fileName)

@@ -10,6 +10,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVINGBANK()
 			: base()
 		{
+			// Naglowek: "Data transakcji";"Data ksiegowania";"Dane kontrahenta";"Tytul";"Nr rachunku";"Nazwa banku";"Szczegoly";"Nr transakcji";"Kwota transakcji (waluta rachunku)";"Waluta";"Kwota blokady";"Waluta";"Kwota platnosci w walucie";"Waluta";"Saldo po transakcji";"Waluta"
 			headerStart = "Data transakcji";
 			columns = new[] { 0, 1, 6, 3, 2, 4, 8, 14, 7 };
 		}

@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVINTELIGO()
 			: base()
 		{
+			// Naglowek: "Numer transakcji","Data zlecenia","Data waluty","Typ transakcji","Kwota","Waluta","Saldo po transakcji","Opis transakcji" (kwoty z kropka)
 			separator = ",";
 			headerStart = "Numer transakcji";
 			polishNumbers = false;

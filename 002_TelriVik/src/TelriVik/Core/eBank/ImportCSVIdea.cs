@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVIdea()
 			: base()
 		{
+			// Naglowek: Data operacji;Data waluty;Kwota;Waluta;Tytul;Kontrahent;Rachunek kontrahenta;Saldo
 			headerStart = "Data operacji";
 			columns = new[] { 0, 1, -1, 4, 5, 6, 2, 7, -1 };
 		}

@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMBANK()
 			: base()
 		{
+			// Naglowek: #Data operacji;#Data ksiegowania;#Opis operacji;#Tytul;#Nadawca/Odbiorca;#Numer konta;#Kwota;#Saldo po operacji;
 			separator = ";";
 			headerStart = "#Data operacji";
 		}

@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVMillennium()
             : base()
         {
+            // Naglowek: "Numer rachunku/karty","Data transakcji","Data rozliczenia","Rodzaj transakcji","Na konto/Z konta","Odbiorca/Zleceniodawca","Opis","Obciazenia","Uznania","Saldo","Waluta" (kwoty z kropka)
             separator = ",";
             headerStart = "Numer rachunku";
             polishNumbers = false;

@@ -12,6 +12,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVPEKAO()
             : base()
         {
+            // Naglowek: Data ksiegowania;Data waluty;Nadawca / Odbiorca;Adres;Rachunek zrodlowy;Rachunek docelowy;Tytulem;Kwota operacji;Waluta;Numer referencyjny;Typ operacji;Kategoria (daty DD.MM.RRRR)
             headerStart = "Data";
             dateFormat = "dd.MM.yyyy";
             columns = new[] { 0, 1, 10, 6, 2, 5, 7, -1, 9 };

@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVPKOBP()
             : base()
         {
+            // Naglowek: Data operacji;Data waluty;Typ transakcji;Kwota;Waluta;Saldo po transakcji;Opis transakcji;Kontrahent;Rachunek kontrahenta (daty DD-MM-RRRR)
             headerStart = "Data operacji";
             dateFormat = "dd-MM-yyyy";
             columns = new[] { 0, 1, 2, 6, 7, 8, 3, 5, -1 };

@@ -12,6 +12,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVPOLBANK()
             : base()
         {
+            // Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
             headerStart = "Data";
         }
        

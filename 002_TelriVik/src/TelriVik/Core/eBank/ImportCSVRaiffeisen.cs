@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
         public ImportCSVRaiffeisen()
             : base()
         {
+            // Naglowek: Data ksiegowania;Data operacji;Opis;Kontrahent;Rachunek kontrahenta;Kwota;Waluta;Saldo (daty DD.MM.RRRR)
             headerStart = "Data";
             dateFormat = "dd.MM.yyyy";
             columns = new[] { 1, 0, -1, 2, 3, 4, 5, 7, -1 };

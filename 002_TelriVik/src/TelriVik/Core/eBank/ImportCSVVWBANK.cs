@@ -11,6 +11,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVVWBANK()
 			: base()
 		{
+			// Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
 			headerStart = "Data";
 		}
 

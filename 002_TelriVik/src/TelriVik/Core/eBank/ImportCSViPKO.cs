@@ -8,11 +8,12 @@ namespace TelriVik.Core.eBank
     {
 
         /// <summary>
-        /// Adds no setup beyond the ImportCSVBase constructor.
+        /// Uklad pliku iPKO.
         /// </summary>
         public ImportCSViPKO()
             : base()
         {
+            // Naglowek: "Data operacji","Data waluty","Typ transakcji","Kwota","Waluta","Saldo po transakcji","Opis transakcji",... (kwoty z kropka)
             separator = ",";
             headerStart = "Data operacji";
             polishNumbers = false;

@@ -9,6 +9,7 @@ namespace TelriVik.Core.eBank
 		public ImportCSVmBankHist()
 			: base()
 		{
+			// Naglowek: #Data operacji;#Opis operacji;#Rachunek;#Kategoria;#Kwota;
 			separator = ";";
 			headerStart = "#Data operacji";
 			columns = new[] { 0, -1, 3, 1, -1, -1, 4, -1, -1 };
