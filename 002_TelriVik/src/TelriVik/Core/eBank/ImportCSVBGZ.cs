@@ -17,6 +17,9 @@ namespace TelriVik.Core.eBank
 		/// <param name="enc"></param>
 		public override void Prepare(string content, Encoding enc)
 		{
+			// Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
+			headerStart = "Data";
+			base.Prepare(content, enc);
 		}
 
 		/// <summary>
@@ -25,7 +28,9 @@ namespace TelriVik.Core.eBank
         /// <param name="accountID"></param>
         /// <param name="fileName"></param>
         public override void Prepare(object accountID, string fileName)
-		{
-		}
+        {
+            headerStart = "Data";
+            base.Prepare(accountID, fileName);
+        }
 	}
 }

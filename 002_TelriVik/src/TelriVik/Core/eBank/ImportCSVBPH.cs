@@ -16,8 +16,11 @@ namespace TelriVik.Core.eBank
         /// <param name="content"></param>
         /// <param name="enc"></param>
         public override void Prepare(string content, Encoding enc)
-		{
-		}
+        {
+            // Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
+            headerStart = "Data";
+            base.Prepare(content, enc);
+        }
 
 		/// <summary>
 		/// This overrides the file-based Prepare separately from the content-based overload, so the
@@ -25,6 +28,8 @@ namespace TelriVik.Core.eBank
 		/// </summary>
 		public override void Prepare(object accountID, string fileName)
 		{
+			headerStart = "Data";
+			base.Prepare(accountID, fileName);
 		}
 	}
 }

@@ -9,13 +9,12 @@ namespace TelriVik.Core.eBank
 	/// </summary>
 	public class ImportCSVBRE : ImportCSVBase
 	{
-		/// <summary>
-		/// Przygotowanie
-		/// </summary>
-		/// <param name="accountID"></param>
-		/// <param name="fileName"></param>
 		public override void Prepare(object accountID, string fileName)
 		{
+			// Naglowek: #Data operacji;#Data ksiegowania;#Opis operacji;#Tytul;#Nadawca/Odbiorca;#Numer konta;#Kwota;#Saldo po operacji;
+			separator = ";";
+			headerStart = "#Data operacji";
+			base.Prepare(accountID, fileName);
 		}
 	}
 }

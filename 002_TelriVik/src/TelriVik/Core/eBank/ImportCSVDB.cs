@@ -10,36 +10,32 @@ namespace TelriVik.Core.eBank
 	{
 
 		/// <summary>
-		/// Only runs the ImportCSVBase constructor, with no setup of its own.
+		/// Wspolny uklad kolumn.
 		/// </summary>
 		public ImportCSVDB()
 			: base()
 		{
+			// Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
+			headerStart = "Data";
 		}
 
 		public override void Prepare(string content, Encoding enc)
 		{
-			
+			base.Prepare(content, enc);
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null for every line, so callers must handle a null field array rather than an
-		/// empty one.
-		/// </summary>
 		protected override string[] GetLineData(string line)
 		{
-			return null;
+			return base.GetLineData(line);
 		}
 		
-		/// <summary>
-		/// Returns null on every call; a read loop that stops on null ends at once.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

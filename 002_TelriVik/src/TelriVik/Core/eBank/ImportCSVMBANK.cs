@@ -9,18 +9,19 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMBANK()
 			: base()
 		{
+			// Naglowek: #Data operacji;#Data ksiegowania;#Opis operacji;#Tytul;#Nadawca/Odbiorca;#Numer konta;#Kwota;#Saldo po operacji;
+			separator = ";";
+			headerStart = "#Data operacji";
 		}
 
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
-		/// <summary>
-		/// Returns null on every call, whatever Prepare was given.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

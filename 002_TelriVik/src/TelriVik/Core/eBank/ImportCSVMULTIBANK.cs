@@ -9,18 +9,19 @@ namespace TelriVik.Core.eBank
 		public ImportCSVMULTIBANK()
 			: base()
 		{
+			// Naglowek: #Data operacji;#Data ksiegowania;#Opis operacji;#Tytul;#Nadawca/Odbiorca;#Numer konta;#Kwota;#Saldo po operacji;
+			separator = ";";
+			headerStart = "#Data operacji";
 		}
 		public override void Prepare(object accountID, string fileName)
 		{
+			base.Prepare(accountID, fileName);
 		}
 
 
-		/// <summary>
-		/// Returns null on every call.
-		/// </summary>
 		public override ITransaction GetNextTransaction()
 		{
-			return null;
+			return base.GetNextTransaction();
 		}
 
 

@@ -12,31 +12,25 @@ namespace TelriVik.Core.eBank
         public ImportCSVPOLBANK()
             : base()
         {
+            // Naglowek: Data operacji;Data ksiegowania;Typ;Opis;Kontrahent;Rachunek;Kwota;Saldo (wspolny uklad)
+            headerStart = "Data";
         }
        
 
-        /// <summary>
-        /// Ignores both the content and the encoding it is given.
-        /// </summary>
         public override void Prepare(string content, Encoding enc)
         {
-
+            base.Prepare(content, enc);
         }
 
-        /// <summary>
-        /// Ignores the account and file name and keeps no state.
-        /// </summary>
         public override void Prepare(object accountID, string fileName)
         {
+            base.Prepare(accountID, fileName);
         }
 
 
-        /// <summary>
-        /// Returns null on every call, so the import produces no entries.
-        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return null;
+            return base.GetNextTransaction();
         }
     }
 
