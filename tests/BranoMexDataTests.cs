@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Data;
 using BranoMex.DataAbstract;
+using System.Linq;
 using BranoMex.DataAbstract.Expressions;
+using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
 using BranoMex.DataAbstract.Scripting;
 using BranoMex.DataAbstract.Server;
@@ -86,6 +88,18 @@ public class BranoMexDataTests
     }
 
     [Fact]
+    public void ScriptReadsSchemaOfTable()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function onValidateDataTableAccess(t, n, v, a) { return schema.findDataTable(t).fields.count == 3; }");
+        service.ScriptProvider = provider;
+        bool allowed = false;
+        provider.ValidateDataTableAccess(Table, new string[0], new object[0], ref allowed);
+        Assert.True(allowed);
+    }
+
+    [Fact]
     public void DoLoginReadsParametersInScript()
     {
         var service = NewService();
@@ -103,5 +117,91 @@ public class BranoMexDataTests
         var ex = Assert.Throws<ScriptException>(() => provider.LoadScript("function a() {\n  var x = ;\n}"));
         Assert.Equal(ScriptExceptionType.Compiler, ex.Type);
         Assert.Equal(2, ex.Line);
+    }
+
+    [Fact]
+    public void DebuggerStepsThroughScriptLines()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function onValidateDataTableAccess(t, n, v, a) {\n  var x = 1;\n  return x > 0;\n}");
+        service.ScriptProvider = provider;
+        var lines = new System.Collections.Generic.List<int>();
+        provider.DebugMode = ScriptDebugMode.BreakOnNextStatement;
+        provider.DebugTracePoint += (s, e) => { lines.Add(e.State.StartLine); provider.StepInto(); };
+        bool allowed = false;
+        provider.ValidateDataTableAccess(Table, new string[0], new object[0], ref allowed);
+        Assert.True(allowed);
+        Assert.Equal(new[] { 2, 3, 4 }, lines);
+    }
+
+    [TableName(Table)]
+    public class Kontrahent
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("nazwa"), LogChanges, DataType(DataType.WideString)] public string Nazwa { get; set; }
+        [FieldName("NIP"), LogChanges, DataType(DataType.WideString)] public string Nip { get; set; }
+    }
+
+    [Fact]
+    public void LinqQueryReadsRowsFilteredOnServer()
+    {
+        var service = NewService();
+        new LocalDataAdapter(service).Update(new[] { Insert(service, "alfa", "1"), Insert(service, "beta", "2") }, true);
+        var adapter = new LinqLocalDataAdapter(service);
+        var rows = adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToList();
+        Assert.Equal("beta", Assert.Single(rows).Nazwa);
+        Assert.Contains("WHERE (NIP = '2')", adapter.GetTable<Kontrahent>().Where(k => k.Nip == "2").ToString());
+    }
+
+    [Fact]
+    public void LinqInsertAppliedGetsServerKey()
+    {
+        var service = NewService();
+        var adapter = new LinqLocalDataAdapter(service);
+        var row = new Kontrahent { Nazwa = "gamma", Nip = "3" };
+        adapter.InsertRow(row);
+        Assert.True(row.Id < 0);
+        adapter.ApplyChanges();
+        Assert.True(row.Id > 0);
+        Assert.Equal("gamma", adapter.GetTable<Kontrahent>().Single(k => k.Id == row.Id).Nazwa);
+    }
+
+    [Fact]
+    public void LinqClientRuleRunsOnNewRow()
+    {
+        var service = NewService();
+        service.Schema.FindDataset(Table).BusinessRulesClient.Script = "function onNewRow(row) { row['nip'] = '000'; }";
+        var adapter = new LinqLocalDataAdapter(service) { ScriptProvider = new EcmaScriptProvider() };
+        Assert.Equal("000", adapter.NewRow<Kontrahent>().Nip);
+    }
+
+    [Fact]
+    public void TypedRowEndUpdateWritesNewValues()
+    {
+        var connection = LocalDataService.DefaultConnectionString + ";Search Path=t008";
+        var columns = typeof(TelriVik.LiteServer.LiteSchema.KONTRAHENCI).GetProperties().Where(p => p.IsDefined(typeof(FieldNameAttribute), true))
+            .Select(p => ((FieldNameAttribute)p.GetCustomAttributes(typeof(FieldNameAttribute), true)[0]).Name + " " + PgType(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+        using (var c = new NpgsqlConnection(LocalDataService.DefaultConnectionString))
+        {
+            c.Open();
+            using (var cmd = new NpgsqlCommand("CREATE SCHEMA IF NOT EXISTS t008; DROP TABLE IF EXISTS t008.KONTRAHENCI; CREATE TABLE t008.KONTRAHENCI (" + string.Join(", ", columns) + ")", c))
+                cmd.ExecuteNonQuery();
+        }
+        var adapter = new LinqLocalDataAdapter(new LocalDataService(connection));
+        var row = new TelriVik.LiteServer.LiteSchema.KONTRAHENCI { ID = 1, NAZWA1 = "stara" };
+        adapter.InsertRow(row);
+        adapter.ApplyChanges();
+        row.BeginUpdate();
+        row.NAZWA1 = "nowa";
+        row.EndUpdate(adapter);
+        adapter.ApplyChanges();
+        Assert.Equal("nowa", new LinqLocalDataAdapter(new LocalDataService(connection)).GetTable<TelriVik.LiteServer.LiteSchema.KONTRAHENCI>().Single(k => k.ID == 1).NAZWA1);
+    }
+
+    static string PgType(Type t)
+    {
+        return t == typeof(string) ? "varchar(200)" : t == typeof(int) ? "integer" : t == typeof(short) ? "smallint" : t == typeof(bool) ? "boolean"
+            : t == typeof(DateTime) ? "timestamp" : t == typeof(double) ? "float8" : t == typeof(byte[]) ? "bytea" : "numeric(18,4)";
     }
 }

@@ -17,8 +17,7 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
-        public ButtonEdit() { Controls.Add(buttons); Properties.Buttons.Changed = OnPropertiesChanged; if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(DefaultButton) { Auto = true }); }
-        protected virtual ButtonPredefines DefaultButton => ButtonPredefines.Ellipsis;
+        public ButtonEdit() { Controls.Add(buttons); OnPropertiesChanged(); }
         protected override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
@@ -34,13 +33,14 @@ namespace DevExpress.XtraEditors
         protected override void ShowValueCore(object v)
         {
             base.ShowValueCore(v);
+            Properties.Buttons.Changed = OnPropertiesChanged;
             Box.ReadOnly |= Properties.TextEditStyle != TextEditStyles.Standard;
             if (buttons.Controls.Count != Properties.Buttons.Count || Properties.Buttons.Count > 0 && buttons.Controls[0].Tag != Properties.Buttons[0])
             {
                 buttons.Controls.Clear();
                 foreach (var b in Properties.Buttons)
                 {
-                    var btn = new Button { Tag = b, Text = b.Image == null ? b.Text : "", Image = b.Image, Width = b.Width > 0 ? b.Width : 22, Height = Box.Height, Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.System };
+                    var btn = new EditButton { Tag = b, Text = b.Image == null ? b.Text : "", Image = b.Image, Width = b.Width > 0 ? b.Width : 20, Height = Box.Height, Margin = Padding.Empty, TabStop = false };
                     btn.Click += (s, e) => { if (!Properties.ReadOnly || b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown) PerformClick(b); };
                     buttons.Controls.Add(btn);
                 }
@@ -49,10 +49,21 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    class EditButton : Button
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var k = ((EditorButton)Tag).Kind;
+            if (k == ButtonPredefines.Combo || k == ButtonPredefines.DropDown) ControlPaint.DrawComboButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else if (k == ButtonPredefines.SpinUp || k == ButtonPredefines.SpinDown) ControlPaint.DrawScrollButton(e.Graphics, ClientRectangle, k == ButtonPredefines.SpinUp ? ScrollButton.Up : ScrollButton.Down, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else base.OnPaint(e);
+        }
+    }
+
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown drop;
-        protected override ButtonPredefines DefaultButton => ButtonPredefines.Combo;
+        public PopupBaseEdit() { Box.MouseUp += (s, e) => { if (Properties.TextEditStyle != TextEditStyles.Standard && e.Button == MouseButtons.Left && !IsPopupOpen) ShowPopup(); }; }
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public bool IsPopupOpen => drop != null && drop.Visible;
@@ -166,6 +177,8 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             var c = new MonthCalendar { MaxSelectionCount = 1 };
+            if (Properties.MinValue.Year > 1753) c.MinDate = Properties.MinValue;
+            if (Properties.MaxValue.Year > 1753) c.MaxDate = Properties.MaxValue;
             if (EditValue is DateTime d) c.SetDate(d);
             c.DateSelected += (s, e) => Accept(EditValue is DateTime o ? e.Start.Date + o.TimeOfDay : e.Start.Date);
             return c;
@@ -177,7 +190,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
         public DateTime Time { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override ButtonPredefines DefaultButton => ButtonPredefines.SpinUp;
         protected override object ParseText(string s) => DateTime.TryParse(s, out var d) ? (object)(Time.Date + d.TimeOfDay) : EditValue;
         public override string DisplayText => EditValue is DateTime d ? d.ToString(Properties.Mask.EditMask != "" ? Properties.Mask.EditMask : "T") : "";
         protected override void OnButtonClick(EditorButton b) { if (!Properties.ReadOnly) Time = Time.AddMinutes(b.Kind == ButtonPredefines.SpinDown ? -1 : 1); }
@@ -185,7 +197,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : ButtonEdit
     {
-        public SpinEdit() { Properties.Buttons.Clear(); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinUp) { Caption = "▲", Auto = true }); Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinDown) { Caption = "▼", Auto = true }); EditValue = 0m; }
+        public SpinEdit() { EditValue = 0m; }
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }
@@ -272,8 +284,10 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 
-    public class StyleController : Component, IStyleController
+    public class StyleController : Component, IStyleController, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

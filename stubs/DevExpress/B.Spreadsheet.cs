@@ -27,7 +27,7 @@ namespace DevExpress.Spreadsheet
         public Workbook() { Worksheets = new WorksheetCollection(this); }
         public WorksheetCollection Worksheets { get; }
         public string Path { get; set; }
-        public bool LoadDocument(string fileName) => LoadDocument(fileName, DocumentFormat.Xlsx);
+        public bool LoadDocument(string fileName) => LoadDocument(fileName, System.IO.Path.GetExtension(fileName).ToLowerInvariant() == ".csv" ? DocumentFormat.Csv : System.IO.Path.GetExtension(fileName).ToLowerInvariant() == ".txt" ? DocumentFormat.Text : DocumentFormat.Xlsx);
         public bool LoadDocument(string fileName, DocumentFormat format)
         {
             using (var s = File.OpenRead(fileName)) { Path = fileName; return LoadDocument(s, format); }
@@ -35,6 +35,13 @@ namespace DevExpress.Spreadsheet
         public bool LoadDocument(Stream stream, DocumentFormat format)
         {
             Worksheets.Clear();
+            if (format == DocumentFormat.Csv || format == DocumentFormat.Text)
+            {
+                var ws = Worksheets.Add("Sheet1"); var lines = new StreamReader(stream).ReadToEnd().Replace("\r", "").Split('\n');
+                char sep = format == DocumentFormat.Text ? '\t' : lines[0].Contains(";") ? ';' : ',';
+                for (int r = 0; r < lines.Length; r++) { var f = lines[r].Split(sep); for (int c = 0; c < f.Length; c++) ws.Cells[r, c].Value = f[c].Trim('"'); }
+                return true;
+            }
             using (var xl = new XLWorkbook(stream))
                 foreach (var xs in xl.Worksheets)
                 {
@@ -73,7 +80,6 @@ namespace DevExpress.Spreadsheet
         public int Count => list.Count;
         public Worksheet this[int index] => list[index];
         public Worksheet this[string name] => list.FirstOrDefault(w => string.Equals(w.Name, name, StringComparison.OrdinalIgnoreCase));
-        public Worksheet ActiveWorksheet { get => active ?? (Count > 0 ? list[0] : null); set => active = value; }
         Worksheet active;
         public Worksheet Add() => Add("Sheet" + (Count + 1));
         public Worksheet Add(string name) { var w = new Worksheet(book, name); list.Add(w); return w; }
@@ -176,14 +182,8 @@ namespace DevExpress.Spreadsheet
         CellValue(object v) { this.v = v; }
         public static readonly CellValue Empty = new CellValue(null);
         public bool IsEmpty => v == null;
-        public bool IsText => v is string;
-        public bool IsNumeric => v is double;
-        public bool IsBoolean => v is bool;
-        public bool IsDateTime => v is DateTime;
         public string TextValue => v as string;
         public double NumericValue => v is double d ? d : 0;
-        public bool BooleanValue => v is bool b && b;
-        public DateTime DateTimeValue => v is DateTime t ? t : v is double d ? DateTime.FromOADate(d) : DateTime.MinValue;
         public object ToObject() => v;
         public static CellValue FromObject(object o)
         {
