@@ -30,7 +30,7 @@ namespace Models
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void SetId(int value)
+        public void SetRate(int value)
         {
             stawka = value;
         }

@@ -30,7 +30,9 @@ namespace Reporting
             if ( miejsca == null ) {
                 miejsca = new List<Payment>();
             }
-            miejsca.Add(new Payment() { Id = id, Wyplata = amount });
+            Payment payment = new Payment() { Id = id, Wyplata = amount };
+            payment.SetRate(rate);
+            miejsca.Add(payment);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

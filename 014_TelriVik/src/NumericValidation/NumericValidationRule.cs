@@ -20,11 +20,11 @@ internal class NumericValidationRule : ValidationRule
 
     private bool IsNumber(object o)
     {
-        return true;
+        return o is decimal || o is int || o is double || decimal.TryParse(System.Convert.ToString(o), out _);
     }
 
     public override bool Validate(Control control, object value)
     {
-        return true;
+        return IsNumber(value);
     }
 }

@@ -21,7 +21,7 @@ namespace TelriVik.KP.Forms
         /// Part of the IKPSlowniki contract; the getter always returns 0 and any value passed to
         /// the setter is discarded.
         /// </summary>
-        public int Code
+        public int Kod
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return 0; }
@@ -39,11 +39,9 @@ namespace TelriVik.KP.Forms
         }
 
         /// <summary>
-        /// Declared with new, so it hides Control.Name only when the form is referenced as Slowniki
-        /// or through the interface; code holding it as a Form or Control still reads the designer
-        /// name.
+        /// The name of the dictionary entry, for callers of IKPSlowniki.
         /// </summary>
-        public new string Name
+        public string Nazwa
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return null; }

@@ -29,6 +29,8 @@ namespace TelriVik.STD.Forms {
 			InitializeComponent();
 			orderId = id;
 			currentStatus = status;
+			LoadStatusItems();
+			statusLookUp.Properties.DataSource = statusItems;
 			okButton.Click += OnOkClick;
 			statusLookUp.KeyUp += OnStatusKeyUp;
 			cancelButton.Click += OnCancelClick;

@@ -1,0 +1,9 @@
+namespace Dialogs.Employee
+{
+    /// <summary>
+    /// Edit dialog of an employee; the owner of the text rule.
+    /// </summary>
+    class EmployeeEditDialog : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
