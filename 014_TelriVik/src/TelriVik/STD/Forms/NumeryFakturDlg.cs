@@ -78,15 +78,14 @@ namespace TelriVik.STD.Forms {
         InitializeComponent();
         dialogController = new RecordDialogController(this, table, validationProvider);
 
-        // The month combo is filled from the DicTwrKat dictionary rows, in the order the rows are
-        // stored.
-        foreach (DataRow rec in Globals.Core.Dictionaries[DictionaryNames.DicTwrKat].Rows) {
-          var monthItem = new ImageComboBoxItem(rec["Nazwa"].ToString(), rec["ID"].ToString());
+        // The month combo lists the twelve months in order, so its index + 1 is the month.
+        for (int month = 1; month <= 12; month++) {
+          var monthItem = new ImageComboBoxItem(System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(month), month);
           monthComboBox.Properties.Items.Add(monthItem);
         }
 
       foreach (DataRow rec in Globals.Core.Dictionaries[DictionaryNames.DicMagazyny].Rows) {
-          var warehouseItem = new ImageComboBoxItem(rec["Symbol"].ToString(), rec["ID"].ToString());
+          var warehouseItem = new ImageComboBoxItem(rec["Symbol"].ToString(), rec["ID"]);
           warehouseComboBox.Properties.Items.Add(warehouseItem);
       }
 
@@ -220,7 +219,8 @@ WHERE
     }
 
     internal bool IsStartValid() {
-      return dialogController.DataTable.Requery();
+      dialogController.DataTable.Requery();
+      return dialogController.DataTable.Rows.Count > 0;
     }
 
     /// <summary>
@@ -240,7 +240,8 @@ WHERE
   (Magazyn = {Magazyn})
 ";
 
-      return dialogController.DataTable.Requery();
+      dialogController.DataTable.Requery();
+      return dialogController.DataTable.Rows.Count > 0;
     }
     #endregion
 

@@ -1,0 +1,64 @@
+-- Tables of the sales and warehouse module (014) on PostgreSQL, in their plainest working form.
+-- Loaded by .ci/run after 015's schema; safe to run again (CREATE TABLE IF NOT EXISTS).
+
+-- Run parameters of the module (Zub.WhalesTables.RParam), e.g. SthRok.
+CREATE TABLE IF NOT EXISTS parametry (
+    nazwa varchar(50) PRIMARY KEY,
+    wartosc varchar(200)
+);
+
+CREATE TABLE IF NOT EXISTS dict_firma (
+    id serial PRIMARY KEY,
+    nazwa varchar(200)
+);
+
+-- Warehouses (dictionary DicMagazyny); id_j is the warehouse number the sheets use.
+CREATE TABLE IF NOT EXISTS magazyn (
+    id serial PRIMARY KEY,
+    id_j integer,
+    symbol varchar(20),
+    nazwa varchar(100),
+    zablokowany boolean DEFAULT false
+);
+
+CREATE TABLE IF NOT EXISTS twr (
+    id serial PRIMARY KEY,
+    symbol varchar(50),
+    nazwa varchar(200)
+);
+
+-- Inventory sheet lines: book stock (stan) and counted stock (stan_inw); numer 0 until saved.
+CREATE TABLE IF NOT EXISTS twr_arkusz (
+    id serial PRIMARY KEY,
+    id_towar integer,
+    mag integer,
+    rok integer,
+    numer integer DEFAULT 0,
+    data date,
+    stan numeric(15,3) DEFAULT 0,
+    stan_inw numeric(15,3) DEFAULT 0,
+    zatwierdzajacynazwa varchar(100),
+    zatwierdzajacyuwagi text
+);
+
+-- Invoice-number series.
+CREATE TABLE IF NOT EXISTS dict_nrfak (
+    id serial PRIMARY KEY,
+    dok_rodzaj integer,
+    rok integer,
+    miesiac integer,
+    magazyn integer,
+    nrfakrajowaod integer,
+    nrfakrajowado integer,
+    nrwewnetrznyod integer,
+    id_firma integer,
+    paragony boolean DEFAULT false,
+    rabatjednolity boolean DEFAULT false,
+    magazynproduktu integer DEFAULT -1
+);
+
+-- Customer orders (status only).
+CREATE TABLE IF NOT EXISTS zamowieni (
+    id serial PRIMARY KEY,
+    stanrealizacji integer DEFAULT 0
+);
