@@ -6,6 +6,7 @@ using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Npgsql;
+using Tests;
 using TelriVik.Data;
 using TelriVik.STD.Forms;
 using Xunit;
@@ -90,6 +91,7 @@ public class DocsTests
                 {
                     WhereExpression = new BinaryExpression(new FieldExpression("id"), new ConstantExpression(first), BinaryOperator.Equal)
                 };
+                table.Fill();
                 using (var dialog = new NumeryFakturDlg(table))
                 {
                     dialog.Show();
