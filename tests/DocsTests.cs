@@ -113,4 +113,44 @@ public class DocsTests
             Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
         }
     }
+
+    [Fact]
+    public void ProductDialogSavesANewProductOnlyWhenItsRulesPass()
+    {
+        Scalar("DELETE FROM produkty WHERE symbol = 'DT-TWR'");
+        try
+        {
+            Ui.Run(() =>
+            {
+                foreach (string name in new[] { "", "Towar testowy" })
+                    using (var dialog = new ProductDlg(null, new DADataTable("Produkty"), new DADataTable("twr_kat"), new DADataTable("stawki_vat"), new DADataTable("jm"), new DADataTable("producenci"), false))
+                    {
+                        dialog.Show();
+                        Field<TextEdit>(dialog, "textEdit1").EditValue = "DT-TWR";
+                        Field<TextEdit>(dialog, "textEdit2").EditValue = name;
+                        Field<CalcEdit>(dialog, "calcEdit1").EditValue = 12.5m;
+                        dialog.DialogResult = DialogResult.OK;
+                        dialog.Close();
+                        Assert.Equal(name == "", dialog.Visible);
+                        Assert.Equal(name == "" ? 0L : 1L, Scalar("SELECT count(*) FROM produkty WHERE symbol = 'DT-TWR'"));
+                    }
+            });
+            Assert.Equal(12.5m, Scalar("SELECT cenazbytu FROM produkty WHERE symbol = 'DT-TWR'"));
+        }
+        finally { Scalar("DELETE FROM produkty WHERE symbol = 'DT-TWR'"); }
+    }
+
+    [Fact]
+    public void FiscalEditorOpensThePrinterFromTheReceiptSettings()
+    {
+        TelriVik.STD.Settings.Recpt.Port = "COM3";
+        TelriVik.STD.Settings.Recpt.UseAsym = true;
+        try
+        {
+            var printer = Field<OICFiscalPrinterLib.OICFiscalPrinter>(new App.Printing.Fiscal.FiscalDocumentEditor(), "printer");
+            Assert.Equal("COM3", printer.Port);
+            Assert.Equal(OICFiscalPrinterLib.ReceiptPrintTypeEnum.ptAsym, printer.PrintType);
+        }
+        finally { TelriVik.STD.Settings.Recpt.UseAsym = false; }
+    }
 }

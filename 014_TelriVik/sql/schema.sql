@@ -1,6 +1,7 @@
 -- Tables of the sales and warehouse module (014) on PostgreSQL, in their plainest working form.
 -- Loaded by .ci/run after 015's schema; safe to run again (CREATE TABLE IF NOT EXISTS).
 
+SET client_min_messages = warning;
 -- Run parameters of the module (Zub.WhalesTables.RParam), e.g. SthRok.
 CREATE TABLE IF NOT EXISTS parametry (
     nazwa varchar(50) PRIMARY KEY,
@@ -62,3 +63,27 @@ CREATE TABLE IF NOT EXISTS zamowieni (
     id serial PRIMARY KEY,
     stanrealizacji integer DEFAULT 0
 );
+
+-- Products and the dictionaries of the product dialog (id, nazwa).
+CREATE TABLE IF NOT EXISTS produkty (
+    produkt serial PRIMARY KEY,
+    symbol varchar(50),
+    nazwa varchar(200),
+    opis text,
+    pkwiu varchar(20),
+    ean varchar(20),
+    cenazbytu numeric(15,2) DEFAULT 0,
+    cenazakupu numeric(15,2) DEFAULT 0,
+    stan numeric(15,3) DEFAULT 0,
+    stanmin numeric(15,3) DEFAULT 0,
+    kategoria integer,
+    vat integer,
+    jm integer,
+    producent integer,
+    aktywny boolean DEFAULT true
+);
+
+CREATE TABLE IF NOT EXISTS twr_kat (id serial PRIMARY KEY, nazwa varchar(100));
+CREATE TABLE IF NOT EXISTS stawki_vat (id serial PRIMARY KEY, nazwa varchar(20), stawka numeric(5,2));
+CREATE TABLE IF NOT EXISTS jm (id serial PRIMARY KEY, nazwa varchar(20));
+CREATE TABLE IF NOT EXISTS producenci (id serial PRIMARY KEY, nazwa varchar(200));

@@ -28,6 +28,10 @@ public class ProductInfoDlg : XtraForm
 
     public ProductInfoDlg(object id)
     {
+        InitializeComponent();
+        productInfo = new ProductInfo(id) { Dock = System.Windows.Forms.DockStyle.Fill };
+        Controls.Add(productInfo);
+        productInfo.BringToFront();
     }
 
     protected override void Dispose(bool disposing)
@@ -46,5 +50,37 @@ public class ProductInfoDlg : XtraForm
 
     private void InitializeComponent()
     {
+        components = new System.ComponentModel.Container();
+        barManager = new DevExpress.XtraBars.BarManager(components);
+        mainBar = new DevExpress.XtraBars.Bar();
+        barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+        barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+        barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+        barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+        SuspendLayout();
+        barManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] { mainBar });
+        barManager.DockControls.Add(barDockControlTop);
+        barManager.DockControls.Add(barDockControlBottom);
+        barManager.DockControls.Add(barDockControlLeft);
+        barManager.DockControls.Add(barDockControlRight);
+        barManager.Form = this;
+        mainBar.BarName = "Główny";
+        mainBar.Text = "Główny";
+        barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+        barDockControlTop.Manager = barManager;
+        barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+        barDockControlBottom.Manager = barManager;
+        barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+        barDockControlLeft.Manager = barManager;
+        barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+        barDockControlRight.Manager = barManager;
+        ClientSize = new System.Drawing.Size(420, 260);
+        Controls.Add(barDockControlLeft);
+        Controls.Add(barDockControlRight);
+        Controls.Add(barDockControlBottom);
+        Controls.Add(barDockControlTop);
+        StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+        Text = "Informacje o towarze";
+        ResumeLayout(false);
     }
 }
