@@ -97,6 +97,9 @@ public class DocsTests
                     dialog.Show();
                     Assert.Equal(1, dialog.GetNextNumber());
                     Assert.True(dialog.IsValidNumber());
+                    Field<SimpleButton>(dialog, "addSeriesButton").PerformClick();
+                    Assert.True(Field<PanelControl>(dialog, "alertPanel").Visible);
+                    Assert.Equal(2L, Scalar("SELECT count(*) FROM dict_nrfak WHERE magazyn = @p0", mag));
                     Field<ButtonEdit>(dialog, "toNumberEdit").EditValue = 100;
                     dialog.DialogResult = DialogResult.OK;
                     dialog.Close();

@@ -18,24 +18,22 @@ namespace TelriVik.KP.Forms
         private readonly object PRIMARY_KEY;
 
         /// <summary>
-        /// Part of the IKPSlowniki contract; the getter always returns 0 and any value passed to
-        /// the setter is discarded.
+        /// Part of the IKPSlowniki contract: the code (numer_konta) of the chosen entry, 0 when none
+        /// is chosen.
         /// </summary>
         public int Kod
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return 0; }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            get { return System.Convert.ToInt32(Wybrany("numer_konta") ?? 0); }
         }
 
         /// <summary>
-        /// Always 0 here, whatever dictionary the window was opened for.
+        /// The id of the chosen entry, 0 when none is chosen.
         /// </summary>
         public int ID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return 0; }
+            get { return System.Convert.ToInt32(Wybrany("id") ?? 0); }
         }
 
         /// <summary>
@@ -44,7 +42,7 @@ namespace TelriVik.KP.Forms
         public string Nazwa
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return (string)Wybrany("nazwa"); }
         }
 
         /// <summary>
@@ -61,6 +59,28 @@ namespace TelriVik.KP.Forms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Slowniki(SlownikTyp typSlownika, object kod, bool showReturn = true)
         {
+            InitializeComponent();
+            PRIMARY_KEY = kod;
+            Text = typSlownika.ToString();
+            slowniki = new DADataTable(Tabele[(int)typSlownika]);
+            slowniki.Fill();
+            Controller = new GridController(grid1, slowniki, view1);
+            // The entry with the given code gets the focus.
+            System.Data.DataRow[] found = PRIMARY_KEY == null ? new System.Data.DataRow[0] : slowniki.Select("numer_konta = " + System.Convert.ToInt32(PRIMARY_KEY));
+            if (found.Length > 0)
+                Controller.SetFocusedRowHandle(slowniki.Rows.IndexOf(found[0]));
+            barButtonWybierz.Visibility = showReturn ? BarItemVisibility.Always : BarItemVisibility.Never;
+        }
+
+        /// <summary>
+        /// The tables of the dictionaries, by SlownikTyp.
+        /// </summary>
+        private static readonly string[] Tabele = { null, "kp_grupy", "kp_komorki", "kp_stanowiska", "kp_cecha1", "kp_cecha2" };
+
+        private object Wybrany(string pole)
+        {
+            System.Data.DataRow row = view1.GetFocusedDataRow();
+            return row == null || row[pole] is System.DBNull ? null : row[pole];
         }
 
         #region Designer
@@ -78,6 +98,69 @@ namespace TelriVik.KP.Forms
         protected DevExpress.XtraGrid.Columns.GridColumn view1nazwa;
         protected DevExpress.XtraGrid.Columns.GridColumn view1kolor1;
         protected DevExpress.XtraGrid.Columns.GridColumn view1kolor2;
+        private BarButtonItem barButtonWybierz;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new BarManager(this.components);
+            this.bar1 = new Bar();
+            this.barButtonWybierz = new BarButtonItem();
+            this.barDockControlTop = new BarDockControl();
+            this.barDockControlBottom = new BarDockControl();
+            this.barDockControlLeft = new BarDockControl();
+            this.barDockControlRight = new BarDockControl();
+            this.grid1 = new DevExpress.XtraGrid.GridControl();
+            this.view1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.view1numer_konta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.view1nazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.view1kolor1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.view1kolor2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.barManager1.Bars.AddRange(new Bar[] { this.bar1 });
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new BarItem[] { this.barButtonWybierz });
+            this.bar1.BarName = "Słownik";
+            this.bar1.Text = "Słownik";
+            this.bar1.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barButtonWybierz) });
+            this.barButtonWybierz.Caption = "Wybierz";
+            this.barButtonWybierz.ItemClick += (s, e) => { DialogResult = System.Windows.Forms.DialogResult.OK; Close(); };
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.barManager1;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.barManager1;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.barManager1;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.barManager1;
+            this.grid1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grid1.MainView = this.view1;
+            this.view1.GridControl = this.grid1;
+            this.view1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.view1numer_konta, this.view1nazwa, this.view1kolor1, this.view1kolor2 });
+            this.view1numer_konta.FieldName = "numer_konta";
+            this.view1numer_konta.Caption = "Kod";
+            this.view1numer_konta.Visible = true;
+            this.view1nazwa.FieldName = "nazwa";
+            this.view1nazwa.Caption = "Nazwa";
+            this.view1nazwa.Visible = true;
+            this.view1kolor1.FieldName = "kolor1";
+            this.view1kolor1.Caption = "Kolor 1";
+            this.view1kolor1.Visible = true;
+            this.view1kolor2.FieldName = "kolor2";
+            this.view1kolor2.Caption = "Kolor 2";
+            this.view1kolor2.Visible = true;
+            this.ClientSize = new System.Drawing.Size(480, 400);
+            this.Controls.Add(this.grid1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.ResumeLayout(false);
+        }
 
         #endregion
     }

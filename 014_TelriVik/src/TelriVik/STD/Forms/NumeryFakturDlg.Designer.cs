@@ -1,5 +1,7 @@
 namespace TelriVik.STD.Forms {
 	partial class NumeryFakturDlg {
+		private DevExpress.XtraEditors.SimpleButton addSeriesButton;
+
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
@@ -15,6 +17,7 @@ namespace TelriVik.STD.Forms {
 			this.spinEdit3 = new DevExpress.XtraEditors.SpinEdit();
 			this.spinEdit4 = new DevExpress.XtraEditors.SpinEdit();
 			this.alertPanel = new DevExpress.XtraEditors.PanelControl();
+			this.addSeriesButton = new DevExpress.XtraEditors.SimpleButton();
 			this.validationProvider = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -76,12 +79,19 @@ namespace TelriVik.STD.Forms {
 			this.layoutControlItem11.Text = "Numer do";
 			this.layoutControlItem6.Control = this.internalNumberEdit;
 			this.layoutControlItem6.Text = "Numer wewnętrzny od";
+			this.fromNumberEdit.DoubleClick += new System.EventHandler(this.OnFromNumberDoubleClick);
+			this.toNumberEdit.DoubleClick += new System.EventHandler(this.OnToNumberDoubleClick);
+			this.internalNumberEdit.DoubleClick += new System.EventHandler(this.OnInternalNumberDoubleClick);
+			this.addSeriesButton.Text = "Dodaj serię";
+			this.addSeriesButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.addSeriesButton.Click += (sender, e) => this.SaveSeries();
 			this.alertPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.alertPanel.Height = 40;
 			this.alertPanel.Visible = false;
 			this.ClientSize = new System.Drawing.Size(380, 300);
 			this.Controls.Add(this.layoutControl1);
 			this.Controls.Add(this.alertPanel);
+			this.Controls.Add(this.addSeriesButton);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Numeracja faktur";
 			this.ResumeLayout(false);

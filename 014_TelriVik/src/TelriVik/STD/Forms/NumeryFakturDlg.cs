@@ -151,19 +151,19 @@ namespace TelriVik.STD.Forms {
     }
 
     /// <summary>
-    /// The field to fill is chosen by the runtime type name of the sender, compared with the
+    /// The field to fill is the column the sender is bound to (its Tag), compared with the
     /// strings in ShowNumberFinder.
     /// </summary>
     private void OnFromNumberDoubleClick(object sender, EventArgs e) {
-      ShowNumberFinder(sender.GetType().Name, 0);
+      ShowNumberFinder((string)((WinForms.Control)sender).Tag, 0);
     }
 
     private void OnToNumberDoubleClick(object sender, EventArgs e) {
-      ShowNumberFinder(sender.GetType().Name, 0);
+      ShowNumberFinder((string)((WinForms.Control)sender).Tag, 0);
     }
 
     private void OnInternalNumberDoubleClick(object sender, EventArgs e) {
-      ShowNumberFinder(sender.GetType().Name, 0);
+      ShowNumberFinder((string)((WinForms.Control)sender).Tag, 0);
     }
 
     private void OnFilterChanged(object sender, EventArgs e) {
