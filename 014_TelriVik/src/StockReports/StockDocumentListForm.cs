@@ -112,6 +112,7 @@ ORDER BY Twr.Symbol
 
 			gridController = new TelriVik.UI.GridController(gridControl, sheetTable, bandedGridView);
 			gridControl.DataSource = sheetTable;
+			sheetTable.Requery();
 
 			sheetDateButton.ItemClick += OnSheetDateItemClick;
 			saveButton.ItemClick += OnSaveItemClick;
