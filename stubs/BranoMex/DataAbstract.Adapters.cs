@@ -87,7 +87,7 @@ namespace BranoMex.DataAbstract
         }
     }
 
-    /// DataSet-style adapter: fills DataTables by table name and applies deltas through a data service.
+    // DataSet-style adapter: fills DataTables by table name and applies deltas through a data service.
     public abstract class DataAdapter : BaseDataAdapter
     {
         protected DataAdapter() { }
@@ -127,7 +127,7 @@ namespace BranoMex.DataAbstract
 
         public void Update(ref DataTable table) => Update(table);
 
-        /// Sends the DataTable's added, modified and deleted rows as one delta, then takes back server values.
+        // Sends the DataTable's added, modified and deleted rows as one delta, then takes back server values.
         public void Update(DataTable table)
         {
             SchemaDataTable st = Schema.FindDataset(table.TableName) ?? throw new DAException("Table not found in schema: " + table.TableName);
@@ -200,10 +200,7 @@ namespace BranoMex.DataAbstract
     public delegate void RemoteDataAdapterDataTableDeltaEventHandler(RemoteDataAdapter sender, RemoteDataAdapterDataTableDeltaEventArgs e);
     public delegate void RemoteDataAdapterDataTableDeltaHandler(RemoteDataAdapter sender, RemoteDataAdapterDataTableDeltaEventArgs e);
 
-    public class RemoteCommand : Component
-    {
-        public RemoteService RemoteService { get; set; }
-    }
+    public class RemoteCommand : Component { }
 
     public class SharedDictionaryStorage : Component { }
 
@@ -229,7 +226,7 @@ namespace BranoMex.DataAbstract
         public FieldInfo[] FieldsInfo { get; set; }
     }
 
-    /// Receives the readers the data service opens; 005's streamer overrides what it needs.
+    // Receives the readers the data service opens; 005's streamer overrides what it needs.
     public abstract class DataStreamer : Component
     {
         public virtual DataForAppend DoBeginWriteDataReader(SchemaDataTable aTableSchema, string[] aFieldNames, int aMaxRecords, bool aIncludeSchema) => throw new NotSupportedException();
@@ -257,7 +254,7 @@ namespace BranoMex.DataAbstract
         byte[] GetSchema(string filter);
     }
 
-    /// Finds local data services by name: a service registered under the name, else one on the default database.
+    // Finds local data services by name: a service registered under the name, else one on the default database.
     public static class LDAHelper
     {
         public static IDataAbstractLocalServiceAccess Acquire(Guid sessionId, string serviceName) =>
@@ -265,7 +262,7 @@ namespace BranoMex.DataAbstract
         public static void Release(Guid sessionId, string serviceName, IDataAbstractLocalServiceAccess instance) { }
     }
 
-    /// The data service on this machine: runs table selects with where expressions and applies deltas on PostgreSQL, firing server scripts.
+    // The data service on this machine: runs table selects with where expressions and applies deltas on PostgreSQL, firing server scripts.
     public class LocalDataService : IDataAbstractLocalServiceAccess, IServerScriptContext
     {
         public const string DefaultPg = "Host=localhost;Port=5432;Username=programjpk;Password=programjpk;Database=programjpk";
@@ -377,7 +374,7 @@ namespace BranoMex.DataAbstract
 
         public byte[] GetSchema(string filter) => Schema.Serialization.ToBytes();
 
-        /// Applies each change in its own statement; a failed change is marked Failed with its message.
+        // Applies each change in its own statement; a failed change is marked Failed with its message.
         public void Update(Delta[] deltas)
         {
             using (NpgsqlConnection conn = Open())
@@ -392,7 +389,7 @@ namespace BranoMex.DataAbstract
                         {
                             fScriptProvider?.BeforeProcessDeltaChange(delta, change, false, ref canRemove);
                             if (canRemove) { delta.Remove(change); continue; }
-                            Apply(conn, st, change);
+                            Apply(conn, Schema.FindDataset(st.Name) ?? st, change);
                             change.Status = ChangeStatus.Resolved;
                             fScriptProvider?.AfterProcessDeltaChange(delta, change, true);
                         }
@@ -412,16 +409,18 @@ namespace BranoMex.DataAbstract
         static bool IsUnsetIdentity(SchemaField f, object v) =>
             (f.DataType == DataType.AutoInc || f.DataType == DataType.LargeAutoInc) && (v == null || v is DBNull || Convert.ToInt64(v) <= 0);
 
+        // st is the database's table; the delta's fields are matched to its columns by name, ignoring case.
         void Apply(NpgsqlConnection conn, SchemaDataTable st, DeltaChange change)
         {
             SchemaField[] fields = change.Delta.LoggedFields;
+            Func<int, string> col = i => Quote(FieldName(st, fields[i].Name));
             var cmd = new NpgsqlCommand { Connection = conn };
             Func<object, string> par = v => { string n = "p" + cmd.Parameters.Count; cmd.Parameters.AddWithValue(n, v ?? DBNull.Value); return "@" + n; };
             Func<string> keyWhere = () =>
             {
                 var keys = Enumerable.Range(0, fields.Length).Where(i => fields[i].InPrimaryKey).ToArray();
                 if (keys.Length == 0) throw new DAException("No primary key in " + st.Name);
-                return string.Join(" AND ", keys.Select(i => Quote(fields[i].Name) + " = " + par(change.OldValues[i] ?? change.NewValues[i])));
+                return string.Join(" AND ", keys.Select(i => col(i) + " = " + par(change.OldValues[i] ?? change.NewValues[i])));
             };
             string table = Quote(st.TargetTable);
             switch (change.Type)
@@ -429,12 +428,12 @@ namespace BranoMex.DataAbstract
                 case ChangeType.Insert:
                     var cols = Enumerable.Range(0, fields.Length).Where(i => !fields[i].Calculated && !IsUnsetIdentity(fields[i], change.NewValues[i]) && change.NewValues[i] != null).ToArray();
                     cmd.CommandText = cols.Length == 0 ? "INSERT INTO " + table + " DEFAULT VALUES RETURNING *"
-                        : "INSERT INTO " + table + " (" + string.Join(", ", cols.Select(i => Quote(fields[i].Name))) + ") VALUES (" + string.Join(", ", cols.Select(i => par(change.NewValues[i]))) + ") RETURNING *";
+                        : "INSERT INTO " + table + " (" + string.Join(", ", cols.Select(col)) + ") VALUES (" + string.Join(", ", cols.Select(i => par(change.NewValues[i]))) + ") RETURNING *";
                     break;
                 case ChangeType.Update:
                     var set = Enumerable.Range(0, fields.Length).Where(i => !fields[i].Calculated && !fields[i].InPrimaryKey && change.get_Changed(i)).ToArray();
                     if (set.Length == 0) return;
-                    cmd.CommandText = "UPDATE " + table + " SET " + string.Join(", ", set.Select(i => Quote(fields[i].Name) + " = " + par(change.NewValues[i])));
+                    cmd.CommandText = "UPDATE " + table + " SET " + string.Join(", ", set.Select(i => col(i) + " = " + par(change.NewValues[i])));
                     cmd.CommandText += " WHERE " + keyWhere() + " RETURNING *";
                     break;
                 default:

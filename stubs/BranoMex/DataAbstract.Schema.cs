@@ -114,7 +114,7 @@ namespace BranoMex.DataAbstract.Schema
         public string InsertCommand { get; set; }
         public string UpdateCommand { get; set; }
         public string DeleteCommand { get; set; }
-        /// Name of the table in the database (the default statement's target, else the name).
+        // Name of the table in the database (the default statement's target, else the name).
         public string TargetTable => Statements.FirstOrDefault(s => s.Default)?.TargetTable ?? Statements.FirstOrDefault()?.TargetTable ?? Name;
     }
 
@@ -171,7 +171,7 @@ namespace BranoMex.DataAbstract.Schema
         public SchemaDataTable FindDataset(string name) =>
             (SchemaDataTable)DataTables.FindItem(name) ?? UnionDataTables.FindItem(name) ?? (SchemaDataTable)JoinDataTables.FindItem(name);
 
-        /// Reads the tables and columns of the public schema from the database's own catalog.
+        // Reads the tables and columns of the public schema from the database's own catalog.
         public static Schema FromDatabase(IDbConnection connection)
         {
             var schema = new Schema { Name = connection.Database };
@@ -216,7 +216,6 @@ from information_schema.columns c where c.table_schema = current_schema() order 
             foreach (var p in typeof(Schema).GetProperties().Where(p => p.CanWrite)) p.SetValue(fSchema, p.GetValue(s));
         }
         public void SaveToStream(Stream stream) => Xml.Serialize(stream, fSchema);
-        public void LoadFromFile(string fileName) { using (var f = File.OpenRead(fileName)) LoadFromStream(f); }
         public byte[] ToBytes() { using (var m = new MemoryStream()) { SaveToStream(m); return m.ToArray(); } }
     }
 }
