@@ -110,32 +110,74 @@ namespace TelriVik.JPK.MAG
         internal List<Ver1.JPKMMMMWiersz> transferLines;
 
         /// <summary>
-        /// The line passed in is ignored, so no list changes here.
+        /// Adds the line to the list of this document's kind, numbered with the document number,
+        /// and its value (Cena * Ilosc) to the document's Wartosc.
         /// </summary>
         public void Add(DokumentWiersz wiersz)
         {
+            switch (symbol)
+            {
+                case SymbolDokumentu.PZ:
+                    var pz = wiersz.ToPzRecord();
+                    pz.Numer2PZ = Numer;
+                    receiptLines.Add(pz);
+                    break;
+                case SymbolDokumentu.WZ:
+                    var wz = wiersz.ToWzRecord();
+                    wz.Numer2WZ = Numer;
+                    issueLines.Add(wz);
+                    break;
+                case SymbolDokumentu.RW:
+                    var rw = wiersz.ToRwRecord();
+                    rw.Numer2RW = Numer;
+                    releaseLines.Add(rw);
+                    break;
+                case SymbolDokumentu.MM:
+                    var mm = wiersz.ToMmRecord();
+                    mm.Numer2MM = Numer;
+                    transferLines.Add(mm);
+                    break;
+            }
+            Wartosc += wiersz.Cena * wiersz.Ilosc;
         }
 
 
         /// <summary>
-        /// Returns null. Callers must handle a missing value total; the same applies to the three
-        /// methods below.
+        /// The document's value record for its kind; the invoice date is written only when the
+        /// document names an invoice.
         /// </summary>
         internal Ver1.JPKPZPZWartosc CreateReceiptValue()
         {
-            return null;
+            return new Ver1.JPKPZPZWartosc
+            {
+                NumerPZ = Numer, DataPZ = Data, WartoscPZ = Wartosc, DataOtrzymaniaPZ = DataOtrzymaniaWydania,
+                Dostawca = Kontrahent, NumerFaPZ = NumerFaktury, DataFaPZ = DataFaktury,
+                DataFaPZSpecified = !string.IsNullOrEmpty(NumerFaktury)
+            };
         }
         internal Ver1.JPKWZWZWartosc CreateIssueValue()
         {
-            return null;
+            return new Ver1.JPKWZWZWartosc
+            {
+                NumerWZ = Numer, DataWZ = Data, WartoscWZ = Wartosc, DataWydaniaWZ = DataOtrzymaniaWydania,
+                OdbiorcaWZ = Kontrahent, NumerFaWZ = NumerFaktury, DataFaWZ = DataFaktury
+            };
         }   
         internal Ver1.JPKRWRWWartosc CreateReleaseValue()
         {
-            return null;
+            return new Ver1.JPKRWRWWartosc
+            {
+                NumerRW = Numer, DataRW = Data, WartoscRW = Wartosc, DataWydaniaRW = DataOtrzymaniaWydania,
+                SkadRW = Skad, DokadRW = Dokad
+            };
         }
         internal Ver1.JPKMMMMWartosc CreateTransferValue()
         {
-            return null;
+            return new Ver1.JPKMMMMWartosc
+            {
+                NumerMM = Numer, DataMM = Data, WartoscMM = Wartosc, DataWydaniaMM = DataOtrzymaniaWydania,
+                SkadMM = Skad, DokadMM = Dokad
+            };
         }
     }
 }

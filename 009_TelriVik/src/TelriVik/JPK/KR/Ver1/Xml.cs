@@ -22,9 +22,28 @@ namespace TelriVik.JPK.KR.Ver1
 			this.CreateXml();
 		}
 
+		/// <summary>
+		/// Writes the header, the subject, the records in the order they were added, and the
+		/// journal and account control sums.
+		/// </summary>
 		public override string GetXml()
 		{
-			return null;
+			JPK jpk = new JPK();
+			jpk.Naglowek = CreateNaglowek(TNaglowekKodFormularza.JPKKR, "JPK_KR (1)", "1-0", 1);
+			jpk.Podmiot1 = CreatePodmiot1<TelriVik.JPK.V1.JPKPodmiot1>();
+			jpk.ZOiS = _types.ToArray();
+			jpk.Dziennik = _dziennik.ToArray();
+			jpk.DziennikCtrl = new JPKDziennikCtrl { LiczbaWierszyDziennika = _dziennik.Count.ToString() };
+			foreach (JPKDziennik d in _dziennik)
+				jpk.DziennikCtrl.SumaKwotOperacji += d.DziennikKwotaOperacji;
+			jpk.KontoZapis = _konto.ToArray();
+			jpk.KontoZapisCtrl = new JPKKontoZapisCtrl { LiczbaWierszyKontoZapisj = _konto.Count.ToString() };
+			foreach (JPKKontoZapis k in _konto)
+			{
+				jpk.KontoZapisCtrl.SumaWinien += k.KwotaWinien;
+				jpk.KontoZapisCtrl.SumaMa += k.KwotaMa;
+			}
+			return Serialize(jpk, System.Type.EmptyTypes);
 		}
 
 		private void CreateXml()

@@ -137,8 +137,8 @@ namespace TelriVik.JPK.PKPIR.Ver2
         public void AddSpis(DateTime data, decimal wartosc)
         {
             JPKPKPIRSpis pkpirSpis = new JPKPKPIRSpis();
-            pkpirSpis.Wartosc = wartosc;
-            pkpirSpis.Data = data;
+            pkpirSpis.EntryAmount = wartosc;
+            pkpirSpis.EntryDate = data;
             Spisy.Add(pkpirSpis);
         }
     }
