@@ -1,0 +1,107 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Xml.Linq;
+using TelriVik.JPK.MAG;
+using Xunit;
+
+public class JpkTests {
+    static XDocument Parse(string xml, out XNamespace ns) {
+        var doc = XDocument.Parse(xml);
+        ns = doc.Root.Name.Namespace;
+        return doc;
+    }
+
+    // JPK_VAT(3): rows numbered from 1, tax control sums, the header's form code and the default
+    // e-mail; a second GetXml gives the same numbers, not doubled ones.
+    [Fact]
+    public void VatFileCarriesRowsAndControlSums() {
+        var xml = new TelriVik.JPK.VAT.Ver1.Xml { NIP = "5260250274", Name = "Firma", Email = " ", CelZlozenia = 0,
+            DateFrom = new DateTime(2026, 11, 1), DateTo = new DateTime(2026, 11, 30) };
+        xml.Add(new TelriVik.JPK.VAT.Ver1.JPKSprzedazWiersz { DowodSprzedazy = "FV/1", KwotaNetto = 100m, KwotaPodatku = 23m });
+        xml.Add(new TelriVik.JPK.VAT.Ver1.JPKSprzedazWiersz { DowodSprzedazy = "FV/2", KwotaNetto = 50m, KwotaPodatku = 11.5m });
+        xml.Add(new TelriVik.JPK.VAT.Ver1.JPKZakupWiersz { DowodZakupu = "Z/1", KwotaNetto = 10m, KwotaPodatek = 2.3m });
+        xml.GetXml();
+        XNamespace ns;
+        var doc = Parse(xml.GetXml(), out ns);
+
+        Assert.Equal("http://jpk.mf.gov.pl/wzor/2017/11/13/1113/", ns.NamespaceName);
+        var kod = doc.Root.Element(ns + "Naglowek").Element(ns + "KodFormularza");
+        Assert.Equal("JPK_VAT (3)", (string)kod.Attribute("kodSystemowy"));
+        Assert.Equal("FinSystem", (string)doc.Root.Element(ns + "Naglowek").Element(ns + "NazwaSystemu"));
+        Assert.Equal("vat@firma.example", (string)doc.Root.Element(ns + "Podmiot1").Descendants(ns + "Email").Single());
+        Assert.Equal(new[] { "1", "2" }, doc.Root.Elements(ns + "SprzedazWiersz").Select(w => (string)w.Element(ns + "LpSprzedazy")));
+        Assert.Equal("2", (string)doc.Root.Element(ns + "SprzedazCtrl").Element(ns + "LiczbaWierszySprzedazy"));
+        Assert.Equal(34.5m, (decimal)doc.Root.Element(ns + "SprzedazCtrl").Element(ns + "PodatekNalezny"));
+        Assert.Equal("1", (string)doc.Root.Element(ns + "ZakupWiersz").Element(ns + "LpZakupu"));
+        Assert.Equal(2.3m, (decimal)doc.Root.Element(ns + "ZakupCtrl").Element(ns + "PodatekNaliczony"));
+    }
+
+    // JPK_KR(1): journal and account records with their control sums and the shared header.
+    [Fact]
+    public void KrFileSumsJournalAndAccountEntries() {
+        var xml = new TelriVik.JPK.KR.Ver1.Xml { SubjectName = "Firma", SubjectTaxIdentityNumber = "5260250274" };
+        xml.Add(new TelriVik.JPK.KR.Ver1.JPKZOiS { KodKonta = "100", SaldoWinien = 5m });
+        xml.Add(new TelriVik.JPK.KR.Ver1.JPKDziennik { NrZapisuDziennika = "1", DziennikKwotaOperacji = 120m });
+        xml.Add(new TelriVik.JPK.KR.Ver1.JPKDziennik { NrZapisuDziennika = "2", DziennikKwotaOperacji = 30m });
+        xml.Add(new TelriVik.JPK.KR.Ver1.JPKKontoZapis { KodKontaWinien = "100", KwotaWinien = 120m, KodKontaMa = "200", KwotaMa = 100m });
+        XNamespace ns;
+        var doc = Parse(xml.GetXml(), out ns);
+
+        Assert.Equal("JPK_KR", (string)doc.Root.Element(ns + "Naglowek").Element(ns + "KodFormularza"));
+        Assert.Equal("5260250274", (string)doc.Root.Element(ns + "Podmiot1").Descendants(ns + "NIP").Single());
+        Assert.Single(doc.Root.Elements(ns + "ZOiS"));
+        Assert.Equal(150m, (decimal)doc.Root.Element(ns + "DziennikCtrl").Element(ns + "SumaKwotOperacji"));
+        var ctrl = doc.Root.Element(ns + "KontoZapisCtrl");
+        Assert.Equal(new[] { "1", "120", "100" }, ctrl.Elements().Select(e => e.Value));
+    }
+
+    // JPK_MAG(1): a receipt's value is the sum of its lines, its lines carry its number, each kind
+    // gets its control record and a kind without documents is left out.
+    [Fact]
+    public void MagFileGroupsDocumentsByKind() {
+        var pz = new Dokument(Dokument.SymbolDokumentu.PZ) { Numer = "PZ/1", Kontrahent = "Dostawca" };
+        pz.Add(new DokumentWiersz { KodTowaru = "A", Cena = 12.5m, Ilosc = 3m, JednostkaMiary = "szt" });
+        pz.Add(new DokumentWiersz { KodTowaru = "B", Cena = 2m, Ilosc = 1m, JednostkaMiary = "szt" });
+        var wz = new Dokument(Dokument.SymbolDokumentu.WZ) { Numer = "WZ/1" };
+        wz.Add(new DokumentWiersz { KodTowaru = "A", Cena = 10m, Ilosc = 1m });
+        var xml = new TelriVik.JPK.MAG.Ver1.Xml { NazwaMagazynu = "Główny" };
+        xml.Add(pz);
+        xml.Add(wz);
+        XNamespace ns;
+        var doc = Parse(xml.GetXml(), out ns);
+
+        Assert.Equal("Główny", (string)doc.Root.Element(ns + "Magazyn"));
+        var p = doc.Root.Element(ns + "PZ");
+        Assert.Equal(39.5m, (decimal)p.Element(ns + "PZWartosc").Element(ns + "WartoscPZ"));
+        Assert.Equal(new[] { "PZ/1", "PZ/1" }, p.Elements(ns + "PZWiersz").Select(w => (string)w.Element(ns + "Numer2PZ")));
+        Assert.Equal(new[] { "1", "39.5" }, p.Element(ns + "PZCtrl").Elements().Select(e => e.Value));
+        Assert.Equal(10m, (decimal)doc.Root.Element(ns + "WZ").Element(ns + "WZCtrl").Element(ns + "SumaWZ"));
+        Assert.Null(doc.Root.Element(ns + "RW"));
+    }
+
+    // JPK_PKPIR(2): ledger rows from a document's K_ columns, sorted by remark, K_14 left at 0 for
+    // K_16A "2010", the inventories at the start and end of the year in P_1 and P_2.
+    [Fact]
+    public void PkpirFileTakesRowsAndInventories() {
+        var dane = new DataTable();
+        foreach (var k in new[] { "K_2", "K_3", "K_4", "K_5", "K_6", "K_7", "K_16A", "K_16B", "K_17" })
+            dane.Columns.Add(k, k == "K_2" ? typeof(DateTime) : typeof(string));
+        dane.Rows.Add(new DateTime(2026, 3, 2), "F/2", "Towar", "Hurt", "111", "100", "B", null, null);
+        dane.Rows.Add(new DateTime(2026, 3, 1), "F/1", "Usługa", "Biuro", "222", "40", "2010", "5", null);
+        var xml = new TelriVik.JPK.PKPIR.Ver2.Xml { DateFrom = new DateTime(2026, 1, 1), DateTo = new DateTime(2026, 12, 31) };
+        xml.Add(new TelriVik.JPK.PKPIR.Dokument { Dane = dane });
+        xml.AddSpis(new DateTime(2026, 1, 1), 1000m);
+        xml.AddSpis(new DateTime(2026, 12, 31), 700m);
+        XNamespace ns;
+        var doc = Parse(xml.GetXml(), out ns);
+
+        var info = doc.Root.Element(ns + "PKPIRInfo");
+        Assert.Equal(new[] { "1000", "700", "140", "100" }, info.Elements().Select(e => e.Value));
+        var rows = doc.Root.Elements(ns + "PKPIRWiersz").ToList();
+        Assert.Equal(new[] { "2010", "B" }, rows.Select(r => (string)r.Element(ns + "K_16A")));
+        Assert.Equal(new[] { "0", "100" }, rows.Select(r => (string)r.Element(ns + "K_14")));
+        Assert.Equal(2, doc.Root.Elements(ns + "PKPIRSpis").Count());
+        Assert.Equal("2", (string)doc.Root.Element(ns + "PKPIRCtrl").Element(ns + "LiczbaWierszy"));
+    }
+}
