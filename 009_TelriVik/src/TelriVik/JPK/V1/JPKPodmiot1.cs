@@ -5,6 +5,7 @@ namespace TelriVik.JPK.V1
     /// <summary>
     /// Subject of a JPK file (schema 2016/01/25): identity and address.
     /// </summary>
+    [XmlType("TPodmiot1")]
     public class JPKPodmiot1
     {
         public JPKPodmiot1IdentyfikatorPodmiotu IdentyfikatorPodmiotu { get; set; }
