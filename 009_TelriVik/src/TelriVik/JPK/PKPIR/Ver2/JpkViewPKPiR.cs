@@ -76,11 +76,11 @@ namespace TelriVik.JPK.PKPIR.Ver2
         }
 
         /// <summary>
-        /// Always reports success without binding anything, so the grid keeps whatever data source
-        /// it already has.
+        /// Binds the grid to the document's ledger rows.
         /// </summary>
         public bool LoadDataSource()
         {
+            gridControl1.DataSource = _jpkController.Dane;
             return true;
         }
 
