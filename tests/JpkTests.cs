@@ -104,4 +104,23 @@ public class JpkTests {
         Assert.Equal(2, doc.Root.Elements(ns + "PKPIRSpis").Count());
         Assert.Equal("2", (string)doc.Root.Element(ns + "PKPIRCtrl").Element(ns + "LiczbaWierszy"));
     }
+
+    // JPK_FA(2): a program invoice goes in as a plain Faktura element (no derived type), with the
+    // invoice and row control records and the rows' rate codes.
+    [Fact]
+    public void FaFileCarriesInvoicesRowsAndControls() {
+        var xml = new TelriVik.JPK.FA.Ver2.Xml { NIP = "5260250274", Name = "Firma" };
+        xml.Add(new TelriVik.JPK.FA.Ver2.Faktura { P_1 = new DateTime(2026, 11, 5), P_2A = "FV/7", P_13_1 = 100m, P_14_1 = 23m, P_15 = 123m });
+        xml.Add(new TelriVik.JPK.FA.Ver2.JPKFakturaWiersz { InvoiceNumber = "FV/7", GoodsDescription = "Towar", NetValue = 100m, P_11Specified = true, GrossValue = 123m, TaxRate = TelriVik.JPK.FA.Ver2.JPKFakturaWierszP_12.JPKFakturaWierszP_12_23, P_12Specified = true });
+        XNamespace ns;
+        var doc = Parse(xml.GetXml(), out ns);
+
+        Assert.Equal("JPK_FA", (string)doc.Root.Element(ns + "Naglowek").Element(ns + "KodFormularza"));
+        var faktura = doc.Root.Element(ns + "Faktura");
+        Assert.Equal("FV/7", (string)faktura.Element(ns + "P_2A"));
+        Assert.Null(faktura.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
+        Assert.Equal(new[] { "1", "123" }, doc.Root.Element(ns + "FakturaCtrl").Elements().Select(e => e.Value));
+        Assert.Equal("23", (string)doc.Root.Element(ns + "FakturaWiersz").Element(ns + "P_12"));
+        Assert.Equal("1", (string)doc.Root.Element(ns + "FakturaWierszCtrl").Element(ns + "LiczbaWierszyFaktur"));
+    }
 }

@@ -20,6 +20,8 @@ namespace TelriVik.JPK.FA.Ver2
 
 		private JPKFaktura[] invoiceArray;
 		private JPKFakturaWiersz[] invoiceRowArray;
+		private JPKFakturaCtrl invoiceControl;
+		private JPKFakturaWierszCtrl rowControl;
 
 		internal Xml(JpkDocument jpkController) : base(jpkController)
 		{
@@ -119,8 +121,51 @@ namespace TelriVik.JPK.FA.Ver2
 		{
 			JPKPodmiot1 jPKPodmiot = new JPKPodmiot1();
 			jPKPodmiot.Identyfikator = new JPKPodmiot1Identyfikator();
+			jPKPodmiot.Identyfikator.NIP = string.IsNullOrEmpty(SubjectTaxIdentityNumber) ? NIP : SubjectTaxIdentityNumber;
+			jPKPodmiot.Identyfikator.PelnaNazwa = string.IsNullOrEmpty(SubjectName) ? Name : SubjectName;
+			jPKPodmiot.Identyfikator.REGON = RegonNumber;
 			jPKPodmiot.AdresPodmiotu = new JPKPodmiot1AdresPodmiotuAdres();
+			jPKPodmiot.AdresPodmiotu.KodKraju = "PL";
+			jPKPodmiot.AdresPodmiotu.Wojewodztwo = Voivodeship;
+			jPKPodmiot.AdresPodmiotu.Powiat = County;
+			jPKPodmiot.AdresPodmiotu.Ulica = StreetName;
+			jPKPodmiot.AdresPodmiotu.NrDomu = HouseNo;
+			jPKPodmiot.AdresPodmiotu.NrLokalu = FlatNo;
+			jPKPodmiot.AdresPodmiotu.Miejscowosc = City;
+			jPKPodmiot.AdresPodmiotu.KodPocztowy = PostalCode;
+			jPKPodmiot.AdresPodmiotu.Poczta = PostOfficeName;
 			return jPKPodmiot;
+		}
+
+		/// <summary>
+		/// JPK_FA(2): the header with this file's period and purpose, the subject, the invoices
+		/// and rows as GetXml copied them, and their control records.
+		/// </summary>
+		protected override object CreateDocument()
+		{
+			BuildInvoiceControl();
+			BuildRowControl();
+			JPKNaglowek naglowek = CreateHeader(TNaglowekKodFormularza.JPKFA);
+			naglowek.DataWytworzeniaJPK = DateTime.Now;
+			naglowek.CelZlozenia = (sbyte)CelZlozenia;
+			naglowek.DataOd = DateFrom;
+			naglowek.DataDo = DateTo;
+			naglowek.KodUrzedu = KodUrzedu;
+			JPK jpk = new JPK();
+			jpk.Naglowek = naglowek;
+			jpk.Podmiot1 = CreateSubject();
+			jpk.Faktura = Array.ConvertAll(GetInvoiceArray(), f => f is UniversalJPKFaktura ? ((UniversalJPKFaktura)f).ToJPKFaktura() : f);
+			jpk.FakturaCtrl = invoiceControl;
+			jpk.FakturaWiersz = GetInvoiceRowArray();
+			foreach (JPKFakturaWiersz wiersz in jpk.FakturaWiersz)
+			{
+				if (wiersz.typ == null)
+				{
+					wiersz.typ = "G";
+				}
+			}
+			jpk.FakturaWierszCtrl = rowControl;
+			return jpk;
 		}
 
 		/// <summary>
@@ -134,7 +179,7 @@ namespace TelriVik.JPK.FA.Ver2
 			{
 				array[i] = invoices[i];
 			}
-			JPKFakturaCtrl jPKFakturaCtrl = new JPKFakturaCtrl();
+			JPKFakturaCtrl jPKFakturaCtrl = invoiceControl = new JPKFakturaCtrl();
 			jPKFakturaCtrl.WartoscFaktur = SumInvoices(array);
 			jPKFakturaCtrl.LiczbaFaktur = new StringBuilder().Append(array.Length).ToString();
 		}
@@ -150,7 +195,7 @@ namespace TelriVik.JPK.FA.Ver2
 			{
 				array[i] = invoiceRows[i];
 			}
-			JPKFakturaWierszCtrl jPKFakturaWierszCtrl = new JPKFakturaWierszCtrl();
+			JPKFakturaWierszCtrl jPKFakturaWierszCtrl = rowControl = new JPKFakturaWierszCtrl();
 			jPKFakturaWierszCtrl.WartoscWierszyFaktur = SumRows(array);
 			jPKFakturaWierszCtrl.LiczbaWierszyFaktur = new StringBuilder().Append(array.Length).ToString();
 		}
