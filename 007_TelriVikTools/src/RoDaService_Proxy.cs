@@ -6,18 +6,15 @@ namespace TelriVik.Tools
 {
   using BranoMex.SDK.Types;
 
-  #region IRoDaService
-  public interface IRoDaService
-  {
-    Boolean LoginToEvlavex(String sessionID, String program_name, String program_ver, String pc, Int32 telrivik_ver, Int32 tgsoftx_ver, Int32 kp_ver, Int32 fk_ver, Int32 gm_ver, Int32 ke_ver, Int32 st_ver);
-
-    Object DALogin(String login, String pass);
-  }
-  #endregion
-
   #region RoDaService_Proxy
   public class RoDaService_Proxy : SimpleLoginService_Proxy, IRoDaService
   {
+    public RoDaService_Proxy() { }
+    public RoDaService_Proxy(IMessage aMessage, IClientChannel aClientChannel) : base(aMessage, aClientChannel) { }
+    public RoDaService_Proxy(IRemoteService aRemoteService) : base(aRemoteService) { }
+    public RoDaService_Proxy(Uri aUri) : base(aUri) { }
+    public RoDaService_Proxy(string aUrl) : base(aUrl) { }
+
     [CLSCompliant(false)]
     protected override String __GetInterfaceName()
     {
