@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using TelriVik.JPK.MAG;
+using Tests;
 using Xunit;
 
 public class JpkTests {
@@ -122,5 +123,28 @@ public class JpkTests {
         Assert.Equal(new[] { "1", "123" }, doc.Root.Element(ns + "FakturaCtrl").Elements().Select(e => e.Value));
         Assert.Equal("23", (string)doc.Root.Element(ns + "FakturaWiersz").Element(ns + "P_12"));
         Assert.Equal("1", (string)doc.Root.Element(ns + "FakturaWierszCtrl").Element(ns + "LiczbaWierszyFaktur"));
+    }
+
+    static T Field<T>(object o, string name) =>
+        (T)o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+
+    // The send wizard previews the file given to it; going back from the selection page leaves the
+    // welcome page with Finish only.
+    [Fact]
+    public void SendWizardPreviewsFileAndGoingBackAllowsOnlyFinish() {
+        Ui.Run(() => {
+            using (var form = new App.Forms.SetupWizard.SetupWizardForm("<JPK>1</JPK>")) {
+                form.Show();
+                Assert.Equal("<JPK>1</JPK>", Field<QWhale.Editor.SyntaxEdit>(form, "syntaxEdit").Text);
+                var wizard = Field<DevExpress.XtraWizard.WizardControl>(form, "wizardControl");
+                var welcome = Field<DevExpress.XtraWizard.WelcomeWizardPage>(form, "welcomePage");
+                wizard.Next();
+                Assert.Same(Field<DevExpress.XtraWizard.WizardPage>(form, "selectionPage"), wizard.SelectedPage);
+                wizard.Previous();
+                Assert.Same(welcome, wizard.SelectedPage);
+                Assert.False(welcome.AllowNext);
+                Assert.True(welcome.AllowFinish);
+            }
+        });
     }
 }

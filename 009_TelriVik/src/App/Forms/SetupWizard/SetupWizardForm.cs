@@ -131,7 +131,11 @@ namespace App.Forms.SetupWizard {
     internal static void SetLabelVisible(DevExpress.XtraEditors.LabelControl c, bool visible) {
     }
 
+    /// <summary>
+    /// Shows the file to send on the preview page: the source is a file's path or the XML itself.
+    /// </summary>
     private void form_Load(object sender, EventArgs e) {
+      syntaxEdit.Text = System.IO.File.Exists(mySource) ? System.IO.File.ReadAllText(mySource) : mySource;
     }
 
     private void wizardControl_FinishClick(object sender, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e) {
