@@ -147,4 +147,20 @@ public class JpkTests {
             }
         });
     }
+
+    // Declaration rows: a code up to 13 goes to row 23 with the lower amount, a higher code to row
+    // 25 with the upper one; the summary (key P_49+S_43) keeps the pair's sum less the amount taken.
+    [Fact]
+    public void DeclarationTableSplitsCodesIntoRows23And25() {
+        var source = new DataTable();
+        foreach (var c in new[] { "S_43", "P_41", "S_1", "S_2", "P_42", "S_3", "S_4" })
+            source.Columns.Add(c, c == "S_43" ? typeof(string) : typeof(decimal));
+        source.Rows.Add("1", 5m, 10m, 3m, 20m, 0m, 7m);
+        var builder = new JpkTables.JpkTableBuilder(source);
+
+        Assert.Equal(new[] { "5/23/10", "20/25/7" }, builder.GetMainTable().Rows.Cast<DataRow>()
+            .Select(r => r["KodKolumny"] + "/" + r["KodWiersza"] + "/" + ((decimal)r["Wartosc"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+        Assert.Equal(new[] { "P_50=3", "P_50=0" }, builder.GetSummaryTable().Rows.Cast<DataRow>()
+            .Select(r => r["KodKolumny"] + "=" + ((decimal)r["Wartosc"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+    }
 }
