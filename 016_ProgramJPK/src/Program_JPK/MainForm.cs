@@ -49,6 +49,7 @@ namespace Program_JPK
         {
             InitializeComponent();
             VARIABLE.scheduler.fmMainForm.Owner = this;
+            TelriVik.Tools.Globals.MainForm = this;
         }
 
         public void LoadControl(Control control, object groupName = null, System.Drawing.Icon icon = null)
