@@ -163,4 +163,25 @@ public class JpkTests {
         Assert.Equal(new[] { "P_50=3", "P_50=0" }, builder.GetSummaryTable().Rows.Cast<DataRow>()
             .Select(r => r["KodKolumny"] + "=" + ((decimal)r["Wartosc"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
     }
+
+    // The tax view of a checked file's node: names, NIP and amounts straight from the node, the
+    // section II name through FieldNameValue, which turns a missing value into "".
+    [Fact]
+    public void TaxNodeDialogShowsTheNodesFields() {
+        Ui.Run(() => {
+            var table = new DataTable();
+            foreach (var c in new[] { "SekcjaINazwaSkrocona", "SekcjaINip", "SekcjaIINazwaSkrocona", "SekcjaIIIPESEL", "DrugiUS_Symbol", "DrugiUS_Nazwa" })
+                table.Columns.Add(c, typeof(string));
+            foreach (var c in new[] { "P_A", "P_F", "P_K", "P_L", "P_M", "P_N" })
+                table.Columns.Add(c, typeof(decimal));
+            table.Rows.Add("Firma", "5260250274", null, "80010112345", "1471", "US Warszawa", 1000m, 200m, 38m, 800m, 200m, 0m);
+            var tree = new DevExpress.XtraTreeList.TreeList { DataSource = table };
+            using (var dialog = new App.Forms.NodeEditing.NodeEditDialog(tree.Nodes[0], true)) {
+                Assert.Equal("5260250274", Field<DevExpress.XtraEditors.TextEdit>(dialog, "nipTextEdit").Text);
+                Assert.Equal("", Field<DevExpress.XtraEditors.TextEdit>(dialog, "secondNameTextEdit").Text);
+                Assert.Equal(38m, Field<DevExpress.XtraEditors.CalcEdit>(dialog, "taxDueCalcEdit").Value);
+                Assert.Equal("US Warszawa", Field<DevExpress.XtraEditors.TextEdit>(dialog, "taxOfficeNameTextEdit").Text);
+            }
+        });
+    }
 }
