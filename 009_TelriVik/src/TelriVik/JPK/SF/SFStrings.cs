@@ -1,4 +1,3 @@
-using TelriVik.Core.Contracts.Language;
 
 namespace TelriVik.JPK.SF {
     /// <summary>

@@ -15,8 +15,9 @@ namespace TelriVik.JPK.VAT.Ver1
         /// </summary>
         /// <param name="jpkController">Controller JPK zawierajacy dane</param>
         internal Xml(Controllers.JpkDocument jpkController)
+            : this()
         { 
-            
+            _Controller = jpkController;
         }
 
         /// <summary>
