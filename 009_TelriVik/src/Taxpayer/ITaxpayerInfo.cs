@@ -18,7 +18,7 @@ namespace Taxpayer {
         /// <summary>
         /// The country is a typed code, while the other address parts are free text.
         /// </summary>
-        TelriVik.JPK.TKodKraju KodKraju { get; set; }
+        TelriVik.Tools.SF.TKodKraju KodKraju { get; set; }
 
         string Wojewodztwo { get; set; }
 
