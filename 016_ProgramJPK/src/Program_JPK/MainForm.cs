@@ -48,8 +48,8 @@ namespace Program_JPK
         public MainForm()
         {
             InitializeComponent();
-            VARIABLE.scheduler.fmMainForm.Owner = this;
             TelriVik.Tools.Globals.MainForm = this;
+            VARIABLE.scheduler.fmMainForm.Owner = this;
         }
 
         public void LoadControl(Control control, object groupName = null, System.Drawing.Icon icon = null)
