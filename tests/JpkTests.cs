@@ -184,4 +184,36 @@ public class JpkTests {
             }
         });
     }
+
+    // The PKPiR ledger view shows the document's rows; its export writes them, header first, to a
+    // semicolon-separated file, quoting a value that holds the separator.
+    [Fact]
+    public void LedgerViewShowsRowsAndExportsThem() {
+        Ui.Run(() => {
+            var rows = new DataTable();
+            rows.Columns.Add("K_1");
+            rows.Columns.Add("K_4");
+            rows.Rows.Add("1", "Towar; hurt");
+            var view = new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", rows));
+            Assert.True(view.LoadDataSource());
+            var grid = Field<DevExpress.XtraGrid.GridControl>(view, "gridControl1");
+            Assert.Same(rows, grid.DataSource);
+            var file = System.IO.Path.GetTempFileName();
+            using (var export = new TelriVik.JPK.Util.EksportForm(grid, "JPK_PKPIR"))
+                export.Zapisz(file);
+            Assert.Equal(new[] { "K_1;K_4", "1;\"Towar; hurt\"" }, System.IO.File.ReadAllLines(file));
+            System.IO.File.Delete(file);
+        });
+    }
+
+    // The JPK_MAG preview opens on the XML of the document it is given.
+    [Fact]
+    public void MagPreviewShowsTheDocumentsXml() {
+        Ui.Run(() => {
+            using (var form = new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK { Magazyn = "M1" })) {
+                form.Show();
+                Assert.Contains("<Magazyn>M1</Magazyn>", Field<QWhale.Editor.SyntaxEdit>(form, "syntaxEdit1").Text);
+            }
+        });
+    }
 }
