@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 
 using TelriVik.UI.Controls;
-using TelriVik.UI.Forms;
 using TelriVik.CRM.Forms;
 
 

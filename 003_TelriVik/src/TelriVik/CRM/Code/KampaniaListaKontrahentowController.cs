@@ -1,6 +1,5 @@
 using System.Data;
-using TelriVik.Core;
-using TelriVik.CRM.Tools;
+using TelriVik.Data;
 using TelriVik.Tools;
 using ContractorControllers;
 
@@ -30,8 +29,17 @@ namespace TelriVik.CRM.Code {
         /// <returns>True w przypadku sukcesu</returns>
         public override bool SaveRecord( DataRow row )
         {
-            // Reports success for every row without changing it.
-            return true;
+            // Enters the contractor in the campaign once; a contractor already entered counts as saved.
+            DADataTable zapisy = new DADataTable("SELECT * FROM crm_kampanie_zapisy WHERE id_crm_kampanie = @kampania AND id_kontrahenci = @kontrahent") { TableName = "crm_kampanie_zapisy" };
+            zapisy.CommandParameters["kampania"].Value = id_crm_kampanie;
+            zapisy.CommandParameters["kontrahent"].Value = row["id_auto"];
+            zapisy.Fill();
+            if (zapisy.Count > 0)
+                return true;
+            DataRow zapis = zapisy.Insert();
+            zapis["id_crm_kampanie"] = id_crm_kampanie;
+            zapis["id_kontrahenci"] = row["id_auto"];
+            return zapisy.Save();
         }
     }
 

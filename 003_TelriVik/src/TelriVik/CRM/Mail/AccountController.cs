@@ -5,9 +5,6 @@ using System.Net.Mail;
 using DevExpress.XtraRichEdit.Export.Rtf;
 using BranoMex.SDK;
 using BranoMex.SDK.RODL;
-using TelriVik.Core.Model;
-using TelriVik.Core.Business;
-using TelriVik.Core;
 using TelriVik.Data;
 using TelriVik.DB;
 using TelriVik.Repository;
@@ -18,7 +15,6 @@ using static TelriVik.CRM.Helpers;
 using System.Linq;
 using Limilabs.Mail.MIME;
 using Smtp = Limilabs.Client.SMTP;
-using static TelriVik.CRM.CRMController;
 using TelriVik.CRM.Forms;
 using TelriVik.Forms;
 using DevExpress.XtraRichEdit.Utils;
@@ -29,7 +25,7 @@ namespace TelriVik.CRM.Mail
     /// Holds one user's mail account settings, read from a single imported row, and the database
     /// connection used to query them.
     /// </summary>
-    public class AccountController
+    public partial class AccountController
     {
         internal readonly FbSql database;
 

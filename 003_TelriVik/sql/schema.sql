@@ -1,0 +1,49 @@
+-- CRM tables (003_TelriVik) in the program's database; loaded by .ci/run, safe to run again.
+
+-- Knowledge base entries edited in BazaWiedzyDlg (editor names give the columns).
+CREATE TABLE IF NOT EXISTS crm_baza_wiedzy (
+    id serial PRIMARY KEY,
+    typ integer,
+    nazwa varchar(250),
+    rodzaj integer,
+    id_user integer,
+    ashtml text,
+    astext text
+);
+
+-- Users' connection profiles (UserProfileRepository), read by AccountController(userName).
+CREATE TABLE IF NOT EXISTS profile_uzytkownikow (
+    username varchar(100) PRIMARY KEY,
+    build integer,
+    fbservertype integer,
+    connectionfilename varchar(250),
+    databasespath varchar(250),
+    databasefile varchar(250),
+    firebirdserver varchar(250),
+    databasepath varchar(250),
+    databasename varchar(250),
+    defaultfirebirdsqlusername varchar(100),
+    defaultfirebirdsqluserpassword varchar(100)
+);
+
+-- Messages brought in from the mail server (MailController).
+CREATE TABLE IF NOT EXISTS wiadomosci (
+    idwiadomosci serial PRIMARY KEY,
+    guid varchar(250),
+    uzytkownik varchar(100),
+    nadawca varchar(250),
+    odbiorca text,
+    temat text,
+    data timestamp,
+    tresc text,
+    status varchar(1),
+    id_kontrahenci integer
+);
+
+-- Contractors entered in a marketing campaign (KampaniaListaKontrahentowController).
+CREATE TABLE IF NOT EXISTS crm_kampanie_zapisy (
+    id serial PRIMARY KEY,
+    id_crm_kampanie integer NOT NULL,
+    id_kontrahenci integer NOT NULL,
+    status integer
+);

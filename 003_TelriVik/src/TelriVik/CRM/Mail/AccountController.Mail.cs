@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using Limilabs.Client.IMAP;
+using Limilabs.Client.SMTP;
+using Limilabs.Mail;
+
+namespace TelriVik.CRM.Mail
+{
+    public partial class AccountController
+    {
+        /// <summary>
+        /// A field of the account's record; a field the record lacks reads as empty.
+        /// </summary>
+        public AccountField Rec(string name)
+        {
+            return new AccountField(_datatable, name);
+        }
+
+        /// <summary>
+        /// Sends the message through the account's SMTP server, logging in when a login is set.
+        /// </summary>
+        public void SmtpSend(IMail mail)
+        {
+            using (Smtp smtp = new Smtp())
+            {
+                if (SmtpSSL)
+                    smtp.ConnectSSL(SmtpHost);
+                else
+                    smtp.Connect(SmtpHost);
+                if (!string.IsNullOrEmpty(Login))
+                    smtp.UseBestLogin(Login, Pass);
+                smtp.SendMessage(mail);
+                smtp.Close();
+            }
+        }
+
+        /// <summary>
+        /// A connection to the account's IMAP server, logged in.
+        /// </summary>
+        internal Imap OpenImap()
+        {
+            Imap imap = new Imap();
+            if (ImapSSL)
+                imap.ConnectSSL(ImapHost);
+            else
+                imap.Connect(ImapHost);
+            if (!string.IsNullOrEmpty(Login))
+                imap.UseBestLogin(Login, Pass);
+            return imap;
+        }
+    }
+
+    /// <summary>
+    /// One field of a record: read as text or number, written as text or value.
+    /// </summary>
+    public class AccountField
+    {
+        private readonly TelriVik.Data.DADataTable table;
+        private readonly string name;
+
+        internal AccountField(TelriVik.Data.DADataTable table, string name)
+        {
+            this.table = table;
+            this.name = name;
+        }
+
+        private object Value
+        {
+            get
+            {
+                DataRow row = table?.CurrentRow;
+                return row == null || !row.Table.Columns.Contains(name) ? null : row[name];
+            }
+        }
+
+        public string AsString
+        {
+            get { return Value == null || Value is DBNull ? "" : Convert.ToString(Value); }
+        }
+
+        public int AsInt32
+        {
+            get { return Value == null || Value is DBNull ? 0 : Convert.ToInt32(Value); }
+        }
+
+        public string Txt
+        {
+            get { return AsString; }
+            set { Set(value); }
+        }
+
+        public void Set(object value)
+        {
+            DataRow row = table.CurrentRow;
+            if (!row.Table.Columns.Contains(name))
+                row.Table.Columns.Add(name, value?.GetType() ?? typeof(string));
+            row[name] = value ?? (object)DBNull.Value;
+        }
+    }
+}
