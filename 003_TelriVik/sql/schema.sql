@@ -37,6 +37,9 @@ CREATE TABLE IF NOT EXISTS wiadomosci (
     data timestamp,
     tresc text,
     status varchar(1),
+    storage varchar(20),
+    obszar integer,
+    id_obszary integer,
     id_kontrahenci integer
 );
 

@@ -40,13 +40,14 @@ namespace MailData
         }
 
         /// <summary>
-        /// The messages of the trash delivered from one day to another, a row each.
+        /// The messages of the trash delivered from one day to another, a row each: ids is the
+        /// message id (the CRM finds its own record by it), guid the server's number.
         /// </summary>
         public DataTable GetTrash(DateTime from, DateTime to)
         {
             DataTable table = new DataTable("trash");
-            table.Columns.Add("ids", typeof(long));
-            table.Columns.Add("guid");
+            table.Columns.Add("ids");
+            table.Columns.Add("guid", typeof(long));
             table.Columns.Add("status");
             table.Columns.Add("od");
             table.Columns.Add("temat");
@@ -63,7 +64,7 @@ namespace MailData
                 foreach (long uid in imap.Search(from, to == DateTime.MinValue ? DateTime.Today : to))
                 {
                     IMail mail = imap.GetMessageByUID(uid);
-                    table.Rows.Add(uid, mail.MessageID, "z", mail.Sender?.ToString(), mail.Subject, (object)mail.Date ?? DBNull.Value,
+                    table.Rows.Add(mail.MessageID, uid, "z", mail.Sender?.ToString(), mail.Subject, (object)mail.Date ?? DBNull.Value,
                         mail.Attachments.Sum(a => a.Data.Length), mail.Attachments.Count > 0, 0,
                         string.Join("; ", mail.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address)), null, FolderName, "trash");
                 }

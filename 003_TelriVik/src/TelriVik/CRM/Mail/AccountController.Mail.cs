@@ -13,7 +13,71 @@ namespace TelriVik.CRM.Mail
         /// </summary>
         public AccountField Rec(string name)
         {
-            return new AccountField(_datatable, name);
+            return new AccountField(_message ?? _datatable, name);
+        }
+
+        private TelriVik.Data.DADataTable _message;
+        private AccountService _service;
+
+        /// <summary>
+        /// Moves the account's record among its messages (wiadomosci).
+        /// </summary>
+        public AccountService AccountSVC
+        {
+            get { return _service ?? (_service = new AccountService(this)); }
+        }
+
+        /// <summary>
+        /// The CRM id of the message with the given message id, or 0 when the CRM lacks it.
+        /// </summary>
+        public int GetIdByGuid(string guid)
+        {
+            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable("SELECT idwiadomosci FROM wiadomosci WHERE guid = @guid");
+            table.CommandParameters["guid"].Value = guid;
+            table.Fill();
+            return table.Count == 0 ? 0 : Convert.ToInt32(table.CurrentRow["idwiadomosci"]);
+        }
+
+        /// <summary>
+        /// Writes one attribute (column) of a message.
+        /// </summary>
+        public void SetAttributeValue(int id, string attribute, object value)
+        {
+            TelriVik.Data.DADataTable table = LoadMessage(id);
+            if (table.Count == 0)
+                return;
+            table.SetValue(attribute, value);
+            if (!table.Post())
+                throw new DataException(table.LastError);
+        }
+
+        private static TelriVik.Data.DADataTable LoadMessage(int id)
+        {
+            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable("SELECT * FROM wiadomosci WHERE idwiadomosci = @id") { TableName = "wiadomosci" };
+            table.CommandParameters["id"].Value = id;
+            table.Fill();
+            return table;
+        }
+
+        /// <summary>
+        /// Positions the account's record: what was changed in the current message is saved, and
+        /// the message with the given id becomes the record.
+        /// </summary>
+        public class AccountService
+        {
+            private readonly AccountController account;
+
+            internal AccountService(AccountController account)
+            {
+                this.account = account;
+            }
+
+            public void Set_ID(int id)
+            {
+                if (account._message != null && !account._message.Post())
+                    throw new DataException(account._message.LastError);
+                account._message = LoadMessage(id);
+            }
         }
 
         /// <summary>
