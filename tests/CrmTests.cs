@@ -76,10 +76,10 @@ public class CrmTests
     [Fact]
     public void KnowledgeBaseEntryIsSavedFromItsDialog()
     {
-        Scalar("DELETE FROM crm_baza_wiedzy");
+        Scalar("DELETE FROM crm_baza_wiedzy WHERE nazwa LIKE 'kb-%'");
         Ui.Run(() =>
         {
-            var table = new DADataTable("crm_baza_wiedzy");
+            var table = new DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" };
             table.Fill();
             using (var dlg = new BazaWiedzyDlg(table))
             {
@@ -91,6 +91,23 @@ public class CrmTests
             }
         });
         Assert.Equal("Odpowiedź w 14 dni", Scalar("SELECT astext FROM crm_baza_wiedzy WHERE nazwa = 'kb-Reklamacje'"));
+    }
+
+    [Fact]
+    public void CalendarWidgetKeepsTheChosenDay()
+    {
+        Ui.Run(() =>
+        {
+            using (var calendar = new TelriVik.CRM.Widgets.Calendar())
+            using (var form = new Form())
+            {
+                form.Controls.Add(calendar);
+                form.Show();
+                var navigator = (DevExpress.XtraScheduler.DateNavigator)calendar.Controls[0];
+                navigator.EditValue = new DateTime(2031, 5, 20);
+                Assert.Equal(new DateTime(2031, 5, 20), TelriVik.CRM.Properties.Settings.Default.priv_WidgetCalendarDate);
+            }
+        });
     }
 
     [Fact]
