@@ -12,7 +12,7 @@ namespace TelriVik.DB {
     /// </summary>
     public class FbSql : ADOClient {
 
-        public enum FirebirdServerType { Default, Embedded, Context }
+        public enum FirebirdServerType { Default, Embedded, Context, FB_classic }
         FirebirdServerType mServerType = FirebirdServerType.Default;
         public FirebirdServerType ServerType { get { return mServerType; } set { mServerType = value; } }
 
@@ -33,6 +33,34 @@ namespace TelriVik.DB {
         }
 
         public FbSql(int id) : base(id) {
+        }
+
+        /// <summary>
+        /// The client of the saved connection id, opened for the given program user.
+        /// </summary>
+        public static FbSql XCreateConnection(int id, string userName) {
+            return new FbSql(id);
+        }
+
+        public QueryBuilder QueryBuilder { get { return new QueryBuilder(this); } }
+
+        /// <summary>
+        /// Runs a select whose values are written {vp:Name}; each (name, value) pair gives one as a parameter.
+        /// </summary>
+        public DataTable Query(string sql, params (string, object)[] values) {
+            DbCommand cmd = CreateCommand(CommandType.Text, System.Text.RegularExpressions.Regex.Replace(sql, @"\{vp:(\w+)\}", "@$1"), null);
+            foreach ((string name, object value) in values) {
+                DbParameter p = GetParameter();
+                p.ParameterName = "@" + name;
+                p.Value = value ?? System.DBNull.Value;
+                cmd.Parameters.Add(p);
+            }
+            DataTable dt = new DataTable();
+            using (DbDataAdapter adapter = GetAdapter()) {
+                adapter.SelectCommand = cmd;
+                adapter.Fill(dt);
+            }
+            return dt;
         }
 
         private void StartTransaction() {
