@@ -37,7 +37,7 @@ public class SchedulerTests
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
     [Fact]
-    public void TaskAddedAndMovedInCalendarIsInTable()
+    public void TaskAddedMovedAndDeletedInCalendarReachesTable()
     {
         Clean("st-cal");
         try
@@ -62,6 +62,10 @@ public class SchedulerTests
                     shown.Start = Day.AddDays(1);
                     Assert.Equal(Day.AddDays(1), Scalar("SELECT miara_czasu_planowany FROM zadania WHERE id = @p0", id));
                     Assert.Equal(Day.AddDays(1).AddHours(2), Scalar("SELECT miara_czasu_ostatecznie FROM zadania WHERE id = @p0", id));
+
+                    appointments.Items.Single(a => a.Subject == "st-cal").Delete();
+                    Assert.Equal(0L, Scalar("SELECT count(*) FROM zadania WHERE id = @p0", id));
+                    Assert.DoesNotContain(appointments.Items, a => a.Subject == "st-cal");
                 }
             });
         }
@@ -211,6 +215,7 @@ public class SchedulerTests
                     SchedulerData.MySchedulerData.ShowReminder(false);
                     Assert.Contains(task, TelriVik.Forms.VARIABLE.scheduler.Reminders.Due);
                     SchedulerData.MySchedulerData.CloseReminder();
+                    TelriVik.Forms.VARIABLE.scheduler.Reminders.Close();
                 }
             });
         }

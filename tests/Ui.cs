@@ -8,13 +8,19 @@ namespace Tests
     /// </summary>
     static class Ui
     {
+        // Test classes run in parallel, but WinForms under Mono takes one UI thread at a time.
+        static readonly object Gate = new object();
+
         public static void Run(Action body)
         {
             Exception error = null;
             var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
             thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            lock (Gate)
+            {
+                thread.Start();
+                thread.Join();
+            }
             if (error != null)
                 throw new Exception(error.Message, error);
         }

@@ -3,3 +3,5 @@ namespace TelriVik.CRM.BL { }
 namespace TelriVik.JPK { }
 namespace TelriVik.KE.UserControls { }
 namespace TelriVik.Result { }
+namespace TelriVik.UI.Forms { }
+namespace TelriVik.Forms.Grids { }

@@ -105,14 +105,15 @@ namespace Program_JPK
 
         private void barButtonItemKalendarz_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var kalendarz = new Kalendarz();
+            // Status -1: tasks of every status.
+            var kalendarz = new Kalendarz { Status = -1 };
             LoadControl(kalendarz, "Kalendarz");
             kalendarz.Reload();
         }
 
         private void barButtonItemZadania_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var zadania = new Zadania();
+            var zadania = new Zadania { Status = -1 };
             LoadControl(zadania, "Zadania");
             zadania.LoadData();
         }

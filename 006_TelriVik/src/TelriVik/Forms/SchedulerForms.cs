@@ -19,8 +19,21 @@ namespace TelriVik.Forms
     /// </summary>
     public class SchedulerForms
     {
-        public readonly RemindersForm Reminders = new RemindersForm();
+        private RemindersForm reminders;
         public readonly FormsHost fmMainForm = new FormsHost();
+
+        /// <summary>
+        /// The reminders window; a closed one is made anew.
+        /// </summary>
+        public RemindersForm Reminders
+        {
+            get
+            {
+                if (reminders == null || reminders.IsDisposed)
+                    reminders = new RemindersForm();
+                return reminders;
+            }
+        }
     }
 
     /// <summary>
@@ -62,7 +75,6 @@ namespace TelriVik.Forms
             Text = "Przypomnienia";
             Controls.Add(list);
             VisibleChanged += (s, e) => { if (Visible) ShowDue(); };
-            FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; Hide(); } };
         }
 
         public IEnumerable<Appointment> Due

@@ -157,7 +157,7 @@ namespace TelriVik.UI.Scheduler
             // build up with every deletion.
             ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet.RowDeleted += (s, ev) =>
                 {
-                    if ((DataRowState)ev.Row["internalmonitor"] == DataRowState.Deleted)
+                    if (ev.Row.RowState == DataRowState.Deleted)
                     {
                         SchedulerData.MySchedulerData.Storage.Appointments.Remove((Appointment)e.Object);
                         e.Cancel = true;
