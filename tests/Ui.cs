@@ -1,6 +1,9 @@
 using System;
 using System.Threading;
 
+// The tests share one database and one display, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>

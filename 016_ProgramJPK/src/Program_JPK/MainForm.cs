@@ -50,11 +50,15 @@ namespace Program_JPK
             InitializeComponent();
             TelriVik.Tools.Globals.MainForm = this;
             VARIABLE.scheduler.fmMainForm.Owner = this;
+            TelriVik.CRM.AppData.Instance.MainForm = this;
+            TelriVik.CRM.AppData.Instance.UIManager = barManager1;
+            AddModuleMenus();
         }
 
         public void LoadControl(Control control, object groupName = null, System.Drawing.Icon icon = null)
         {
-            panelMain.Controls.Clear();
+            foreach (var shown in panelMain.Controls.Cast<Control>().ToList())
+                shown.Dispose();
             control.Dock = DockStyle.Fill;
             panelMain.Controls.Add(control);
             Text = groupName == null ? "Program JPK" : "Program JPK - " + groupName;
@@ -149,6 +153,77 @@ namespace Program_JPK
         private void barButtonItemBiblioteki_ItemClick(object sender, ItemClickEventArgs e)
         {
             ReferencedAssembliesDlg();
+        }
+
+        /// <summary>
+        /// Adds the modules' menus before Pomoc; each item opens one screen.
+        /// </summary>
+        private void AddModuleMenus()
+        {
+            AddMenu("Program",
+                Item("Parametry programu", () => Open(new ParametryProgramuDlg(this))),
+                Item("Nowy rok obrachunkowy", () => Open(new NowyRok())),
+                Item("Połączenia z bazą danych", () => Open(new DataEditing.DataEditorForm())),
+                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, Licensing.LicenseInfo.GetInstance().IsExpired() ? 1 : 2))));
+            AddMenu("JPK",
+                Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
+                Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)))),
+                Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)))),
+                Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
+                Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),
+                Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK()))),
+                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())));
+            AddMenu("Kontrahenci i bank",
+                Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
+                Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
+                Item("Zmiana kontrahenta", () => Open(new TelriVik.Core.Forms.ZmianaKontrahenta())),
+                Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(null))),
+                Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
+            AddMenu("Sprzedaż i magazyn",
+                Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
+                Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
+                Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductInfoDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(Produkt) FROM Produkty")))),
+                Item("Status zamówienia", () => Open(new TelriVik.STD.Forms.OrderStatus(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(ID) FROM Zamowieni"), TelriVik.STD.Zub.WhalesTables.LCInt("SELECT StanRealizacji FROM Zamowieni WHERE ID = (SELECT MAX(ID) FROM Zamowieni)")))),
+                Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
+                Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())));
+            AddMenu("CRM",
+                Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
+                Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
+                Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
+                Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        private void AddMenu(string caption, params BarItem[] items)
+        {
+            var menu = new BarSubItem(barManager1, caption);
+            menu.AddItems(items);
+            barMenu.ItemLinks.Insert(barMenu.ItemLinks.Count - 1, menu);
+        }
+
+        private BarButtonItem Item(string caption, Action open)
+        {
+            var item = new BarButtonItem(barManager1, caption);
+            item.ItemClick += (sender, e) => open();
+            return item;
+        }
+
+        private void Open(Form dialog)
+        {
+            using (dialog)
+                dialog.ShowDialog(this);
+        }
+
+        private void OpenFile(Func<string, Form> dialog)
+        {
+            using (var open = new OpenFileDialog { Filter = "JPK (*.xml)|*.xml" })
+                if (open.ShowDialog(this) == DialogResult.OK)
+                    Open(dialog(open.FileName));
+        }
+
+        private static T Loaded<T>(T grid) where T : IGridHost
+        {
+            grid.LoadDataSource();
+            return grid;
         }
 
         protected override void Dispose(bool disposing)
