@@ -70,6 +70,7 @@ namespace DevExpress.XtraEditors
         public NavigatorButtons Buttons => ButtonsFile;
         public object DataSource { get; set; }
         public string DataMember { get; set; }
+        public string TextStringFormat { get; set; }
         public event NavigatorButtonClickEventHandler ButtonClick;
         CurrencyManager Manager => DataSource == null || FindForm() == null && Parent == null ? null : (BindingContext ?? new BindingContext())[DataSource, DataMember ?? ""] as CurrencyManager;
         void Build()
