@@ -78,10 +78,8 @@ namespace Tests
                     var manager = Field<DevExpress.XtraBars.BarManager>(form, "barManager1");
                     var panel = Field<Control>(form, "panelMain");
                     // Items ending in "..." ask for a file first; the mail trash needs the user's mail profile and
-                    // its IMAP server, which CrmMailTests provide; the invoice series dialog, opened here first,
-                    // leaves the shared adapter in a state that DocsTests' series test then reads wrongly.
-                    var skipped = new[] { "Kosz poczty", "Nowa seria numeracji faktur" };
-                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && !skipped.Contains(i.Caption)).ToList())
+                    // its IMAP server, which CrmMailTests provide.
+                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty").ToList())
                     {
                         Form opened = null;
                         var before = Application.OpenForms.Cast<Form>().ToList();

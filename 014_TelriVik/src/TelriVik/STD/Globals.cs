@@ -18,7 +18,7 @@ namespace TelriVik.STD
     }
 
     /// <summary>
-    /// The dictionaries of the module, each read once from its table.
+    /// The dictionaries of the module, each read from its table when asked for.
     /// </summary>
     public class CoreModule
     {
@@ -26,7 +26,6 @@ namespace TelriVik.STD
         {
             { DictionaryNames.DicMagazyny, "Magazyn" }
         };
-        private readonly Dictionary<DictionaryNames, DataTable> dictionaries = new Dictionary<DictionaryNames, DataTable>();
 
         public CoreModule Dictionaries
         {
@@ -37,13 +36,9 @@ namespace TelriVik.STD
         {
             get
             {
-                if (!dictionaries.ContainsKey(name))
-                {
-                    DADataTable table = new DADataTable("SELECT * FROM " + Sources[name] + " ORDER BY ID");
-                    table.Fill();
-                    dictionaries[name] = table.InternalRowSet;
-                }
-                return dictionaries[name];
+                DADataTable table = new DADataTable("SELECT * FROM " + Sources[name] + " ORDER BY ID");
+                table.Fill();
+                return table.InternalRowSet;
             }
         }
 
