@@ -65,6 +65,7 @@ namespace TelriVik.UI.Scheduler
             // 
             // repositoryItemImageComboBox
             // 
+            this.repositoryItemImageComboBox.Items.AddEnum(typeof(TelriVik.Repository.StatusZadania.Status), true);
             this.repositoryItemImageComboBox.Name = "repositoryItemImageComboBox";
             // 
             // Tasks
