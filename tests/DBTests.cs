@@ -59,7 +59,9 @@ namespace Tests.DB {
             db.BeginTransaction();
             db.ExecuteQuery("INSERT INTO " + table + " (id, name) VALUES (3, 'three')");
             db.CommitTransaction();
-            Assert.Equal(2, Count());
+            using (ADOClient other = Client("programjpk")) {
+                Assert.Equal(2, Convert.ToInt32(other.GetScalar("SELECT COUNT(*) FROM " + table)));
+            }
         }
 
         [Fact]

@@ -240,8 +240,7 @@ namespace TelriVik.DB {
         /// A command on this client's (opened) connection, joined to the open transaction.
         /// </summary>
         protected DbCommand CreateCommand(CommandType type, string sql, DbParameter[] parameters) {
-            GetConnection();
-            Connect();
+            OpenConnection();
             DbCommand cmd = GetCommand();
             cmd.Connection = oNC;
             if (transaction != null) {
@@ -566,9 +565,18 @@ namespace TelriVik.DB {
         }
 
         protected DataTable GetDatabaseList() {
-            GetConnection();
-            Connect();
-            return oNC.GetSchema("Databases");
+            return OpenConnection().GetSchema("Databases");
+        }
+
+        /// <summary>
+        /// The open connection, kept while it stays open.
+        /// </summary>
+        protected DbConnection OpenConnection() {
+            if (oNC == null || oNC.State != ConnectionState.Open) {
+                GetConnection();
+                Connect();
+            }
+            return oNC;
         }
 
         /// <summary>

@@ -363,6 +363,10 @@ namespace TelriVik.DB
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void BeginTransaction()
 		{
+			if (this.transaction == null)
+			{
+				this.transaction = ((SqlConnection)this.OpenConnection()).BeginTransaction();
+			}
 		}
 	}
 }
