@@ -134,13 +134,16 @@ namespace Tests.DB {
         }
 
         [Fact]
-        public void CreatesDatabase() {
+        public void CreatesAndBacksUpDatabase() {
             string file = "/var/lib/firebird/3.0/data/" + table + ".fdb";
             using (FbSql fb = new FbSql(Host, file, "SYSDBA", "masterkey")) {
                 fb.CreateDataBase();
                 try {
                     Assert.Equal(file, fb.GetConnectionStatus());
                     Assert.Single(fb.GetSQLTable("SELECT 1 FROM RDB$DATABASE").Rows);
+                    string backup = fb.BackupFile();
+                    Assert.True(new System.IO.FileInfo(backup).Length > 0);
+                    System.IO.File.Delete(backup);
                 } finally {
                     fb.CloseConnection();
                     FbConnection.ClearAllPools();

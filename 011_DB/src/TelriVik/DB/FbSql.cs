@@ -2,6 +2,7 @@ using System.Data;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
+using FirebirdSql.Data.Services;
 
 using TelriVik.Utils;
 
@@ -166,8 +167,18 @@ namespace TelriVik.DB {
             return (ServerType == FirebirdServerType.Context ? "SERVER" : database);
         }
 
+        /// <summary>
+        /// The server backs the database up beside it (name.yyyyMMddHHmmss.fbk); returns that path.
+        /// </summary>
         public string BackupFile() {
-            return null;
+            FbConnectionStringBuilder b = (string.IsNullOrWhiteSpace(connectionString) ? CreateConnectionStringBuilder() : new FbConnectionStringBuilder(connectionString));
+            string file = System.IO.Path.ChangeExtension(b.Database, System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".fbk");
+            FbBackup backup = new FbBackup(b.ConnectionString);
+            backup.BackupFiles.Add(new FbBackupFile(file));
+            // Verbose makes Execute read the server's output to the end, so the file is complete.
+            backup.Verbose = true;
+            backup.Execute();
+            return file;
         }
     }
 }
