@@ -70,6 +70,22 @@ namespace Tests
         }
 
         [Fact]
+        public void GusLookupWithTheServiceUnreachableFindsNothing()
+        {
+            string url = GusRegon.Url;
+            GusRegon.Url = "http://127.0.0.1:1/wsBIR/UslugaBIRzewnPubl.svc";
+            try
+            {
+                var gus = new GusRegon();
+                gus.SetNIP("1234563218");
+                Assert.False(gus.BtnSzukajPoIdentyfikatorach());
+                Assert.False(gus.GetDanePodmiotu());
+                Assert.Null(gus.NazwaFirmy);
+            }
+            finally { GusRegon.Url = url; }
+        }
+
+        [Fact]
         public void RegistrySettingsAreWrittenReadAndDeleted()
         {
             var reg = new ModifyRegistry { BaseRegistryKey = Registry.CurrentUser, SubKey = @"SOFTWARE\TelriVik\Tests" + Guid.NewGuid().ToString("N") };
@@ -216,6 +232,22 @@ namespace Tests
         }
 
         // A declaration is signed XAdES-BES with the certificate's key; a change after signing breaks it.
+        [Fact]
+        public void SigningCertificateIsFoundInTheUserStoreByItsHash()
+        {
+            var cert = TestCertificate();
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(cert);
+            try
+            {
+                Assert.Equal(cert.Thumbprint, CertUtil.GetCertyficateByHash(CertUtil.GetHash(cert))?.Thumbprint);
+                Assert.Contains(CertUtil.Certificate2DataTable().Rows.Cast<System.Data.DataRow>(), r => (string)r["Hash"] == CertUtil.GetHash(cert));
+                Assert.Null(CertUtil.GetCertyficateByHash("brak"));
+            }
+            finally { store.Remove(cert); store.Close(); }
+        }
+
         [Fact]
         public void DeclarationIsSignedXadesAndTamperingIsDetected()
         {

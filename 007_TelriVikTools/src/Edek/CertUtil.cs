@@ -9,10 +9,13 @@ namespace TelriVik.Tools.Edek
 {
 	public class CertUtil
 	{
+		/// <summary>
+		/// Lets the user pick one of his certificates that can sign; null when he picks none.
+		/// </summary>
 		public static X509Certificate2 ShowCertificatesDlg()
 		{
-			
-			return null;
+			X509Certificate2Collection found = X509Certificate2UI.SelectFromCollection(UserCertificates(), "Certyfikaty", "Wybierz certyfikat do podpisu", X509SelectionFlag.SingleSelection);
+			return found.Count > 0 ? found[0] : null;
 		}
 		public static X509Certificate2 LoadFromPfx(string fileName, string password)
 		{
@@ -21,7 +24,9 @@ namespace TelriVik.Tools.Edek
 		}
 		public static X509Certificate2 GetCertyficateByHash(string hash)
 		{
-			
+			foreach (X509Certificate2 cert in UserCertificates())
+				if (GetHash(cert) == hash)
+					return cert;
 			return null;
 		}
 		public static string GetHash(X509Certificate2 certyficate)
@@ -34,8 +39,31 @@ namespace TelriVik.Tools.Edek
 		}
 		public static DataTable Certificate2DataTable()
 		{
-			
-			return null;
+			var table = new DataTable("Certyfikaty");
+			table.Columns.Add("Hash", typeof(string));
+			table.Columns.Add("Wystawiony dla", typeof(string));
+			table.Columns.Add("Wystawiony przez", typeof(string));
+			table.Columns.Add("Ważny do", typeof(DateTime));
+			foreach (X509Certificate2 cert in UserCertificates())
+				table.Rows.Add(GetHash(cert), cert.GetNameInfo(X509NameType.SimpleName, false), cert.GetNameInfo(X509NameType.SimpleName, true), cert.NotAfter);
+			return table;
+		}
+
+		/// <summary>
+		/// The current user's personal certificates.
+		/// </summary>
+		private static X509Certificate2Collection UserCertificates()
+		{
+			var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+			store.Open(OpenFlags.ReadOnly);
+			try
+			{
+				return new X509Certificate2Collection(store.Certificates);
+			}
+			finally
+			{
+				store.Close();
+			}
 		}
 		public static X509Certificate CertyfikatTestowy()
 		{

@@ -237,11 +237,11 @@ namespace TelriVik.Tools.JPK
         }
         public bool BtnSzukajPoIdentyfikatorach()
         {
-            return true;
+            return LogIn() && CaptchaSubmit() && FindNip(regon);
         }
         public bool GetDanePodmiotu()
         {
-            return true;
+            return Data.x != null && Data.x.SelectSingleNode("dane") != null;
         }
         private void WyczyscDane()
         { }
