@@ -34,8 +34,8 @@ namespace TelriVik.Tools {
         }
         
         /// <summary>
-        /// Sends to the remote method "UpdateData"; the "My" prefix exists only on the client side,
-        /// so renaming the string breaks the call while renaming the method does not.
+        /// Sends to the remote method "MyUpdateData", as the ITGSoftXService contract and the sync
+        /// proxy name it; renaming the string breaks the call while renaming the method does not.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual System.IAsyncResult BeginMyUpdateData(string aTableName, BranoMex.SDK.Types.Binary Delta, System.AsyncCallback __Callback, object __UserData) {
