@@ -148,47 +148,83 @@ namespace Tests
             File.Delete(path);
         }
 
+        // Answers the given number of HTTP requests on 127.0.0.1 and records "METHOD path body" of each.
+        static string Serve(int requests, Func<HttpListenerRequest, string, string> answer, out Task<string> seen)
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0); l.Start();
+            string prefix = "http://127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port + "/";
+            l.Stop();
+            var http = new HttpListener();
+            http.Prefixes.Add(prefix);
+            http.Start();
+            seen = Task.Run(() =>
+            {
+                var log = new StringBuilder();
+                for (int i = 0; i < requests; i++)
+                {
+                    var ctx = http.GetContext();
+                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                    log.Append(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + body + "\n");
+                    byte[] bytes = Encoding.UTF8.GetBytes(answer(ctx.Request, body));
+                    ctx.Response.ContentLength64 = bytes.Length;
+                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    ctx.Response.Close();
+                }
+                http.Stop();
+                return log.ToString();
+            });
+            return prefix;
+        }
+
         [Fact]
         public void JpkApiSendsInitUploadAndReadsTheUpoOfAnAcceptedDocument()
         {
             Assert.Equal(TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.SandboxApiUrl, JpkApi.GetJpkUrl(Bramka.Sandbox));
-            var l = new TcpListener(IPAddress.Loopback, 0); l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
-            var http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/api/");
-            http.Start();
-            var seen = new StringBuilder();
-            var serve = Task.Run(() =>
+            string url = Serve(2, (r, body) => r.HttpMethod == "POST"
+                ? "{\"referenceNumber\":\"R1\",\"timeoutInSec\":900,\"requestToUploadFileList\":[]}"
+                : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<Potwierdzenie><NumerReferencyjny>R1</NumerReferencyjny><Dokument><NIP1>1234563218</NIP1><KodUrzedu>1471</KodUrzedu></Dokument></Potwierdzenie>\"}", out var seen);
+            var api = new JpkApi(url + "api/");
+            var init = api.Client.Execute(api.GetRequestForInitUpload("<InitUpload/>"));
+            Assert.Equal("R1", Newtonsoft.Json.JsonConvert.DeserializeObject<InitUploadResponse>(init.Content).ReferenceNumber);
+            api.GetStatusResponse("R1", null);
+            Assert.True(seen.Wait(5000));
+            Assert.Equal("POST /api/InitUploadSigned <InitUpload/>\nGET /api/Status/R1 \n", seen.Result);
+            Assert.Equal(200, api.EdekStatus);
+            var upo = new UpoXml(Encoding.UTF8.GetString(api.UPO));
+            Assert.Equal("R1", upo.NumerReferencyjny);
+            Assert.Equal("1234563218", upo.NIP1);
+            Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
+        }
+
+        // The GUS session logs in, searches by NIP under its session id and fills the company data.
+        [Fact]
+        public void GusLookupByNipFillsTheCompanyData()
+        {
+            string sid = null;
+            string url = Serve(2, (r, body) =>
             {
-                for (int i = 0; i < 2; i++)
-                {
-                    var ctx = http.GetContext();
-                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                    seen.Append(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + body + "\n");
-                    byte[] answer = Encoding.UTF8.GetBytes(ctx.Request.HttpMethod == "POST"
-                        ? "{\"referenceNumber\":\"R1\",\"timeoutInSec\":900,\"requestToUploadFileList\":[]}"
-                        : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<Potwierdzenie><NumerReferencyjny>R1</NumerReferencyjny><Dokument><NIP1>1234563218</NIP1><KodUrzedu>1471</KodUrzedu></Dokument></Potwierdzenie>\"}");
-                    ctx.Response.ContentType = "application/json";
-                    ctx.Response.OutputStream.Write(answer, 0, answer.Length);
-                    ctx.Response.Close();
-                }
-            });
+                if (body.Contains("Zaloguj"))
+                    return Envelope("Zaloguj", "s1d");
+                sid = r.Headers["sid"];
+                return Envelope("DaneSzukaj", System.Security.SecurityElement.Escape("<root><dane><Regon>123456785</Regon><Nazwa>ABC Sp. z o.o.</Nazwa><Miejscowosc>Gdańsk</Miejscowosc></dane></root>"));
+            }, out var seen);
+            string old = GusRegon.Url;
+            GusRegon.Url = url + "wsBIR";
             try
             {
-                var api = new JpkApi("http://127.0.0.1:" + port + "/api/");
-                var init = api.Client.Execute(api.GetRequestForInitUpload("<InitUpload/>"));
-                Assert.Equal("R1", Newtonsoft.Json.JsonConvert.DeserializeObject<InitUploadResponse>(init.Content).ReferenceNumber);
-                api.GetStatusResponse("R1", null);
-                Assert.True(serve.Wait(5000));
-                Assert.Equal("POST /api/InitUploadSigned <InitUpload/>\nGET /api/Status/R1 \n", seen.ToString());
-                Assert.Equal(200, api.EdekStatus);
-                var upo = new UpoXml(Encoding.UTF8.GetString(api.UPO));
-                Assert.Equal("R1", upo.NumerReferencyjny);
-                Assert.Equal("1234563218", upo.NIP1);
-                Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
+                var gus = new GusRegon();
+                gus.SetNIP("123-456-32-18");
+                Assert.True(gus.BtnSzukajPoIdentyfikatorach());
+                Assert.True(gus.GetDanePodmiotu());
+                Assert.Equal("s1d", sid);
+                Assert.Equal(new[] { "123456785", "ABC Sp. z o.o.", "Gdańsk" }, new[] { gus.Regon, gus.NazwaFirmy, gus.Miasto });
+                Assert.Contains("<dat:Nip>1234563218</dat:Nip>", seen.Result);
             }
-            finally { http.Stop(); }
+            finally { GusRegon.Url = old; }
         }
+
+        static string Envelope(string action, string result) =>
+            "<s:Envelope xmlns:s=\"http://www.w3.org/2003/05/soap-envelope\"><s:Body><" + action + "Response xmlns=\"http://CIS/BIR/PUBL/2014/07\"><" + action + "Result>" + result + "</" + action + "Result></" + action + "Response></s:Body></s:Envelope>";
 
         // Self-signed test certificate (CN=Podatnik) with its key, password "test".
         static readonly byte[] Pfx = Convert.FromBase64String(

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Security;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace TelriVik.Tools.JPK
@@ -125,10 +126,10 @@ namespace TelriVik.Tools.JPK
             using (var response = request.GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
-                string text = reader.ReadToEnd();
-                int start = text.IndexOf("<soap:Envelope", StringComparison.Ordinal);
+                // The reply may come wrapped in MTOM parts; only the envelope is read.
+                Match reply = Regex.Match(reader.ReadToEnd(), @"<(\w+:)?Envelope[\s\S]*</(\w+:)?Envelope>");
                 var doc = new XmlDocument();
-                doc.LoadXml(start > 0 ? text.Substring(start, text.IndexOf("</soap:Envelope>", StringComparison.Ordinal) + 16 - start) : text);
+                doc.LoadXml(reply.Value);
                 var ns = new XmlNamespaceManager(doc.NameTable);
                 ns.AddNamespace("ns", Ns);
                 return doc.SelectSingleNode("//ns:" + action + "Result", ns)?.InnerText;
