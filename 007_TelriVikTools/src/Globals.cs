@@ -172,9 +172,10 @@ namespace TelriVik.Tools
     /// </summary>
       public static Component DAEngine
     {
-      get { return null; }
+      get { return daEngine; }
               set
         {
+          daEngine = value;
         }
     }
 
@@ -255,9 +256,10 @@ namespace TelriVik.Tools
     /// </summary>
       public static string CRMFilter
     {
-      get { return null; }
+      get { return crmFilter; }
               set
         {
+          crmFilter = value;
         }
     }
 
@@ -271,7 +273,7 @@ namespace TelriVik.Tools
       /// <returns></returns>
       public static Assembly[] GetLoadedAssemblies
           {
-              get { return null; }
+              get { return loadedAssemblies ?? (loadedAssemblies = AppDomain.CurrentDomain.GetAssemblies()); }
           }
 
     /// <summary>
@@ -279,9 +281,10 @@ namespace TelriVik.Tools
     /// </summary>
     public static string[] ReferencedAssemblies
     {
-      get { return null; }
+      get { return referencedAssemblies; }
             set
       {
+        referencedAssemblies = value;
       }
     }
 
@@ -308,7 +311,7 @@ namespace TelriVik.Tools
     /// </summary>
       public static string UserLogin
       {
-            get { return null; }
+            get { return currentUserLogin; }
       }
 
       /// <summary>
