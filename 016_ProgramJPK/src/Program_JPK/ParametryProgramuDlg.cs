@@ -101,18 +101,12 @@ namespace Program_JPK
             string error = null;
             if (string.IsNullOrWhiteSpace(row["nazwa"] as string))
                 error = "Podaj nazwę firmy.";
-            else if (nip.Length > 0 && !NipValid(nip))
+            else if (nip.Length > 0 && TelriVik.Utils.Sys.ValidateNIP(nip) != null)
                 error = "Numer NIP jest niepoprawny.";
             else if (kodUs.Length > 0 && (kodUs.Length != 4 || !kodUs.All(char.IsDigit)))
                 error = "Kod urzędu skarbowego ma cztery cyfry.";
             labelControl1.Text = error ?? "";
             return error == null;
-        }
-
-        private static bool NipValid(string nip)
-        {
-            int[] weights = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
-            return nip.Length == 10 && nip.All(char.IsDigit) && Enumerable.Range(0, 9).Sum(i => (nip[i] - '0') * weights[i]) % 11 == nip[9] - '0';
         }
 
         /// <summary>
