@@ -50,3 +50,29 @@ CREATE TABLE IF NOT EXISTS crm_kampanie_zapisy (
     id_kontrahenci integer NOT NULL,
     status integer
 );
+
+-- Each program user's mail account (AccountController reads it, KontoPocztyDlg edits it): one row a user.
+CREATE TABLE IF NOT EXISTS konta_email (
+    uzytkownik varchar(100) PRIMARY KEY,
+    email varchar(250),
+    imap_host varchar(250),
+    imap_ssl boolean NOT NULL DEFAULT false,
+    smtphost varchar(250),
+    smtp_ssl boolean NOT NULL DEFAULT false,
+    inny_port_od_tls varchar(1) NOT NULL DEFAULT '0',
+    login varchar(250),
+    pass varchar(250),
+    smtp_login varchar(250),
+    smtp_login_password varchar(250),
+    stopka text,
+    defaultdays integer NOT NULL DEFAULT 30,
+    ustawienia integer NOT NULL DEFAULT 0
+);
+
+-- Attachments of the messages brought in (MailController).
+CREATE TABLE IF NOT EXISTS wiadomosci_zalaczniki (
+    id serial PRIMARY KEY,
+    idwiadomosci integer NOT NULL,
+    nazwa varchar(250),
+    dane bytea
+);

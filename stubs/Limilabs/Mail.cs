@@ -10,6 +10,9 @@ using MimeKit;
 
 namespace Limilabs.Mail
 {
+    /// <summary>The Priority header: low, normal or high.</summary>
+    public enum MimePriority { NonUrgent, Normal, Urgent }
+
     public interface IMail
     {
         string Subject { get; set; }
@@ -22,6 +25,7 @@ namespace Limilabs.Mail
         string MessageID { get; }
         bool IsHtml { get; }
         AttachmentCollection Attachments { get; }
+        MimePriority Priority { get; }
         string GetBodyAsHtml();
         string GetBodyAsText();
     }
@@ -101,6 +105,7 @@ namespace Limilabs.Mail
         public string MessageID { get { return m.MessageId; } }
         public bool IsHtml { get { return m.HtmlBody != null; } }
         public AttachmentCollection Attachments { get; } = new AttachmentCollection();
+        public MimePriority Priority { get { return (MimePriority)(int)m.Priority; } }
 
         public string GetBodyAsHtml()
         {
@@ -114,7 +119,7 @@ namespace Limilabs.Mail
 
         internal MimeMessage ToMime()
         {
-            var o = new MimeMessage { Subject = m.Subject ?? "", InReplyTo = m.InReplyTo };
+            var o = new MimeMessage { Subject = m.Subject ?? "", InReplyTo = m.InReplyTo, Priority = m.Priority };
             if (m.MessageId != null)
                 o.MessageId = m.MessageId;
             if (m.Date != DateTimeOffset.MinValue)

@@ -41,7 +41,8 @@ namespace MailData
 
         /// <summary>
         /// The messages of the trash delivered from one day to another, a row each: ids is the
-        /// message id (the CRM finds its own record by it), guid the server's number.
+        /// message id (the CRM finds its own record by it), guid the server's number; status and
+        /// client are the CRM's (status z for a message the CRM lacks).
         /// </summary>
         public DataTable GetTrash(DateTime from, DateTime to)
         {
@@ -64,9 +65,13 @@ namespace MailData
                 foreach (long uid in imap.Search(from, to == DateTime.MinValue ? DateTime.Today : to))
                 {
                     IMail mail = imap.GetMessageByUID(uid);
-                    table.Rows.Add(mail.MessageID, uid, "z", mail.Sender?.ToString(), mail.Subject, (object)mail.Date ?? DBNull.Value,
-                        mail.Attachments.Sum(a => a.Data.Length), mail.Attachments.Count > 0, 0,
-                        string.Join("; ", mail.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address)), null, FolderName, "trash");
+                    TelriVik.Data.DADataTable crm = new TelriVik.Data.DADataTable("SELECT status, id_kontrahenci FROM wiadomosci WHERE guid = @guid");
+                    crm.CommandParameters["guid"].Value = MailController.Guid(mail);
+                    crm.Fill();
+                    DataRow record = crm.Count > 0 ? crm.CurrentRow : null;
+                    table.Rows.Add(MailController.Guid(mail), uid, record?["status"] is string status ? status : "z", mail.Sender?.ToString(), mail.Subject, (object)mail.Date ?? DBNull.Value,
+                        mail.Attachments.Sum(a => a.Data.Length), mail.Attachments.Count > 0, (int)mail.Priority,
+                        string.Join("; ", mail.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address)), record?["id_kontrahenci"], FolderName, "trash");
                 }
             }
             return table;

@@ -190,7 +190,24 @@ namespace Program_JPK
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
+                Item("Konto e-mail", () => Open(new TelriVik.CRM.Forms.KontoPocztyDlg(TelriVik.CRM.PodajUzytkownikaProgramu.E))),
+                Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// Runs a job on the mail servers; a server that refuses or can't be reached is shown to the user.
+        /// </summary>
+        private static void Mail(Action job)
+        {
+            try
+            {
+                job();
+            }
+            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException)
+            {
+                TelriVik.CRM.Helpers.ShowError(e.Message);
+            }
         }
 
         private void AddMenu(string caption, params BarItem[] items)

@@ -54,6 +54,10 @@ namespace TelriVik.CRM.Forms
                 new EditorButton(ButtonPredefines.Delete)});
             this.ImageComboBoxEdit2.Size = new Size(264, 20);
             this.ImageComboBoxEdit2.TabIndex = 0;
+            this.ImageComboBoxEdit2.Properties.Items.AddRange(new ImageComboBoxItem[] {
+                new ImageComboBoxItem("W systemie", "o"),
+                new ImageComboBoxItem("Przywrócona", "w"),
+                new ImageComboBoxItem("W koszu", "z")});
             this.ImageComboBoxEdit2.ButtonPressed += new ButtonPressedEventHandler(this.ComboButtonPressed);
             // 
             // AtrybutMail
@@ -86,6 +90,14 @@ namespace TelriVik.CRM.Forms
             this.ID = id;
             this.Status = status;
             this.ImageComboBoxEdit2.EditValue = status;
+        }
+
+        /// <summary>
+        /// The status chosen.
+        /// </summary>
+        public string Value
+        {
+            get { return Convert.ToString(this.ImageComboBoxEdit2.EditValue); }
         }
 
         private bool IsValid()

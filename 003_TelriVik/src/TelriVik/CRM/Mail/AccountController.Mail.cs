@@ -9,11 +9,13 @@ namespace TelriVik.CRM.Mail
     public partial class AccountController
     {
         /// <summary>
-        /// A field of the account's record; a field the record lacks reads as empty.
+        /// A field of the positioned message, written through to the database, or else of the
+        /// account's settings; a field neither has reads as empty.
         /// </summary>
         public AccountField Rec(string name)
         {
-            return new AccountField(_message ?? _datatable, name);
+            bool message = _message?.CurrentRow != null && _message.InternalRowSet.Columns.Contains(name);
+            return new AccountField(message ? _message : _datatable, name, message);
         }
 
         private TelriVik.Data.DADataTable _message;
@@ -53,7 +55,7 @@ namespace TelriVik.CRM.Mail
 
         private static TelriVik.Data.DADataTable LoadMessage(int id)
         {
-            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable("SELECT * FROM wiadomosci WHERE idwiadomosci = @id") { TableName = "wiadomosci" };
+            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable("SELECT w.*, w.idwiadomosci AS ids FROM wiadomosci w WHERE w.idwiadomosci = @id") { TableName = "wiadomosci" };
             table.CommandParameters["id"].Value = id;
             table.Fill();
             return table;
@@ -121,11 +123,13 @@ namespace TelriVik.CRM.Mail
     {
         private readonly TelriVik.Data.DADataTable table;
         private readonly string name;
+        private readonly bool post;
 
-        internal AccountField(TelriVik.Data.DADataTable table, string name)
+        internal AccountField(TelriVik.Data.DADataTable table, string name, bool post)
         {
             this.table = table;
             this.name = name;
+            this.post = post;
         }
 
         private object Value
@@ -155,10 +159,9 @@ namespace TelriVik.CRM.Mail
 
         public void Set(object value)
         {
-            DataRow row = table.CurrentRow;
-            if (!row.Table.Columns.Contains(name))
-                row.Table.Columns.Add(name, value?.GetType() ?? typeof(string));
-            row[name] = value ?? (object)DBNull.Value;
+            table.CurrentRow[name] = value ?? (object)DBNull.Value;
+            if (post && !table.Post())
+                throw new DataException(table.LastError);
         }
     }
 }

@@ -130,20 +130,30 @@ namespace TelriVik.CRM.Mail
 
             var dataSet = UserProfileRepository.GetUserProfileData(userName);
             var table = dataSet.Tables[0];
-            // Builds 14 and below use the older profile columns. For those builds every connection
-            // field below is read from a different column, and login and password stay null.
-            var wf = (int)table.Rows[0]["Build"] <= 14;
-            // A null FBServerType falls back to the classic server type.
-            var fbType = table.Rows[0]["FBServerType"] as int? ?? (int)FbSql.FirebirdServerType.FB_classic;
-
             this.database = FbSql.XCreateConnection((int)FormaKontaktuType.PocztaEmail, userName);
+            // A user without a connection profile keeps the program's own connection.
+            if (table.Rows.Count > 0)
+            {
+                // Builds 14 and below use the older profile columns. For those builds every connection
+                // field below is read from a different column, and login and password stay null.
+                var wf = (int)table.Rows[0]["Build"] <= 14;
+                // A null FBServerType falls back to the classic server type.
+                var fbType = table.Rows[0]["FBServerType"] as int? ?? (int)FbSql.FirebirdServerType.FB_classic;
 
-            _firebirdServer = wf ? (string)table.Rows[0]["ConnectionFileName"] : (string)table.Rows[0]["FirebirdServer"];
-            _databasePath = wf ? (string)table.Rows[0]["DatabasesPath"] : (string)table.Rows[0]["DatabasePath"];
-            _databaseName = wf ? (string)table.Rows[0]["DataBaseFile"] : (string)table.Rows[0]["DatabaseName"];
-            _login = wf ? null : (string)table.Rows[0]["DefaultFirebirdSqlUserName"];
-            _password = wf ? null : (string)table.Rows[0]["DefaultFirebirdSqlUserPassword"];
-            _firebirdBuild = (FbSql.FirebirdServerType)fbType;
+                _firebirdServer = wf ? (string)table.Rows[0]["ConnectionFileName"] : (string)table.Rows[0]["FirebirdServer"];
+                _databasePath = wf ? (string)table.Rows[0]["DatabasesPath"] : (string)table.Rows[0]["DatabasePath"];
+                _databaseName = wf ? (string)table.Rows[0]["DataBaseFile"] : (string)table.Rows[0]["DatabaseName"];
+                _login = wf ? null : (string)table.Rows[0]["DefaultFirebirdSqlUserName"];
+                _password = wf ? null : (string)table.Rows[0]["DefaultFirebirdSqlUserPassword"];
+                _firebirdBuild = (FbSql.FirebirdServerType)fbType;
+            }
+
+            // The user's mail account; SmtpController reads the SMTP host, the sender and the password under other names.
+            DADataTable konto = new DADataTable("SELECT k.*, k.smtphost AS smtp, k.email AS adres_email, k.pass AS haslo FROM konta_email k WHERE k.uzytkownik = @uzytkownik");
+            konto.CommandParameters["uzytkownik"].Value = userName;
+            konto.Fill();
+            if (konto.Count > 0)
+                ImportCustomers(konto.InternalRowSet);
 
             _isProfileAccount = true;
         }

@@ -110,6 +110,14 @@ namespace TelriVik.CRM.Mail
 
         private void RestoreMessage()
         {
+            // The focused message becomes the account's record.
+            int id = Account.GetIdByGuid(Convert.ToString(this.gridView.GetFocusedRowCellValue("ids")));
+            if (id == 0)
+            {
+                MessageBox.Show("Nie wybrano żadnej wartości");
+                return;
+            }
+            Account.AccountSVC.Set_ID(id);
             // A record whose storage is still "trash" is left untouched.
             if (Account.Rec("storage").AsString.Equals("trash"))
                 return;
@@ -152,7 +160,11 @@ namespace TelriVik.CRM.Mail
             if (id == 0)
                 return;
             using (AtrybutMail atrybutMail = new AtrybutMail(id, Convert.ToString(this.gridView.GetFocusedRowCellValue("status"))))
-                atrybutMail.ShowDialog();
+                if (atrybutMail.ShowDialog() == DialogResult.OK)
+                {
+                    Account.SetAttributeValue(id, "status", atrybutMail.Value);
+                    this.gridView.GetFocusedDataRow()["status"] = atrybutMail.Value;
+                }
         }
 
         private void RestoreButtonClick(object sender, ItemClickEventArgs e)
