@@ -39,7 +39,11 @@ public class CrmMenuTests
 
     // Clicks the main window's menu item; each modal form it opens (dialogs, then message boxes) is handed in turn to
     // the next of the handlers, which must close it. Returns the captions of the forms seen.
-    internal static List<string> Menu(Program_JPK.MainForm form, string caption, params Action<Form>[] handlers)
+    internal static List<string> Menu(Program_JPK.MainForm form, string caption, params Action<Form>[] handlers) =>
+        Dialogs(() => Field<BarManager>(form, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick(), handlers);
+
+    // Runs the action; each modal form it opens is handed in turn to the next of the handlers (or closed).
+    internal static List<string> Dialogs(Action action, params Action<Form>[] handlers)
     {
         var seen = new List<string>();
         var queue = new Queue<Action<Form>>(handlers);
@@ -58,7 +62,7 @@ public class CrmMenuTests
         timer.Start();
         try
         {
-            Field<BarManager>(form, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+            action();
         }
         finally { timer.Dispose(); }
         return seen;
@@ -146,6 +150,35 @@ public class CrmMenuTests
         });
         Assert.Equal(new[] { "Błąd" }, seen);
         Assert.Equal(before, (long)Scalar("SELECT count(*) FROM wiadomosci"));
+    }
+
+    [Fact]
+    public void SmsIsSentThroughTheGatewayAndAWrongNumberIsRefused()
+    {
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "SMS");
+                var sms = (TelriVik.CRM.UserControls.SMSy)Field<Control>(form, "panelMain").Controls[0];
+                Application.DoEvents();
+                var grid = (DevExpress.XtraGrid.GridControl)sms.Controls.Find("raport", true)[0];
+                int sent = ((DataTable)grid.DataSource).Rows.Count;
+                string text = "Termin jutro " + Guid.NewGuid().ToString("N");
+                ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "48600100200";
+                ((BaseEdit)sms.Controls.Find("tresc", true)[0]).EditValue = text;
+                Assert.Empty(Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
+                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["txt"] == text);
+                Assert.Equal("48600100200", row["to"]);
+                Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
+                Assert.Equal("Pozostało SMS: " + (100 - sent - 1), sms.Controls.Find("saldo", true)[0].Text);
+
+                ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "12";
+                Assert.Equal(new[] { "Błąd" }, Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
+                Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
+            }
+        });
     }
 
     [Fact]

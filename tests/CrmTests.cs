@@ -16,8 +16,7 @@ using Xunit;
 
 namespace Tests
 {
-// Jobs of the CRM (003_TelriVik): SMS through the gateway client, knowledge base, mail. The
-// gateway and the mail servers are played by small listeners on 127.0.0.1.
+// Jobs of the CRM (003_TelriVik): knowledge base, calendar widget, campaigns.
 public class CrmTests
 {
     static object Scalar(string sql, params object[] values)
@@ -37,40 +36,6 @@ public class CrmTests
         int port = ((IPEndPoint)l.LocalEndpoint).Port;
         l.Stop();
         return port;
-    }
-
-    [Fact]
-    public void SmsGoesToTheGatewayAndItsAnswerIsRead()
-    {
-        string url = "http://127.0.0.1:" + FreePort() + "/sms/";
-        using (var http = new HttpListener())
-        {
-            http.Prefixes.Add(url);
-            http.Start();
-            string request = null;
-            Task server = Task.Run(() =>
-            {
-                HttpListenerContext ctx = http.GetContext();
-                request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                byte[] answer = Encoding.UTF8.GetBytes(
-                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" " +
-                    "xmlns:soapenc=\"http://schemas.xmlsoap.org/soap/encoding/\" xmlns:tns=\"http://inteliso.pl\" " +
-                    "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">" +
-                    "<soap:Body soap:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\"><tns:SMSSendResponse><return href=\"#id1\"/></tns:SMSSendResponse>" +
-                    "<tns:RetObject id=\"id1\" xsi:type=\"tns:RetObject\"><Status xsi:type=\"xsd:int\">0</Status><Description xsi:type=\"xsd:string\">OK</Description>" +
-                    "<smsid xsi:type=\"xsd:string\">77</smsid><refid xsi:type=\"xsd:string\">r-1</refid></tns:RetObject></soap:Body></soap:Envelope>");
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.OutputStream.Write(answer, 0, answer.Length);
-                ctx.Response.Close();
-            });
-            var sender = new SMSSender { Url = url };
-            RetObject ret = sender.SMSSend("konto", "haslo", "Firma", "48600100200", "Termin jutro");
-            server.Wait(5000);
-            Assert.Contains("SMSSend", request);
-            Assert.Contains("48600100200", request);
-            Assert.Equal("77", ret.smsid);
-            Assert.Equal("r-1", ret.refid);
-        }
     }
 
     [Fact]

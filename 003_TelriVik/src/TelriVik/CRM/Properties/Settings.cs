@@ -35,9 +35,25 @@ namespace TelriVik.CRM.Properties
             set { this["priv_MaileTop"] = value; }
         }
 
+        [UserScopedSetting]
+        [DefaultSettingValue("programjpk")]
+        public string SmsKonto
+        {
+            get { return (string)this["SmsKonto"]; }
+            set { this["SmsKonto"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("ProgramJPK")]
+        public string SmsNadawca
+        {
+            get { return (string)this["SmsNadawca"]; }
+            set { this["SmsNadawca"] = value; }
+        }
+
         [ApplicationScopedSetting]
         [SpecialSetting(SpecialSetting.WebServiceUrl)]
-        [DefaultSettingValue("http://localhost:8088/sms/SMSSender")]
+        [DefaultSettingValue("http://localhost:8121/sms/SMSSender")]
         public string TelriVik_CRM_pl_inteliso_SMSSender
         {
             get { return (string)this["TelriVik_CRM_pl_inteliso_SMSSender"]; }
