@@ -87,35 +87,58 @@ public class CrmMenuTests
             Edit(d, "ed_login", User);
             Edit(d, "ed_pass", password);
             Edit(d, "ed_defaultdays", 3);
+            Edit(d, "ed_stopka", "Pozdrawiam, Biuro");
             Ok(d);
         });
     }
 
-    // Delivers a message to the local user through postfix and waits until dovecot has it.
-    internal static string Deliver(string subject, string attachment = null)
+    // Waits until dovecot has the message postfix was given for the local user.
+    internal static void Delivered(string subject)
     {
         var account = new AccountController(PodajUzytkownikaProgramu.E);
-        var smtp = new SmtpController(account) { ToAddress = Address, Subject = subject, Body = "<p>Treść " + subject + "</p>", Attachment1 = attachment };
-        Assert.True(smtp.SendMail());
         for (int i = 0; i < 50; i++)
         {
             using (Imap imap = account.OpenImap())
             {
                 imap.SelectInbox();
                 if (imap.GetAll().Any(uid => imap.GetMessageByUID(uid).Subject == subject))
-                    return subject;
+                    return;
             }
             Thread.Sleep(200);
         }
         throw new Exception("not delivered: " + subject);
     }
 
+    // Writes a message in the compose form opened from the menu and sends it; returns the forms seen.
+    internal static List<string> Write(Program_JPK.MainForm form, string to, string subject, string attachment)
+    {
+        Exception error = null;
+        var seen = Menu(form, "Nowa wiadomość e-mail", d =>
+        {
+            Edit(d, "to", to);
+            Edit(d, "subject", subject);
+            d.Controls.Find("memoEdit", true)[0].Text = "Treść " + subject;
+            if (attachment != null)
+                ((MailDlg)d).Attachments.Add(attachment);
+            d.BeginInvoke(new Action(() =>
+            {
+                try { Field<BarButtonItem>(d, "barButtonItem1").PerformClick(); }
+                catch (Exception e) { error = e; }
+                d.Close();
+            }));
+        });
+        if (error != null)
+            throw error;
+        return seen;
+    }
+
     [Fact]
-    public void AccountIsSetUpAndMailWithAttachmentIsReceivedOnce()
+    public void MailWithAttachmentIsWrittenSentAndReceivedOnce()
     {
         string subject = "Zapytanie " + Guid.NewGuid().ToString("N");
         string file = Path.Combine(Path.GetTempPath(), "oferta-crm.txt");
         File.WriteAllText(file, "Oferta 7/2031");
+        List<string> seen = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -123,14 +146,33 @@ public class CrmMenuTests
                 form.Show();
                 SetUpAccount(form, Password);
                 Assert.Equal("127.0.0.1", Scalar("SELECT smtphost FROM konta_email WHERE uzytkownik = @p0", PodajUzytkownikaProgramu.E));
-                Deliver(subject, file);
+                seen = Write(form, Address, subject, file);
+                Delivered(subject);
                 Menu(form, "Odbierz pocztę");
                 Menu(form, "Odbierz pocztę");
             }
         });
+        Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
         Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
+        Assert.Equal(Address, Scalar("SELECT nadawca FROM wiadomosci WHERE temat = @p0", subject));
         Assert.Equal("Oferta 7/2031", System.Text.Encoding.UTF8.GetString((byte[])Scalar(
             "SELECT z.dane FROM wiadomosci_zalaczniki z JOIN wiadomosci w ON w.idwiadomosci = z.idwiadomosci WHERE w.temat = @p0 AND z.nazwa = 'oferta-crm.txt'", subject)));
+    }
+
+    [Fact]
+    public void MailWithoutRecipientIsNotSent()
+    {
+        List<string> seen = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, Password);
+                seen = Write(form, "", "Bez odbiorcy", null);
+            }
+        });
+        Assert.Equal(new[] { "Wiadomość e-mail", "Błąd" }, seen);
     }
 
     [Fact]

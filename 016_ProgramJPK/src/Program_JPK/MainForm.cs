@@ -191,6 +191,7 @@ namespace Program_JPK
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Konto e-mail", () => Open(new TelriVik.CRM.Forms.KontoPocztyDlg(TelriVik.CRM.PodajUzytkownikaProgramu.E))),
+                Item("Nowa wiadomość e-mail", () => Open(new TelriVik.CRM.Mail.MailDlg(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)))),
                 Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
                 Item("SMS", () => LoadControl(new TelriVik.CRM.UserControls.SMSy(), "SMS")),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));

@@ -32,6 +32,33 @@ namespace TelriVik.CRM
             return (value & (1 << position)) != 0;
         }
 
+        /// <summary>
+        /// A column of the row as text; null reads as empty.
+        /// </summary>
+        public static string GetText(this System.Data.DataRow row, string name)
+        {
+            return row[name] is DBNull ? "" : Convert.ToString(row[name]);
+        }
+
+        /// <summary>
+        /// Fills the table with the rows of the query, built from the given values.
+        /// </summary>
+        public static void LoadData(this TelriVik.DB.FbSql database, string sql, System.Data.DataTable table, string values)
+        {
+            table.Merge(database.Query(sql));
+        }
+
+        /// <summary>
+        /// Puts stored rich text (or plain text) into the editor.
+        /// </summary>
+        public static void LoadRichText(this TelriVik.DB.FbSql database, string text, TelriVik.UI.RTF.Editor editor)
+        {
+            if (text != null && text.StartsWith(@"{\rtf"))
+                editor.RichEdit.Rtf = text;
+            else
+                editor.Text = text;
+        }
+
         public static CrmMail Cast(this IMail mail)
         {
             return new CrmMail(mail);

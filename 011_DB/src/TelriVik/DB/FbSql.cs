@@ -46,6 +46,17 @@ namespace TelriVik.DB {
         public QueryBuilder QueryBuilder { get { return new QueryBuilder(this); } }
 
         /// <summary>
+        /// Names of the list filter values (from and to date) a query is given.
+        /// </summary>
+        public ListFilterFields LPFields { get { return ListFilterFields.Names; } }
+
+        public class ListFilterFields {
+            internal static readonly ListFilterFields Names = new ListFilterFields();
+            public string FILTR_OD { get { return "FILTR_OD"; } }
+            public string FILTR_DO { get { return "FILTR_DO"; } }
+        }
+
+        /// <summary>
         /// Runs a select whose values are written {vp:Name}; each (name, value) pair gives one as a parameter.
         /// </summary>
         public DataTable Query(string sql, params (string, object)[] values) {

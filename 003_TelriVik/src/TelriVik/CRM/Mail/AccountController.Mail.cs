@@ -83,10 +83,13 @@ namespace TelriVik.CRM.Mail
         }
 
         /// <summary>
-        /// Sends the message through the account's SMTP server, logging in when a login is set.
+        /// Sends the message through the account's SMTP server, logging in when a login is set; a
+        /// message without a sender goes from the account's address.
         /// </summary>
         public void SmtpSend(IMail mail)
         {
+            if (mail.From.Count == 0)
+                mail.From.Add(new Limilabs.Mail.Headers.MailBox(Email));
             using (Smtp smtp = new Smtp())
             {
                 if (SmtpSSL)

@@ -14,7 +14,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit.API.Native;
 using Limilabs.Client.SMTP;
-using TelriVik.CRM.Forms.WFKontrahenci;
 using TelriVik.CRM.Properties;
 using TelriVik.Forms;
 using TelriVik.UI.RTF.Office;
@@ -37,7 +36,7 @@ namespace TelriVik.CRM.Mail
         private readonly AccountController _account;
         private readonly IMail _edytowanyMail;
         private TelriVik.UI.RTF.Editor memoEdit;
-        private readonly SubjectEditor _subjectEditor;
+        private readonly SubjectEditor _subjectEditor = new SubjectEditor();
         private readonly DataTable _wiadomosciMaster;
         private SimpleButton sbBazaWiedzny;
         private MailBuilder _mailBuilder;
@@ -337,8 +336,8 @@ namespace TelriVik.CRM.Mail
         #region Send button
 
         /// <summary>
-        /// Sending needs a recipient. The success message is shown even when CreateMail returned
-        /// null and nothing was sent.
+        /// Sending needs a recipient. A server that refuses the message or the login is shown, and
+        /// success only once the message went out.
         /// </summary>
         private void btnSend_ItemClick(object e, ItemClickEventArgs m)
         {
@@ -348,8 +347,17 @@ namespace TelriVik.CRM.Mail
                 return;
             }
 
-            this.SendMail();
-            XtraMessageBox.Show(this, @"Wiadomość wysłana pomyślnie!");
+            try
+            {
+                this.SendMail();
+            }
+            catch (Exception ex) when (ex is Limilabs.Client.CommandException || ex is System.Net.Sockets.SocketException)
+            {
+                ShowError(ex.Message);
+                return;
+            }
+            if (_mailMessage != null)
+                XtraMessageBox.Show(this, @"Wiadomość wysłana pomyślnie!");
         }
 
         #endregion
