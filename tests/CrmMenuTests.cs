@@ -70,11 +70,8 @@ public class CrmMenuTests
 
     internal static void Edit(Form dialog, string name, object value) => ((BaseEdit)dialog.Controls.Find(name, true)[0]).EditValue = value;
 
-    static void Ok(Form dialog)
-    {
-        dialog.DialogResult = DialogResult.OK;
-        dialog.Close();
-    }
+    // The dialog's OK: it closes once its record is saved.
+    static void Ok(Form dialog) => dialog.DialogResult = DialogResult.OK;
 
     // The user's mail account set up in its dialog, as a user does it.
     internal static void SetUpAccount(Program_JPK.MainForm form, string password)
@@ -221,6 +218,33 @@ public class CrmMenuTests
                 Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
             }
         });
+    }
+
+    [Fact]
+    public void CampaignIsSavedWithItsContractorAndNeedsASubject()
+    {
+        string name = "kamp-" + Guid.NewGuid().ToString("N");
+        int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (ktr_skrot) VALUES (@p0) RETURNING id_auto", name));
+        bool refused = false;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Nowa kampania (biuletyn)", d =>
+                {
+                    Edit(d, "textEdit2", name);
+                    Edit(d, "lookUpEdit2", contractor);
+                    Ok(d);
+                    refused = d.Visible && (long)Scalar("SELECT count(*) FROM crm_kampanie WHERE nazwa = @p0", name) == 0;
+                    Edit(d, "textEdit1", "Nowości wiosna");
+                    Ok(d);
+                });
+            }
+        });
+        Assert.True(refused);
+        Assert.Equal("Nowości wiosna", Scalar("SELECT temat FROM crm_kampanie WHERE nazwa = @p0", name));
+        Assert.Equal(1L, Scalar("SELECT count(*) FROM crm_kampanie_zapisy z JOIN crm_kampanie k ON k.id = z.id_crm_kampanie WHERE k.nazwa = @p0 AND z.id_kontrahenci = @p1", name, contractor));
     }
 
     [Fact]

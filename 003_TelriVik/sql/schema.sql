@@ -76,3 +76,18 @@ CREATE TABLE IF NOT EXISTS wiadomosci_zalaczniki (
     nazwa varchar(250),
     dane bytea
 );
+
+-- Marketing campaigns (newsletters) edited in BiuletynDlg; editors' tags give the columns.
+CREATE TABLE IF NOT EXISTS crm_kampanie (
+    id serial PRIMARY KEY,
+    temat varchar(250),
+    nazwa varchar(250),
+    data date,
+    typ integer,
+    id_user integer,
+    data_waznosci date,
+    tresc text,
+    id_kontrahenci integer,
+    data_wysylki date,
+    grupa integer
+);

@@ -1,3 +1,4 @@
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -129,12 +130,14 @@ namespace TelriVik.CRM.Forms
             // textEdit1
             // 
             this.textEdit1.Name = "textEdit1";
+            this.textEdit1.Tag = "temat";
             this.textEdit1.StyleController = this.layoutControl1;
             this.textEdit1.TabIndex = 0;
             // 
             // textEdit2
             // 
             this.textEdit2.Name = "textEdit2";
+            this.textEdit2.Tag = "nazwa";
             this.textEdit2.StyleController = this.layoutControl1;
             this.textEdit2.TabIndex = 1;
             // 
@@ -142,6 +145,7 @@ namespace TelriVik.CRM.Forms
             // 
             this.dateEdit1.EditValue = null;
             this.dateEdit1.Name = "dateEdit1";
+            this.dateEdit1.Tag = "data";
             this.dateEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.dateEdit1.StyleController = this.layoutControl1;
             this.dateEdit1.TabIndex = 2;
@@ -149,6 +153,7 @@ namespace TelriVik.CRM.Forms
             // imageComboBoxEdit1
             // 
             this.imageComboBoxEdit1.Name = "imageComboBoxEdit1";
+            this.imageComboBoxEdit1.Tag = "typ";
             this.imageComboBoxEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.imageComboBoxEdit1.StyleController = this.layoutControl1;
             this.imageComboBoxEdit1.TabIndex = 3;
@@ -156,6 +161,7 @@ namespace TelriVik.CRM.Forms
             // lookUpEdit1
             // 
             this.lookUpEdit1.Name = "lookUpEdit1";
+            this.lookUpEdit1.Tag = "id_user";
             this.lookUpEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.lookUpEdit1.Properties.NullText = "";
             this.lookUpEdit1.StyleController = this.layoutControl1;
@@ -164,12 +170,14 @@ namespace TelriVik.CRM.Forms
             // memoEdit1
             // 
             this.memoEdit1.Name = "memoEdit1";
+            this.memoEdit1.Tag = "tresc";
             this.memoEdit1.StyleController = this.layoutControl1;
             this.memoEdit1.TabIndex = 5;
             // 
             // lookUpEdit2
             // 
             this.lookUpEdit2.Name = "lookUpEdit2";
+            this.lookUpEdit2.Tag = "id_kontrahenci";
             this.lookUpEdit2.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.lookUpEdit2.Properties.NullText = "";
             this.lookUpEdit2.StyleController = this.layoutControl1;
@@ -179,6 +187,7 @@ namespace TelriVik.CRM.Forms
             // 
             this.dateEdit2.EditValue = null;
             this.dateEdit2.Name = "dateEdit2";
+            this.dateEdit2.Tag = "data_wysylki";
             this.dateEdit2.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.dateEdit2.StyleController = this.layoutControl1;
             this.dateEdit2.TabIndex = 7;
@@ -186,6 +195,7 @@ namespace TelriVik.CRM.Forms
             // lookUpEdit3
             // 
             this.lookUpEdit3.Name = "lookUpEdit3";
+            this.lookUpEdit3.Tag = "grupa";
             this.lookUpEdit3.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.lookUpEdit3.Properties.NullText = "";
             this.lookUpEdit3.StyleController = this.layoutControl1;
@@ -195,6 +205,7 @@ namespace TelriVik.CRM.Forms
             // 
             this.dateEdit3.EditValue = null;
             this.dateEdit3.Name = "dateEdit3";
+            this.dateEdit3.Tag = "data_waznosci";
             this.dateEdit3.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.dateEdit3.StyleController = this.layoutControl1;
             this.dateEdit3.TabIndex = 9;
@@ -345,8 +356,20 @@ namespace TelriVik.CRM.Forms
             this.InitializeComponent();
             // The controller is bound before the validation rules are added, and both need the
             // controls that InitializeComponent creates.
-            this.RDC = new RecordDialogController(this, dtTable);
+            this.RDC = new RecordDialogController(this, dtTable, this.validationProvider);
             this.SetValidationRules();
+            // The contractor the campaign goes to is chosen from the contractors and entered in the
+            // campaign's contractor list once the campaign is saved.
+            DADataTable kontrahenci = new DADataTable("SELECT id_auto, ktr_skrot FROM kontrahenci ORDER BY ktr_skrot");
+            kontrahenci.Fill();
+            this.lookUpEdit2.Properties.DataSource = kontrahenci.InternalRowSet;
+            this.lookUpEdit2.Properties.ValueMember = "id_auto";
+            this.lookUpEdit2.Properties.DisplayMember = "ktr_skrot";
+            this.FormClosed += (s, e) =>
+            {
+                if (this.DialogResult == DialogResult.OK && this.lookUpEdit2.EditValue != null)
+                    new TelriVik.CRM.Code.KampaniaListaKontrahentowController(this.RDC.Row["id"]).SaveRecord(((DataRowView)this.lookUpEdit2.Properties.GetDataSourceRowByKeyValue(this.lookUpEdit2.EditValue)).Row);
+            };
         }
 
         private void SetValidationRules()
