@@ -130,12 +130,13 @@ public class CrmMenuTests
     }
 
     [Fact]
-    public void MailWithAttachmentIsWrittenSentAndReceivedOnce()
+    public void MailWithAttachmentIsWrittenSentReceivedOnceAndViewed()
     {
         string subject = "Zapytanie " + Guid.NewGuid().ToString("N");
         string file = Path.Combine(Path.GetTempPath(), "oferta-crm.txt");
         File.WriteAllText(file, "Oferta 7/2031");
         List<string> seen = null;
+        string shown = null, body = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -147,9 +148,22 @@ public class CrmMenuTests
                 Delivered(subject);
                 Menu(form, "Odbierz pocztę");
                 Menu(form, "Odbierz pocztę");
+
+                Menu(form, "Wiadomości e-mail");
+                var list = (TelriVik.CRM.UserControls.Wiadomosci)Field<Control>(form, "panelMain").Controls[0];
+                list.View.FocusedRowHandle = Enumerable.Range(0, list.View.RowCount).Single(i => (string)list.View.GetDataRow(i)["temat"] == subject);
+                var rows = list.Controls.Find("grid", true)[0].Controls.OfType<DataGridView>().First();
+                Dialogs(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { EventArgs.Empty }), d =>
+                {
+                    shown = d.Text;
+                    body = d.Controls.Find("richEditControl", true)[0].Text;
+                    d.Close();
+                });
             }
         });
         Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
+        Assert.Equal(subject, shown);
+        Assert.Contains("Treść " + subject, body);
         Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
         Assert.Equal(Address, Scalar("SELECT nadawca FROM wiadomosci WHERE temat = @p0", subject));
         Assert.Equal("Oferta 7/2031", System.Text.Encoding.UTF8.GetString((byte[])Scalar(

@@ -27,10 +27,6 @@ using Limilabs.Mail;
 using static TelriVik.CRM.Helpers;
 using TelriVik.CRM.Mail;
 using TelriVik.CRM.UserControls;
-using TelriVik.Core.Business;
-using TelriVik.Core.Data;
-using TelriVik.CRM.Tabs;
-using TelriVik.Core.Model;
 using Document = Limilabs.Mail.IMail;
 using Limilabs.Mail.Fluent;
 

@@ -195,6 +195,7 @@ namespace Program_JPK
                 Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
                 Item("SMS", () => LoadControl(new TelriVik.CRM.UserControls.SMSy(), "SMS")),
                 Item("Nowa kampania (biuletyn)", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_kampanie WHERE id IS NULL") { TableName = "crm_kampanie" }; t.Fill(); Open(new TelriVik.CRM.Forms.BiuletynDlg(null, t)); }),
+                Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
         }
 
