@@ -70,6 +70,7 @@ public class CrmTests
                 form.Show();
                 var navigator = (DevExpress.XtraScheduler.DateNavigator)calendar.Controls[0];
                 navigator.EditValue = new DateTime(2031, 5, 20);
+                TelriVik.CRM.Properties.Settings.Default.Reload();
                 Assert.Equal(new DateTime(2031, 5, 20), TelriVik.CRM.Properties.Settings.Default.priv_WidgetCalendarDate);
             }
         });

@@ -14,6 +14,7 @@ namespace TelriVik.CRM.Widgets
         public Calendar()
         {
             this.InitializeComponent();
+            this.dateNavigator1.EditValueChanged += (s, e) => Properties.Settings.Default.Save();
         }
     }
 }
