@@ -87,3 +87,55 @@ CREATE TABLE IF NOT EXISTS twr_kat (id serial PRIMARY KEY, nazwa varchar(100));
 CREATE TABLE IF NOT EXISTS stawki_vat (id serial PRIMARY KEY, nazwa varchar(20), stawka numeric(5,2));
 CREATE TABLE IF NOT EXISTS jm (id serial PRIMARY KEY, nazwa varchar(20));
 CREATE TABLE IF NOT EXISTS producenci (id serial PRIMARY KEY, nazwa varchar(200));
+
+-- Documents: invoices (typ 1; a correction is an invoice with id_korygowany set), receipts (3),
+-- pro formas (7) and stock documents such as PZ (111), numbered from their series (dict_nrfak).
+CREATE TABLE IF NOT EXISTS dokument (
+    id serial PRIMARY KEY,
+    typ integer NOT NULL,
+    seria integer,
+    numer integer,
+    nrdokumentu varchar(50),
+    mag integer,
+    id_kontrahent integer,
+    kontrahent varchar(200),
+    nip varchar(20),
+    datawystawienia date,
+    datasprzedazy date,
+    dataoperacji date,
+    waluta varchar(3) DEFAULT 'PLN',
+    id_korygowany integer,
+    przyczynakorekty varchar(200),
+    status varchar(2) DEFAULT 'NZ',
+    sumanetto numeric(15,2) DEFAULT 0,
+    sumavat numeric(15,2) DEFAULT 0,
+    sumabrutto numeric(15,2) DEFAULT 0,
+    dorozliczenia numeric(15,2) DEFAULT 0,
+    uwagi text
+);
+
+-- Rows of a document, numbered by lp; prices are net.
+CREATE TABLE IF NOT EXISTS dokument_poz (
+    id serial PRIMARY KEY,
+    id_dokument integer NOT NULL,
+    lp integer,
+    id_produkt integer,
+    nazwa varchar(200),
+    jm varchar(20),
+    ilosc numeric(15,3) DEFAULT 0,
+    cena numeric(15,2) DEFAULT 0,
+    stawkavat numeric(5,2) DEFAULT 23,
+    wartoscnetto numeric(15,2) DEFAULT 0,
+    wartoscvat numeric(15,2) DEFAULT 0,
+    wartoscbrutto numeric(15,2) DEFAULT 0
+);
+
+-- Payments of documents: KP received, KO paid out; tpobiektu 'FAKTURA' with gidzrodlo the document's id.
+CREATE TABLE IF NOT EXISTS platnosci (
+    id serial PRIMARY KEY,
+    tpobiektu varchar(20),
+    gidzrodlo integer,
+    symbol varchar(2),
+    wartosc numeric(15,2),
+    data date
+);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using TelriVik.UI;
 using TelriVik.STD.XData;
 
@@ -19,10 +20,11 @@ namespace TelriVik.STD
         {
             get
             {
-                return null;
+                return oryginal;
             }
             set
             {
+                oryginal = value;
             }
         }
         #endregion
@@ -47,16 +49,36 @@ namespace TelriVik.STD
             Faktura.Detale.EnforceConstraints = true;
         }
 
+        /// <summary>
+        /// The report is named by the document's number and shows its kind and whether the print
+        /// is the original or a copy.
+        /// </summary>
         private void RunPrintFaktura(FastReportDlg o)
         {
+            DataRow naglowek = Faktura.Naglowek.Rows[0];
+            o.ReportName = Faktura.Numer;
+            o.Parameters["Dokument"] = Faktura.Typ == Faktury.TypDokumentu.PZ ? "PZ Przyjęcie z zewnątrz"
+                : naglowek["ID_Korygowany"] is DBNull ? "Faktura VAT" : "Faktura VAT korygująca";
+            o.Parameters["Egzemplarz"] = oryginal ?? "ORYGINAŁ";
+            o.RegisterData(Faktura.Detale);
         }
 
         public void Wydruk()
         {
+            using (FastReportDlg dlg = new FastReportDlg())
+            {
+                RunPrintFaktura(dlg);
+                dlg.Print();
+            }
         }
 
         public void FakturaPDF(string fileName)
         {
+            using (FastReportDlg dlg = new FastReportDlg())
+            {
+                RunPrintFaktura(dlg);
+                dlg.Export(string.IsNullOrEmpty(fileName) ? GetPdfFileName() : fileName);
+            }
         }
 
         #endregion
@@ -68,7 +90,7 @@ namespace TelriVik.STD
 
         private string GetPdfFileName()
         {
-            return null;
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), Faktura.Numer.Replace('/', '_') + ".txt");
         }
 
         private void ClearState()
