@@ -262,6 +262,33 @@ public class CrmMenuTests
     }
 
     [Fact]
+    public void CaseIsSavedFromItsFormWithTheUserAsOwner()
+    {
+        string subject = "Reklamacja " + Guid.NewGuid().ToString("N");
+        string caption = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Nowa sprawa", d =>
+                {
+                    var rows = d.Controls.Find("atrybutyVGrid", true)[0].Controls.OfType<DataGridView>().First();
+                    rows[1, rows.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Temat").Index].Value = subject;
+                    Edit(d, "opisMemoEdit", "Uszkodzona dostawa");
+                    var save = (SimpleButton)d.Controls.Find("zapiszButton", true)[0];
+                    save.PerformClick();
+                    caption = save.Text;
+                    d.Close();
+                });
+            }
+        });
+        Assert.Equal("Nowy", caption);
+        Assert.Equal("Uszkodzona dostawa", Scalar("SELECT opis FROM crm_sprawy WHERE temat = @p0", subject));
+        Assert.Equal(PodajUzytkownikaProgramu.E, Scalar("SELECT id_sec_ref FROM crm_sprawy WHERE temat = @p0", subject));
+    }
+
+    [Fact]
     public void TrashButtonsMoveToTheSystemAndRestoreTheFocusedMessage()
     {
         string id = Guid.NewGuid().ToString("N") + "@crm.test";

@@ -91,3 +91,13 @@ CREATE TABLE IF NOT EXISTS crm_kampanie (
     data_wysylki date,
     grupa integer
 );
+
+-- CRM cases edited in SprawaDlg; id_sec_ref is the owning program user.
+CREATE TABLE IF NOT EXISTS crm_sprawy (
+    id serial PRIMARY KEY,
+    temat varchar(250),
+    status integer,
+    id_kontrahenci integer,
+    opis text,
+    id_sec_ref varchar(100)
+);

@@ -95,7 +95,7 @@ namespace TelriVik.CRM.Forms
 
 		    // A case with no owner gets the current user as its owner. An owner already stored on
 		    // the record is kept.
-		    if (record["ID_SEC_REF"].IsNull)
+		    if (record["ID_SEC_REF"] == null)
                 record["ID_SEC_REF"] = Configuration.User.ID;
         }
 
