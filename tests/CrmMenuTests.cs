@@ -215,8 +215,9 @@ public class CrmMenuTests
                 form.Show();
                 Menu(form, "SMS");
                 var sms = (TelriVik.CRM.UserControls.SMSy)Field<Control>(form, "panelMain").Controls[0];
-                Application.DoEvents();
                 var grid = (DevExpress.XtraGrid.GridControl)sms.Controls.Find("raport", true)[0];
+                for (int i = 0; i < 50 && grid.DataSource == null; i++, Thread.Sleep(100))
+                    Application.DoEvents();
                 int sent = ((DataTable)grid.DataSource).Rows.Count;
                 string text = "Termin jutro " + Guid.NewGuid().ToString("N");
                 ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "48600100200";

@@ -16,6 +16,18 @@ namespace TelriVik.CRM.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Saves the user's settings; each is read first, so one never read is kept as it was and
+        /// not written empty.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting]
         public DateTime priv_WidgetCalendarDate
         {
