@@ -290,6 +290,33 @@ public class CrmMenuTests
     }
 
     [Fact]
+    public void MessageIsOpenedSavedAndRejected()
+    {
+        string subject = "Oferta " + Guid.NewGuid().ToString("N");
+        Scalar("INSERT INTO wiadomosci (guid, uzytkownik, nadawca, temat, tresc, status) VALUES (@p0, @p1, 'klient@odbiorca.test', @p0, '<p>Prosimy o ofertę</p>', 'o')", subject, PodajUzytkownikaProgramu.E);
+        string shown = null, body = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Ostatnia wiadomość CRM", d =>
+                {
+                    shown = ((BaseEdit)d.Controls.Find("textEdit1", true)[0]).Text;
+                    body = d.Controls.Find("richEditControl", true)[0].Text;
+                    Edit(d, "imageComboBoxEdit1", "w");
+                    Field<BarButtonItem>(d, "barButtonItem6").PerformClick();
+                });
+                Assert.Equal("w", Scalar("SELECT status FROM wiadomosci WHERE guid = @p0", subject));
+                Menu(form, "Ostatnia wiadomość CRM", d => Field<BarButtonItem>(d, "barButtonItem5").PerformClick());
+            }
+        });
+        Assert.Equal(subject, shown);
+        Assert.Contains("Prosimy o ofertę", body);
+        Assert.Equal("x", Scalar("SELECT status FROM wiadomosci WHERE guid = @p0", subject));
+    }
+
+    [Fact]
     public void TrashButtonsMoveToTheSystemAndRestoreTheFocusedMessage()
     {
         string id = Guid.NewGuid().ToString("N") + "@crm.test";

@@ -197,6 +197,7 @@ namespace Program_JPK
                 Item("Nowa kampania (biuletyn)", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_kampanie WHERE id IS NULL") { TableName = "crm_kampanie" }; t.Fill(); Open(new TelriVik.CRM.Forms.BiuletynDlg(null, t)); }),
                 Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
+                Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
         }
 
