@@ -348,6 +348,16 @@ public class CrmMenuTests
                 Field<BarButtonItem>(trash, "restoreButton").PerformClick();
                 Assert.Equal("w", Scalar("SELECT status FROM wiadomosci WHERE guid = @p0", id));
                 Assert.Equal(17, Scalar("SELECT id_obszary FROM wiadomosci WHERE guid = @p0", id));
+
+                // A double-click sets the message's status in the attribute dialog.
+                var rows = Field<Control>(trash, "gridControl").Controls.OfType<DataGridView>().First();
+                Dialogs(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { EventArgs.Empty }), d =>
+                {
+                    Edit(d, "ImageComboBoxEdit2", "z");
+                    ((SimpleButton)Field<Control>(d, "simpleButton1")).PerformClick();
+                });
+                Assert.Equal("z", Scalar("SELECT status FROM wiadomosci WHERE guid = @p0", id));
+                Assert.Equal("z", view.GetDataRow(handle)["status"]);
             }
         });
     }
