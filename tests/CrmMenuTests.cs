@@ -187,6 +187,36 @@ public class CrmMenuTests
     }
 
     [Fact]
+    public void MessageWithoutMessageIdIsReceivedOnce()
+    {
+        string subject = "Bez identyfikatora " + Guid.NewGuid().ToString("N");
+        var message = new MimeKit.MimeMessage();
+        message.From.Add(new MimeKit.MailboxAddress("", "klient@odbiorca.test"));
+        message.To.Add(new MimeKit.MailboxAddress("", Address));
+        message.Subject = subject;
+        message.Body = new MimeKit.TextPart("plain") { Text = "x" };
+        message.Headers.Remove(MimeKit.HeaderId.MessageId);
+        using (var imap = new MailKit.Net.Imap.ImapClient())
+        {
+            imap.Connect("127.0.0.1", 143, MailKit.Security.SecureSocketOptions.None);
+            imap.Authenticate(User, Password);
+            imap.Inbox.Append(new MailKit.AppendRequest(message));
+            imap.Disconnect(true);
+        }
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, Password);
+                Menu(form, "Odbierz pocztę");
+                Menu(form, "Odbierz pocztę");
+            }
+        });
+        Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
+    }
+
+    [Fact]
     public void RefusedLoginIsShownAndNothingIsStored()
     {
         long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
