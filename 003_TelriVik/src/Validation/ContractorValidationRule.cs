@@ -8,8 +8,8 @@ namespace Validation
     /// </summary>
     internal class ContractorValidationRule : ValidationRule
 	{
-		readonly TelriVik.CRM.Forms.WSKontrahentDlg myWSKontrahentDlg;
-		public ContractorValidationRule( TelriVik.CRM.Forms.WSKontrahentDlg dlg ) { myWSKontrahentDlg = dlg; }
+		readonly TelriVik.Core.Forms.KontrahentDlg myWSKontrahentDlg;
+		public ContractorValidationRule( TelriVik.Core.Forms.KontrahentDlg dlg ) { myWSKontrahentDlg = dlg; }
 		public override bool Validate( System.Windows.Forms.Control control, object value )
 		{
             // Every value passes, so no error is ever shown for a control bound to this rule.
