@@ -182,6 +182,18 @@ public class JpkTests {
                 Assert.Equal(38m, Field<DevExpress.XtraEditors.CalcEdit>(dialog, "taxDueCalcEdit").Value);
                 Assert.Equal("US Warszawa", Field<DevExpress.XtraEditors.TextEdit>(dialog, "taxOfficeNameTextEdit").Text);
             }
+            // A DBNull amount shows as 0; an edit confirmed with OK is written back to the node's row.
+            table.Rows[0]["P_L"] = DBNull.Value;
+            using (var dialog = new App.Forms.NodeEditing.NodeEditDialog(tree.Nodes[0], false)) {
+                dialog.Show();
+                Assert.Equal(0m, Field<DevExpress.XtraEditors.CalcEdit>(dialog, "costsCalcEdit").Value);
+                Field<DevExpress.XtraEditors.CalcEdit>(dialog, "taxDueCalcEdit").Value = 41m;
+                Field<DevExpress.XtraEditors.TextEdit>(dialog, "nipTextEdit").Text = "";
+                Field<DevExpress.XtraEditors.SimpleButton>(dialog, "okButton").PerformClick();
+            }
+            Assert.Equal(41m, table.Rows[0]["P_K"]);
+            Assert.Equal(DBNull.Value, table.Rows[0]["SekcjaINip"]);
+            Assert.Equal(DBNull.Value, table.Rows[0]["P_L"]);
         });
     }
 

@@ -60,29 +60,70 @@ namespace App.Forms.NodeEditing {
       InitializeComponent();
 
       myPodatkiRootNode = rootNode;
-
-      nameTextEdit.Text = (string)myPodatkiRootNode["SekcjaINazwaSkrocona"];
-      nipTextEdit.Text = (string)myPodatkiRootNode["SekcjaINip"];
-      // These are unboxing casts, so each field must hold a boxed decimal. DBNull, null or an int
-      // in the node throws InvalidCastException.
-      revenueCalcEdit.Value = (decimal)myPodatkiRootNode["P_A"];
-      financialResultCalcEdit.Value = (decimal)myPodatkiRootNode["P_F"];
-      taxDueCalcEdit.Value = (decimal)myPodatkiRootNode["P_K"];
-      costsCalcEdit.Value = (decimal)myPodatkiRootNode["P_L"];
-      incomeCalcEdit.Value = (decimal)myPodatkiRootNode["P_M"];
-      lossCalcEdit.Value = (decimal)myPodatkiRootNode["P_N"];
-      // These two fields go through FieldNameValue instead of a direct cast.
-      secondNameTextEdit.Text = myPodatkiRootNode.FieldNameValue("SekcjaIINazwaSkrocona");
-      peselTextEdit.Text = myPodatkiRootNode.FieldNameValue("SekcjaIIIPESEL");
-      // A string cast accepts null but throws if the field holds any other type.
-      taxOfficeCodeTextEdit.Text = (string)myPodatkiRootNode["DrugiUS_Symbol"];
-      taxOfficeNameTextEdit.Text = (string)myPodatkiRootNode["DrugiUS_Nazwa"];
+      ShowDetails();
+      foreach (var editor in Editors()) {
+        editor.ReadOnly = readOnly;
+        editor.EditValueChanged += editor_EditValueChanged;
+      }
+      okButton.Enabled = false;
+      okButton.Click += (sender, e) => WriteBack();
+      cancelButton.Click += (sender, e) => ResetView();
     }
+
+    /// <summary>
+    /// Each editor with the node field it shows and edits.
+    /// </summary>
+    private System.Collections.Generic.IEnumerable<DevExpress.XtraEditors.BaseEdit> Editors() {
+      return new DevExpress.XtraEditors.BaseEdit[] { nameTextEdit, nipTextEdit, secondNameTextEdit, peselTextEdit,
+        revenueCalcEdit, financialResultCalcEdit, taxDueCalcEdit, costsCalcEdit, incomeCalcEdit, lossCalcEdit,
+        taxOfficeCodeTextEdit, taxOfficeNameTextEdit };
+    }
+
+    private static readonly string[] Fields = { "SekcjaINazwaSkrocona", "SekcjaINip", "SekcjaIINazwaSkrocona", "SekcjaIIIPESEL",
+      "P_A", "P_F", "P_K", "P_L", "P_M", "P_N", "DrugiUS_Symbol", "DrugiUS_Nazwa" };
+
+    private readonly System.Collections.Generic.HashSet<DevExpress.XtraEditors.BaseEdit> changedEditors =
+      new System.Collections.Generic.HashSet<DevExpress.XtraEditors.BaseEdit>();
+
+    private bool showing;
 
     private void editor_EditValueChanged(object sender, EventArgs e) {
+      if (showing)
+        return;
+      changedEditors.Add((DevExpress.XtraEditors.BaseEdit)sender);
+      okButton.Enabled = !nameTextEdit.ReadOnly;
     }
 
+    /// <summary>
+    /// Fills the editors from the node; a missing value (null or DBNull) shows as "" or 0.
+    /// </summary>
     private void ShowDetails() {
+      showing = true;
+      var editors = new System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>(Editors());
+      for (int i = 0; i < Fields.Length; i++) {
+        string text = myPodatkiRootNode.FieldNameValue(Fields[i]);
+        if (editors[i] is DevExpress.XtraEditors.CalcEdit calc)
+          calc.Value = text.Length == 0 ? 0m : Convert.ToDecimal(myPodatkiRootNode[Fields[i]]);
+        else
+          editors[i].Text = text;
+      }
+      showing = false;
+    }
+
+    /// <summary>
+    /// Writes the edited fields back to the node (an amount as decimal, an empty text as DBNull).
+    /// </summary>
+    private void WriteBack() {
+      var editors = new System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>(Editors());
+      for (int i = 0; i < Fields.Length; i++) {
+        if (!changedEditors.Contains(editors[i]))
+          continue;
+        if (editors[i] is DevExpress.XtraEditors.CalcEdit calc)
+          myPodatkiRootNode[Fields[i]] = calc.Value;
+        else
+          myPodatkiRootNode[Fields[i]] = editors[i].Text.Length == 0 ? (object)DBNull.Value : editors[i].Text;
+      }
+      changedEditors.Clear();
     }
 
     /// <summary>
@@ -96,7 +137,13 @@ namespace App.Forms.NodeEditing {
       base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// Drops the edits not yet written back and shows the node again.
+    /// </summary>
     private void ResetView() {
+      changedEditors.Clear();
+      ShowDetails();
+      okButton.Enabled = false;
     }
   }
 }
