@@ -53,6 +53,8 @@ public class JpkTests {
         Assert.Equal("5260250274", (string)doc.Root.Element(ns + "Podmiot1").Descendants(ns + "NIP").Single());
         Assert.Single(doc.Root.Elements(ns + "ZOiS"));
         Assert.Equal(150m, (decimal)doc.Root.Element(ns + "DziennikCtrl").Element(ns + "SumaKwotOperacji"));
+        Assert.Equal(new[] { "1", "2" }, doc.Root.Elements(ns + "Dziennik").Select(d => (string)d.Element(ns + "LpZapisuDziennika")));
+        Assert.Equal("1", (string)doc.Root.Element(ns + "KontoZapis").Element(ns + "LpZapisu"));
         var ctrl = doc.Root.Element(ns + "KontoZapisCtrl");
         Assert.Equal(new[] { "1", "120", "100" }, ctrl.Elements().Select(e => e.Value));
     }
@@ -81,15 +83,17 @@ public class JpkTests {
         Assert.Null(doc.Root.Element(ns + "RW"));
     }
 
-    // JPK_PKPIR(2): ledger rows from a document's K_ columns, sorted by remark, K_14 left at 0 for
-    // K_16A "2010", the inventories at the start and end of the year in P_1 and P_2.
+    // JPK_PKPIR(2): ledger rows from a document's K_ columns, sorted by remark and numbered from 1
+    // in that order; K_9 = K_7 + K_8, K_14 = K_12 + K_13 (0 for K_16A "2010"), an amount that is
+    // not a number counts as 0; P_3 sums K_14, P_4 sums K_9 - K_14, the control sums K_9.
     [Fact]
     public void PkpirFileTakesRowsAndInventories() {
         var dane = new DataTable();
-        foreach (var k in new[] { "K_2", "K_3", "K_4", "K_5", "K_6", "K_7", "K_16A", "K_16B", "K_17" })
+        foreach (var k in new[] { "K_2", "K_3", "K_4", "K_5", "K_6", "K_7", "K_8", "K_12", "K_13", "K_16A", "K_16B", "K_17" })
             dane.Columns.Add(k, k == "K_2" ? typeof(DateTime) : typeof(string));
-        dane.Rows.Add(new DateTime(2026, 3, 2), "F/2", "Towar", "Hurt", "111", "100", "B", null, null);
-        dane.Rows.Add(new DateTime(2026, 3, 1), "F/1", "Usługa", "Biuro", "222", "40", "2010", "5", null);
+        dane.Rows.Add(new DateTime(2026, 3, 2), "F/2", "Towar", "Hurt", "111", "100", "20", "30", null, "B", null, null);
+        dane.Rows.Add(new DateTime(2026, 3, 1), "F/1", "Usługa", "Biuro", "222", "40", null, "10", "5", "2010", "5", null);
+        dane.Rows.Add(new DateTime(2026, 3, 3), "F/3", "Zwrot", "Hurt", "111", "abc", null, "1", null, "B", null, null);
         var xml = new TelriVik.JPK.PKPIR.Ver2.Xml { DateFrom = new DateTime(2026, 1, 1), DateTo = new DateTime(2026, 12, 31) };
         xml.Add(new TelriVik.JPK.PKPIR.Dokument { Dane = dane });
         xml.AddSpis(new DateTime(2026, 1, 1), 1000m);
@@ -98,12 +102,13 @@ public class JpkTests {
         var doc = Parse(xml.GetXml(), out ns);
 
         var info = doc.Root.Element(ns + "PKPIRInfo");
-        Assert.Equal(new[] { "1000", "700", "140", "100" }, info.Elements().Select(e => e.Value));
+        Assert.Equal(new[] { "1000", "700", "31", "129" }, info.Elements().Select(e => e.Value));
         var rows = doc.Root.Elements(ns + "PKPIRWiersz").ToList();
-        Assert.Equal(new[] { "2010", "B" }, rows.Select(r => (string)r.Element(ns + "K_16A")));
-        Assert.Equal(new[] { "0", "100" }, rows.Select(r => (string)r.Element(ns + "K_14")));
+        Assert.Equal(new[] { "1/F/1", "2/F/2", "3/F/3" }, rows.Select(r => r.Element(ns + "K_1").Value + "/" + r.Element(ns + "K_3").Value));
+        Assert.Equal(new[] { "40", "120", "0" }, rows.Select(r => (string)r.Element(ns + "K_9")));
+        Assert.Equal(new[] { "0", "30", "1" }, rows.Select(r => (string)r.Element(ns + "K_14")));
         Assert.Equal(2, doc.Root.Elements(ns + "PKPIRSpis").Count());
-        Assert.Equal("2", (string)doc.Root.Element(ns + "PKPIRCtrl").Element(ns + "LiczbaWierszy"));
+        Assert.Equal(new[] { "3", "160" }, doc.Root.Element(ns + "PKPIRCtrl").Elements().Select(e => e.Value));
     }
 
     // JPK_FA(2): a program invoice goes in as a plain Faktura element (no derived type), with the
@@ -113,6 +118,7 @@ public class JpkTests {
         var xml = new TelriVik.JPK.FA.Ver2.Xml { NIP = "5260250274", Name = "Firma" };
         xml.Add(new TelriVik.JPK.FA.Ver2.Faktura { P_1 = new DateTime(2026, 11, 5), P_2A = "FV/7", P_13_1 = 100m, P_14_1 = 23m, P_15 = 123m });
         xml.Add(new TelriVik.JPK.FA.Ver2.JPKFakturaWiersz { InvoiceNumber = "FV/7", GoodsDescription = "Towar", NetValue = 100m, P_11Specified = true, GrossValue = 123m, TaxRate = TelriVik.JPK.FA.Ver2.JPKFakturaWierszP_12.JPKFakturaWierszP_12_23, P_12Specified = true });
+        xml.Add(new TelriVik.JPK.FA.Ver2.JPKFakturaWiersz { InvoiceNumber = "FV/7", GoodsDescription = "Usługa", Discount = 10m, NetValue = 1100m, P_11Specified = true, GrossValue = 1353m });
         XNamespace ns;
         var doc = Parse(xml.GetXml(), out ns);
 
@@ -122,7 +128,7 @@ public class JpkTests {
         Assert.Null(faktura.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
         Assert.Equal(new[] { "1", "123" }, doc.Root.Element(ns + "FakturaCtrl").Elements().Select(e => e.Value));
         Assert.Equal("23", (string)doc.Root.Element(ns + "FakturaWiersz").Element(ns + "P_12"));
-        Assert.Equal("1", (string)doc.Root.Element(ns + "FakturaWierszCtrl").Element(ns + "LiczbaWierszyFaktur"));
+        Assert.Equal(new[] { "2", "1200" }, doc.Root.Element(ns + "FakturaWierszCtrl").Elements().Select(e => e.Value));
     }
 
     static T Field<T>(object o, string name) =>

@@ -223,22 +223,15 @@ namespace TelriVik.JPK.FA.Ver2
 		}
 
 		/// <summary>
-		/// For each row, adds Discount, NetValue and GrossValue to the total. For example, 0 + 100
-		/// + 123 gives 223. An empty array gives 0.
+		/// Adds up the rows' net values (P_11), the control sum WartoscWierszyFaktur. An empty
+		/// array gives 0.
 		/// </summary>
 		private static decimal SumRows(JPKFakturaWiersz[] rows)
 		{
-			decimal num = 0m;
-			decimal num2 = 0m;
-			decimal num3 = 0m;
 			decimal result = 0m;
-			JPKFakturaWiersz[] array = rows;
-			foreach (JPKFakturaWiersz jPKFakturaWiersz in array)
+			foreach (JPKFakturaWiersz jPKFakturaWiersz in rows)
 			{
-				num = jPKFakturaWiersz.Discount;
-				num2 = jPKFakturaWiersz.NetValue;
-				num3 = jPKFakturaWiersz.GrossValue;
-				result += num + num2 + num3;
+				result += jPKFakturaWiersz.NetValue;
 			}
 			return result;
 		}

@@ -23,11 +23,15 @@ namespace TelriVik.JPK.KR.Ver1
 		}
 
 		/// <summary>
-		/// Writes the header, the subject, the records in the order they were added, and the
-		/// journal and account control sums.
+		/// Writes the header, the subject, the records in the order they were added (journal and
+		/// account entries numbered from 1), and the journal and account control sums.
 		/// </summary>
 		public override string GetXml()
 		{
+			for (int i = 0; i < _dziennik.Count; i++)
+				_dziennik[i].LpZapisuDziennika = (i + 1).ToString();
+			for (int i = 0; i < _konto.Count; i++)
+				_konto[i].LpZapisu = (i + 1).ToString();
 			JPK jpk = new JPK();
 			jpk.Naglowek = CreateNaglowek(TNaglowekKodFormularza.JPKKR, "JPK_KR (1)", "1-0", 1);
 			jpk.Podmiot1 = CreatePodmiot1<TelriVik.JPK.V1.JPKPodmiot1>();

@@ -50,11 +50,14 @@ namespace TelriVik.JPK.PKPIR.Ver2
 
         /// <summary>
         /// Rows are sorted and the inventory figures computed before the base class serializes, so
-        /// the output follows the sorted order and not the order in which rows were added.
+        /// the output follows the sorted order and not the order in which rows were added; K_1
+        /// numbers the rows from 1 in that order.
         /// </summary>
         public override string GetXml()
         {
             SortujWierzse();
+            for (int i = 0; i < Wiersze.Count; i++)
+                Wiersze[i].RowNumber = (i + 1).ToString();
             PoliczSpis();
             return base.GetXml();
         }
@@ -83,52 +86,54 @@ namespace TelriVik.JPK.PKPIR.Ver2
         }
 
         /// <summary>
-        /// Each source row adds its K_7 to RazemKosztyUzyskania. An unparsable K_7 counts as 0
-        /// here, because TryParse leaves temp at 0.
+        /// An amount column of a source row; an unparsable value counts as 0.
+        /// </summary>
+        private static decimal Kwota(DataRow row, string column)
+        {
+            decimal temp;
+            Decimal.TryParse(row.StringValue(column), out temp);
+            return temp;
+        }
+
+        /// <summary>
+        /// Each source row adds its costs (K_14) to RazemKosztyUzyskania and its revenue less its
+        /// costs (K_9 - K_14) to RazemDochod. An unparsable amount counts as 0.
         /// </summary>
         public void Add(Dokument dok)
         {
             foreach (DataRow row in dok.Dane.Rows)
             {
-                decimal temp;
-                Decimal.TryParse(row.StringValue("K_7"), out temp);
-                _RazemKosztyUzyskania += temp;
-
                 JPKPKPIRWiersz wiersz = new JPKPKPIRWiersz();
 
-                // Numbering continues from Count across Add calls. For example, a first document
-                // with 3 rows takes 0, 1 and 2, and the next document starts at 3.
-                wiersz.RowNumber = Count.ToString();
                 wiersz.EntryDate = row.DateValue("K_2");
                 wiersz.DocumentNumber = row.StringValue("K_3");
                 wiersz.Description = row.StringValue("K_4");
                 wiersz.Counterparty = row.StringValue("K_5");
                 wiersz.TaxId = row.StringValue("K_6");
-                wiersz.SalesNetAmount = row.DecimalValue("K_7");
-                wiersz.SalesVatAmount = 0M;
-                wiersz.OtherSalesAmount = 0M;
-                wiersz.ExportSalesAmount = 0M;
-                wiersz.PurchaseNetAmount = 0M;
-                wiersz.PurchaseVatAmount = 0M;
-                wiersz.CapitalGoodsAmount = 0M;
-                // Rows with K_16A equal to "2010" get 0 in OtherCostsAmount, so they are also left
-                // out of RazemDochod. Every other row copies K_7 into that field.
+                wiersz.SalesNetAmount = Kwota(row, "K_7");
+                wiersz.SalesVatAmount = Kwota(row, "K_8");
+                // K_9: revenue in total (K_7 + K_8).
+                wiersz.OtherSalesAmount = wiersz.SalesNetAmount + wiersz.SalesVatAmount;
+                wiersz.ExportSalesAmount = Kwota(row, "K_10");
+                wiersz.PurchaseNetAmount = Kwota(row, "K_11");
+                wiersz.PurchaseVatAmount = Kwota(row, "K_12");
+                wiersz.CapitalGoodsAmount = Kwota(row, "K_13");
+                // K_14: expenses in total (K_12 + K_13); rows with K_16A equal to "2010" get 0.
                 if (row.StringValue("K_16A") == "2010")
                     wiersz.OtherCostsAmount = 0M;
                 else
-                    wiersz.OtherCostsAmount = temp;
-                wiersz.ManufacturingCostAmount = 0M;
+                    wiersz.OtherCostsAmount = wiersz.PurchaseVatAmount + wiersz.CapitalGoodsAmount;
+                wiersz.ManufacturingCostAmount = Kwota(row, "K_15");
                 wiersz.Remarks = row.StringValue("K_16A");
                 // Assigning through the setter sets ImportAmountSpecified, so K_16B is always
                 // written, even when its value is 0.
-                wiersz.ImportAmount = row.DecimalValue("K_16B");
+                wiersz.ImportAmount = Kwota(row, "K_16B");
                 wiersz.Note = row.StringValue("K_17");
 
-
-                _RazemDochod += wiersz.OtherCostsAmount;
+                _RazemKosztyUzyskania += wiersz.OtherCostsAmount;
+                _RazemDochod += wiersz.OtherSalesAmount - wiersz.OtherCostsAmount;
 
                 Wiersze.Add(wiersz);
-
 
                 Count++;
             }
