@@ -142,12 +142,33 @@ namespace TelriVik.JPK.Util
             if (JPK.Naglowek != null && JPK.Naglowek.NazwaSystemu == null)
                 JPK.Naglowek.NazwaSystemu = JPK.NazwaSystemu;
             var xml = Serialize(JPK, Type.EmptyTypes);
-            if (zapiszPlik && !string.IsNullOrEmpty(FileName))
-                File.WriteAllText(Path.HasExtension(FileName) ? FileName : FileName + ".xml", xml);
+            if (zapiszPlik)
+                ZapiszPlik(xml);
             return xml;
         }
 
         #endregion
+
+        /// <summary>
+        /// Writes the text to FileName (".xml" added when it has no extension); without a file
+        /// name nothing is written.
+        /// </summary>
+        private void ZapiszPlik(string xml)
+        {
+            if (!string.IsNullOrEmpty(FileName))
+                File.WriteAllText(Path.HasExtension(FileName) ? FileName : FileName + ".xml", xml);
+        }
+
+        /// <summary>
+        /// Makes the document and saves it as the file named; gives its text.
+        /// </summary>
+        public string Zapisz(string fileName)
+        {
+            FileName = fileName;
+            var xml = GetXml();
+            ZapiszPlik(xml);
+            return xml;
+        }
 
         /// <summary>
         /// Sets up what the document is built from before GetXml; the base has nothing to prepare.

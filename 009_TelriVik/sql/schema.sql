@@ -1,0 +1,78 @@
+-- 009 (JPK): the registers and ledgers the JPK files are made from (TelriVik.JPK.Util.JpkDane).
+-- Loaded by .ci/run; safe to run again (CREATE TABLE IF NOT EXISTS).
+
+-- VAT register: one row for each sale (rodzaj 'S') or purchase ('Z') document (JPK_VAT).
+CREATE TABLE IF NOT EXISTS jpk_rejestr_vat (
+    id serial PRIMARY KEY,
+    rodzaj char(1) NOT NULL,
+    data_wystawienia date NOT NULL,
+    nr_dowodu varchar(60),
+    nip varchar(20),
+    nazwa varchar(200),
+    adres varchar(300),
+    netto numeric(14,2) DEFAULT 0,
+    vat numeric(14,2) DEFAULT 0
+);
+
+-- Tax ledger (KPiR), its columns K_2..K_17 (JPK_PKPIR and the JPK_PKPIR screen).
+CREATE TABLE IF NOT EXISTS ke_kpir (
+    id serial PRIMARY KEY,
+    k_2 date NOT NULL,
+    k_3 varchar(60),
+    k_4 varchar(200),
+    k_5 varchar(300),
+    k_6 varchar(200),
+    k_7 numeric(14,2),
+    k_8 numeric(14,2),
+    k_10 numeric(14,2),
+    k_11 numeric(14,2),
+    k_12 numeric(14,2),
+    k_13 numeric(14,2),
+    k_15 numeric(14,2),
+    k_16a varchar(100),
+    k_16b numeric(14,2),
+    k_17 varchar(200)
+);
+
+-- Inventories taken (spis z natury) for the ledger.
+CREATE TABLE IF NOT EXISTS ke_spis (
+    id serial PRIMARY KEY,
+    data date NOT NULL,
+    wartosc numeric(14,2) DEFAULT 0
+);
+
+-- Accounting books (JPK_KR): the chart of accounts with opening balances, the journal and its
+-- postings (one debit and/or credit account each).
+CREATE TABLE IF NOT EXISTS kr_konta (
+    kod varchar(30) PRIMARY KEY,
+    opis varchar(200),
+    typ varchar(30),
+    kod_zespolu varchar(10),
+    opis_zespolu varchar(200),
+    kod_kategorii varchar(10),
+    opis_kategorii varchar(200),
+    bo_wn numeric(14,2) DEFAULT 0,
+    bo_ma numeric(14,2) DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS kr_dziennik (
+    id serial PRIMARY KEY,
+    nr_zapisu varchar(30),
+    opis_dziennika varchar(200),
+    nr_dowodu varchar(60),
+    rodzaj_dowodu varchar(30),
+    data_operacji date,
+    data_dowodu date,
+    data_ksiegowania date NOT NULL,
+    kod_operatora varchar(30),
+    opis_operacji varchar(200)
+);
+
+CREATE TABLE IF NOT EXISTS kr_zapisy (
+    id serial PRIMARY KEY,
+    dziennik_id integer REFERENCES kr_dziennik(id) ON DELETE CASCADE,
+    konto_wn varchar(30),
+    kwota_wn numeric(14,2) DEFAULT 0,
+    konto_ma varchar(30),
+    kwota_ma numeric(14,2) DEFAULT 0
+);

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace TelriVik.JPK.Util
+{
+    /// <summary>
+    /// Reads the program's registers and ledgers (009 sql/schema.sql) and the firm data that the
+    /// parameters dialog saves (ke_parametry, dane_firmy), and fills the JPK generators for a period.
+    /// </summary>
+    public static class JpkDane
+    {
+        /// <summary>
+        /// Rows of a query whose @p0, @p1… take the values in order.
+        /// </summary>
+        internal static DataTable Read(string sql, params object[] values)
+        {
+            var table = new TelriVik.Data.DADataTable(sql);
+            for (int i = 0; i < values.Length; i++)
+                table.CommandParameters.Params["p" + i].Value = values[i];
+            table.Fill();
+            return table.InternalRowSet;
+        }
+
+        /// <summary>
+        /// Sets the period and the taxpayer of the file: name, NIP, REGON, tax office and
+        /// voivodeship from the parameters of the period's year, the address from the firm with
+        /// that NIP. A year without parameters throws.
+        /// </summary>
+        public static T Podmiot<T>(T xml, DateTime dataOd, DateTime dataDo) where T : JpkBaseXml
+        {
+            if (dataDo < dataOd)
+                throw new ArgumentException("Data końcowa okresu jest wcześniejsza niż data początkowa.");
+            xml.DateFrom = dataOd;
+            xml.DateTo = dataDo;
+            var parametry = Read("SELECT nazwa, nip, regon, kod_us, wojewodztwo, adres FROM ke_parametry WHERE rok = @p0", dataOd.Year);
+            if (parametry.Rows.Count == 0)
+                throw new InvalidOperationException("Brak danych firmy za rok " + dataOd.Year + " (Program - Parametry programu).");
+            DataRow p = parametry.Rows[0];
+            xml.Name = xml.SubjectName = p.StringValue("nazwa");
+            xml.NIP = xml.SubjectTaxIdentityNumber = new string(p.StringValue("nip").Where(char.IsDigit).ToArray());
+            xml.RegonNumber = p.IsNull("regon") ? null : p.StringValue("regon");
+            xml.KodUrzedu = p.StringValue("kod_us");
+            xml.Voivodeship = p.StringValue("wojewodztwo");
+            xml.StreetName = p.StringValue("adres");
+            foreach (DataRow firma in Read("SELECT ulica, kod_pocztowy, miasto FROM dane_firmy WHERE regexp_replace(nip, '[^0-9]', '', 'g') = @p0 ORDER BY id", xml.NIP).Rows)
+            {
+                xml.StreetName = firma.StringValue("ulica");
+                xml.PostalCode = firma.StringValue("kod_pocztowy");
+                xml.City = xml.PostOfficeName = firma.StringValue("miasto");
+                break;
+            }
+            return xml;
+        }
+
+        /// <summary>
+        /// JPK_VAT: the sales (rodzaj 'S') and purchases ('Z') of the VAT register issued in the period.
+        /// </summary>
+        public static VAT.Ver1.Xml Vat(DateTime dataOd, DateTime dataDo)
+        {
+            var xml = Podmiot(new VAT.Ver1.Xml { CelZlozenia = 0 }, dataOd, dataDo);
+            foreach (DataRow r in Read("SELECT * FROM jpk_rejestr_vat WHERE data_wystawienia BETWEEN @p0 AND @p1 ORDER BY data_wystawienia, id", dataOd, dataDo).Rows)
+            {
+                if (r.StringValue("rodzaj") == "S")
+                    xml.Add(new VAT.Ver1.JPKSprzedazWiersz { NrKontrahenta = r.StringValue("nip"), NazwaKontrahenta = r.StringValue("nazwa"), AdresKontrahenta = r.StringValue("adres"),
+                        DowodSprzedazy = r.StringValue("nr_dowodu"), DataWystawienia = r.DateValue("data_wystawienia"), KwotaNetto = r.DecimalValue("netto"), KwotaPodatku = r.DecimalValue("vat") });
+                else
+                    xml.Add(new VAT.Ver1.JPKZakupWiersz { NrDostawcy = r.StringValue("nip"), NazwaDostawcy = r.StringValue("nazwa"), AdresDostawcy = r.StringValue("adres"),
+                        DowodZakupu = r.StringValue("nr_dowodu"), DataZakupu = r.DateValue("data_wystawienia"), KwotaNetto = r.DecimalValue("netto"), KwotaPodatek = r.DecimalValue("vat") });
+            }
+            return xml;
+        }
+
+        /// <summary>
+        /// The tax ledger's rows of the period with its K_ columns, K_1 numbering them and K_9/K_14
+        /// their revenue and expenses in total, as the JPK_PKPIR screen shows them.
+        /// </summary>
+        public static DataTable KsiegaPodatkowa(DateTime dataOd, DateTime dataDo)
+        {
+            var dane = Read(@"SELECT row_number() OVER (ORDER BY k_2, id) AS ""K_1"", k_2 AS ""K_2"", k_3 AS ""K_3"", k_4 AS ""K_4"", k_5 AS ""K_5"", k_6 AS ""K_6"",
+                k_7 AS ""K_7"", k_8 AS ""K_8"", COALESCE(k_7, 0) + COALESCE(k_8, 0) AS ""K_9"", k_10 AS ""K_10"", k_11 AS ""K_11"", k_12 AS ""K_12"", k_13 AS ""K_13"",
+                COALESCE(k_12, 0) + COALESCE(k_13, 0) AS ""K_14"", k_15 AS ""K_15"", k_16a AS ""K_16A"", k_16b AS ""K_16B"", k_17 AS ""K_17"", id
+                FROM ke_kpir WHERE k_2 BETWEEN @p0 AND @p1 ORDER BY k_2, id", dataOd, dataDo);
+            dane.TableName = "ke_kpir";
+            return dane;
+        }
+
+        /// <summary>
+        /// JPK_PKPIR: the ledger rows given (the screen's) or those of the period, with the
+        /// inventories taken from the day before the period to its end.
+        /// </summary>
+        public static PKPIR.Ver2.Xml Pkpir(DateTime dataOd, DateTime dataDo, DataTable dane = null)
+        {
+            var xml = Podmiot(new PKPIR.Ver2.Xml(), dataOd, dataDo);
+            xml.Add(new PKPIR.Dokument { Dane = dane ?? KsiegaPodatkowa(dataOd, dataDo) });
+            foreach (DataRow spis in Read("SELECT data, wartosc FROM ke_spis WHERE data BETWEEN @p0 AND @p1 ORDER BY data", dataOd.AddDays(-1), dataDo).Rows)
+                xml.AddSpis(spis.DateValue("data"), spis.DecimalValue("wartosc"));
+            return xml;
+        }
+
+        /// <summary>
+        /// JPK_KR: the journal entries booked in the period with their postings, and each account's
+        /// opening balance, turnover in the period and from the start of the year, and closing balance.
+        /// </summary>
+        public static KR.Ver1.Xml Kr(DateTime dataOd, DateTime dataDo)
+        {
+            var xml = Podmiot(new KR.Ver1.Xml(), dataOd, dataDo);
+            var zapisy = Read(@"SELECT z.*, d.nr_zapisu, d.data_ksiegowania FROM kr_zapisy z JOIN kr_dziennik d ON d.id = z.dziennik_id
+                WHERE d.data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY d.data_ksiegowania, d.id, z.id", new DateTime(dataOd.Year, 1, 1), dataDo).Rows.Cast<DataRow>().ToList();
+            var wOkresie = zapisy.Where(z => z.DateValue("data_ksiegowania") >= dataOd).ToList();
+            foreach (DataRow d in Read("SELECT * FROM kr_dziennik WHERE data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY data_ksiegowania, id", dataOd, dataDo).Rows)
+                xml.Add(new KR.Ver1.JPKDziennik
+                {
+                    NrZapisuDziennika = d.StringValue("nr_zapisu"), OpisDziennika = d.StringValue("opis_dziennika"), NrDowoduKsiegowego = d.StringValue("nr_dowodu"),
+                    RodzajDowodu = d.StringValue("rodzaj_dowodu"), DataOperacji = d.DateValue("data_operacji"), DataDowodu = d.DateValue("data_dowodu"),
+                    DataKsiegowania = d.DateValue("data_ksiegowania"), KodOperatora = d.StringValue("kod_operatora"), OpisOperacji = d.StringValue("opis_operacji"),
+                    DziennikKwotaOperacji = wOkresie.Where(z => Convert.ToInt32(z["dziennik_id"]) == Convert.ToInt32(d["id"])).Sum(z => z.DecimalValue("kwota_wn"))
+                });
+            foreach (DataRow z in wOkresie)
+                xml.Add(new KR.Ver1.JPKKontoZapis { NrZapisu = z.StringValue("nr_zapisu"), KodKontaWinien = z.StringValue("konto_wn"), KwotaWinien = z.DecimalValue("kwota_wn"),
+                    KodKontaMa = z.StringValue("konto_ma"), KwotaMa = z.DecimalValue("kwota_ma") });
+            foreach (DataRow k in Read("SELECT * FROM kr_konta ORDER BY kod").Rows)
+            {
+                string kod = k.StringValue("kod");
+                Func<IEnumerable<DataRow>, string, string, decimal> suma = (rows, konto, kwota) => rows.Where(z => z.StringValue(konto) == kod).Sum(z => z.DecimalValue(kwota));
+                var zois = new KR.Ver1.JPKZOiS
+                {
+                    KodKonta = kod, OpisKonta = k.StringValue("opis"), TypKonta = k.StringValue("typ"), KodZespolu = k.StringValue("kod_zespolu"),
+                    OpisZespolu = k.StringValue("opis_zespolu"), KodKategorii = k.StringValue("kod_kategorii"), OpisKategorii = k.StringValue("opis_kategorii"),
+                    BilansOtwarciaWinien = k.DecimalValue("bo_wn"), BilansOtwarciaMa = k.DecimalValue("bo_ma"),
+                    ObrotyWinien = suma(wOkresie, "konto_wn", "kwota_wn"), ObrotyMa = suma(wOkresie, "konto_ma", "kwota_ma"),
+                    ObrotyWinienNarast = suma(zapisy, "konto_wn", "kwota_wn"), ObrotyMaNarast = suma(zapisy, "konto_ma", "kwota_ma")
+                };
+                decimal saldo = zois.BilansOtwarciaWinien - zois.BilansOtwarciaMa + zois.ObrotyWinienNarast - zois.ObrotyMaNarast;
+                if (saldo >= 0)
+                    zois.SaldoWinien = saldo;
+                else
+                    zois.SaldoMa = -saldo;
+                xml.Add(zois);
+            }
+            return xml;
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BranoMex.DataAbstract;
+using Npgsql;
+using Tests;
+using Xunit;
+
+// JPK files made from the program's own data (009 sql/schema.sql, ke_parametry, dane_firmy) from
+// the main window's JPK menu, for the year 2031 that no other test uses.
+public class JpkFilesTests
+{
+    static readonly DateTime Od = new DateTime(2031, 11, 1), Do = new DateTime(2031, 11, 30);
+
+    internal static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    internal static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    /// <summary>
+    /// Clears the year's rows and stores the firm: its parameters for 2031 and its address.
+    /// </summary>
+    internal static void Firma()
+    {
+        Scalar("DELETE FROM jpk_rejestr_vat WHERE extract(year FROM data_wystawienia) = 2031");
+        Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031");
+        Scalar("DELETE FROM ke_spis WHERE extract(year FROM data) IN (2030, 2031)");
+        Scalar("DELETE FROM kr_dziennik WHERE extract(year FROM data_ksiegowania) = 2031");
+        Scalar("DELETE FROM kr_konta WHERE kod LIKE 'T%'");
+        Scalar("DELETE FROM ke_parametry WHERE rok = 2031");
+        Scalar("DELETE FROM dane_firmy WHERE nip = '526-025-02-74'");
+        Scalar("INSERT INTO ke_parametry (rok, nazwa, nip, regon, kod_us, wojewodztwo) VALUES (2031, 'Firma Testowa', '526-025-02-74', '012345678', '1471', 'mazowieckie')");
+        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
+    }
+
+    /// <summary>
+    /// Clicks the main window's menu item, fills the dialog it opens (period, file), presses its
+    /// Zapisz and gives what the dialog then tells.
+    /// </summary>
+    internal static string Make(string caption, DateTime od, DateTime @do, string file)
+    {
+        string told = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<TelriVik.JPK.Util.JpkPlikDlg>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    Field<DevExpress.XtraEditors.DateEdit>(dialog, "dateFromEdit").DateTime = od;
+                    Field<DevExpress.XtraEditors.DateEdit>(dialog, "dateToEdit").DateTime = @do;
+                    Field<DevExpress.XtraEditors.ButtonEdit>(dialog, "fileButtonEdit").Text = file;
+                    Field<DevExpress.XtraEditors.SimpleButton>(dialog, "saveButton").PerformClick();
+                    told = Field<DevExpress.XtraEditors.LabelControl>(dialog, "resultLabel").Text;
+                    dialog.Close();
+                };
+                timer.Start();
+                Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+                timer.Dispose();
+            }
+        });
+        return told;
+    }
+
+    // An element's value, an amount without trailing zeros ("103.00" gives "103").
+    internal static string V(XElement e) =>
+        decimal.TryParse(e.Value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var d) && e.Value.Contains(".")
+            ? d.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : e.Value;
+
+    internal static XElement Load(string file, out XNamespace ns)
+    {
+        var root = XDocument.Load(file).Root;
+        ns = root.Name.Namespace;
+        System.IO.File.Delete(file);
+        return root;
+    }
+
+    // JPK_VAT from the VAT register: the period's sales and purchases with their control sums and
+    // the firm's header; a period that ends before it starts is refused and writes nothing.
+    [Fact]
+    public void VatFileFromRegister()
+    {
+        Firma();
+        Scalar("INSERT INTO jpk_rejestr_vat (rodzaj, data_wystawienia, nr_dowodu, nip, nazwa, netto, vat) VALUES ('S', '2031-11-03', 'FV/1', '111', 'A', 100, 23), ('S', '2031-11-20', 'FV/2', '222', 'B', 1000, 80), ('Z', '2031-11-05', 'Z/1', '333', 'C', 50, 11.5), ('S', '2031-12-01', 'FV/3', '111', 'A', 5, 1)");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-vat-test.xml");
+        Assert.Equal("Data końcowa okresu jest wcześniejsza niż data początkowa.", Make("JPK_VAT - utwórz plik", Do, Od, file));
+        Assert.False(System.IO.File.Exists(file));
+        Assert.StartsWith("Zapisano", Make("JPK_VAT - utwórz plik", Od, Do, file));
+        XNamespace ns;
+        var root = Load(file, out ns);
+        Assert.Equal("5260250274", root.Element(ns + "Podmiot1").Descendants(ns + "NIP").Single().Value);
+        Assert.Equal(new[] { "FV/1", "FV/2" }, root.Descendants(ns + "SprzedazWiersz").Select(w => w.Element(ns + "DowodSprzedazy").Value));
+        Assert.Equal(new[] { "2", "103" }, root.Element(ns + "SprzedazCtrl").Elements().Select(V));
+        Assert.Equal(new[] { "1", "11.5" }, root.Element(ns + "ZakupCtrl").Elements().Select(V));
+    }
+
+    // JPK_PKPIR from the tax ledger: the period's rows numbered by date, the inventories and
+    // the year's sums; without the firm's parameters for the year the dialog says so.
+    [Fact]
+    public void PkpirFileFromLedger()
+    {
+        Firma();
+        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_4, k_7, k_8, k_12, k_13) VALUES ('2031-11-10', 'F/2', 'B', 200, 0, 0, 0), ('2031-11-02', 'F/1', 'A', 100, 10, 30, 20), ('2031-10-31', 'F/0', 'X', 999, 0, 0, 0)");
+        Scalar("INSERT INTO ke_spis (data, wartosc) VALUES ('2031-10-31', 500), ('2031-11-30', 300)");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-pkpir-test.xml");
+        Assert.StartsWith("Zapisano", Make("JPK_PKPIR - utwórz plik", Od, Do, file));
+        XNamespace ns;
+        var root = Load(file, out ns);
+        Assert.Equal(new[] { "1/F/1", "2/F/2" }, root.Elements(ns + "PKPIRWiersz").Select(r => r.Element(ns + "K_1").Value + "/" + r.Element(ns + "K_3").Value));
+        Assert.Equal(new[] { "500", "300", "50", "260" }, root.Element(ns + "PKPIRInfo").Elements().Select(V));
+        Assert.Equal(new[] { "2", "310" }, root.Element(ns + "PKPIRCtrl").Elements().Select(V));
+        Scalar("DELETE FROM ke_parametry WHERE rok = 2031");
+        Assert.StartsWith("Brak danych firmy za rok 2031", Make("JPK_PKPIR - utwórz plik", Od, Do, file));
+    }
+
+    // JPK_KR from the books: the period's journal entries and postings numbered, each account's
+    // turnover in the period and from the start of the year, and its closing balance.
+    [Fact]
+    public void KrFileFromBooks()
+    {
+        Firma();
+        Scalar("INSERT INTO kr_konta (kod, opis, bo_wn, bo_ma) VALUES ('T100', 'Kasa', 1000, 0), ('T700', 'Sprzedaż', 0, 0)");
+        Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, nr_dowodu, data_ksiegowania) VALUES ('1', 'KP/1', '2031-10-15') RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, 'T100', 50, 'T700', 50 FROM d");
+        Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, nr_dowodu, data_ksiegowania) VALUES ('2', 'KP/2', '2031-11-15') RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, 'T100', 120, 'T700', 120 FROM d UNION ALL SELECT id, 'T100', 30, 'T700', 30 FROM d");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-kr-test.xml");
+        Assert.StartsWith("Zapisano", Make("JPK_KR - utwórz plik", Od, Do, file));
+        XNamespace ns;
+        var root = Load(file, out ns);
+        var dziennik = root.Elements(ns + "Dziennik").Single();
+        Assert.Equal("KP/2", dziennik.Element(ns + "NrDowoduKsiegowego").Value);
+        Assert.Equal(150m, (decimal)dziennik.Element(ns + "DziennikKwotaOperacji"));
+        Assert.Equal(new[] { "1", "2" }, root.Elements(ns + "KontoZapis").Select(z => z.Element(ns + "LpZapisu").Value));
+        Assert.Equal(new[] { "2", "150", "150" }, root.Element(ns + "KontoZapisCtrl").Elements().Select(V));
+        var kasa = root.Elements(ns + "ZOiS").Single(z => z.Element(ns + "KodKonta").Value == "T100");
+        Assert.Equal(new[] { "150", "200", "1200" }, new[] { "ObrotyWinien", "ObrotyWinienNarast", "SaldoWinien" }.Select(n => V(kasa.Element(ns + n))));
+        var sprzedaz = root.Elements(ns + "ZOiS").Single(z => z.Element(ns + "KodKonta").Value == "T700");
+        Assert.Equal("200", V(sprzedaz.Element(ns + "SaldoMa")));
+    }
+}
