@@ -10,8 +10,10 @@ using Xunit;
 
 // JPK files made from the program's own data (009 sql/schema.sql, ke_parametry, dane_firmy) from
 // the main window's JPK menu, for the year 2031 that no other test uses.
-public class JpkFilesTests
+public class JpkFilesTests : IDisposable
 {
+    public void Dispose() => Czysc();
+
     static readonly DateTime Od = new DateTime(2031, 11, 1), Do = new DateTime(2031, 11, 30);
 
     internal static object Scalar(string sql, params object[] values)
@@ -32,6 +34,13 @@ public class JpkFilesTests
     /// </summary>
     internal static void Firma()
     {
+        Czysc();
+        Scalar("INSERT INTO ke_parametry (rok, nazwa, nip, regon, kod_us, wojewodztwo) VALUES (2031, 'Firma Testowa', '526-025-02-74', '012345678', '1471', 'mazowieckie')");
+        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
+    }
+
+    internal static void Czysc()
+    {
         Scalar("DELETE FROM jpk_rejestr_vat WHERE extract(year FROM data_wystawienia) = 2031");
         Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031");
         Scalar("DELETE FROM ke_spis WHERE extract(year FROM data) IN (2030, 2031)");
@@ -39,8 +48,6 @@ public class JpkFilesTests
         Scalar("DELETE FROM kr_konta WHERE kod LIKE 'T%'");
         Scalar("DELETE FROM ke_parametry WHERE rok = 2031");
         Scalar("DELETE FROM dane_firmy WHERE nip = '526-025-02-74'");
-        Scalar("INSERT INTO ke_parametry (rok, nazwa, nip, regon, kod_us, wojewodztwo) VALUES (2031, 'Firma Testowa', '526-025-02-74', '012345678', '1471', 'mazowieckie')");
-        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
     }
 
     /// <summary>
@@ -152,5 +159,38 @@ public class JpkFilesTests
         Assert.Equal(new[] { "150", "200", "1200" }, new[] { "ObrotyWinien", "ObrotyWinienNarast", "SaldoWinien" }.Select(n => V(kasa.Element(ns + n))));
         var sprzedaz = root.Elements(ns + "ZOiS").Single(z => z.Element(ns + "KodKonta").Value == "T700");
         Assert.Equal("200", V(sprzedaz.Element(ns + "SaldoMa")));
+    }
+
+    // The JPK_PKPIR screen shows the current year's ledger with its K_ columns (K_9 and K_14 the
+    // totals), and its export writes those rows.
+    [Fact]
+    public void PkpirScreenShowsTheLedger()
+    {
+        Firma();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_4, k_7, k_8, k_12, k_13) VALUES (@p0, 'S/2', 'Klient', 200, 5, 0, 0), (@p1, 'S/1', 'Dostawca', 0, 0, 30, 20)", new DateTime(rok, 5, 2), new DateTime(rok, 5, 1));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "JPK_PKPIR").PerformClick();
+                    var view = Field<Control>(form, "panelMain").Controls.OfType<TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR>().Single();
+                    var grid = Field<DevExpress.XtraGrid.GridControl>(view, "gridControl1");
+                    var rows = ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().ToList();
+                    Assert.Equal(new[] { "1/S/1/50", "2/S/2/0" }, rows.Select(r => r["K_1"] + "/" + r["K_3"] + "/" + Convert.ToDecimal(r["K_14"]).ToString("0")));
+                    Assert.Equal(205m, Convert.ToDecimal(rows[1]["K_9"]));
+                    string file = System.IO.Path.GetTempFileName();
+                    using (var export = new TelriVik.JPK.Util.EksportForm(grid, "JPK_PKPIR"))
+                        export.Zapisz(file);
+                    Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains("S/1") && l.Contains("Dostawca"));
+                    System.IO.File.Delete(file);
+                }
+            });
+        }
+        finally { Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok); }
     }
 }

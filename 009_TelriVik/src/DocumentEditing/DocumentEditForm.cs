@@ -100,9 +100,16 @@ namespace DocumentEditing
         public DocumentEditForm( object jpk )
         {
             InitializeComponent();
-            // The XML tab is filled once, here, from the object passed in; changes made later in
-            // the grid or header fields do not update it.
+            // The XML tab shows the object passed in, and again after each edit of the grid or
+            // the header fields.
+            this.jpk = jpk;
             Xml = Serializer.Serialize( jpk );
+            ShowDocument();
+            foreach ( var editor in new BaseEdit[] { textEdit1, textEdit3, textEdit4, dateEdit2, textEdit5, textEdit6, textEdit7, dateEdit3 } )
+                editor.EditValueChanged += OnHeaderChanged;
+            var saveItem = new BarButtonItem( barManager, "Zapisz XML" );
+            saveItem.ItemClick += OnSaveItemClick;
+            bar1.AddItems( new BarItem[] { saveItem } );
             // Opens on the XML tab; the Dokument tab's grid gets its controller only when the form
             // loads.
             tabControl.SelectedTabPage = tabPageXml;
@@ -125,6 +132,121 @@ namespace DocumentEditing
         {
             // Replaces the default title set by the chained constructor, which runs first.
             Text = "Ewidencja magazynu " + dataTable.GetCachedRow( nazwa ).text;
+        }
+
+        private readonly object jpk;
+        private DataTable rows;
+        private bool showing;
+        private static readonly string[] Kinds = { "PZ", "WZ", "RW", "MM" };
+
+        /// <summary>
+        /// The header (creation date, warehouse, form code, purpose, tax office, period, NIP, name,
+        /// REGON) in the fields and every document row (kind, number, goods code and name,
+        /// quantity, value) in the grid; each edit goes back to the document and refreshes the XML.
+        /// </summary>
+        private void ShowDocument()
+        {
+            var mag = jpk as TelriVik.JPK.MAG.Ver1.JPK;
+            if ( mag == null )
+                return;
+            showing = true;
+            var naglowek = mag.Naglowek ?? new TelriVik.JPK.TNaglowek();
+            var id = mag.Podmiot1?.IdentyfikatorPodmiotu ?? new JPKPodmiot1IdentyfikatorPodmiotu();
+            dateEdit1.EditValue = naglowek.DataWytworzeniaJPK;
+            textEdit1.Text = mag.Magazyn;
+            textEdit2.Text = naglowek.KodFormularza?.kodSystemowy;
+            textEdit3.Text = naglowek.CelZlozenia;
+            textEdit4.Text = naglowek.KodUrzedu;
+            dateEdit2.EditValue = naglowek.DataOd;
+            textEdit5.Text = id.NIP;
+            textEdit6.Text = id.PelnaNazwa;
+            textEdit7.Text = id.REGON;
+            dateEdit3.EditValue = naglowek.DataDo;
+            rows = new DataTable( "Wiersze" );
+            rows.Columns.Add( "Rodzaj" ).ReadOnly = true;
+            rows.Columns.Add( "Numer" );
+            rows.Columns.Add( "KodTowaru" );
+            rows.Columns.Add( "NazwaTowaru" );
+            rows.Columns.Add( "Ilosc", typeof( decimal ) );
+            rows.Columns.Add( "Wartosc", typeof( decimal ) );
+            rows.Columns.Add( "Wiersz", typeof( object ) );
+            foreach ( string kind in Kinds )
+            {
+                object part = mag.GetType().GetProperty( kind ).GetValue( mag );
+                var lines = part == null ? null : (Array)part.GetType().GetProperty( kind + "Wiersz" ).GetValue( part );
+                foreach ( object line in lines ?? new object[0] )
+                    rows.Rows.Add( kind, Get( line, "Numer2" ), Get( line, "KodTowaru" ), Get( line, "NazwaTowaru" ), Get( line, "Ilosc" ), Get( line, "WartoscPozycji" ), line );
+            }
+            rows.AcceptChanges();
+            rows.ColumnChanged += OnRowChanged;
+            string[] fields = { "Rodzaj", "Numer", "KodTowaru", "NazwaTowaru", "Ilosc", "Wartosc" };
+            string[] captions = { "Rodzaj", "Numer", "Kod towaru", "Nazwa towaru", "Ilość", "Wartość" };
+            var columns = new[] { bandedGridColumn1, bandedGridColumn2, bandedGridColumn3, bandedGridColumn4, bandedGridColumn5, bandedGridColumn6 };
+            for ( int i = 0; i < columns.Length; i++ )
+            {
+                columns[i].FieldName = fields[i];
+                columns[i].Caption = captions[i];
+            }
+            gridControl.DataSource = rows;
+            showing = false;
+        }
+
+        /// <summary>
+        /// The row's member whose name starts with the prefix (PZ quantities are IloscPrzyjetaPZ,
+        /// WZ ones IloscWydanaWZ…).
+        /// </summary>
+        private static System.Reflection.PropertyInfo Member( object line, string prefix )
+        {
+            foreach ( var property in line.GetType().GetProperties() )
+                if ( property.Name.StartsWith( prefix ) )
+                    return property;
+            return null;
+        }
+
+        private static object Get( object line, string prefix )
+        {
+            var property = Member( line, prefix );
+            return property == null ? null : property.GetValue( line );
+        }
+
+        private void OnRowChanged( object sender, DataColumnChangeEventArgs e )
+        {
+            if ( showing || e.Column.ColumnName == "Wiersz" )
+                return;
+            object line = e.Row["Wiersz"];
+            var property = Member( line, e.Column.ColumnName == "Numer" ? "Numer2" : e.Column.ColumnName == "Wartosc" ? "WartoscPozycji" : e.Column.ColumnName );
+            if ( property != null )
+                property.SetValue( line, e.ProposedValue == DBNull.Value ? null : System.Convert.ChangeType( e.ProposedValue, property.PropertyType ) );
+            Xml = Serializer.Serialize( jpk );
+        }
+
+        /// <summary>
+        /// Writes the header fields back to the document and shows its XML again.
+        /// </summary>
+        private void OnHeaderChanged( object sender, EventArgs e )
+        {
+            var mag = jpk as TelriVik.JPK.MAG.Ver1.JPK;
+            if ( showing || mag == null )
+                return;
+            mag.Naglowek = mag.Naglowek ?? new TelriVik.JPK.TNaglowek();
+            mag.Podmiot1 = mag.Podmiot1 ?? new JPKPodmiot1();
+            mag.Podmiot1.IdentyfikatorPodmiotu = mag.Podmiot1.IdentyfikatorPodmiotu ?? new JPKPodmiot1IdentyfikatorPodmiotu();
+            mag.Magazyn = textEdit1.Text;
+            mag.Naglowek.CelZlozenia = textEdit3.Text;
+            mag.Naglowek.KodUrzedu = textEdit4.Text;
+            mag.Naglowek.DataOd = dateEdit2.DateTime;
+            mag.Naglowek.DataDo = dateEdit3.DateTime;
+            mag.Podmiot1.IdentyfikatorPodmiotu.NIP = textEdit5.Text;
+            mag.Podmiot1.IdentyfikatorPodmiotu.PelnaNazwa = textEdit6.Text;
+            mag.Podmiot1.IdentyfikatorPodmiotu.REGON = textEdit7.Text.Length == 0 ? null : textEdit7.Text;
+            Xml = Serializer.Serialize( jpk );
+        }
+
+        private void OnSaveItemClick( object sender, ItemClickEventArgs e )
+        {
+            using ( var save = new SaveFileDialog { Filter = "JPK (*.xml)|*.xml", FileName = "JPK_MAG.xml" } )
+                if ( save.ShowDialog( this ) == DialogResult.OK )
+                    System.IO.File.WriteAllText( save.FileName, syntaxEdit1.Text );
         }
 
         private void InitializeGrid()

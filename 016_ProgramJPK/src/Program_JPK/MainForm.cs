@@ -169,13 +169,14 @@ namespace Program_JPK
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
                 Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)))),
                 Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)))),
-                Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
+                Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),
-                Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK()))),
+                Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
                 Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())),
                 Item("JPK_VAT - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_VAT", TelriVik.JPK.Util.JpkDane.Vat))),
                 Item("JPK_PKPIR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_PKPIR", (od, @do) => TelriVik.JPK.Util.JpkDane.Pkpir(od, @do)))),
-                Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))));
+                Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))),
+                Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
@@ -194,6 +195,24 @@ namespace Program_JPK
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The JPK_MAG of the current year's stock documents; without the firm's data for the year
+        /// the user is told and the preview opens empty.
+        /// </summary>
+        private object MagazynRoku()
+        {
+            int rok = NowyRok.GetCurrentYear();
+            try
+            {
+                return TelriVik.JPK.Util.JpkDane.Mag(new DateTime(rok, 1, 1), new DateTime(rok, 12, 31)).CreateJpk();
+            }
+            catch (InvalidOperationException e)
+            {
+                XtraMessageBox.Show(this, e.Message, "JPK_MAG");
+                return new TelriVik.JPK.MAG.Ver1.JPK();
+            }
         }
 
         private void AddMenu(string caption, params BarItem[] items)

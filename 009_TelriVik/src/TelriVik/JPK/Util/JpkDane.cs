@@ -141,5 +141,34 @@ namespace TelriVik.JPK.Util
             }
             return xml;
         }
+
+        /// <summary>
+        /// JPK_MAG: the stock documents of the period (014's dokument: PZ 111, WZ 101, RW 102) of
+        /// one warehouse, the first that has any when none is named, with their rows.
+        /// </summary>
+        public static MAG.Ver1.Xml Mag(DateTime dataOd, DateTime dataDo, int? magazyn = null)
+        {
+            var xml = Podmiot(new MAG.Ver1.Xml(), dataOd, dataDo);
+            var rodzaje = new Dictionary<int, MAG.Dokument.SymbolDokumentu> { { 111, MAG.Dokument.SymbolDokumentu.PZ }, { 101, MAG.Dokument.SymbolDokumentu.WZ }, { 102, MAG.Dokument.SymbolDokumentu.RW } };
+            var dokumenty = Read(@"SELECT d.*, m.nazwa AS magazyn_nazwa FROM dokument d LEFT JOIN magazyn m ON m.id = d.mag
+                WHERE d.typ IN (101, 102, 111) AND COALESCE(d.dataoperacji, d.datawystawienia) BETWEEN @p0 AND @p1 ORDER BY d.mag, d.datawystawienia, d.id", dataOd, dataDo).Rows.Cast<DataRow>().ToList();
+            if (magazyn == null && dokumenty.Count > 0 && !dokumenty[0].IsNull("mag"))
+                magazyn = Convert.ToInt32(dokumenty[0]["mag"]);
+            foreach (DataRow d in dokumenty.Where(d => magazyn == null || !d.IsNull("mag") && Convert.ToInt32(d["mag"]) == magazyn))
+            {
+                xml.NazwaMagazynu = d.StringValue("magazyn_nazwa");
+                var dokument = new MAG.Dokument(rodzaje[Convert.ToInt32(d["typ"])])
+                {
+                    Numer = d.StringValue("nrdokumentu"), Data = d.DateValue("datawystawienia"), Kontrahent = d.StringValue("kontrahent"),
+                    DataOtrzymaniaWydania = d.IsNull("dataoperacji") ? d.DateValue("datawystawienia") : d.DateValue("dataoperacji")
+                };
+                foreach (DataRow w in Read(@"SELECT p.*, COALESCE(pr.symbol, p.nazwa) AS kod FROM dokument_poz p LEFT JOIN produkty pr ON pr.produkt = p.id_produkt
+                    WHERE p.id_dokument = @p0 ORDER BY p.lp, p.id", d["id"]).Rows)
+                    dokument.Add(new MAG.DokumentWiersz { KodTowaru = w.StringValue("kod"), NazwaTowaru = w.StringValue("nazwa"), Ilosc = w.DecimalValue("ilosc"),
+                        JednostkaMiary = w.StringValue("jm"), Cena = w.DecimalValue("cena") });
+                xml.Add(dokument);
+            }
+            return xml;
+        }
     }
 }

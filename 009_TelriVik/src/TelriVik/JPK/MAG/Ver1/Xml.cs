@@ -81,6 +81,13 @@ namespace TelriVik.JPK.MAG.Ver1 {
         /// its control record: the number of documents and the sum of their values.
         /// </summary>
         public override string GetXml() {
+            return this.Serialize(this.CreateJpk(), System.Type.EmptyTypes);
+        }
+
+        /// <summary>
+        /// The JPK_MAG document that GetXml serializes (the preview shows and edits it).
+        /// </summary>
+        public JPK CreateJpk() {
             JPK jpk = new JPK();
             jpk.Naglowek = this.CreateNaglowek(TNaglowekKodFormularza.JPKMAG, "JPK_MAG (1)", "1-0", 1);
             jpk.Podmiot1 = this.CreatePodmiot1<TelriVik.JPK.V1.JPKPodmiot1>();
@@ -101,7 +108,7 @@ namespace TelriVik.JPK.MAG.Ver1 {
                 jpk.MM = new JPKMM { MMWartosc = this.mmWartosci.ToArray(), MMWiersz = this.mmWiersze.ToArray(),
                     MMCtrl = new JPKMMMMCtrl { LiczbaMM = this.mmWartosci.Count.ToString(), SumaMM = System.Linq.Enumerable.Sum(this.mmWartosci, w => w.WartoscMM) } };
             }
-            return this.Serialize(jpk, System.Type.EmptyTypes);
+            return jpk;
         }
     }
 }
