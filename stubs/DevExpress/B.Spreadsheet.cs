@@ -161,6 +161,7 @@ namespace DevExpress.Spreadsheet
         public string DisplayText => Value.ToString();
         public string TextValue { get => Value.IsEmpty ? null : Value.TextValue ?? Value.ToString(); set => Value = value; }
         public double NumberValue { get => Value.NumericValue; set => Value = value; }
+        public bool BoolValue { get => Value.ToObject() is bool b && b; set => Value = value; }
         public void SetValue(object v) => Value = CellValue.FromObject(v);
         public string GetReferenceA1()
         {
