@@ -142,6 +142,26 @@ namespace TelriVik.JPK.SF {
 		public ReportItem[] Podpozycja { get; set; }
 
 		/// <summary>
+		/// The item's symbol in the statement (the element it fills, the template's column D).
+		/// </summary>
+		public string Symbol { get; set; }
+
+		/// <summary>
+		/// The amounts under the template's names: current year (KwotaA), previous year (KwotaB)
+		/// and the previous year's other amount (KwotaB1).
+		/// </summary>
+		public decimal Biezacy { get => KwotaA; set => KwotaA = value; }
+		public decimal? Poprzedni { get => KwotaB; set => KwotaB = value ?? 0m; }
+		public decimal? Biezacy1 { get => KwotaB1; set => KwotaB1 = value ?? 0m; }
+
+		/// <summary>
+		/// A detail row: description, quantity and unit.
+		/// </summary>
+		public string opis { get; set; }
+		public decimal? ilosc { get; set; }
+		public string jm { get; set; }
+
+		/// <summary>
 		/// A public parameterless constructor lets the item be created through plain property
 		/// setting.
 		/// </summary>

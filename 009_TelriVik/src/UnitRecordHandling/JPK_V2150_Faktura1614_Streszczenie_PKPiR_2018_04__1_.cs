@@ -61,6 +61,10 @@ namespace LedgerEntries {
         
         private UnitXmlExporter exporter;
         
+        public LedgerEntryWriter(DevExpress.Spreadsheet.IWorkbook workbook_, TaxReport.Export.JpkReportBuilder settings_, DevExpress.XtraTreeList.TreeList treeList_, DevExpress.XtraTreeList.TreeList targetTree_)
+            : base(workbook_, settings_, treeList_, targetTree_) {
+        }
+        
         protected internal override string GetContent() {
             return null;
         }

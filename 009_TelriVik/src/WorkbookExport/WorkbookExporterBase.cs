@@ -11,6 +11,8 @@ namespace WorkbookExport
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
     using TelriVik.Tools.SF;
+    using Amounts2;
+    using ReportItem = TelriVik.JPK.SF.ReportItem;
 
     internal class WorkbookExporterBase
     {
@@ -56,6 +58,11 @@ namespace WorkbookExport
 
         protected void ReportError(string a)
         {
+        }
+
+        protected internal virtual string GetContent()
+        {
+            return null;
         }
 
         protected internal virtual string GetSectionName()
