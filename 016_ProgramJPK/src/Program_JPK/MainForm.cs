@@ -167,6 +167,7 @@ namespace Program_JPK
                 Item("Aktywacja", () => Open(new Activation.ActivationForm(this, Licensing.LicenseInfo.GetInstance().IsExpired() ? 1 : 2))));
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
+                Item("Sprawdź strukturę XML...", () => OpenFile(file => { var report = new TaxReport.Export.JpkReportBuilder(); var checker = new App.Forms.Main.MainForm(report, report.Session, null); checker.LoadFile(file); return checker; })),
                 Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)))),
                 Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)))),
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))))), "JPK_PKPIR")),
