@@ -101,29 +101,20 @@ namespace Tests
             Assert.False(reg.DeleteSubKeyTree());
         }
 
-        // Stands for the application server's file service in this process.
-        public class FileServer
-        {
-            public string Name; public byte[] Bytes;
-            public object UploadFirstBlock(string idName, int id, string fileName, int typ, ref int newId, ref Binary block)
-            { Name = fileName; Bytes = block.ToArray(); newId = 42; return true; }
-            public object UploadBlock(string idName, int id, Binary block) => true;
-        }
-
+        // A file goes up to the application server (stubs/AppServer, port 8101) and comes back; an unknown id finds nothing.
         [Fact]
-        public void RemoteFileUploadsThroughTheServerChannelAndFailsWithoutServer()
+        public void RemoteFileGoesUpToTheServerAndComesBack()
         {
             string path = Path.Combine(Path.GetTempPath(), "tools-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(path, "zawartość pliku");
+            int id = new Random().Next(1000000, 2000000000);
             try
             {
-                var server = new FileServer();
-                LocalServices.Register("ITGSoftXService", server);
-                TelriVikXService.Channel = new LocalClientChannel();
-                Assert.True(new RemoteFile(null, "a.txt").UploadFile(path));
-                Assert.Equal(Path.GetFileName(path), server.Name);
-                Assert.Equal(File.ReadAllBytes(path), server.Bytes);
-                LocalServices.Unregister("ITGSoftXService");
+                Assert.True(new RemoteFile(null, 'p', id, "a.txt").UploadFile(path));
+                var back = new RemoteFile(null, 'p', id, null);
+                Assert.True(back.Load());
+                Assert.Equal(File.ReadAllBytes(path), back.ToArray());
+                Assert.False(new RemoteFile(null, 'p', -id, null).Load());
 
                 TelriVikXService.Channel = new WinInetHttpClientChannel { TargetUrl = "http://127.0.0.1:1/" };
                 Assert.Throws<WebException>(() => new RemoteFile(null, "a.txt").UploadFile(path));

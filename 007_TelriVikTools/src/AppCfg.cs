@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace TelriVik.Tools
 {
   /// <summary>
-  /// The program's configuration parameters by name. The update address points at this machine
-  /// until the program sets the real one.
+  /// The program's configuration parameters by name. The update and application server addresses
+  /// point at this machine until the program sets the real ones.
   /// </summary>
   public class AppCfg
   {
@@ -13,7 +13,8 @@ namespace TelriVik.Tools
 
     public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
     {
-      { "ProgramUpdateUrl", "http://localhost/program-updates/" }
+      { "ProgramUpdateUrl", "http://127.0.0.1:8105/" },
+      { "ServerUrl", "http://127.0.0.1:8101/bin" }
     };
   }
 }

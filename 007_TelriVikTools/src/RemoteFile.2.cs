@@ -24,8 +24,8 @@ namespace TelriVik.Tools
     }
 
     /// <summary>
-    /// The TelriVikX application server's file and model calls. Calls go through Channel, which the
-    /// program sets once it is connected; without one every call fails as an unreachable server does.
+    /// The TelriVikX application server's file and model calls. Calls go through Channel where the
+    /// program sets one, else to the server named by the ServerUrl setting.
     /// </summary>
     public class TelriVikXService : TelriVikXService_Proxy
     {
@@ -33,7 +33,7 @@ namespace TelriVik.Tools
 
         public TelriVikXService()
         {
-            __channel = Channel;
+            __channel = Channel ?? new WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] };
         }
 
         public object FillModel(string sql, ref DataSet model, DateTime sysDate, string date)

@@ -65,8 +65,7 @@ namespace TelriVik.Tools
 
 
         /// <summary>
-        /// Runs the query, but the returned DataSet is neither read nor copied into m_stream, and
-        /// the method returns true whatever the result.
+        /// Loads the file of m_FileId into m_stream; false when the server holds no such file.
         /// </summary>
         public bool Load()
         {
@@ -77,6 +76,11 @@ namespace TelriVik.Tools
             aService.FillModel("SELECT "+tableName+".* FROM  "+tableName+" WHERE "+tableId+" = " + m_FileId,
                     ref modelSet, CurrentSysDate(), ShortDateString(DateTime.Now));
 
+            if (modelSet.Tables.Count == 0 || modelSet.Tables[0].Rows.Count == 0)
+                return false;
+            DataRow row = modelSet.Tables[0].Rows[0];
+            m_stream = new BranoMex.SDK.Types.Binary(row["plik"] as byte[]);
+            m_localName = Convert.ToString(row["nazwa"]);
             return true;
         }
 

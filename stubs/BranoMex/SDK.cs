@@ -37,6 +37,25 @@ namespace BranoMex.SDK
                 return null;
             }
         }
+
+        // Runs a call on a service object: the public method of that name and argument count; returns [result, ref/out values…].
+        public static object[] Call(object service, string serviceName, string methodName, object[] args)
+        {
+            args = args ?? new object[0];
+            MethodInfo m = service.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(x => x.Name == methodName && x.GetParameters().Length == args.Length)
+                ?? throw new MissingMethodException(serviceName, methodName);
+            ParameterInfo[] ps = m.GetParameters();
+            object[] call = new object[args.Length];
+            for (int i = 0; i < args.Length; i++)
+                call[i] = Wire.To(args[i], ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType);
+            object result;
+            try { result = m.Invoke(service, call); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+            var res = new List<object> { result };
+            for (int i = 0; i < ps.Length; i++) if (ps[i].ParameterType.IsByRef) res.Add(call[i]);
+            return res.ToArray();
+        }
     }
 
     public interface IClientChannel
@@ -58,28 +77,15 @@ namespace BranoMex.SDK
             return uri.IsLoopback || string.Equals(uri.Host, Dns.GetHostName(), StringComparison.OrdinalIgnoreCase);
         }
 
+        // A service registered in this process answers here; else the call goes over HTTP to the server at TargetUrl.
         public object[] Dispatch(string serviceName, string methodName, object[] args)
         {
             object service = PointsHere() ? LocalServices.Find(serviceName) : null;
-            if (service == null)
-                throw new WebException(string.Format("Unable to connect to {0} ({1})", TargetUrl ?? "(no address)", serviceName), WebExceptionStatus.ConnectFailure);
-            args = args ?? new object[0];
-            MethodInfo m = service.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
-                .FirstOrDefault(x => x.Name == methodName && x.GetParameters().Length == args.Length)
-                ?? throw new MissingMethodException(serviceName, methodName);
-            ParameterInfo[] ps = m.GetParameters();
-            object[] call = new object[args.Length];
-            for (int i = 0; i < args.Length; i++)
-            {
-                Type t = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
-                call[i] = args[i] == null || t.IsInstanceOfType(args[i]) ? args[i] : Convert.ChangeType(args[i], t);
-            }
-            object result;
-            try { result = m.Invoke(service, call); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-            var res = new List<object> { result };
-            for (int i = 0; i < ps.Length; i++) if (ps[i].ParameterType.IsByRef) res.Add(call[i]);
-            return res.ToArray();
+            if (service != null)
+                return LocalServices.Call(service, serviceName, methodName, args);
+            if (Uri.TryCreate(TargetUrl ?? "", UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https"))
+                return Wire.Call(TargetUrl, serviceName, methodName, args ?? new object[0]);
+            throw new WebException(string.Format("Unable to connect to {0} ({1})", TargetUrl ?? "(no address)", serviceName), WebExceptionStatus.ConnectFailure);
         }
     }
 
