@@ -162,6 +162,13 @@ public class DataTests
             Assert.Equal("nowa", Scalar("SELECT nazwa FROM dt_test_pakiety WHERE packno = 'P1'"));
             Assert.Equal(new[] { "BeforePost", "AfterPost" }, events);
             Assert.EndsWith("nazwa=nowa", Convert.ToString(Scalar("SELECT nowe FROM maxop_std WHERE tabela = 'dt_test_pakiety' ORDER BY id DESC LIMIT 1")));
+
+            table.Append();
+            table.FieldByName("packno", "P2");
+            table.FieldByName("nazwa", "dodana");
+            table.Post();
+            Assert.Equal(2, table.RecordCount);
+            Assert.Equal("dodana", Scalar("SELECT nazwa FROM dt_test_pakiety WHERE packno = 'P2'"));
         }
         finally { Scalar("DROP TABLE dt_test_pakiety; DELETE FROM maxop_std WHERE tabela = 'dt_test_pakiety'"); }
     }

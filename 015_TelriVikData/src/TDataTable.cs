@@ -1300,15 +1300,14 @@ namespace TelriVik.Data
             if (state != TableState.Insert)
             {
                 isClearing = true;
-                dataSource.AddNew();
+                AddNewRow();
 
                 Row = FocusedRow;
 
                 // The -1 marks a row not saved yet. Post swaps it for a generated id for AdoTable
-                // tables.
-                FieldByName("id", -1);
-
+                // tables. The state is Insert first, so the id is written to the new row, not posted as an edit.
                 state = TableState.Insert;
+                FieldByName("id", -1);
 
                 isClearing = false;
             }
@@ -1318,8 +1317,16 @@ namespace TelriVik.Data
                     return;
 
                 Post();
-                dataSource.AddNew();
+                AddNewRow();
             }
+        }
+
+        // Append adds rows while AllowNew stays false for Locate, which must not add blank rows.
+        private void AddNewRow()
+        {
+            dataSource.AllowNew = true;
+            dataSource.AddNew();
+            dataSource.AllowNew = false;
         }
 
 
