@@ -30,7 +30,7 @@ namespace Models
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void SetRate(int value)
+        public void SetId(int value)
         {
             stawka = value;
         }

@@ -31,7 +31,7 @@ namespace Reporting
                 miejsca = new List<Payment>();
             }
             Payment payment = new Payment() { Id = id, Wyplata = amount };
-            payment.SetRate(rate);
+            payment.SetId(rate);
             miejsca.Add(payment);
         }
 

@@ -18,14 +18,19 @@ namespace TelriVik.KP.Forms
         private readonly object PRIMARY_KEY;
 
         /// <summary>
-        /// Part of the IKPSlowniki contract: the code (numer_konta) of the chosen entry, 0 when none
-        /// is chosen.
+        /// Part of the IKPSlowniki contract (Kod): the code (numer_konta) of the chosen entry, 0 when
+        /// none is chosen; any value passed to the setter is discarded.
         /// </summary>
-        public int Kod
+        public int Code
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return System.Convert.ToInt32(Wybrany("numer_konta") ?? 0); }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set { }
         }
+
+        int IKPSlowniki.Kod => Code;
+        string IKPSlowniki.Nazwa => Name;
 
         /// <summary>
         /// The id of the chosen entry, 0 when none is chosen.
@@ -37,9 +42,11 @@ namespace TelriVik.KP.Forms
         }
 
         /// <summary>
-        /// The name of the dictionary entry, for callers of IKPSlowniki.
+        /// The name of the chosen entry (IKPSlowniki.Nazwa). Declared with new, so it hides Control.Name
+        /// only when the form is referenced as Slowniki or through the interface; code holding it as a
+        /// Form or Control still reads the designer name.
         /// </summary>
-        public string Nazwa
+        public new string Name
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return (string)Wybrany("nazwa"); }
