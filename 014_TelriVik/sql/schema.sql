@@ -87,3 +87,6 @@ CREATE TABLE IF NOT EXISTS twr_kat (id serial PRIMARY KEY, nazwa varchar(100));
 CREATE TABLE IF NOT EXISTS stawki_vat (id serial PRIMARY KEY, nazwa varchar(20), stawka numeric(5,2));
 CREATE TABLE IF NOT EXISTS jm (id serial PRIMARY KEY, nazwa varchar(20));
 CREATE TABLE IF NOT EXISTS producenci (id serial PRIMARY KEY, nazwa varchar(200));
+
+-- The VAT rate a shop gives a product (SiOrder makes products from shop orders).
+ALTER TABLE produkty ADD COLUMN IF NOT EXISTS vsklep integer;

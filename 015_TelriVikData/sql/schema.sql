@@ -72,3 +72,31 @@ CREATE TABLE IF NOT EXISTS maxop_std (
     stare text,
     nowe text
 );
+
+-- Online shops: each shop's API address, login and engine (tsx_typpomys: 0 Shoper), the warehouse its orders take
+-- from; the orders fetched from the shops (zamowienia, SiOrder's header fields) with their lines (order_products,
+-- each with a copy of its order's header), and the shop entry of each product (sklepy).
+CREATE TABLE IF NOT EXISTS tsx_sklepy (
+    id serial PRIMARY KEY, tsx_nazwa varchar(100), tsx_domena varchar(200), tsx_login varchar(100), tsx_haslo varchar(100),
+    tsx_ssl boolean DEFAULT false, tsx_typpomys integer DEFAULT 0, tsx_magazyn integer DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS zamowienia (
+    id serial PRIMARY KEY, id_sklepy integer, id_klienci integer DEFAULT 0, order_id integer, status_id integer, payment_id integer,
+    shipping_id integer, brutto numeric(15,2), vat numeric(15,2), total numeric(15,2), shipping_cost numeric(15,2),
+    date timestamp, status_date timestamp, confirm_date timestamp, delivery_date timestamp, email varchar(100), notes text,
+    ba_address_id varchar(20), ba_firstname varchar(100), ba_lastname varchar(100), ba_company varchar(200), ba_tax_id varchar(20),
+    ba_city varchar(100), ba_postcode varchar(10), ba_street1 varchar(200), ba_street2 varchar(200), ba_state varchar(100),
+    ba_country varchar(100), ba_phone varchar(30), ba_country_code varchar(5),
+    da_address_id varchar(20), da_firstname varchar(100), da_lastname varchar(100), da_company varchar(200), da_tax_id varchar(20),
+    da_city varchar(100), da_postcode varchar(10), da_street1 varchar(200), da_street2 varchar(200), da_state varchar(100),
+    da_country varchar(100), da_phone varchar(30), da_country_code varchar(5)
+);
+CREATE TABLE IF NOT EXISTS order_products (LIKE zamowienia INCLUDING DEFAULTS INCLUDING INDEXES);
+ALTER TABLE order_products DROP COLUMN IF EXISTS id_sklepy, DROP COLUMN IF EXISTS id_klienci;
+ALTER TABLE order_products ADD COLUMN IF NOT EXISTS order_product_id integer, ADD COLUMN IF NOT EXISTS product_id integer,
+    ADD COLUMN IF NOT EXISTS stock_id integer, ADD COLUMN IF NOT EXISTS price numeric(15,2), ADD COLUMN IF NOT EXISTS discount_perc numeric(5,2),
+    ADD COLUMN IF NOT EXISTS quantity numeric(15,3), ADD COLUMN IF NOT EXISTS delivery_time smallint, ADD COLUMN IF NOT EXISTS name varchar(200),
+    ADD COLUMN IF NOT EXISTS code varchar(50), ADD COLUMN IF NOT EXISTS pkwiu varchar(20), ADD COLUMN IF NOT EXISTS tax varchar(10),
+    ADD COLUMN IF NOT EXISTS tax_value integer, ADD COLUMN IF NOT EXISTS unit varchar(20), ADD COLUMN IF NOT EXISTS option varchar(100),
+    ADD COLUMN IF NOT EXISTS option2 varchar(100);
+CREATE TABLE IF NOT EXISTS sklepy (id serial PRIMARY KEY, id_produkty integer, nazwa varchar(100), dostepny boolean DEFAULT false);

@@ -151,11 +151,15 @@ namespace TelriVik.Data
         /// </summary>
         public DbCommand SelectCommand { get; set; }
         public WhereExpression WhereExpression { get; set; }
+        /// <summary>
+        /// The rows shown; a filter set before the columns are read applies once Fill has read them.
+        /// </summary>
         public string Filter
         {
-            get { return rowSet.DefaultView.RowFilter; }
-            set { rowSet.DefaultView.RowFilter = value; }
+            get { return filter; }
+            set { filter = value; if (rowSet.Columns.Count > 0) rowSet.DefaultView.RowFilter = value; }
         }
+        private string filter;
         public DASelectQuery SelectQuery { get { return new DASelectQuery(this); } }
         public string LastError { get; private set; }
         public bool SaveDiffOnly { get; set; }
@@ -169,21 +173,30 @@ namespace TelriVik.Data
 
         public void First()
         {
-            position = 0;
+            Position = 0;
         }
 
         public int Position
         {
             get { return position; }
-            set { position = value; }
+            set { position = value; inserted = null; }
         }
+
+        // The row Insert added stays the current one until it is posted or another row is chosen, even where the
+        // filter does not show it yet.
+        private DataRow inserted;
 
         /// <summary>
         /// The row at Position among the visible rows, or null when there is none.
         /// </summary>
         public DataRow CurrentRow
         {
-            get { return position >= 0 && position < rowSet.DefaultView.Count ? rowSet.DefaultView[position].Row : null; }
+            get
+            {
+                if (inserted != null && inserted.RowState == DataRowState.Added)
+                    return inserted;
+                return position >= 0 && position < rowSet.DefaultView.Count ? rowSet.DefaultView[position].Row : null;
+            }
         }
 
         public object this[string name]
@@ -230,7 +243,8 @@ namespace TelriVik.Data
             }
             PrepareColumns();
             rowSet.AcceptChanges();
-            position = 0;
+            rowSet.DefaultView.RowFilter = filter;
+            Position = 0;
             Active = true;
             OnTableLoaded(new DADataTableEventArgs());
         }
@@ -282,7 +296,7 @@ namespace TelriVik.Data
 
         public void SelectDB(string filter)
         {
-            SelectStatement = "SELECT * FROM " + TableName + " WHERE " + filter;
+            SelectStatement = "SELECT * FROM " + DataName + " WHERE " + filter;
             Fill();
         }
 
@@ -303,6 +317,7 @@ namespace TelriVik.Data
             DataRow row = rowSet.NewRow();
             rowSet.Rows.Add(row);
             position = rowSet.DefaultView.Count - 1;
+            inserted = row;
             OnAfterInsert(this, new DADataTableEventArgs(row));
             return row;
         }

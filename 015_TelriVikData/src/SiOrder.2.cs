@@ -8,6 +8,10 @@ namespace TelriVik.Data
 {
     public partial class Produkty
     {
+        public Produkty() : base("produkty")
+        {
+        }
+
         /// <summary>
         /// The stock of the current product.
         /// </summary>

@@ -492,6 +492,13 @@ namespace TelriVik.Data
 				QueryName = "Order_products",
 				TableName = "shop_order_products"
 			};
+			// The order is one new row of the shop's orders; its lines are new rows of Order_products.
+			dtOrders.SelectDB("1 = 0");
+			dtOrdersProducts.SelectDB("1 = 0");
+			id = sklep_id;
+			itemRow = dtOrders.NewRow();
+			itemRow["id_sklepy"] = sklep_id;
+			dtOrders.Rows.Add(itemRow);
 		}
 
 		/// <summary>
@@ -548,8 +555,21 @@ namespace TelriVik.Data
 			return row;
 		}
 
+		/// <summary>
+		/// Totals the lines: gross after discount, its VAT, and with the shipping cost.
+		/// </summary>
 		public void SUM()
 		{
+			decimal brutto = 0, vat = 0;
+			foreach (DataRow row in dtOrdersProducts.Rows)
+			{
+				decimal gross = Convert.ToDecimal(row["price"]) * Convert.ToDecimal(row["quantity"]) * (1 - Convert.ToDecimal(row["discount_perc"]) / 100);
+				brutto += gross;
+				vat += gross - gross / (1 + Convert.ToDecimal(row["tax_value"] == DBNull.Value ? 0 : row["tax_value"]) / 100);
+			}
+			Brutto = Math.Round(brutto, 2);
+			VAT = Math.Round(vat, 2);
+			Total = Brutto + Shipping_cost;
 		}
 
 		private static DataTable CreateVatSplitTable()
@@ -613,7 +633,7 @@ namespace TelriVik.Data
 		private bool SaveProducts()
 		{
 			// Save order products with new Order_id
-			var orders = this.NewProductRow().Table;
+			var orders = this.dtOrdersProducts.InternalRowSet;
 
 			// Stamps every line with the order id, which is known only after the order row is
 			// saved.
@@ -645,7 +665,7 @@ namespace TelriVik.Data
                 {
 					// A missing or non-numeric cenaZbytu is swallowed by the empty catch, so the
 					// caller's price stays.
-					decimal cenaZbytu = Convert.ToDecimal(dt.Rows[0]["cenaZbytu"]);
+					decimal cenaZbytu = Convert.ToDecimal(dt.CurrentRow["cenaZbytu"]);
 
 					if (cenaZbytu != 0)
 						product.Price = cenaZbytu;
@@ -698,7 +718,7 @@ namespace TelriVik.Data
 			// Resets the quantity to 1, overriding any quantity the caller set.
 			product.Quantity = 1;
 
-			var row = NewProductRow();
+			var row = product.GetSourceRow();
 			// Each line carries a copy of the order header fields, taken at the moment the product
 			// is added. Header values changed later do not reach lines that were added earlier.
 			row["order_id"] = this.Order_id;

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Web;
+using Newtonsoft.Json.Linq;
 using TelriVik.Data.Sklep;
 using TelriVik.Forms;
 
@@ -27,7 +30,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtSklep;
             }
         }
 
@@ -72,7 +75,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtStatus ?? (dtStatus = Opened(new Status(), "status.list"));
             }
         }
 
@@ -80,7 +83,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtPayment ?? (dtPayment = Opened(new Payment(), "payment.list"));
             }
         }
 
@@ -88,7 +91,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtShipping ?? (dtShipping = Opened(new Shipping(), "shipping.list"));
             }
         }
 
@@ -96,7 +99,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtCategory ?? (dtCategory = Opened(new Category(), "category.list"));
             }
         }
 
@@ -104,7 +107,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtProducer ?? (dtProducer = Opened(new Producer(), "producer.list"));
             }
         }
 
@@ -112,7 +115,7 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtUnit ?? (dtUnit = Opened(new Unit(), "unit.list"));
             }
         }
 
@@ -120,18 +123,26 @@ namespace TelriVik.Data.Shoper
         {
             get
             {
-                return null;
+                return dtTax ?? (dtTax = Opened(new Tax(), "tax.list"));
             }
         }
 
         public string GetDomainName()
         {
-            return null;
+            return dtSklep.FieldValues("tsx_domena").For<string>("tsx_domena", null);
         }
 
         public int GetMagazyn()
         {
-            return 0;
+            return dtSklep.FieldValues("tsx_magazyn").For("tsx_magazyn", 0);
+        }
+
+        // A dictionary of the shop, read from its API.
+        T Opened<T>(T table, string method) where T : ApiDataTable
+        {
+            ApiManager.Fill(table.Table, id, method);
+            table.Table.AcceptChanges();
+            return table;
         }
     }
 
@@ -146,20 +157,55 @@ namespace TelriVik.Data.Shoper
 
         ApiItem Select(object id)
         {
-            return null;
+            return list.FirstOrDefault(item => Equals(item.ID.ToString(), id.ToString()));
         }
 
         /// <summary>
-        /// Looks up the connection for the given shop id.
+        /// Looks up the connection for the given shop id: the shop's row of tsx_sklepy, logged in once;
+        /// null when there is no such shop or it refuses the login.
         /// </summary>
         public static ApiItem GetApi(object id)
         {
-            return null;
+            if (apiManager == null)
+                apiManager = new ApiManager { list = new List<ApiItem>() };
+            ApiItem item = apiManager.Select(id);
+            if (item != null)
+                return item;
+            var sklep = new DADataTable("tsx_sklepy") { WhereExpression = GmSql.Where("id", Convert.ToInt32(id)) };
+            sklep.Fill();
+            FieldValues values = sklep.InternalRowSet.FieldValues("tsx_domena", "tsx_login", "tsx_haslo", "tsx_ssl");
+            if (sklep.InternalRowSet.Rows.Count == 0)
+                return null;
+            var api = new WebApi(values.For<string>("tsx_domena", null), values.For<string>("tsx_login", null), values.For<string>("tsx_haslo", null), values.For("tsx_ssl", false));
+            if (!api.Login())
+                return null;
+            item = new ApiItem(api, id, sklep.InternalRowSet);
+            apiManager.list.Add(item);
+            return item;
         }
 
         public static void Logout()
         {
-            
+            if (apiManager == null)
+                return;
+            foreach (ApiItem item in apiManager.list)
+                item.Api.Logout();
+            apiManager.list.Clear();
+        }
+
+        /// <summary>
+        /// Fills dt with the records a call of the shop's API answers, by column name.
+        /// </summary>
+        internal static void Fill(DataTable dt, object shopId, string method, params object[] args)
+        {
+            ApiItem item = GetApi(shopId) ?? throw new InvalidOperationException("Brak połączenia ze sklepem " + shopId);
+            foreach (JObject record in (JArray)item.Api.Call(method, args))
+            {
+                DataRow row = dt.NewRow();
+                foreach (JProperty p in record.Properties().Where(p => dt.Columns.Contains(p.Name)))
+                    row[p.Name] = ((JValue)p.Value).Value ?? DBNull.Value;
+                dt.Rows.Add(row);
+            }
         }
     }
 }

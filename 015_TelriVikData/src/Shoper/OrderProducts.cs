@@ -26,9 +26,12 @@ namespace TelriVik.Data.Shoper
             this.orderId = id;
         }
         
+        /// <summary>
+        /// Loads the lines of the order from the shop x.
+        /// </summary>
         protected override void Fill(DataTable dt, object x)
         {
-            
+            ApiManager.Fill(dt, x, "order.products", orderId);
         }
 
         public void AppendTable(DataTable dt)

@@ -185,12 +185,27 @@ namespace Program_JPK
                 Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductInfoDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(Produkt) FROM Produkty")))),
                 Item("Status zamówienia", () => Open(new TelriVik.STD.Forms.OrderStatus(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(ID) FROM Zamowieni"), TelriVik.STD.Zub.WhalesTables.LCInt("SELECT StanRealizacji FROM Zamowieni WHERE ID = (SELECT MAX(ID) FROM Zamowieni)")))),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
-                Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())));
+                Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// Fetches the new orders of each shop of tsx_sklepy into the program and says what each shop gave.
+        /// </summary>
+        private void PobierzZamowieniaZeSklepow()
+        {
+            var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
+            sklepy.Fill();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow sklep in sklepy.Rows)
+                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null ? "sklep odmówił logowania"
+                    : "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep["id"])));
+            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Zamówienia ze sklepów");
         }
 
         private void AddMenu(string caption, params BarItem[] items)
