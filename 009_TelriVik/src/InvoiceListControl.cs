@@ -83,38 +83,144 @@ internal class InvoiceListControl : DevExpress.XtraEditors.XtraUserControl, IGri
 	{
 		this._Controller = jpkController;
 		this.InitializeComponent();
-
+		BindColumns();
 	}
 	
 	/// <summary>
-	/// The table argument is not bound to the grid here. The control is built with no data source.
+	/// Shows the invoices of the table given, as a JPK_FA document over it.
 	/// </summary>
 	public InvoiceListControl(DataTable dataSource)
+		: this(new JpkDocument("JPK_FA", dataSource), false)
 	{
-		this.InitializeComponent();
 	}
 
+	/// <summary>
+	/// The invoice fields the columns show, in their order: the check column chooses the
+	/// invoices that go into the file.
+	/// </summary>
+	private static readonly string[] Fields = { "Wybrana", "P_1", "P_2A", "P_3A", "P_3B", "P_5B", "P_6", "KodWaluty", "RodzajFaktury", "PrzyczynaKorekty",
+		"P_13_1", "P_14_1", "P_13_2", "P_14_2", "P_13_3", "P_14_3", "P_13_6", "SumaNetto", "SumaVat", "P_15", "id" };
+	private static readonly string[] Captions = { "Do pliku", "Data wystawienia", "Numer", "Nabywca", "Adres nabywcy", "NIP nabywcy", "Data sprzedaży", "Waluta", "Rodzaj", "Przyczyna korekty",
+		"Netto 23%", "VAT 23%", "Netto 8%", "VAT 8%", "Netto 5%", "VAT 5%", "Netto 0%", "Netto", "VAT", "Brutto", "Id" };
+
+	private void BindColumns()
+	{
+		var columns = new[] { bandedGridColumn1, bandedGridColumn2, bandedGridColumn3, bandedGridColumn4, bandedGridColumn5, bandedGridColumn6, bandedGridColumn7,
+			bandedGridColumn8, bandedGridColumn9, bandedGridColumn10, bandedGridColumn11, bandedGridColumn12, bandedGridColumn13, bandedGridColumn14,
+			bandedGridColumn15, bandedGridColumn16, bandedGridColumn17, bandedGridColumn18, bandedGridColumn19, bandedGridColumn20, bandedGridColumn21 };
+		for (int i = 0; i < columns.Length; i++)
+		{
+			columns[i].FieldName = Fields[i];
+			columns[i].Caption = Captions[i];
+			columns[i].Visible = Fields[i] != "id";
+			columns[i].OptionsColumn.AllowEdit = i == 0;
+		}
+		bandedGridColumn1.ColumnEdit = repositoryItemCheckEdit;
+		btnRefresh.Caption = "Odśwież";
+		btnExportXML.Caption = "Eksport do XML";
+		btnSave.Caption = "Zapisz plik JPK_FA";
+	}
+
+	/// <summary>
+	/// Binds the grid to the document's invoices and shows how many are chosen and their value.
+	/// </summary>
 	public bool LoadDataSource()
 	{
+		gridControl.DataSource = _Controller.Dane;
+		UpdateSummary();
 		return true;
+	}
+
+	private void UpdateSummary()
+	{
+		_counter = 0;
+		_amount = 0m;
+		foreach (DataRow row in _Controller.Dane.Rows)
+		{
+			if (row.RowState == DataRowState.Deleted || row.Table.Columns.Contains("Wybrana") && !row.IsNull("Wybrana") && !(bool)row["Wybrana"])
+				continue;
+			_counter++;
+			_amount += TelriVik.JPK.Util.DataRowExtensions.DecimalValue(row, "P_15");
+		}
+		barStaticItem1.Caption = "Faktur: " + _counter;
+		barStaticItem2.Caption = "Wartość: " + _amount.ToString("N2");
+	}
+
+	private DateTime DataOd => _Controller.Dane.ExtendedProperties["DataOd"] as DateTime? ?? new DateTime(DateTime.Today.Year, 1, 1);
+
+	private DateTime DataDo => _Controller.Dane.ExtendedProperties["DataDo"] as DateTime? ?? new DateTime(DateTime.Today.Year, 12, 31);
+
+	/// <summary>
+	/// The JPK_FA(2) of the chosen invoices.
+	/// </summary>
+	internal TelriVik.JPK.FA.Ver2.Xml CreateXml()
+	{
+		return TelriVik.JPK.Util.JpkDane.Fa(DataOd, DataDo, _Controller.Dane);
 	}
 
 	#region Form event
 
+	/// <summary>
+	/// Reads the period's invoices again; the choice of each invoice still listed is kept.
+	/// </summary>
 	private void BtnRefresh_ItemClick(object sender, ItemClickEventArgs e)
 	{
+		var chosen = new System.Collections.Generic.Dictionary<object, object>();
+		foreach (DataRow row in _Controller.Dane.Rows)
+			if (row.Table.Columns.Contains("id") && row.Table.Columns.Contains("Wybrana"))
+				chosen[row["id"]] = row["Wybrana"];
+		DataTable fresh = TelriVik.JPK.Util.JpkDane.Faktury(DataOd, DataDo);
+		foreach (DataRow row in fresh.Rows)
+			if (chosen.ContainsKey(row["id"]))
+				row["Wybrana"] = chosen[row["id"]];
+		_Controller.Dane.Clear();
+		_Controller.Dane.Merge(fresh);
+		_Controller.Dane.AcceptChanges();
+		LoadDataSource();
 	}
 
+	/// <summary>
+	/// Shows the XML of the chosen invoices.
+	/// </summary>
 	private void BtnExportXML_ItemClick(object sender, ItemClickEventArgs e)
 	{
+		try
+		{
+			using (var preview = new XtraForm { Text = "JPK_FA - XML", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
+			{
+				preview.Controls.Add(new QWhale.Editor.SyntaxEdit { Dock = DockStyle.Fill, Text = CreateXml().GetXml() });
+				preview.ShowDialog(this);
+			}
+		}
+		catch (Exception ex) when (ex is ArgumentException || ex is InvalidOperationException)
+		{
+			_Controller.ExceptionMessage(ex, Logger.LogType.Warning, true);
+		}
 	}
 
+	/// <summary>
+	/// Saves the JPK_FA of the chosen invoices as the file the user names.
+	/// </summary>
 	private void BtnSave_ItemClick(object sender, ItemClickEventArgs e)
 	{
+		using (var save = new SaveFileDialog { Filter = "JPK (*.xml)|*.xml", FileName = "JPK_FA.xml" })
+		{
+			if (save.ShowDialog(this) != DialogResult.OK)
+				return;
+			try
+			{
+				CreateXml().Zapisz(save.FileName);
+			}
+			catch (Exception ex) when (ex is ArgumentException || ex is InvalidOperationException || ex is System.IO.IOException)
+			{
+				_Controller.ExceptionMessage(ex, Logger.LogType.Error, true);
+			}
+		}
 	}
 
 	private void InvoiceListControl_Load(object sender, EventArgs e)
 	{
+		bandedGridView.CellValueChanged += (s, args) => UpdateSummary();
 	}
 
 	#endregion

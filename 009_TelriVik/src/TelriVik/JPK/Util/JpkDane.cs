@@ -170,5 +170,76 @@ namespace TelriVik.JPK.Util
             }
             return xml;
         }
+
+        /// <summary>
+        /// The invoices (014's dokument, typ 1; a correction names the invoice it corrects) issued
+        /// in the period, one row each with its JPK_FA header fields, for the JPK_FA screen; the
+        /// period is kept in the table's DataOd/DataDo.
+        /// </summary>
+        public static DataTable Faktury(DateTime dataOd, DateTime dataDo)
+        {
+            var faktury = Read(@"SELECT true AS ""Wybrana"", d.id, d.datawystawienia AS ""P_1"", d.nrdokumentu AS ""P_2A"", d.kontrahent AS ""P_3A"",
+                trim(COALESCE(k.ktr_ulica || ' ', '') || COALESCE(k.ktr_nrdomu || ' ', '') || COALESCE(k.ktr_kodp || ' ', '') || COALESCE(k.ktr_miasto, '')) AS ""P_3B"", d.nip AS ""P_5B"", d.datasprzedazy AS ""P_6"",
+                d.waluta AS ""KodWaluty"", CASE WHEN d.id_korygowany IS NULL THEN 'VAT' ELSE 'KOREKTA' END AS ""RodzajFaktury"", d.przyczynakorekty AS ""PrzyczynaKorekty"",
+                COALESCE(s.p_13_1, 0) AS ""P_13_1"", COALESCE(s.p_14_1, 0) AS ""P_14_1"", COALESCE(s.p_13_2, 0) AS ""P_13_2"", COALESCE(s.p_14_2, 0) AS ""P_14_2"",
+                COALESCE(s.p_13_3, 0) AS ""P_13_3"", COALESCE(s.p_14_3, 0) AS ""P_14_3"", COALESCE(s.p_13_6, 0) AS ""P_13_6"",
+                d.sumanetto AS ""SumaNetto"", d.sumavat AS ""SumaVat"", d.sumabrutto AS ""P_15""
+                FROM dokument d LEFT JOIN kontrahenci k ON k.id_auto = d.id_kontrahent
+                LEFT JOIN (SELECT id_dokument, sum(wartoscnetto) FILTER (WHERE stawkavat >= 22) AS p_13_1, sum(wartoscvat) FILTER (WHERE stawkavat >= 22) AS p_14_1,
+                    sum(wartoscnetto) FILTER (WHERE stawkavat >= 7 AND stawkavat < 22) AS p_13_2, sum(wartoscvat) FILTER (WHERE stawkavat >= 7 AND stawkavat < 22) AS p_14_2,
+                    sum(wartoscnetto) FILTER (WHERE stawkavat > 0 AND stawkavat < 7) AS p_13_3, sum(wartoscvat) FILTER (WHERE stawkavat > 0 AND stawkavat < 7) AS p_14_3,
+                    sum(wartoscnetto) FILTER (WHERE stawkavat <= 0) AS p_13_6 FROM dokument_poz GROUP BY id_dokument) s ON s.id_dokument = d.id
+                WHERE d.typ = 1 AND d.datawystawienia BETWEEN @p0 AND @p1 ORDER BY d.datawystawienia, d.id", dataOd, dataDo);
+            faktury.TableName = "dokument";
+            faktury.ExtendedProperties["DataOd"] = dataOd;
+            faktury.ExtendedProperties["DataDo"] = dataDo;
+            return faktury;
+        }
+
+        /// <summary>
+        /// JPK_FA(2): the invoices given (the screen's chosen rows) or those of the period, with
+        /// their rows; the net and tax amounts summed by rate (P_13_x/P_14_x) and P_15 the gross.
+        /// </summary>
+        public static FA.Ver2.Xml Fa(DateTime dataOd, DateTime dataDo, DataTable faktury = null)
+        {
+            var xml = Podmiot(new FA.Ver2.Xml(), dataOd, dataDo);
+            foreach (DataRow d in (faktury ?? Faktury(dataOd, dataDo)).Rows)
+            {
+                if (d.RowState == DataRowState.Deleted || d.Table.Columns.Contains("Wybrana") && !d.IsNull("Wybrana") && !(bool)d["Wybrana"])
+                    continue;
+                var faktura = new FA.Ver2.Faktura
+                {
+                    KodWaluty = d.IsNull("KodWaluty") ? "PLN" : d.StringValue("KodWaluty"), P_1 = d.DateValue("P_1"), P_2A = d.StringValue("P_2A"),
+                    P_3A = d.StringValue("P_3A"), P_3B = d.StringValue("P_3B"), P_3C = xml.Name, P_3D = (xml.StreetName + " " + xml.PostalCode + " " + xml.City).Trim(),
+                    P_4B = xml.NIP, P_5B = d.StringValue("P_5B"), P_6 = d.DateValue("P_6"), P_6Specified = !d.IsNull("P_6") && d.DateValue("P_6") != d.DateValue("P_1"),
+                    P_15 = d.DecimalValue("P_15"), RodzajFaktury = d.StringValue("RodzajFaktury") == "KOREKTA" ? FA.Ver2.JPKFakturaRodzajFaktury.KOREKTA : FA.Ver2.JPKFakturaRodzajFaktury.VAT
+                };
+                var wiersze = new List<FA.Ver2.JPKFakturaWiersz>();
+                foreach (DataRow w in Read("SELECT * FROM dokument_poz WHERE id_dokument = @p0 ORDER BY lp, id", d["id"]).Rows)
+                {
+                    decimal stawka = w.DecimalValue("stawkavat"), netto = w.DecimalValue("wartoscnetto"), vat = w.DecimalValue("wartoscvat");
+                    if (stawka >= 22) { faktura.P_13_1 += netto; faktura.P_14_1 += vat; }
+                    else if (stawka >= 7) { faktura.P_13_2 += netto; faktura.P_14_2 += vat; }
+                    else if (stawka > 0) { faktura.P_13_3 += netto; faktura.P_14_3 += vat; }
+                    else faktura.P_13_6 += netto;
+                    var wiersz = new FA.Ver2.JPKFakturaWiersz
+                    {
+                        InvoiceNumber = faktura.P_2A, GoodsDescription = w.StringValue("nazwa"), UnitOfMeasure = w.StringValue("jm"),
+                        Quantity = w.DecimalValue("ilosc"), P_8BSpecified = true, UnitPrice = w.DecimalValue("cena"), P_9ASpecified = true,
+                        NetValue = netto, P_11Specified = true
+                    };
+                    FA.Ver2.JPKFakturaWierszP_12 rate;
+                    if (Enum.TryParse("JPKFakturaWierszP_12_" + decimal.ToInt32(stawka), out rate))
+                    {
+                        wiersz.TaxRate = rate;
+                        wiersz.P_12Specified = true;
+                    }
+                    wiersze.Add(wiersz);
+                }
+                xml.Add(faktura);
+                wiersze.ForEach(xml.Add);
+            }
+            return xml;
+        }
     }
 }
