@@ -194,3 +194,58 @@ public class JpkFilesTests : IDisposable
         finally { Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok); }
     }
 }
+
+public class JpkExportViewTests : IDisposable
+{
+    public void Dispose() => JpkFilesTests.Czysc();
+
+    // The export window lists the current year's ledger, builds its JPK_PKPIR, finds it valid and
+    // writes it; an XML of another form is found invalid and not written.
+    [Fact]
+    public void ExportWindowValidatesAndWritesTheFile()
+    {
+        JpkFilesTests.Firma();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        if (rok != 2031)
+            JpkFilesTests.Scalar("INSERT INTO ke_parametry (rok, nazwa, nip) VALUES (@p0, 'Firma Testowa', '5260250274') ON CONFLICT (rok) DO NOTHING", rok);
+        JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+        JpkFilesTests.Scalar("INSERT INTO ke_kpir (k_2, k_3, k_7) VALUES (@p0, 'E/1', 70), (@p1, 'E/2', 30)", new DateTime(rok, 6, 1), new DateTime(rok, 6, 2));
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-export-test.xml");
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "JPK_PKPIR - eksport").PerformClick();
+                    var view = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<Jpk.Views.JpkExportView>().Single();
+                    Assert.Equal(2, ((System.Data.DataTable)JpkFilesTests.Field<DevExpress.XtraGrid.GridControl>(view, "gridControl").DataSource).Rows.Count);
+                    var editor = JpkFilesTests.Field<QWhale.Editor.SyntaxEdit>(view, "xmlEditor");
+                    var status = JpkFilesTests.Field<DevExpress.XtraEditors.HyperlinkLabelControl>(view, "hyperlinkLabel");
+                    view.GetType().GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, file);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "exportButton").PerformClick();
+                    var bad = editor.Text.Replace("<WariantFormularza>2</WariantFormularza>", "<WariantFormularza>1</WariantFormularza>");
+                    editor.Text = bad;
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "saveButton").PerformClick();
+                    Assert.Equal("Wariant formularza 1 zamiast 2.", status.Text);
+                    Assert.False(System.IO.File.Exists(file));
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "exportButton").PerformClick();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "validateButton").PerformClick();
+                    Assert.Equal("Plik JPK_PKPIR jest poprawny.", status.Text);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "saveButton").PerformClick();
+                }
+            });
+            XNamespace ns;
+            var root = JpkFilesTests.Load(file, out ns);
+            Assert.Equal(new[] { "2", "100" }, root.Element(ns + "PKPIRCtrl").Elements().Select(JpkFilesTests.V));
+        }
+        finally
+        {
+            JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+            if (rok != 2031)
+                JpkFilesTests.Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
+        }
+    }
+}

@@ -83,6 +83,8 @@ namespace TelriVik.JPK.Util
                 COALESCE(k_12, 0) + COALESCE(k_13, 0) AS ""K_14"", k_15 AS ""K_15"", k_16a AS ""K_16A"", k_16b AS ""K_16B"", k_17 AS ""K_17"", id
                 FROM ke_kpir WHERE k_2 BETWEEN @p0 AND @p1 ORDER BY k_2, id", dataOd, dataDo);
             dane.TableName = "ke_kpir";
+            dane.ExtendedProperties["DataOd"] = dataOd;
+            dane.ExtendedProperties["DataDo"] = dataDo;
             return dane;
         }
 
@@ -240,6 +242,23 @@ namespace TelriVik.JPK.Util
                 wiersze.ForEach(xml.Add);
             }
             return xml;
+        }
+
+        /// <summary>
+        /// The generator of the form for the period; the rows given (a screen's) are used by the
+        /// forms made from them (JPK_PKPIR's ledger, JPK_FA's invoices).
+        /// </summary>
+        public static JpkBaseXml Utworz(TNaglowekKodFormularza kod, DateTime dataOd, DateTime dataDo, DataTable dane = null)
+        {
+            switch (kod)
+            {
+                case TNaglowekKodFormularza.JPKVAT: return Vat(dataOd, dataDo);
+                case TNaglowekKodFormularza.JPKFA: return Fa(dataOd, dataDo, dane);
+                case TNaglowekKodFormularza.JPKPKPIR: return Pkpir(dataOd, dataDo, dane);
+                case TNaglowekKodFormularza.JPKKR: return Kr(dataOd, dataDo);
+                case TNaglowekKodFormularza.JPKMAG: return Mag(dataOd, dataDo);
+                default: throw new ArgumentException("Program nie tworzy pliku " + kod + ".");
+            }
         }
     }
 }
