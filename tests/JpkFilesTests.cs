@@ -249,3 +249,41 @@ public class JpkExportViewTests : IDisposable
         }
     }
 }
+
+public class DeclarationDataTests
+{
+    // A PIT-11 file is read (year, period, form, payer), its unit is found in Slo_Jednostka by the
+    // payer's symbol and the period, and the document compresses to what it holds; without the
+    // unit of that period it is not complete.
+    [Fact]
+    public void DeclarationIsReadCheckedAgainstItsUnitAndCompressed()
+    {
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pit11-test.xml");
+        XNamespace ns = "http://crd.gov.pl/wzor/test/";
+        new XDocument(new XElement(ns + "Deklaracja",
+            new XElement(ns + "Naglowek", new XElement(ns + "KodFormularza", new XAttribute("kodSystemowy", "PIT-11 (25)"), "PIT-11"),
+                new XElement(ns + "WariantFormularza", "25"), new XElement(ns + "Rok", "2031"), new XElement(ns + "Miesiac", "12")),
+            new XElement(ns + "Podmiot1", new XElement(ns + "NIP", "5260250274"), new XElement(ns + "PelnaNazwa", "Płatnik")))).Save(file);
+        JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+        try
+        {
+            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (13, '5260250274', 'Inny okres')");
+            var data = new JpkDeclarations.DeclarationData();
+            data.Load(file);
+            Assert.Equal(new object[] { 2031, 12, "PIT-11", "PIT-11 (25)", 25, "Płatnik", "5260250274", file },
+                new object[] { data.Rok, data.GetPeriod(), data.GetTitle(), data.GetCode(), data.Wariant, data.GetCompanyName(), data.GetTaxId(), data.BuildFileName() });
+            Assert.True(data.IsValidCode("Slo_Jednostka"));
+            Assert.False(data.IsComplete());
+            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (12, '5260250274', 'Grudzień')");
+            Assert.True(data.IsValidCode("Slo_Jednostka"));
+            Assert.True(data.IsComplete());
+            using (var unzip = new System.IO.Compression.GZipStream(new System.IO.MemoryStream(data.GetCompressed()), System.IO.Compression.CompressionMode.Decompress))
+                Assert.Equal("Płatnik", XDocument.Load(unzip).Root.Descendants(ns + "PelnaNazwa").Single().Value);
+        }
+        finally
+        {
+            JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+            System.IO.File.Delete(file);
+        }
+    }
+}

@@ -76,3 +76,10 @@ CREATE TABLE IF NOT EXISTS kr_zapisy (
     konto_ma varchar(30),
     kwota_ma numeric(14,2) DEFAULT 0
 );
+
+-- Units of declarations (PIT-11): the unit symbol and its id, read by JpkDeclarations.DeclarationData.
+CREATE TABLE IF NOT EXISTS slo_jednostka (
+    id integer PRIMARY KEY,
+    symbol varchar(20) NOT NULL,
+    nazwa varchar(100)
+);

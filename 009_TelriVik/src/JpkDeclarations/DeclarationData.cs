@@ -62,6 +62,49 @@ namespace JpkDeclarations
 		{
 		}
 
+		/// <summary>
+		/// Reads a declaration file: its year, period (month, 0 for the whole year), form code and
+		/// variant, the payer's name and NIP; the root is the source the lookups read.
+		/// </summary>
+		public void Load(string file)
+		{
+			this.fileName = file;
+			this.xmlDocument = new XmlDocument();
+			this.xmlDocument.Load(file);
+			this.namespaceManager = new XmlNamespaceManager(this.xmlDocument.NameTable);
+			this.source = this.xmlDocument.DocumentElement;
+			this.Rok = Convert.ToInt32(this.Text("Rok", "0"));
+			this.SetPeriod(Convert.ToInt32(this.Text("Miesiac", "0")));
+			XmlNode kod = this.Node("KodFormularza");
+			this.SetTitle(kod == null ? "" : kod.InnerText);
+			this.code = kod == null ? "" : this.GetAttributeValue(kod, "kodSystemowy");
+			this.Wariant = Convert.ToInt32(this.Text("WariantFormularza", "0"));
+			this.SetCompanyName(this.Text("PelnaNazwa", ""));
+			this.SetTaxId(this.Text("NIP", ""));
+		}
+
+		/// <summary>
+		/// The first element of that name in the document, whatever its namespace.
+		/// </summary>
+		private XmlNode Node(string name)
+		{
+			return this.xmlDocument.SelectSingleNode("//*[local-name()='" + name + "']", this.namespaceManager);
+		}
+
+		private string Text(string name, string missing)
+		{
+			XmlNode node = this.Node(name);
+			return node == null ? missing : node.InnerText.Trim();
+		}
+
+		/// <summary>
+		/// The loaded document compressed with GZip, as it is sent.
+		/// </summary>
+		public byte[] GetCompressed()
+		{
+			return this.HasData() ? this.CompressDocument() : null;
+		}
+
 		public int Rok
 		{
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
