@@ -198,6 +198,18 @@ public class JpkTests {
                 Field<DevExpress.XtraEditors.SimpleButton>(dialog, "okButton").PerformClick();
             }
             Assert.Equal(41m, table.Rows[0]["P_K"]);
+            // An empty name or a NIP longer than 10 characters keeps the dialog open and writes nothing.
+            using (var dialog = new App.Forms.NodeEditing.NodeEditDialog(tree.Nodes[0], false)) {
+                dialog.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(dialog, "nipTextEdit").Text = "52602502741";
+                Field<DevExpress.XtraEditors.TextEdit>(dialog, "nameTextEdit").Text = " ";
+                Field<DevExpress.XtraEditors.CalcEdit>(dialog, "lossCalcEdit").Value = 9m;
+                Field<DevExpress.XtraEditors.SimpleButton>(dialog, "okButton").PerformClick();
+                Assert.True(dialog.Visible);
+                Assert.Equal(0m, table.Rows[0]["P_N"]);
+                var validation = Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(dialog, "validationProvider");
+                Assert.Equal(2, new[] { "nipTextEdit", "nameTextEdit" }.Count(n => !validation.Validate(Field<DevExpress.XtraEditors.TextEdit>(dialog, n))));
+            }
             Assert.Equal(DBNull.Value, table.Rows[0]["SekcjaINip"]);
             Assert.Equal(DBNull.Value, table.Rows[0]["P_L"]);
         });

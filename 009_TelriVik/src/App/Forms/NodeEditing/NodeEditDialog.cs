@@ -67,6 +67,10 @@ namespace App.Forms.NodeEditing {
       }
       okButton.Enabled = false;
       okButton.Click += (sender, e) => WriteBack();
+      validationProvider.SetValidationRule(nameTextEdit, new ValidationExtra.ControlValidationRule());
+      validationProvider.SetValidationRule(nipTextEdit, new global::Validation.RangeValidationRule(10));
+      validationProvider.SetValidationRule(peselTextEdit, new global::Validation.RangeValidationRule(11));
+      validationProvider.SetValidationRule(taxOfficeCodeTextEdit, new global::Validation.RangeValidationRule(4));
       cancelButton.Click += (sender, e) => ResetView();
     }
 
@@ -111,9 +115,15 @@ namespace App.Forms.NodeEditing {
     }
 
     /// <summary>
-    /// Writes the edited fields back to the node (an amount as decimal, an empty text as DBNull).
+    /// Writes the edited fields back to the node (an amount as decimal, an empty text as DBNull)
+    /// once the fields pass their rules.
     /// </summary>
     private void WriteBack() {
+      // A name left empty or a NIP, PESEL or office code too long keeps the dialog open.
+      if (!validationProvider.Validate()) {
+        DialogResult = System.Windows.Forms.DialogResult.None;
+        return;
+      }
       var editors = new System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>(Editors());
       for (int i = 0; i < Fields.Length; i++) {
         if (!changedEditors.Contains(editors[i]))
