@@ -287,3 +287,59 @@ public class DeclarationDataTests
         }
     }
 }
+
+public class VatRegisterTests : IDisposable
+{
+    public void Dispose()
+    {
+        JpkFilesTests.Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu LIKE 'RV/%'");
+    }
+
+    // The VAT register screen: a record added in the record dialog is refused while its kind is
+    // neither S nor Z, then saved to the register and counted in the sale totals.
+    [Fact]
+    public void RegisterScreenAddsARecordThroughTheDialog()
+    {
+        Dispose();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr VAT").PerformClick();
+                var panel = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<TelriVik.JPK.Panels.RecordGridPanel>().Single();
+                bool refused = false;
+                int step = 0;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<RecordDialogs.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    if (step++ == 0)
+                    {
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit1").Text = "X";
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(dialog, "dateEdit1").DateTime = new DateTime(rok, 4, 2);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit2").Text = "RV/1";
+                        JpkFilesTests.Field<DevExpress.XtraEditors.CalcEdit>(dialog, "calcEdit1").Value = 100m;
+                        JpkFilesTests.Field<DevExpress.XtraEditors.CalcEdit>(dialog, "calcEdit2").Value = 23m;
+                        ((DevExpress.XtraEditors.SimpleButton)dialog.AcceptButton).PerformClick();
+                        return;
+                    }
+                    timer.Stop();
+                    refused = dialog.Visible;
+                    JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit1").Text = "S";
+                    ((DevExpress.XtraEditors.SimpleButton)dialog.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(panel, "barButtonItem1").PerformClick();
+                timer.Dispose();
+                Assert.True(refused);
+                Assert.Equal("Sprzedaż: 1, podatek 23" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "00",
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarStaticItem>(panel, "barStaticItem1").Caption);
+            }
+        });
+        Assert.Equal(100m, Convert.ToDecimal(JpkFilesTests.Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
+    }
+}

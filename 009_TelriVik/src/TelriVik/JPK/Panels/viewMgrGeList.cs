@@ -113,32 +113,136 @@ namespace TelriVik.JPK.Panels {
 
         private global::DevExpress.XtraBars.BarStaticItem barStaticItem17;
 
+        /// <summary>
+        /// The VAT register of the document (rows of jpk_rejestr_vat) with its sale and purchase
+        /// totals; records are added and corrected in the record dialog.
+        /// </summary>
         public RecordGridPanel(global::Controllers.JpkDocument document, bool flag) {
+            jpkDocument = document;
+            InitializeComponent();
+            gridController = new TelriVik.UI.GridController(gridControl);
         }
 
         /// <summary>
         ///Pobranie danych do grida
         ///</summary>
         public bool LoadDataSource() {
+            gridControl.DataSource = jpkDocument.Dane;
+            int count;
+            decimal sum;
+            GetSummary("S", out count, out sum);
+            barStaticItem1.Caption = "Sprzedaż: " + count + ", podatek " + sum.ToString("N2");
+            GetSummary("Z", out count, out sum);
+            barStaticItem2.Caption = "Zakup: " + count + ", podatek " + sum.ToString("N2");
             return true;
         }
 
+        /// <summary>
+        /// The number of records of a kind (S sale, Z purchase) and the sum of their tax; false
+        /// when the document has no such column.
+        /// </summary>
         private bool GetSummary(string key, out int count, out decimal sum) {
             count = 0;
             sum = 0m;
+            if (!jpkDocument.Dane.Columns.Contains("rodzaj"))
+                return false;
+            foreach (global::System.Data.DataRow row in jpkDocument.Dane.Rows) {
+                if (row.RowState == global::System.Data.DataRowState.Deleted || TelriVik.JPK.Util.DataRowExtensions.StringValue(row, "rodzaj") != key)
+                    continue;
+                count++;
+                sum += TelriVik.JPK.Util.DataRowExtensions.DecimalValue(row, "vat");
+            }
             return true;
         }
 
+        /// <summary>
+        /// Adds a record in the record dialog.
+        /// </summary>
         private void barButtonItem1_ItemClick(object sender, global::DevExpress.XtraBars.ItemClickEventArgs e) {
+            var table = (TelriVik.Data.DADataTable)jpkDocument.Dane;
+            table.Insert();
+            EditCurrent(table);
         }
 
+        /// <summary>
+        /// Corrects the focused record in the record dialog.
+        /// </summary>
         private void barButtonItem2_ItemClick(object sender, global::DevExpress.XtraBars.ItemClickEventArgs e) {
+            var table = (TelriVik.Data.DADataTable)jpkDocument.Dane;
+            if (bandedGridView.FocusedRowHandle < 0)
+                return;
+            table.Position = bandedGridView.FocusedRowHandle;
+            EditCurrent(table);
+        }
+
+        private void EditCurrent(TelriVik.Data.DADataTable table) {
+            using (var dialog = new RecordDialogs.RecordEditForm(table))
+                dialog.ShowDialog(this);
+            gridControl.RefreshDataSource();
+            LoadDataSource();
         }
 
         protected override void Dispose(bool disposing) {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The grid of the register's columns with the add and correct buttons above and the
+        /// totals below.
+        /// </summary>
         private void InitializeComponent() {
+            components = new global::System.ComponentModel.Container();
+            barManager = new global::DevExpress.XtraBars.BarManager(components);
+            bar1 = new global::DevExpress.XtraBars.Bar();
+            bar2 = new global::DevExpress.XtraBars.Bar();
+            barButtonItem1 = new global::DevExpress.XtraBars.BarButtonItem(barManager, "Dodaj");
+            barButtonItem2 = new global::DevExpress.XtraBars.BarButtonItem(barManager, "Popraw");
+            barStaticItem1 = new global::DevExpress.XtraBars.BarStaticItem();
+            barStaticItem2 = new global::DevExpress.XtraBars.BarStaticItem();
+            barDockControlTop = new global::DevExpress.XtraBars.BarDockControl();
+            barDockControlBottom = new global::DevExpress.XtraBars.BarDockControl();
+            gridControl = new global::DevExpress.XtraGrid.GridControl();
+            bandedGridView = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            gridBand1 = new global::DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Dokument" };
+            gridBand2 = new global::DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Kontrahent" };
+            gridBand3 = new global::DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Kwoty" };
+            string[] fields = { "rodzaj", "data_wystawienia", "nr_dowodu", "nip", "nazwa", "adres", "netto", "vat" };
+            string[] captions = { "Rodzaj", "Data", "Numer dowodu", "NIP", "Nazwa", "Adres", "Netto", "Podatek" };
+            var columns = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[fields.Length];
+            for (int i = 0; i < fields.Length; i++) {
+                columns[i] = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = fields[i], Caption = captions[i], Visible = true };
+                columns[i].OptionsColumn.AllowEdit = false;
+                (i < 3 ? gridBand1 : i < 6 ? gridBand2 : gridBand3).Columns.Add(columns[i]);
+            }
+            column1 = columns[0]; column2 = columns[1]; column3 = columns[2]; column4 = columns[3];
+            column5 = columns[4]; column6 = columns[5]; column7 = columns[6]; column8 = columns[7];
+            bandedGridView.Bands.AddRange(new[] { gridBand1, gridBand2, gridBand3 });
+            bandedGridView.Columns.AddRange(columns);
+            bandedGridView.GridControl = gridControl;
+            gridControl.MainView = bandedGridView;
+            gridControl.ViewCollection.Add(bandedGridView);
+            gridControl.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            barManager.Bars.AddRange(new[] { bar1, bar2 });
+            barManager.DockControls.Add(barDockControlTop);
+            barManager.DockControls.Add(barDockControlBottom);
+            barManager.Form = this;
+            bar1.BarName = "Tools";
+            bar1.DockStyle = global::DevExpress.XtraBars.BarDockStyle.Top;
+            bar1.AddItems(new global::DevExpress.XtraBars.BarItem[] { barButtonItem1, barButtonItem2 });
+            bar2.BarName = "Status";
+            bar2.DockStyle = global::DevExpress.XtraBars.BarDockStyle.Bottom;
+            bar2.AddItems(new global::DevExpress.XtraBars.BarItem[] { barStaticItem1, barStaticItem2 });
+            barButtonItem1.ItemClick += barButtonItem1_ItemClick;
+            barButtonItem2.ItemClick += barButtonItem2_ItemClick;
+            barDockControlTop.Dock = global::System.Windows.Forms.DockStyle.Top;
+            barDockControlTop.Manager = barManager;
+            barDockControlBottom.Dock = global::System.Windows.Forms.DockStyle.Bottom;
+            barDockControlBottom.Manager = barManager;
+            Controls.Add(gridControl);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
         }
     }
 }

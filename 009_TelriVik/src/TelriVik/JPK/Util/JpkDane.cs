@@ -55,6 +55,18 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The VAT register's records issued in the period, to show and edit (posted to jpk_rejestr_vat).
+        /// </summary>
+        public static TelriVik.Data.DADataTable RejestrVat(DateTime dataOd, DateTime dataDo)
+        {
+            var table = new TelriVik.Data.DADataTable("SELECT * FROM jpk_rejestr_vat WHERE data_wystawienia BETWEEN @p0 AND @p1 ORDER BY data_wystawienia, id") { TableName = "jpk_rejestr_vat" };
+            table.CommandParameters.Params["p0"].Value = dataOd;
+            table.CommandParameters.Params["p1"].Value = dataDo;
+            table.Fill();
+            return table;
+        }
+
+        /// <summary>
         /// JPK_VAT: the sales (rodzaj 'S') and purchases ('Z') of the VAT register issued in the period.
         /// </summary>
         public static VAT.Ver1.Xml Vat(DateTime dataOd, DateTime dataDo)
