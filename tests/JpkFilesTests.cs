@@ -194,3 +194,152 @@ public class JpkFilesTests : IDisposable
         finally { Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok); }
     }
 }
+
+public class JpkExportViewTests : IDisposable
+{
+    public void Dispose() => JpkFilesTests.Czysc();
+
+    // The export window lists the current year's ledger, builds its JPK_PKPIR, finds it valid and
+    // writes it; an XML of another form is found invalid and not written.
+    [Fact]
+    public void ExportWindowValidatesAndWritesTheFile()
+    {
+        JpkFilesTests.Firma();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        if (rok != 2031)
+            JpkFilesTests.Scalar("INSERT INTO ke_parametry (rok, nazwa, nip) VALUES (@p0, 'Firma Testowa', '5260250274') ON CONFLICT (rok) DO NOTHING", rok);
+        JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+        JpkFilesTests.Scalar("INSERT INTO ke_kpir (k_2, k_3, k_7) VALUES (@p0, 'E/1', 70), (@p1, 'E/2', 30)", new DateTime(rok, 6, 1), new DateTime(rok, 6, 2));
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-export-test.xml");
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "JPK_PKPIR - eksport").PerformClick();
+                    var view = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<Jpk.Views.JpkExportView>().Single();
+                    Assert.Equal(2, ((System.Data.DataTable)JpkFilesTests.Field<DevExpress.XtraGrid.GridControl>(view, "gridControl").DataSource).Rows.Count);
+                    var editor = JpkFilesTests.Field<QWhale.Editor.SyntaxEdit>(view, "xmlEditor");
+                    var status = JpkFilesTests.Field<DevExpress.XtraEditors.HyperlinkLabelControl>(view, "hyperlinkLabel");
+                    view.GetType().GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, file);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "exportButton").PerformClick();
+                    var bad = editor.Text.Replace("<WariantFormularza>2</WariantFormularza>", "<WariantFormularza>1</WariantFormularza>");
+                    editor.Text = bad;
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "saveButton").PerformClick();
+                    Assert.Equal("Wariant formularza 1 zamiast 2.", status.Text);
+                    Assert.False(System.IO.File.Exists(file));
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "exportButton").PerformClick();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "validateButton").PerformClick();
+                    Assert.Equal("Plik JPK_PKPIR jest poprawny.", status.Text);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "saveButton").PerformClick();
+                }
+            });
+            XNamespace ns;
+            var root = JpkFilesTests.Load(file, out ns);
+            Assert.Equal(new[] { "2", "100" }, root.Element(ns + "PKPIRCtrl").Elements().Select(JpkFilesTests.V));
+        }
+        finally
+        {
+            JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+            if (rok != 2031)
+                JpkFilesTests.Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
+        }
+    }
+}
+
+public class DeclarationDataTests
+{
+    // A PIT-11 file is read (year, period, form, payer), its unit is found in Slo_Jednostka by the
+    // payer's symbol and the period, and the document compresses to what it holds; without the
+    // unit of that period it is not complete.
+    [Fact]
+    public void DeclarationIsReadCheckedAgainstItsUnitAndCompressed()
+    {
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pit11-test.xml");
+        XNamespace ns = "http://crd.gov.pl/wzor/test/";
+        new XDocument(new XElement(ns + "Deklaracja",
+            new XElement(ns + "Naglowek", new XElement(ns + "KodFormularza", new XAttribute("kodSystemowy", "PIT-11 (25)"), "PIT-11"),
+                new XElement(ns + "WariantFormularza", "25"), new XElement(ns + "Rok", "2031"), new XElement(ns + "Miesiac", "12")),
+            new XElement(ns + "Podmiot1", new XElement(ns + "NIP", "5260250274"), new XElement(ns + "PelnaNazwa", "Płatnik")))).Save(file);
+        JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+        try
+        {
+            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (13, '5260250274', 'Inny okres')");
+            var data = new JpkDeclarations.DeclarationData();
+            data.Load(file);
+            Assert.Equal(new object[] { 2031, 12, "PIT-11", "PIT-11 (25)", 25, "Płatnik", "5260250274", file },
+                new object[] { data.Rok, data.GetPeriod(), data.GetTitle(), data.GetCode(), data.Wariant, data.GetCompanyName(), data.GetTaxId(), data.BuildFileName() });
+            Assert.True(data.IsValidCode("Slo_Jednostka"));
+            Assert.False(data.IsComplete());
+            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (12, '5260250274', 'Grudzień')");
+            Assert.True(data.IsValidCode("Slo_Jednostka"));
+            Assert.True(data.IsComplete());
+            using (var unzip = new System.IO.Compression.GZipStream(new System.IO.MemoryStream(data.GetCompressed()), System.IO.Compression.CompressionMode.Decompress))
+                Assert.Equal("Płatnik", XDocument.Load(unzip).Root.Descendants(ns + "PelnaNazwa").Single().Value);
+        }
+        finally
+        {
+            JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+            System.IO.File.Delete(file);
+        }
+    }
+}
+
+public class VatRegisterTests : IDisposable
+{
+    public void Dispose()
+    {
+        JpkFilesTests.Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu LIKE 'RV/%'");
+    }
+
+    // The VAT register screen: a record added in the record dialog is refused while its kind is
+    // neither S nor Z, then saved to the register and counted in the sale totals.
+    [Fact]
+    public void RegisterScreenAddsARecordThroughTheDialog()
+    {
+        Dispose();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr VAT").PerformClick();
+                var panel = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<TelriVik.JPK.Panels.RecordGridPanel>().Single();
+                bool refused = false;
+                int step = 0;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<RecordDialogs.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    if (step++ == 0)
+                    {
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit1").Text = "X";
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(dialog, "dateEdit1").DateTime = new DateTime(rok, 4, 2);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit2").Text = "RV/1";
+                        JpkFilesTests.Field<DevExpress.XtraEditors.CalcEdit>(dialog, "calcEdit1").Value = 100m;
+                        JpkFilesTests.Field<DevExpress.XtraEditors.CalcEdit>(dialog, "calcEdit2").Value = 23m;
+                        ((DevExpress.XtraEditors.SimpleButton)dialog.AcceptButton).PerformClick();
+                        return;
+                    }
+                    timer.Stop();
+                    refused = dialog.Visible;
+                    JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(dialog, "textEdit1").Text = "S";
+                    ((DevExpress.XtraEditors.SimpleButton)dialog.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(panel, "barButtonItem1").PerformClick();
+                timer.Dispose();
+                Assert.True(refused);
+                Assert.Equal("Sprzedaż: 1, podatek 23" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "00",
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarStaticItem>(panel, "barStaticItem1").Caption);
+            }
+        });
+        Assert.Equal(100m, Convert.ToDecimal(JpkFilesTests.Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
+    }
+}
