@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -60,6 +61,13 @@ namespace ExportWizard
 		LabelControl labelControlStep5;
 
 		/// <summary>
+		/// The report being built, the statement workbook it is read from and the XML made of it.
+		/// </summary>
+		readonly JpkReportBuilder report = new JpkReportBuilder();
+		TelriVik.UI.XLS.SSController book;
+		string xml;
+
+		/// <summary>
 		/// Gives back whatever row was last passed to SetSelectedRow; it is null until one is set.
 		/// </summary>
 		public DataRow GetSelectedRow() {
@@ -78,41 +86,159 @@ namespace ExportWizard
 			nip = LicenceOwnerNIP;
 		}
 
+		/// <summary>
+		/// Going forward, each page's step must succeed: the spreadsheet read, the XML built, the
+		/// XML shown.
+		/// </summary>
 		void wizardControl1_SelectedPageChanging(object sender, WizardPageChangingEventArgs e) {
+			if (e.Direction != Direction.Forward)
+				return;
+			if (e.PrevPage == welcomeWizardPage1)
+				e.Cancel = !ValidateFirstStep();
+			else if (e.PrevPage == wizardPageData)
+				e.Cancel = !ValidateSecondStep();
+			else if (e.PrevPage == wizardPageSend)
+				e.Cancel = !ValidateThirdStep();
 		}
 
+		/// <summary>
+		/// Reads the statement spreadsheet into the report's items; a file that is no statement
+		/// template is refused with the reason.
+		/// </summary>
 		bool ValidateFirstStep() {
+			string file = hyperLinkEdit.Text;
+			if (string.IsNullOrEmpty(file) || !System.IO.File.Exists(file)) {
+				labelControlStatus.Text = "Wskaż plik arkusza sprawozdania finansowego.";
+				return false;
+			}
+			try {
+				book = new TelriVik.UI.XLS.SSController();
+				book.LoadDocument(file);
+				new LedgerEntries.LedgerEntryWriter(book.Workbook, report, null, null).LoadItems();
+			} catch (Exception ex) {
+				labelControlStatus.Text = "Arkusz odrzucony: " + ex.Message;
+				return false;
+			}
+			gridControl.DataSource = report.Items;
+			labelControlStatus.Text = "Wczytano pozycji: " + report.Items.Select("ParentID <> 0").Length + ".";
+			SetLabelState(labelControlStep1, true);
 			return true;
 		}
 
+		/// <summary>
+		/// Builds the statement XML from the workbook's header and the items as they now stand.
+		/// </summary>
 		bool ValidateSecondStep() {
+			try {
+				var tree = new TreeList { DataSource = report.Items };
+				xml = new LedgerEntries.LedgerEntryWriter(book.Workbook, report, tree, tree).GetContent();
+			} catch (Exception ex) {
+				labelControlStatus.Text = "Nie można utworzyć sprawozdania: " + ex.Message;
+				return false;
+			}
+			syntaxEditXml.Text = xml;
+			SetLabelState(labelControlStep2, true);
 			return true;
 		}
 
 		bool ValidateThirdStep() {
-			return true;
+			completionWizardPage1.FinishText = "Sprawozdanie zostanie zapisane w pliku " + XmlFile();
+			SetLabelState(labelControlStep3, true);
+			return !string.IsNullOrEmpty(xml);
+		}
+
+		/// <summary>
+		/// The statement XML is saved beside the spreadsheet, under its name.
+		/// </summary>
+		string XmlFile() {
+			return System.IO.Path.ChangeExtension(hyperLinkEdit.Text, ".xml");
 		}
 
 		X509Certificate2 SelectCertificate()  {
 			return null;
 		}
 
+		/// <summary>
+		/// The link asks for the spreadsheet file.
+		/// </summary>
 		void hyperLinkEdit_OpenLink(object sender, OpenLinkEventArgs e) {
+			e.Handled = true;
+			using (var open = new System.Windows.Forms.OpenFileDialog { Filter = "Arkusz (*.xlsx)|*.xlsx" })
+				if (open.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+					hyperLinkEdit.Text = open.FileName;
 		}
 
+		/// <summary>
+		/// A step done shows bold.
+		/// </summary>
 		static internal void SetLabelState(LabelControl l, bool y) {
+			l.Font = new System.Drawing.Font(l.Font, y ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
 		}
 
+		/// <summary>
+		/// Opens the report's item tree to browse and correct it.
+		/// </summary>
 		void simpleButtonCheck_Click(object sender, EventArgs e) {
+			using (var browser = new TreeBrowser.TreeBrowserForm(report, xml, null, 0))
+				browser.ShowDialog(this);
+			gridControl.RefreshDataSource();
 		}
 
-		void wizardControl1_FinishClick(object sender, WizardCommandButtonClickEventArgs e) {
+		void wizardControl1_FinishClick(object sender, System.ComponentModel.CancelEventArgs e) {
+			System.IO.File.WriteAllText(XmlFile(), xml, new System.Text.UTF8Encoding(false));
+			labelControlStatus.Text = "Zapisano " + XmlFile();
 		}
 
 		void InitializeComponent() {
+			components = new System.ComponentModel.Container();
+			wizardControl1 = new WizardControl { Dock = System.Windows.Forms.DockStyle.Fill, NextText = "Dalej >", PreviousText = "< Wstecz", FinishText = "Zakończ", CancelText = "Anuluj" };
+			welcomeWizardPage1 = new WelcomeWizardPage { Text = "e-Sprawozdanie finansowe" };
+			wizardPageData = new WizardPage { Text = "Pozycje sprawozdania" };
+			wizardPageSend = new WizardPage { Text = "Sprawozdanie XML" };
+			completionWizardPage1 = new CompletionWizardPage { Text = "Zapis sprawozdania" };
+			labelControlInfo = new LabelControl { Text = "Wskaż arkusz sprawozdania finansowego (szablon jednostki innej, w złotych):", Dock = System.Windows.Forms.DockStyle.Top };
+			labelControlLink = new LabelControl { Text = "Plik arkusza:", Dock = System.Windows.Forms.DockStyle.Top };
+			hyperLinkEdit = new HyperLinkEdit { Dock = System.Windows.Forms.DockStyle.Top, Text = "" };
+			hyperLinkEdit.OpenLink += hyperLinkEdit_OpenLink;
+			labelControlStep1 = new LabelControl { Text = "1. Wczytanie arkusza", Dock = System.Windows.Forms.DockStyle.Bottom };
+			labelControlStep2 = new LabelControl { Text = "2. Pozycje i XML", Dock = System.Windows.Forms.DockStyle.Bottom };
+			labelControlStep3 = new LabelControl { Text = "3. Zapis", Dock = System.Windows.Forms.DockStyle.Bottom };
+			welcomeWizardPage1.Controls.AddRange(new System.Windows.Forms.Control[] { labelControlStep3, labelControlStep2, labelControlStep1, hyperLinkEdit, labelControlLink, labelControlInfo });
+			gridControl = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			advBandedGridView = new AdvBandedGridView(gridControl);
+			gridBand1 = new GridBand { Caption = "Pozycja" };
+			gridBand2 = new GridBand { Caption = "Kwoty" };
+			string[] fields = { "Symbol", "NazwaPozycji", "KwotaA", "KwotaB", "KwotaB1" };
+			string[] captions = { "Symbol", "Nazwa", "Rok bieżący", "Rok poprzedni", "Rok poprzedni (B1)" };
+			var columns = new BandedGridColumn[fields.Length];
+			for (int i = 0; i < fields.Length; i++) {
+				columns[i] = new BandedGridColumn { FieldName = fields[i], Caption = captions[i], Visible = true };
+				(i < 2 ? gridBand1 : gridBand2).Columns.Add(columns[i]);
+			}
+			bandedGridColumn1 = columns[0]; bandedGridColumn2 = columns[1]; bandedGridColumn3 = columns[2]; bandedGridColumn4 = columns[3]; bandedGridColumn5 = columns[4];
+			advBandedGridView.Bands.AddRange(new[] { gridBand1, gridBand2 });
+			advBandedGridView.Columns.AddRange(columns);
+			advBandedGridView.OptionsBehavior.Editable = false;
+			gridControl.MainView = advBandedGridView;
+			simpleButtonCheck = new SimpleButton { Text = "Przeglądaj i popraw pozycje...", Dock = System.Windows.Forms.DockStyle.Bottom };
+			simpleButtonCheck.Click += simpleButtonCheck_Click;
+			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck });
+			syntaxEditXml = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true };
+			wizardPageSend.Controls.Add(syntaxEditXml);
+			labelControlStatus = new LabelControl { Dock = System.Windows.Forms.DockStyle.Bottom, Text = "" };
+			wizardControl1.Pages.AddRange(new BaseWizardPage[] { welcomeWizardPage1, wizardPageData, wizardPageSend, completionWizardPage1 });
+			wizardControl1.SelectedPageChanging += wizardControl1_SelectedPageChanging;
+			wizardControl1.FinishClick += wizardControl1_FinishClick;
+			Controls.Add(wizardControl1);
+			Controls.Add(labelControlStatus);
+			Text = "e-Sprawozdanie finansowe";
+			ClientSize = new System.Drawing.Size(760, 520);
 		}
 
 		protected override void Dispose(bool disposing) {
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 	} 
@@ -228,13 +354,60 @@ namespace TreeBrowser {
 			_typEwidencji = typEwidencji;
 		}
 
+		/// <summary>
+		/// Edits the focused item's name and amounts; a statement part is not edited.
+		/// </summary>
 		void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e) {
+			var node = treeList.FocusedNode;
+			if (node == null || node.ParentNode == null)
+				return;
+			using (var editor = new ValueEditor.ValueEditorForm(node.ParentNode, -1, true)) {
+				editor.Nazwa = (string)node.GetValue("NazwaPozycji");
+				editor.KwotaA = (decimal)node.GetValue("KwotaA");
+				editor.KwotaB = (decimal)node.GetValue("KwotaB");
+				editor.KwotaB1 = (decimal)node.GetValue("KwotaB1");
+				if (editor.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+					return;
+				node.SetValue("NazwaPozycji", editor.Nazwa);
+				node.SetValue("KwotaA", editor.KwotaA);
+				node.SetValue("KwotaB", editor.KwotaB);
+				node.SetValue("KwotaB1", editor.KwotaB1);
+			}
 		}
 
+		/// <summary>
+		/// Adds an item of the user's own under the focused one; in the statement it becomes a
+		/// detail row under its parent.
+		/// </summary>
 		void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e) {
+			var parent = treeList.FocusedNode;
+			if (parent == null)
+				return;
+			using (var editor = new ValueEditor.ValueEditorForm(parent, -1, false)) {
+				if (editor.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+					return;
+				var items = _reportBuilder.Items;
+				int id = items.AsEnumerable().Select(r => r.Field<int>("ID")).DefaultIfEmpty(0).Max() + 1;
+				items.Rows.Add(id, parent.GetValue("ID"), editor.Nazwa, editor.Nazwa, editor.KwotaA, editor.KwotaB, editor.KwotaB1);
+			}
+			RefreshTree();
 		}
 
+		/// <summary>
+		/// Deletes the focused item with the items under it; a statement part stays.
+		/// </summary>
 		void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e) {
+			var node = treeList.FocusedNode;
+			if (node == null || node.ParentNode == null)
+				return;
+			foreach (var n in new[] { node }.Concat(node.Nodes.SelectMany(Descendants)).ToList())
+				((DataRowView)treeList.GetDataRecordByNode(n)).Row.Delete();
+			_reportBuilder.Items.AcceptChanges();
+			RefreshTree();
+		}
+
+		static IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode> Descendants(DevExpress.XtraTreeList.Nodes.TreeListNode node) {
+			return new[] { node }.Concat(node.Nodes.SelectMany(Descendants));
 		}
 
 		void treeList_GetStateImage(object sender, GetStateImageEventArgs e) {
@@ -244,9 +417,12 @@ namespace TreeBrowser {
 		}
 
 		void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e) {
+			treeList.ExpandAll();
 		}
 
 		void RefreshTree() {
+			treeList.DataSource = _reportBuilder.Items;
+			treeList.ExpandAll();
 		}
 
 		void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e) {
@@ -255,13 +431,48 @@ namespace TreeBrowser {
 		void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e) {
 		}
 
+		/// <summary>
+		/// Enter edits the focused item, Delete deletes it.
+		/// </summary>
 		void treeList_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+			if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+				barButtonItem1_ItemClick(sender, null);
+			else if (e.KeyCode == System.Windows.Forms.Keys.Delete)
+				barButtonItem3_ItemClick(sender, null);
 		}
 
 		protected override void Dispose(bool disposing) {
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		void InitializeComponent() {
+			components = new System.ComponentModel.Container();
+			barManager = new BarManager(components);
+			barTools = new Bar(barManager, "Narzędzia");
+			barButtonItem1 = new BarButtonItem(barManager, "Popraw");
+			barButtonItem2 = new BarButtonItem(barManager, "Dodaj pozycję");
+			barButtonItem3 = new BarButtonItem(barManager, "Usuń");
+			barButtonItem4 = new BarButtonItem(barManager, "Rozwiń");
+			barButtonItem1.ItemClick += barButtonItem1_ItemClick;
+			barButtonItem2.ItemClick += barButtonItem2_ItemClick;
+			barButtonItem3.ItemClick += barButtonItem3_ItemClick;
+			barButtonItem4.ItemClick += barButtonItem4_ItemClick;
+			barTools.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem4) });
+			treeList = new TreeList { Dock = System.Windows.Forms.DockStyle.Fill };
+			treeListColumn1 = new TreeListColumn { FieldName = "Symbol", Caption = "Symbol", Visible = true };
+			treeListColumn2 = new TreeListColumn { FieldName = "NazwaPozycji", Caption = "Nazwa", Visible = true };
+			treeListColumn3 = new TreeListColumn { FieldName = "KwotaA", Caption = "Rok bieżący", Visible = true };
+			treeListColumn4 = new TreeListColumn { FieldName = "KwotaB", Caption = "Rok poprzedni", Visible = true };
+			treeListColumn5 = new TreeListColumn { FieldName = "KwotaB1", Caption = "Rok poprzedni (B1)", Visible = true };
+			treeList.Columns.AddRange(new[] { treeListColumn1, treeListColumn2, treeListColumn3, treeListColumn4, treeListColumn5 });
+			treeList.KeyDown += treeList_KeyDown;
+			Controls.Add(treeList);
+			barManager.Form = this;
+			Text = "Pozycje sprawozdania";
+			ClientSize = new System.Drawing.Size(700, 500);
+			Load += (sender, e) => RefreshTree();
 		}
 
 	} 
@@ -318,13 +529,54 @@ namespace ValueEditor {
 			calcEditKwotaB1.Visible = opcja < 0;
 		}
 
+		/// <summary>
+		/// The item's name and its amounts: current year, previous year, previous year's B1.
+		/// </summary>
+		public string Nazwa { get => textEditNazwa.Text; set => textEditNazwa.Text = value; }
+		public decimal KwotaA { get => calcEditA.Value; set => calcEditA.Value = value; }
+		public decimal KwotaB { get => calcEditB.Value; set => calcEditB.Value = value; }
+		public decimal KwotaB1 { get => calcEditKwotaB1.Value; set => calcEditKwotaB1.Value = value; }
+
 		void simpleButtonOk_Click(object sender, EventArgs e) {
+			DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 
 		protected override void Dispose(bool disposing) {
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		void InitializeComponent() {
+			components = new System.ComponentModel.Container();
+			layoutControl = new LayoutControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			layoutControlGroup = layoutControl.Root;
+			textEditPrefEwidencji = new TextEdit();
+			textEditPrefEwidencji.Properties.ReadOnly = true;
+			textEditNazwa = new TextEdit();
+			comboBoxEditPrefVat = new ComboBoxEdit();
+			calcEditA = new CalcEdit();
+			calcEditB = new CalcEdit();
+			calcEditKwotaB1 = new CalcEdit();
+			layoutControlItemPrefEwidencji = layoutControl.AddItem("Pozycja nadrzędna", textEditPrefEwidencji);
+			layoutControlItemNazwa = layoutControl.AddItem("Nazwa", textEditNazwa);
+			layoutControlItemPrefVat = layoutControl.AddItem("Prefiks", comboBoxEditPrefVat);
+			layoutControlItemA = layoutControl.AddItem("Rok bieżący", calcEditA);
+			layoutControlItemB = layoutControl.AddItem("Rok poprzedni", calcEditB);
+			layoutControlItemKwotaB1 = layoutControl.AddItem("Rok poprzedni (B1)", calcEditKwotaB1);
+			emptySpaceItemOpcje = new EmptySpaceItem();
+			emptySpaceItemButtons = new EmptySpaceItem();
+			emptySpaceItemBottom = new EmptySpaceItem();
+			simpleButtonOk = new SimpleButton { Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom };
+			simpleButtonCancel = new SimpleButton { Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+			simpleButtonOk.Click += simpleButtonOk_Click;
+			Controls.Add(layoutControl);
+			Controls.Add(simpleButtonOk);
+			Controls.Add(simpleButtonCancel);
+			AcceptButton = simpleButtonOk;
+			CancelButton = simpleButtonCancel;
+			Text = "Pozycja sprawozdania";
+			ClientSize = new System.Drawing.Size(420, 260);
 		}
 
 	} 
@@ -365,6 +617,66 @@ namespace JpkXmlBuilding {
 		}
 
 		public JpkDocumentBuilder() {
+			purchaseItems = new List<ReportItem>();
+			salesItems = new List<ReportItem>();
+			taxItems = new List<ReportItem>();
+			reserveItems = new List<ReportItem>();
+			adjustmentItems = new List<ReportItem>();
+			additionalInfos = new List<TelriVik.Tools.SF.TInformacjaDodatkowa>();
+		}
+
+		/// <summary>
+		/// The list that holds the items of a statement part: the balance sheet, the profit and
+		/// loss account, the changes in equity, the cash flow.
+		/// </summary>
+		internal List<ReportItem> ItemsOf(string part) {
+			switch (part) {
+				case "Bilans": return purchaseItems;
+				case "RZiS": return salesItems;
+				case "ZestZmianWKapitale": return reserveItems;
+				case "RachPrzeplywow": return adjustmentItems;
+				default: throw new ArgumentException("Nieznana część sprawozdania: " + part);
+			}
+		}
+
+		/// <summary>
+		/// Sets the item's amounts on the statement element and places its sub-items on the
+		/// element's own elements.
+		/// </summary>
+		internal static void FillElement(object element, ReportItem item) {
+			var amounts = element as TelriVik.Tools.SF.TKwotyPozycji;
+			if (amounts != null) {
+				amounts.KwotaA = item.KwotaA;
+				amounts.KwotaB = item.KwotaB;
+				amounts.KwotaB1 = item.KwotaB1;
+				amounts.KwotaB1Specified = item.KwotaB1 != 0m;
+			}
+			foreach (var child in item.Podpozycja ?? new ReportItem[0])
+				PlaceItem(element, child);
+		}
+
+		/// <summary>
+		/// Puts the item on the owner's element named by its symbol (created when missing); an
+		/// item named by no element becomes the owner's last detail row (PozycjaUszczegolawiajaca).
+		/// </summary>
+		internal static void PlaceItem(object owner, ReportItem item) {
+			var properties = owner.GetType().GetProperties();
+			var property = properties.FirstOrDefault(p => p.Name == item.Symbol && !p.PropertyType.IsValueType && p.PropertyType != typeof(string) && !p.PropertyType.IsArray);
+			if (property != null) {
+				object element = property.GetValue(owner, null) ?? Activator.CreateInstance(property.PropertyType);
+				property.SetValue(owner, element, null);
+				FillElement(element, item);
+				return;
+			}
+			var details = properties.LastOrDefault(p => p.PropertyType == typeof(TelriVik.Tools.SF.TKwotyPozycjiSprawozdania[]));
+			if (details == null)
+				return;
+			var rows = new List<TelriVik.Tools.SF.TKwotyPozycjiSprawozdania>((TelriVik.Tools.SF.TKwotyPozycjiSprawozdania[])details.GetValue(owner, null) ?? new TelriVik.Tools.SF.TKwotyPozycjiSprawozdania[0]);
+			rows.Add(new TelriVik.Tools.SF.TKwotyPozycjiSprawozdania {
+				NazwaPozycji = string.IsNullOrEmpty(item.NazwaPozycji) ? item.Symbol : item.NazwaPozycji,
+				KwotyPozycji = new TelriVik.Tools.SF.TKwotyPozycji { KwotaA = item.KwotaA, KwotaB = item.KwotaB, KwotaB1 = item.KwotaB1, KwotaB1Specified = item.KwotaB1 != 0m }
+			});
+			details.SetValue(owner, rows.ToArray(), null);
 		}
 
 		internal JpkReportBuilder GetDocument() {
@@ -383,6 +695,12 @@ namespace JpkXmlBuilding {
 		}
 
 		public void ResetItems() {
+			purchaseItems.Clear();
+			salesItems.Clear();
+			taxItems.Clear();
+			reserveItems.Clear();
+			adjustmentItems.Clear();
+			additionalInfos.Clear();
 		}
 
 		public void AddDateInfo(DateTime date, string codeName) {
@@ -403,35 +721,61 @@ namespace JpkXmlBuilding {
 		/// sub-items.
 		/// </summary>
 		internal void AddItem(AmountBuilder amounts, string nazwa, decimal netto, decimal vat, decimal kwotaB1 = default(decimal), ReportItem[] podpozycja = null) {
+			amounts.Add(nazwa, netto, vat, kwotaB1, podpozycja);
 		}
 
 		public void SetCompanyInfo(string firstLineIdentyficators, string secondLineIdentyficators) {
 		}
 
+		/// <summary>
+		/// The entity's name and seat, from the header's first sheet.
+		/// </summary>
 		protected TelriVik.Tools.SF.TNazwaSiedziba CreateCompanyName() {
-			return null;
+			return new TelriVik.Tools.SF.TNazwaSiedziba {
+				NazwaFirmy = _header.HeaderText(1, "C3"),
+				Siedziba = new TelriVik.Tools.SF.TNazwaSiedzibaSiedziba { Wojewodztwo = _header.HeaderText(1, "H7"), Powiat = _header.HeaderText(1, "H9"), Gmina = _header.HeaderText(1, "H10"), Miejscowosc = _header.HeaderText(1, "H4") }
+			};
 		}
 
+		/// <summary>
+		/// The entity's address in Poland, from the header's address sheet.
+		/// </summary>
 		protected TelriVik.Tools.SF.Ver1.TAdresZOpcZagranicznym CreateForeignAddress() {
-			return null;
+			return new TelriVik.Tools.SF.Ver1.TAdresZOpcZagranicznym {
+				Adres = new TelriVik.Tools.SF.Ver1.TAdresPolski {
+					KodKraju = TelriVik.Tools.SF.TKodKraju.PL,
+					Wojewodztwo = _header.HeaderText(3, "C2"), Powiat = _header.HeaderText(3, "C9"), Gmina = _header.HeaderText(3, "C10"),
+					Ulica = _header.HeaderText(3, "C5"), NrDomu = _header.HeaderText(3, "C6"), NrLokalu = _header.HeaderText(3, "C7"),
+					Miejscowosc = _header.HeaderText(3, "C8"), KodPocztowy = _header.HeaderText(3, "C4"), Poczta = _header.HeaderText(3, "C11")
+				}
+			};
 		}
 
 		protected TelriVik.Tools.SF.Ver1_2.TAdresZOpcZagranicznym CreateForeignAddressV2() {
 			return null;
 		}       
 
+		/// <summary>
+		/// The KRS number where the header has one, else the NIP.
+		/// </summary>
 		protected TelriVik.Tools.SF.TIdentyfikatorPodmiotu CreateEntityId() {
-			return null;
+			string krs = _header.HeaderText(1, "H2");
+			return krs.Length > 0
+				? new TelriVik.Tools.SF.TIdentyfikatorPodmiotu { Item = krs, ItemElementName = TelriVik.Tools.SF.ItemChoiceType.KRS }
+				: new TelriVik.Tools.SF.TIdentyfikatorPodmiotu { Item = _header.HeaderText(1, "H1"), ItemElementName = TelriVik.Tools.SF.ItemChoiceType.NIP };
 		}
 
 		protected void ClearSections() { }
 
+		/// <summary>
+		/// The period the statement covers, from the header's period sheet.
+		/// </summary>
 		protected TelriVik.Tools.SF.TZakresDatSF CreateDateRange() {
-			return null;
+			return new TelriVik.Tools.SF.TZakresDatSF { DataOd = _header.HeaderDate(4, "G2"), DataDo = _header.HeaderDate(4, "G3") };
 		}
 
 		protected TelriVik.Tools.SF.PodklasyPKD_Type[] CreateActivityCodes(string[] kody) {
-			return null;
+			return kody.Where(k => !string.IsNullOrEmpty(k)).Select(k => new TelriVik.Tools.SF.PodklasyPKD_Type { Value = k }).ToArray();
 		}
 
 		TelriVik.Tools.SF.TKwotaOkres CreatePeriodAmount(decimal a, decimal b) {

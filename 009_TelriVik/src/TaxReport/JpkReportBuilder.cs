@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 
 namespace TaxReport.Export
@@ -14,7 +15,20 @@ namespace TaxReport.Export
         {
             SessionControl = new SessionControl();
             Session = SessionControl.OpenSession(0);
+            Items = new DataTable("Pozycje");
+            Items.Columns.Add("ID", typeof(int));
+            Items.Columns.Add("ParentID", typeof(int));
+            Items.Columns.Add("Symbol", typeof(string));
+            Items.Columns.Add("NazwaPozycji", typeof(string));
+            foreach (string amount in new[] { "KwotaA", "KwotaB", "KwotaB1" })
+                Items.Columns.Add(amount, typeof(decimal)).DefaultValue = 0m;
         }
+
+        /// <summary>
+        /// The report's items as a tree (ID, ParentID): a statement part at the top (its symbol
+        /// the statement's element, e.g. Bilans), under it the items by symbol with their amounts.
+        /// </summary>
+        public DataTable Items { get; private set; }
 
         public SessionControl SessionControl { get; private set; }
 

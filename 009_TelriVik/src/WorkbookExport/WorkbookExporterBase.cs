@@ -56,8 +56,108 @@ namespace WorkbookExport
             }).ToArray();
         }
 
+        /// <summary>
+        /// Refuses the workbook with the message.
+        /// </summary>
         protected void ReportError(string a)
         {
+            throw new System.IO.InvalidDataException(a);
+        }
+
+        /// <summary>
+        /// The statement's parts on the template's positions sheet: the first row of each block
+        /// (as the template controller writes them), the part it belongs to and the element under
+        /// which its items stand (the balance sheet's assets and liabilities share one part).
+        /// </summary>
+        static readonly (int row, string part)[] Blocks = { (139, "Bilans"), (400, "Bilans"), (686, "RZiS"), (732, "ZestZmianWKapitale"), (810, "RachPrzeplywow") };
+
+        internal const int PositionsSheet = 2, LastRow = 1010;
+
+        /// <summary>
+        /// Reads the positions sheet into the report's item tree: column D the symbol, E to G the
+        /// amounts; an item stands under the item whose symbol is its own up to the last "_"
+        /// (Aktywa_A_I under Aktywa_A), else under its part. A workbook without the statement's
+        /// sheets or positions, or with an amount that is no number, is refused.
+        /// </summary>
+        internal void LoadItems()
+        {
+            if (workbook.Worksheets.Count <= 4)
+                ReportError("Arkusz nie jest szablonem sprawozdania finansowego: brak arkuszy danych, pozycji i okresu.");
+            var sheet = workbook.Worksheets[PositionsSheet];
+            var items = settings.Items;
+            items.Clear();
+            dataRowCount = 0;
+            var ids = new System.Collections.Generic.Dictionary<string, int>();
+            for (int b = 0; b < Blocks.Length; b++)
+            {
+                startRow = Blocks[b].row;
+                endRow = b + 1 < Blocks.Length ? Blocks[b + 1].row : LastRow;
+                string part = Blocks[b].part;
+                if (!ids.ContainsKey(part))
+                    ids[part] = AddItem(items, 0, part, 0m, 0m, 0m);
+                for (int r = startRow; r < endRow; r++)
+                {
+                    string symbol = sheet[r, 3].Value.IsEmpty ? null : sheet[r, 3].DisplayText.Trim();
+                    if (string.IsNullOrEmpty(symbol))
+                        continue;
+                    int cut = symbol.LastIndexOf('_');
+                    int parent;
+                    if (cut < 0 || !ids.TryGetValue(part + "/" + symbol.Substring(0, cut), out parent))
+                        parent = ids[part];
+                    ids[part + "/" + symbol] = AddItem(items, parent, symbol, Amount(sheet, r, 4), Amount(sheet, r, 5), Amount(sheet, r, 6));
+                    dataRowCount++;
+                }
+            }
+            if (dataRowCount == 0)
+                ReportError("Arkusz nie zawiera pozycji sprawozdania (kolumna D arkusza pozycji jest pusta).");
+        }
+
+        static int AddItem(System.Data.DataTable items, int parent, string symbol, decimal a, decimal b, decimal b1)
+        {
+            int id = items.Rows.Count + 1;
+            items.Rows.Add(id, parent, symbol, symbol, a, b, b1);
+            return id;
+        }
+
+        decimal Amount(Worksheet sheet, int row, int column)
+        {
+            var value = sheet[row, column].Value;
+            if (value.IsEmpty)
+                return 0m;
+            if (value.TextValue == null)
+                return (decimal)value.NumericValue;
+            decimal amount;
+            if (!decimal.TryParse(value.TextValue.Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out amount))
+                ReportError("Pozycja " + sheet[row, 3].DisplayText + " (wiersz " + (row + 1) + "): kwota \"" + value.TextValue + "\" nie jest liczbą.");
+            return amount;
+        }
+
+        /// <summary>
+        /// The text of a cell of the template's sheet (its index from 0), "" when empty.
+        /// </summary>
+        internal string HeaderText(int sheet, string reference)
+        {
+            return workbook.Worksheets[sheet][reference].DisplayText.Trim();
+        }
+
+        internal bool HeaderFlag(int sheet, string reference)
+        {
+            return workbook.Worksheets[sheet][reference].BoolValue;
+        }
+
+        /// <summary>
+        /// A date of the template (a date cell, or text as "yyyy-MM-dd" or "dd.MM.yyyy"); any
+        /// other value refuses the workbook.
+        /// </summary>
+        internal DateTime HeaderDate(int sheet, string reference)
+        {
+            object value = workbook.Worksheets[sheet][reference].Value.ToObject();
+            if (value is DateTime)
+                return (DateTime)value;
+            DateTime date;
+            if (!DateTime.TryParseExact(Convert.ToString(value), new[] { "yyyy-MM-dd", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                ReportError("Komórka " + reference + " arkusza " + workbook.Worksheets[sheet].Name + ": \"" + value + "\" nie jest datą.");
+            return date;
         }
 
         protected internal virtual string GetContent()
@@ -75,8 +175,13 @@ namespace WorkbookExport
         {
         }
 
+        /// <summary>
+        /// The document takes its header (entity, address, period) from this workbook.
+        /// </summary>
         void WriteHeaderRow(JpkXmlBuilding.JpkDocumentBuilder kontrahentInfo, int nodeRowIndex)
         {
+            rowOffset = nodeRowIndex;
+            kontrahentInfo.SetHeader(this);
         }
 
         protected void WriteHeader(JpkXmlBuilding.JpkDocumentBuilder k)
@@ -84,8 +189,18 @@ namespace WorkbookExport
             WriteHeaderRow(k, 0);
         }
 
+        /// <summary>
+        /// Hands the document the texts of the sheet named b: each row's item name (column E) and
+        /// its description (column G) becomes an additional information.
+        /// </summary>
         protected void WriteTextCell(JpkXmlBuilding.JpkDocumentBuilder a, string b)
         {
+            var sheet = workbook.Worksheets[b];
+            if (sheet == null)
+                return;
+            for (int r = 4; r <= 200; r++)
+                if (!sheet[r, 4].Value.IsEmpty)
+                    a.additionalInfos.Add(new TInformacjaDodatkowa { NazwaPozycji = sheet[r, 4].DisplayText, Opis = sheet[r, 6].DisplayText });
         }
 
         TPozycjaUzytkownikaInformacjiDodatkowej GetUserInfoItem(TreeListNode a)

@@ -172,7 +172,8 @@ namespace Program_JPK
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK()))),
-                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())));
+                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())),
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),

@@ -1,0 +1,193 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Spreadsheet;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// e-Sprawozdanie finansowe from the main window: the statement spreadsheet (the template's layout)
+    /// in, the report tree browsed and edited, the statement XML out.
+    /// </summary>
+    public class ESFTests
+    {
+        // The template: 1 entity, 2 positions (D symbol, E-G amounts; blocks from rows 139, 400, 686,
+        // 732, 810), 3 address, 4 period, and the additional information sheet.
+        static string Template(Action<Workbook> change = null)
+        {
+            var book = new Workbook();
+            foreach (var name in new[] { "Instrukcja", "Dane", "Pozycje", "Adres", "Okres", "Informacja uzupełniająca" })
+                book.Worksheets.Add(name);
+            var data = book.Worksheets[1];
+            data["H1"].Value = "5260250274"; data["C3"].Value = "Alfa sp. z o.o."; data["H3"].Value = "62.01.Z";
+            data["H4"].Value = "Warszawa"; data["H7"].Value = "mazowieckie"; data["H9"].Value = "Warszawa"; data["H10"].Value = "Warszawa";
+            var address = book.Worksheets[3];
+            address["C2"].Value = "mazowieckie"; address["C4"].Value = "00-001"; address["C8"].Value = "Warszawa"; address["L37"].Value = true;
+            var period = book.Worksheets[4];
+            period["E1"].Value = "2024-03-15"; period["G2"].Value = "2023-01-01"; period["G3"].Value = "2023-12-31";
+            var info = book.Worksheets[5];
+            info[4, 4].Value = "Zasady rachunkowości"; info[4, 6].Value = "Amortyzacja liniowa";
+            var rows = new (int row, string symbol, decimal a, decimal b)[] {
+                (139, "Aktywa", 1500m, 1200m), (140, "Aktywa_A", 1000m, 900m), (141, "Aktywa_A_I", 300m, 250m),
+                (400, "Pasywa", 1500m, 1200m), (401, "Pasywa_A", 800m, 700m),
+                (686, "A", 5000m, 4000m), (687, "A_I", 4800m, 3900m), (688, "L", 600m, 400m),
+                (732, "IA", 700m, 650m), (733, "IA_1", 10m, 0m),
+                (810, "A", 300m, 200m), (811, "A_I", 600m, 400m) };
+            var positions = book.Worksheets[2];
+            foreach (var r in rows)
+            {
+                positions[r.row, 3].Value = r.symbol; positions[r.row, 4].Value = r.a; positions[r.row, 5].Value = r.b;
+            }
+            change?.Invoke(book);
+            var file = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            book.SaveDocument(file);
+            return file;
+        }
+
+        // Drives the modal windows opened from the main window's menu item: each step acts on the
+        // window on top once it shows, and returns the window it waits for next (null ends).
+        static void FromMenu(Func<Form, Type> step, Type first)
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                var item = Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "e-Sprawozdanie finansowe");
+                Type waiting = first;
+                Exception error = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (waiting == null || top == null || top.GetType() != waiting)
+                        return;
+                    waiting = null;
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        try { waiting = step(top); }
+                        catch (Exception x) { error = x; foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) f.Close(); }
+                    }));
+                };
+                timer.Start();
+                item.PerformClick();
+                timer.Dispose();
+                if (error != null)
+                    throw new Exception(error.Message, error);
+            }
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        static Control Find(Control root, string text)
+        {
+            return root.Controls.Cast<Control>().Select(c => c.Text == text ? c : Find(c, text)).FirstOrDefault(c => c != null);
+        }
+
+        static string[] Amounts(XDocument doc, params string[] path)
+        {
+            XElement e = doc.Root;
+            foreach (var name in path)
+                e = e.Elements().First(x => x.Name.LocalName == name);
+            return e.Elements().Where(x => x.Name.LocalName.StartsWith("Kwota")).Select(x => x.Value).ToArray();
+        }
+
+        // A spreadsheet in, one item corrected in the tree, the statement XML saved beside it with
+        // every part's amounts, the entity and the period.
+        [Fact]
+        public void StatementSpreadsheetBecomesStatementXmlWithTreeEdit()
+        {
+            var file = Template();
+            string shown = null;
+            int step = 0;
+            Ui.Run(() => FromMenu(top =>
+            {
+                switch (step++)
+                {
+                    case 0:
+                        Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
+                        var wizard = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                        wizard.Next();
+                        Assert.Same(Field<object>(top, "wizardPageData"), wizard.SelectedPage);
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonCheck").PerformClick()));
+                        return typeof(TreeBrowser.TreeBrowserForm);
+                    case 1:
+                        var tree = Field<DevExpress.XtraTreeList.TreeList>(top, "treeList");
+                        tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == "Aktywa_A_I");
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem1").PerformClick()));
+                        return typeof(ValueEditor.ValueEditorForm);
+                    case 2:
+                        Assert.Equal("Aktywa_A: ", Field<DevExpress.XtraEditors.TextEdit>(top, "textEditPrefEwidencji").Text);
+                        Assert.Equal(300m, Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value);
+                        Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value = 350.5m;
+                        Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonOk").PerformClick();
+                        return typeof(TreeBrowser.TreeBrowserForm);
+                    case 3:
+                        top.Close();
+                        return typeof(ExportWizard.ExportWizardForm);
+                    default:
+                        var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                        w.Next();
+                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
+                        w.Next();
+                        ((Button)Find(w, "Zakończ")).PerformClick();
+                        return null;
+                }
+            }, typeof(ExportWizard.ExportWizardForm)));
+
+            Assert.Equal(5, step);
+            var saved = Path.ChangeExtension(file, ".xml");
+            var doc = XDocument.Load(saved);
+            Assert.Equal(shown.Trim(), File.ReadAllText(saved).Trim());
+            Assert.Equal("JednostkaInna", doc.Root.Name.LocalName);
+            Assert.Equal(new[] { "1500", "1200" }, Amounts(doc, "Bilans", "Aktywa"));
+            Assert.Equal(new[] { "350.5", "250" }, Amounts(doc, "Bilans", "Aktywa", "Aktywa_A", "Aktywa_A_I"));
+            Assert.Equal(new[] { "800", "700" }, Amounts(doc, "Bilans", "Pasywa", "Pasywa_A"));
+            Assert.Equal(new[] { "4800", "3900" }, Amounts(doc, "RZiS", "RZiSPor", "A", "A_I"));
+            Assert.Equal(new[] { "600", "400" }, Amounts(doc, "RZiS", "RZiSPor", "L"));
+            Assert.Equal(new[] { "10", "0" }, Amounts(doc, "ZestZmianWKapitale", "IA", "IA_1"));
+            Assert.Equal(new[] { "600", "400" }, Amounts(doc, "RachPrzeplywow", "PrzeplywyPosr", "A", "A_I"));
+            var all = doc.Descendants().ToList();
+            Assert.Equal("Alfa sp. z o.o.", all.First(e => e.Name.LocalName == "NazwaFirmy").Value);
+            Assert.Equal("5260250274", all.First(e => e.Name.LocalName == "NIP").Value);
+            Assert.Equal("62.01.Z", all.First(e => e.Name.LocalName == "KodPKD").Value);
+            Assert.Equal("2023-01-01", all.First(e => e.Name.LocalName == "OkresOd").Value);
+            Assert.Equal("2024-03-15", all.First(e => e.Name.LocalName == "DataSporzadzenia").Value);
+            Assert.Equal("Amortyzacja liniowa", all.First(e => e.Name.LocalName == "DodatkoweInformacjeIObjasnienia").Elements().Last().Value);
+        }
+
+        // A workbook that is no statement template, and one whose amount is no number, are refused on the
+        // first page with the reason; nothing is saved.
+        [Fact]
+        public void SpreadsheetThatIsNoStatementIsRefused()
+        {
+            var bad = Template(book => book.Worksheets[2][687, 4].Value = "48OO,00");
+            var plain = new Workbook();
+            plain.Worksheets.Add("Arkusz1")["A1"].Value = "Aktywa";
+            var other = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            plain.SaveDocument(other);
+            var messages = new System.Collections.Generic.List<string>();
+            Ui.Run(() => FromMenu(top =>
+            {
+                var wizard = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                foreach (var file in new[] { bad, other })
+                {
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
+                    wizard.Next();
+                    Assert.Same(Field<object>(top, "welcomeWizardPage1"), wizard.SelectedPage);
+                    messages.Add(Field<Control>(top, "labelControlStatus").Text);
+                }
+                top.Close();
+                return null;
+            }, typeof(ExportWizard.ExportWizardForm)));
+            Assert.Contains("Pozycja A_I (wiersz 688): kwota \"48OO,00\" nie jest liczbą", messages[0]);
+            Assert.Contains("nie jest szablonem sprawozdania finansowego", messages[1]);
+            Assert.False(File.Exists(Path.ChangeExtension(bad, ".xml")));
+        }
+    }
+}
