@@ -97,8 +97,8 @@ namespace Tests
             return e.Elements().Where(x => x.Name.LocalName.StartsWith("Kwota")).Select(x => x.Value).ToArray();
         }
 
-        // A spreadsheet in, one item corrected in the tree, the statement XML saved beside it with
-        // every part's amounts, the entity and the period.
+        // A spreadsheet in, one item and the entity's name corrected in the tree, the statement XML saved
+        // beside it with every part's amounts, the entity and the period.
         [Fact]
         public void StatementSpreadsheetBecomesStatementXmlWithTreeEdit()
         {
@@ -128,6 +128,14 @@ namespace Tests
                         Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonOk").PerformClick();
                         return typeof(TreeBrowser.TreeBrowserForm);
                     case 3:
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem5").PerformClick()));
+                        return typeof(App.Forms.NodeEditing.NodeEditDialog);
+                    case 4:
+                        Assert.Equal("5260250274", Field<DevExpress.XtraEditors.TextEdit>(top, "nipTextEdit").Text);
+                        Field<DevExpress.XtraEditors.TextEdit>(top, "nameTextEdit").Text = "Alfa Beta sp. z o.o.";
+                        Field<DevExpress.XtraEditors.SimpleButton>(top, "okButton").PerformClick();
+                        return typeof(TreeBrowser.TreeBrowserForm);
+                    case 5:
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
@@ -140,7 +148,7 @@ namespace Tests
                 }
             }, typeof(ExportWizard.ExportWizardForm)));
 
-            Assert.Equal(5, step);
+            Assert.Equal(7, step);
             var saved = Path.ChangeExtension(file, ".xml");
             var doc = XDocument.Load(saved);
             Assert.Equal(shown.Trim(), File.ReadAllText(saved).Trim());
@@ -153,7 +161,7 @@ namespace Tests
             Assert.Equal(new[] { "10", "0" }, Amounts(doc, "ZestZmianWKapitale", "IA", "IA_1"));
             Assert.Equal(new[] { "600", "400" }, Amounts(doc, "RachPrzeplywow", "PrzeplywyPosr", "A", "A_I"));
             var all = doc.Descendants().ToList();
-            Assert.Equal("Alfa sp. z o.o.", all.First(e => e.Name.LocalName == "NazwaFirmy").Value);
+            Assert.Equal("Alfa Beta sp. z o.o.", all.First(e => e.Name.LocalName == "NazwaFirmy").Value);
             Assert.Equal("5260250274", all.First(e => e.Name.LocalName == "NIP").Value);
             Assert.Equal("62.01.Z", all.First(e => e.Name.LocalName == "KodPKD").Value);
             Assert.Equal("2023-01-01", all.First(e => e.Name.LocalName == "OkresOd").Value);

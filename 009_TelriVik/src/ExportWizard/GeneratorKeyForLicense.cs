@@ -425,7 +425,15 @@ namespace TreeBrowser {
 			treeList.ExpandAll();
 		}
 
+		/// <summary>
+		/// Edits the entity's name and NIP.
+		/// </summary>
 		void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e) {
+			var entity = treeList.Nodes.FirstOrDefault(n => (string)n.GetValue("Symbol") == "Podmiot");
+			if (entity == null)
+				return;
+			using (var dialog = new App.Forms.NodeEditing.NodeEditDialog(entity, false))
+				dialog.ShowDialog(this);
 		}
 
 		void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e) {
@@ -455,11 +463,13 @@ namespace TreeBrowser {
 			barButtonItem2 = new BarButtonItem(barManager, "Dodaj pozycję");
 			barButtonItem3 = new BarButtonItem(barManager, "Usuń");
 			barButtonItem4 = new BarButtonItem(barManager, "Rozwiń");
+			barButtonItem5 = new BarButtonItem(barManager, "Dane podmiotu");
+			barButtonItem5.ItemClick += barButtonItem5_ItemClick;
 			barButtonItem1.ItemClick += barButtonItem1_ItemClick;
 			barButtonItem2.ItemClick += barButtonItem2_ItemClick;
 			barButtonItem3.ItemClick += barButtonItem3_ItemClick;
 			barButtonItem4.ItemClick += barButtonItem4_ItemClick;
-			barTools.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem4) });
+			barTools.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem4), new LinkPersistInfo(barButtonItem5) });
 			treeList = new TreeList { Dock = System.Windows.Forms.DockStyle.Fill };
 			treeListColumn1 = new TreeListColumn { FieldName = "Symbol", Caption = "Symbol", Visible = true };
 			treeListColumn2 = new TreeListColumn { FieldName = "NazwaPozycji", Caption = "Nazwa", Visible = true };
@@ -724,15 +734,22 @@ namespace JpkXmlBuilding {
 			amounts.Add(nazwa, netto, vat, kwotaB1, podpozycja);
 		}
 
+		/// <summary>
+		/// The entity's name and NIP as the user left them; they take the place of the header's.
+		/// </summary>
 		public void SetCompanyInfo(string firstLineIdentyficators, string secondLineIdentyficators) {
+			companyName = firstLineIdentyficators;
+			companyNip = secondLineIdentyficators;
 		}
+
+		string companyName, companyNip;
 
 		/// <summary>
 		/// The entity's name and seat, from the header's first sheet.
 		/// </summary>
 		protected TelriVik.Tools.SF.TNazwaSiedziba CreateCompanyName() {
 			return new TelriVik.Tools.SF.TNazwaSiedziba {
-				NazwaFirmy = _header.HeaderText(1, "C3"),
+				NazwaFirmy = companyName ?? _header.HeaderText(1, "C3"),
 				Siedziba = new TelriVik.Tools.SF.TNazwaSiedzibaSiedziba { Wojewodztwo = _header.HeaderText(1, "H7"), Powiat = _header.HeaderText(1, "H9"), Gmina = _header.HeaderText(1, "H10"), Miejscowosc = _header.HeaderText(1, "H4") }
 			};
 		}
@@ -762,7 +779,7 @@ namespace JpkXmlBuilding {
 			string krs = _header.HeaderText(1, "H2");
 			return krs.Length > 0
 				? new TelriVik.Tools.SF.TIdentyfikatorPodmiotu { Item = krs, ItemElementName = TelriVik.Tools.SF.ItemChoiceType.KRS }
-				: new TelriVik.Tools.SF.TIdentyfikatorPodmiotu { Item = _header.HeaderText(1, "H1"), ItemElementName = TelriVik.Tools.SF.ItemChoiceType.NIP };
+				: new TelriVik.Tools.SF.TIdentyfikatorPodmiotu { Item = companyNip ?? _header.HeaderText(1, "H1"), ItemElementName = TelriVik.Tools.SF.ItemChoiceType.NIP };
 		}
 
 		protected void ClearSections() { }

@@ -22,11 +22,14 @@ namespace TaxReport.Export
             Items.Columns.Add("NazwaPozycji", typeof(string));
             foreach (string amount in new[] { "KwotaA", "KwotaB", "KwotaB1" })
                 Items.Columns.Add(amount, typeof(decimal)).DefaultValue = 0m;
+            Items.Columns.Add("SekcjaINazwaSkrocona", typeof(string));
+            Items.Columns.Add("SekcjaINip", typeof(string));
         }
 
         /// <summary>
         /// The report's items as a tree (ID, ParentID): a statement part at the top (its symbol
-        /// the statement's element, e.g. Bilans), under it the items by symbol with their amounts.
+        /// the statement's element, e.g. Bilans), under it the items by symbol with their amounts;
+        /// the entity (Podmiot) at the top holds its name and NIP.
         /// </summary>
         public DataTable Items { get; private set; }
 

@@ -113,6 +113,10 @@ namespace LedgerEntries {
             WriteHeader(exporter);
             WriteTextCell(exporter, "Informacja uzupełniająca");
             foreach (DevExpress.XtraTreeList.Nodes.TreeListNode part in targetTree.Nodes) {
+                if ((string)part.GetValue("Symbol") == "Podmiot") {
+                    exporter.SetCompanyInfo((string)part.GetValue("SekcjaINazwaSkrocona"), (string)part.GetValue("SekcjaINip"));
+                    continue;
+                }
                 var root = new AmountBuilder(exporter.ItemsOf((string)part.GetValue("Symbol")));
                 foreach (DevExpress.XtraTreeList.Nodes.TreeListNode node in part.Nodes) {
                     var item = ToItem(node);

@@ -87,6 +87,9 @@ namespace WorkbookExport
             var items = settings.Items;
             items.Clear();
             dataRowCount = 0;
+            var entity = items.Rows[AddItem(items, 0, "Podmiot", 0m, 0m, 0m) - 1];
+            entity["SekcjaINazwaSkrocona"] = HeaderText(1, "C3");
+            entity["SekcjaINip"] = HeaderText(1, "H1");
             var ids = new System.Collections.Generic.Dictionary<string, int>();
             for (int b = 0; b < Blocks.Length; b++)
             {
