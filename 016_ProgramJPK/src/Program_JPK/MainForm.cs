@@ -181,7 +181,8 @@ namespace Program_JPK
                 Item("JPK_PKPIR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_PKPIR", (od, @do) => TelriVik.JPK.Util.JpkDane.Pkpir(od, @do)))),
                 Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))),
                 Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
-                Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))));
+                Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
