@@ -187,36 +187,6 @@ namespace Tests
             Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
         }
 
-        // The GUS session logs in, searches by NIP under its session id and fills the company data.
-        [Fact]
-        public void GusLookupByNipFillsTheCompanyData()
-        {
-            string sid = null;
-            string url = Serve(2, (r, body) =>
-            {
-                if (body.Contains("Zaloguj"))
-                    return Envelope("Zaloguj", "s1d");
-                sid = r.Headers["sid"];
-                return Envelope("DaneSzukaj", System.Security.SecurityElement.Escape("<root><dane><Regon>123456785</Regon><Nazwa>ABC Sp. z o.o.</Nazwa><Miejscowosc>Gdańsk</Miejscowosc></dane></root>"));
-            }, out var seen);
-            string old = GusRegon.Url;
-            GusRegon.Url = url + "wsBIR";
-            try
-            {
-                var gus = new GusRegon();
-                gus.SetNIP("123-456-32-18");
-                Assert.True(gus.BtnSzukajPoIdentyfikatorach());
-                Assert.True(gus.GetDanePodmiotu());
-                Assert.Equal("s1d", sid);
-                Assert.Equal(new[] { "123456785", "ABC Sp. z o.o.", "Gdańsk" }, new[] { gus.Regon, gus.NazwaFirmy, gus.Miasto });
-                Assert.Contains("<dat:Nip>1234563218</dat:Nip>", seen.Result);
-            }
-            finally { GusRegon.Url = old; }
-        }
-
-        static string Envelope(string action, string result) =>
-            "<s:Envelope xmlns:s=\"http://www.w3.org/2003/05/soap-envelope\"><s:Body><" + action + "Response xmlns=\"http://CIS/BIR/PUBL/2014/07\"><" + action + "Result>" + result + "</" + action + "Result></" + action + "Response></s:Body></s:Envelope>";
-
         // Self-signed test certificate (CN=Podatnik) with its key, password "test".
         static readonly byte[] Pfx = Convert.FromBase64String(
             "MIIGAQIBAzCCBccGCSqGSIb3DQEHAaCCBbgEggW0MIIFsDCCAq8GCSqGSIb3DQEHBqCCAqAwggKcAgEAMIIClQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQMw" +

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace TelriVik.Tools
 {
   /// <summary>
-  /// The program's configuration parameters by name. The update and application server addresses
+  /// The program's configuration parameters by name. The addresses of the servers
   /// point at this machine until the program sets the real ones.
   /// </summary>
   public class AppCfg
@@ -14,7 +14,8 @@ namespace TelriVik.Tools
     public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
     {
       { "ProgramUpdateUrl", "http://127.0.0.1:8105/" },
-      { "ServerUrl", "http://127.0.0.1:8101/bin" }
+      { "ServerUrl", "http://127.0.0.1:8101/bin" },
+      { "GusUrl", "http://127.0.0.1:8102/wsBIR/UslugaBIRzewnPubl.svc" }
     };
   }
 }

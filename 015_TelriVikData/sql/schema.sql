@@ -30,6 +30,7 @@ CREATE TABLE IF NOT EXISTS kontrahenci (
     ktr_email2 varchar(100),
     ktr_url varchar(200)
 );
+ALTER TABLE kontrahenci ADD COLUMN IF NOT EXISTS ktr_regon varchar(14);
 
 -- Tasks of the calendar and the task lists (TelriVik.UI.Scheduler).
 CREATE TABLE IF NOT EXISTS zadania (

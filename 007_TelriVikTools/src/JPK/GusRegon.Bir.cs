@@ -15,8 +15,24 @@ namespace TelriVik.Tools.JPK
     /// </summary>
     public partial class GusRegon
     {
-        /// <summary>Address of the GUS BIR service; points at this machine until set.</summary>
-        public static string Url = "http://localhost/wsBIR/UslugaBIRzewnPubl.svc";
+        /// <summary>Address of the GUS BIR service: the GusUrl setting.</summary>
+        public static string Url
+        {
+            get { return AppCfg.Current.Parameters["GusUrl"]; }
+            set { AppCfg.Current.Parameters["GusUrl"] = value; }
+        }
+
+        /// <summary>
+        /// The user's key: the one chosen by domain or user name, else the Token kept in the registry
+        /// beside the session.
+        /// </summary>
+        private string UserKey()
+        {
+            if (!string.IsNullOrEmpty(Key))
+                return Key;
+            using (var regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\TelriVik\GusAPI"))
+                return regkey?.GetValue("Token") as string;
+        }
 
         private const string Ns = "http://CIS/BIR/PUBL/2014/07";
         private readonly Dictionary<string, string> inputs = new Dictionary<string, string>();
@@ -43,7 +59,9 @@ namespace TelriVik.Tools.JPK
         {
             try
             {
-                _sid = Call("Zaloguj", "pKluczUzytkownika", Key);
+                _sid = Call("Zaloguj", "pKluczUzytkownika", UserKey());
+                if (string.IsNullOrEmpty(_sid))
+                    Info = "GUS nie przyjął klucza użytkownika.";
             }
             catch (WebException ex)
             {
@@ -90,6 +108,7 @@ namespace TelriVik.Tools.JPK
             _ident = "<dat:Nip>" + SecurityElement.Escape(CleanNumber(nip)) + "</dat:Nip>";
             string result = Call("DaneSzukaj", "pParametryWyszukiwania", null);
             ErrorCode = string.IsNullOrEmpty(result) ? Call("GetValue", "pNazwaParametru", "KomunikatKod") : "";
+            Info = string.IsNullOrEmpty(result) ? Call("GetValue", "pNazwaParametru", "KomunikatTresc") : "";
             var doc = new XmlDocument();
             doc.LoadXml(string.IsNullOrEmpty(result) ? "<root/>" : result);
             Data.x = doc.DocumentElement;
@@ -100,7 +119,7 @@ namespace TelriVik.Tools.JPK
             NazwaFirmy = dane.SelectSingleNode("Nazwa")?.InnerText;
             KodPocztowy = dane.SelectSingleNode("KodPocztowy")?.InnerText;
             Miasto = dane.SelectSingleNode("Miejscowosc")?.InnerText;
-            Ulica = dane.SelectSingleNode("Ulica")?.InnerText;
+            Ulica = (dane.SelectSingleNode("Ulica")?.InnerText + " " + dane.SelectSingleNode("NrNieruchomosci")?.InnerText).Trim();
             Status = 1;
             return true;
         }

@@ -21,6 +21,8 @@ namespace TelriVik.Tools.JPK
         private ButtonEdit edtCaptcha;
         private LabelControl labelControl1;
         private LabelControl labelControl2;
+        private LabelControl labelControl3;
+        private TextEdit edtNip;
 
         public string NIP
         {
@@ -58,9 +60,9 @@ namespace TelriVik.Tools.JPK
 
         private void RegonDlg_Load(object sender, EventArgs e)
         {
-            // Opened writable because the Token value may be written below. If the key does not
-            // exist this returns null, and then no session is restored and no token is seeded.
-            var regkey = Registry.CurrentUser.OpenSubKey(@"Software\TelriVik\GusAPI", true);
+            edtNip.Text = nip;
+            // Opened writable, and made when missing, because the Token value may be written below.
+            var regkey = Registry.CurrentUser.CreateSubKey(@"Software\TelriVik\GusAPI");
             if (regkey != null)
                 try
                 {
@@ -108,6 +110,7 @@ namespace TelriVik.Tools.JPK
         {
             // found holds the login result first and the search result later. Callers read Found
             // after the dialog closes.
+            nip = edtNip.Text;
             found = gus.LogIn();
             if (found)
             {
@@ -119,15 +122,18 @@ namespace TelriVik.Tools.JPK
                     // never replaces the stored session.
                     found = gus.FindNip(nip);
                     if (found)
+                    {
                         Save();
+                        DialogResult = DialogResult.OK;
+                    }
                     else
-                        XtraMessageBox.Show(this, "Wystąpił problem przy pobieraniu danych. Spróbuj innyej numer NIP.");
+                        XtraMessageBox.Show(this, "Wystąpił problem przy pobieraniu danych. Spróbuj innyej numer NIP.\n" + gus.Info);
                 }
                 else
                     found = false;
             }
             else
-                XtraMessageBox.Show(this, "Wystąpił błąd przy logowaniu do systemu GUS. Spróbuj ponownie");
+                XtraMessageBox.Show(this, "Wystąpił błąd przy logowaniu do systemu GUS. Spróbuj ponownie\n" + gus.Info);
         }
 
         private void edtCaptcha_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -145,9 +151,8 @@ namespace TelriVik.Tools.JPK
 
         private void RegonDlg_Shown(object sender, EventArgs e)
         {
-            // With no picture loaded, the dialog tries to log in at once when shown, passing
-            // whatever text the editor holds.
-            if (string.IsNullOrEmpty(gus.Captcha))
+            // With no picture loaded and a NIP given by the caller, the dialog searches at once when shown.
+            if (string.IsNullOrEmpty(gus.Captcha) && !string.IsNullOrEmpty(nip))
                 cmdOk_Click(sender, e);
         }
 
@@ -199,6 +204,8 @@ namespace TelriVik.Tools.JPK
             this.edtCaptcha = new ButtonEdit();
             this.labelControl1 = new LabelControl();
             this.labelControl2 = new LabelControl();
+            this.labelControl3 = new LabelControl();
+            this.edtNip = new TextEdit();
             ((ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((ISupportInitialize)(this.edtCaptcha.Properties)).BeginInit();
@@ -207,7 +214,7 @@ namespace TelriVik.Tools.JPK
             // panelControl1
             // 
             this.panelControl1.Controls.Add(this.webBrowser1);
-            this.panelControl1.Location = new System.Drawing.Point(12, 31);
+            this.panelControl1.Location = new System.Drawing.Point(12, 61);
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(260, 80);
             this.panelControl1.TabIndex = 1;
@@ -224,7 +231,7 @@ namespace TelriVik.Tools.JPK
             // 
             // cmdOk
             // 
-            this.cmdOk.Location = new System.Drawing.Point(197, 152);
+            this.cmdOk.Location = new System.Drawing.Point(197, 182);
             this.cmdOk.Name = "cmdOk";
             this.cmdOk.Size = new System.Drawing.Size(75, 23);
             this.cmdOk.TabIndex = 4;
@@ -233,7 +240,7 @@ namespace TelriVik.Tools.JPK
             // 
             // edtCaptcha
             // 
-            this.edtCaptcha.Location = new System.Drawing.Point(60, 122);
+            this.edtCaptcha.Location = new System.Drawing.Point(60, 152);
             this.edtCaptcha.Name = "edtCaptcha";
             this.edtCaptcha.Properties.Buttons.AddRange(new EditorButton[] {
                 new EditorButton(ButtonPredefines.Delete)});
@@ -244,7 +251,7 @@ namespace TelriVik.Tools.JPK
             // 
             // labelControl1
             // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 12);
+            this.labelControl1.Location = new System.Drawing.Point(12, 42);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(120, 13);
             this.labelControl1.TabIndex = 0;
@@ -252,17 +259,29 @@ namespace TelriVik.Tools.JPK
             // 
             // labelControl2
             // 
-            this.labelControl2.Location = new System.Drawing.Point(12, 125);
+            this.labelControl2.Location = new System.Drawing.Point(12, 155);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(22, 13);
             this.labelControl2.TabIndex = 2;
             this.labelControl2.Text = "Kod:";
             // 
+            // labelControl3, edtNip
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(12, 15);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "NIP:";
+            this.edtNip.Location = new System.Drawing.Point(60, 12);
+            this.edtNip.Name = "edtNip";
+            this.edtNip.Size = new System.Drawing.Size(212, 20);
+            this.edtNip.TabIndex = 0;
+            // 
             // RegonDlg
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(284, 187);
+            this.ClientSize = new System.Drawing.Size(284, 217);
+            this.Controls.Add(this.labelControl3);
+            this.Controls.Add(this.edtNip);
             this.Controls.Add(this.labelControl2);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.edtCaptcha);

@@ -172,7 +172,7 @@ namespace Program_JPK
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK()))),
-                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())));
+                Item("Wyszukaj firmę w GUS", FindInGus));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
@@ -191,6 +191,21 @@ namespace Program_JPK
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// Looks a firm up in GUS by the NIP the user gives and opens a new contractor with what was found.
+        /// </summary>
+        private void FindInGus()
+        {
+            using (var dlg = new TelriVik.Tools.JPK.RegonDlg())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK || !dlg.Found)
+                    return;
+                var contractor = new TelriVik.Core.Forms.KontrahentDlg(null);
+                contractor.Shown += (sender, e) => contractor.FillFromGus(dlg);
+                Open(contractor);
+            }
         }
 
         private void AddMenu(string caption, params BarItem[] items)

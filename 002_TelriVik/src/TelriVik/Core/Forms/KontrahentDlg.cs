@@ -21,6 +21,8 @@ namespace TelriVik.Core.Forms
 		private TextEdit tb_ktr_kodp;
 		private TextEdit tb_ktr_miasto;
 		private TextEdit tb_ktr_email1;
+		private TextEdit tb_ktr_regon;
+		private SimpleButton btnGus;
 
 		/// <summary>
 		/// id: klucz rekordu (id_auto); null otwiera nowy rekord.
@@ -34,6 +36,29 @@ namespace TelriVik.Core.Forms
 			dialogController = new RecordDialogController(this, table, validationProvider);
 		}
 
+		/// <summary>
+		/// Looks the NIP up in GUS and takes the name, address and REGON found there.
+		/// </summary>
+		private void btnGus_Click(object sender, System.EventArgs e)
+		{
+			using (var dlg = new TelriVik.Tools.JPK.RegonDlg { NIP = tb_ktr_nip.Text })
+				if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Found)
+					FillFromGus(dlg);
+		}
+
+		/// <summary>
+		/// Fills the contractor's editors with what the GUS lookup found.
+		/// </summary>
+		public void FillFromGus(TelriVik.Tools.JPK.RegonDlg dlg)
+		{
+			tb_ktr_nip.EditValue = dlg.NIP.Replace("-", "").Replace(" ", "");
+			tb_ktr_nazwa1.EditValue = dlg.GUS.NazwaFirmy;
+			tb_ktr_regon.EditValue = dlg.GUS.Regon;
+			tb_ktr_ulica.EditValue = dlg.GUS.Ulica;
+			tb_ktr_kodp.EditValue = dlg.GUS.KodPocztowy;
+			tb_ktr_miasto.EditValue = dlg.GUS.Miasto;
+		}
+
 		private void InitializeComponent()
 		{
 			validationProvider = new DXValidationProvider();
@@ -45,8 +70,11 @@ namespace TelriVik.Core.Forms
 			tb_ktr_nazwa1 = new TextEdit { Name = "tb_ktr_nazwa1", Location = new System.Drawing.Point(150, 44), Size = new System.Drawing.Size(300, 20) };
 			Controls.Add(tb_ktr_nazwa1);
 			Controls.Add(new LabelControl { Text = "NIP", Location = new System.Drawing.Point(16, 75) });
-			tb_ktr_nip = new TextEdit { Name = "tb_ktr_nip", Location = new System.Drawing.Point(150, 72), Size = new System.Drawing.Size(300, 20) };
+			tb_ktr_nip = new TextEdit { Name = "tb_ktr_nip", Location = new System.Drawing.Point(150, 72), Size = new System.Drawing.Size(240, 20) };
 			Controls.Add(tb_ktr_nip);
+			btnGus = new SimpleButton { Name = "btnGus", Text = "GUS", Location = new System.Drawing.Point(396, 71), Size = new System.Drawing.Size(54, 22) };
+			btnGus.Click += btnGus_Click;
+			Controls.Add(btnGus);
 			Controls.Add(new LabelControl { Text = "Ulica", Location = new System.Drawing.Point(16, 103) });
 			tb_ktr_ulica = new TextEdit { Name = "tb_ktr_ulica", Location = new System.Drawing.Point(150, 100), Size = new System.Drawing.Size(300, 20) };
 			Controls.Add(tb_ktr_ulica);
@@ -59,7 +87,10 @@ namespace TelriVik.Core.Forms
 			Controls.Add(new LabelControl { Text = "E-mail", Location = new System.Drawing.Point(16, 187) });
 			tb_ktr_email1 = new TextEdit { Name = "tb_ktr_email1", Location = new System.Drawing.Point(150, 184), Size = new System.Drawing.Size(300, 20) };
 			Controls.Add(tb_ktr_email1);
-			ClientSize = new System.Drawing.Size(480, 262);
+			Controls.Add(new LabelControl { Text = "REGON", Location = new System.Drawing.Point(16, 215) });
+			tb_ktr_regon = new TextEdit { Name = "tb_ktr_regon", Location = new System.Drawing.Point(150, 212), Size = new System.Drawing.Size(300, 20) };
+			Controls.Add(tb_ktr_regon);
+			ClientSize = new System.Drawing.Size(480, 290);
 			StartPosition = FormStartPosition.CenterParent;
 			Text = "Kontrahent";
 			ResumeLayout(false);

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // Company lookups, the update check and the application server, each through MainForm's menu against the
+    // stand-ins of stubs/ (GusBir 8102, WhiteList 8103, Vies 8104, UpdateServer 8105), started by .ci/servers.
+    public class ToolsLookupTests
+    {
+        static readonly string Pg = Environment.GetEnvironmentVariable("PROGRAMJPK_PG") ?? "Host=localhost;Port=5432;Username=programjpk;Password=programjpk;Database=programjpk";
+
+        internal static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        static object Scalar(string sql)
+        {
+            using (var c = new Npgsql.NpgsqlConnection(Pg))
+            {
+                c.Open();
+                using (var cmd = new Npgsql.NpgsqlCommand(sql, c)) return cmd.ExecuteScalar();
+            }
+        }
+
+        // Clicks the menu item of the main window and hands each modal window that opens, newest first, to the steps
+        // in turn; a step returns true when it is done with that window.
+        internal static void ThroughMenu(string caption, params Func<Form, bool>[] steps)
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    var item = Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == caption);
+                    int step = 0;
+                    Exception error = null;
+                    var timer = new Timer { Interval = 200 };
+                    bool posted = false;
+                    // A step runs from the message loop, not inside the tick: a window it opens must let the timer tick on.
+                    timer.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                        if (dialog == null || step >= steps.Length || posted)
+                            return;
+                        posted = true;
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            posted = false;
+                            int current = step++;
+                            try { if (!steps[current](dialog) && step == current + 1) step = current; }
+                            catch (Exception x) { error = error ?? x; step = steps.Length; foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); }
+                        }));
+                    };
+                    timer.Start();
+                    item.PerformClick();
+                    timer.Dispose();
+                    if (error != null) throw new Exception(error.Message, error);
+                    Assert.Equal(steps.Length, step);
+                }
+            });
+        }
+
+        // GUS by NIP: an unknown NIP gets the server's message and the dialog stays; a known one closes it and the
+        // new contractor takes the name, address and REGON found, and saves them.
+        [Fact]
+        public void GusLookupFromTheMenuFillsANewContractor()
+        {
+            Scalar("DELETE FROM kontrahenci WHERE symbol = 'gus-1'");
+            TelriVik.Tools.JPK.RegonDlg regon = null;
+            string message = null;
+            try
+            {
+                ThroughMenu("Wyszukaj firmę w GUS",
+                    d =>
+                    {
+                        regon = (TelriVik.Tools.JPK.RegonDlg)d;
+                        Field<DevExpress.XtraEditors.TextEdit>(d, "edtNip").Text = "951-123-45-60";
+                        Field<DevExpress.XtraEditors.SimpleButton>(d, "cmdOk").PerformClick();
+                        return true;
+                    },
+                    d =>
+                    {
+                        if (d == regon) return false;
+                        message = regon.GUS.Info;
+                        d.Close();
+                        Assert.False(regon.Found);
+                        return true;
+                    },
+                    d =>
+                    {
+                        Assert.Same(regon, d);
+                        Field<DevExpress.XtraEditors.TextEdit>(d, "edtNip").Text = "778-141-25-04";
+                        Field<DevExpress.XtraEditors.SimpleButton>(d, "cmdOk").PerformClick();
+                        return true;
+                    },
+                    d =>
+                    {
+                        if (!(d is TelriVik.Core.Forms.KontrahentDlg)) return false;
+                        Assert.Equal("Przedsiębiorstwo Handlowe Wiślak S.A.", Field<Control>(d, "tb_ktr_nazwa1").Text);
+                        Assert.Equal("ul. Głogowska 55", Field<Control>(d, "tb_ktr_ulica").Text);
+                        Assert.Equal("60-101", Field<Control>(d, "tb_ktr_kodp").Text);
+                        Field<DevExpress.XtraEditors.TextEdit>(d, "tb_symbol").EditValue = "gus-1";
+                        d.DialogResult = DialogResult.OK;
+                        d.Close();
+                        return true;
+                    });
+                Assert.Contains("Nie znaleziono podmiotu", message);
+                Assert.Equal("630257895", Scalar("SELECT ktr_regon FROM kontrahenci WHERE symbol = 'gus-1'"));
+                Assert.Equal("7781412504", Scalar("SELECT ktr_nip FROM kontrahenci WHERE symbol = 'gus-1'"));
+            }
+            finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'gus-1'"); }
+        }
+    }
+}
