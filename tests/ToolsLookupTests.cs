@@ -113,5 +113,29 @@ namespace Tests
             }
             finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'gus-1'"); }
         }
+
+        // The contractor's NIP is checked in the VAT payers list, or in VIES when it carries another EU country's prefix.
+        [Fact]
+        public void ContractorNipIsCheckedInTheWhiteListAndVies()
+        {
+            var seen = new List<string>();
+            ThroughMenu("Nowy kontrahent", d =>
+            {
+                foreach (string nip in new[] { "778-141-25-04", "7781412505", "1132456789", "DE811907980", "DE000000000", "XX123" })
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(d, "tb_ktr_nip").EditValue = nip;
+                    Field<DevExpress.XtraEditors.SimpleButton>(d, "btnVat").PerformClick();
+                    seen.Add(Field<Control>(d, "lblVat").Text);
+                }
+                d.Close();
+                return true;
+            });
+            Assert.Equal("Wykaz podatników VAT: PRZEDSIĘBIORSTWO HANDLOWE WIŚLAK SPÓŁKA AKCYJNA: Czynny", seen[0]);
+            Assert.Equal("Wykaz podatników VAT: Nieprawidłowy NIP (WL-115).", seen[1]);
+            Assert.Equal("Wykaz podatników VAT: Podmiot o numerze NIP 1132456789 nie figuruje w wykazie podatników VAT.", seen[2]);
+            Assert.Equal("VIES: numer VAT ważny, MUSTER HANDEL GMBH, HAUPTSTRASSE 1, 10115 BERLIN", seen[3]);
+            Assert.Equal("VIES: numer VAT nieważny", seen[4]);
+            Assert.Equal("VIES: INVALID_INPUT", seen[5]);
+        }
     }
 }

@@ -15,7 +15,9 @@ namespace TelriVik.Tools
     {
       { "ProgramUpdateUrl", "http://127.0.0.1:8105/" },
       { "ServerUrl", "http://127.0.0.1:8101/bin" },
-      { "GusUrl", "http://127.0.0.1:8102/wsBIR/UslugaBIRzewnPubl.svc" }
+      { "GusUrl", "http://127.0.0.1:8102/wsBIR/UslugaBIRzewnPubl.svc" },
+      { "WhiteListUrl", "http://127.0.0.1:8103/" },
+      { "ViesUrl", "http://127.0.0.1:8104/taxation_customs/vies/services/checkVatService" }
     };
   }
 }

@@ -23,6 +23,8 @@ namespace TelriVik.Core.Forms
 		private TextEdit tb_ktr_email1;
 		private TextEdit tb_ktr_regon;
 		private SimpleButton btnGus;
+		private SimpleButton btnVat;
+		private LabelControl lblVat;
 
 		/// <summary>
 		/// id: klucz rekordu (id_auto); null otwiera nowy rekord.
@@ -59,6 +61,25 @@ namespace TelriVik.Core.Forms
 			tb_ktr_miasto.EditValue = dlg.GUS.Miasto;
 		}
 
+		/// <summary>
+		/// Checks the NIP's VAT status: a number with another EU country's prefix in VIES, else in the VAT
+		/// payers list; the answer is shown under the NIP.
+		/// </summary>
+		private void btnVat_Click(object sender, System.EventArgs e)
+		{
+			string nip = (tb_ktr_nip.Text ?? "").Replace("-", "").Replace(" ", "").ToUpperInvariant();
+			if (nip.Length > 2 && char.IsLetter(nip[0]) && char.IsLetter(nip[1]) && !nip.StartsWith("PL"))
+			{
+				var eu = new TelriVik.Tools.JPK.NipEUStatus { CountryCode = nip.Substring(0, 2), VATNumber = nip.Substring(2) };
+				lblVat.Text = eu.CheckVat() ? "VIES: numer VAT ważny, " + eu.Name + ", " + eu.Address
+					: eu.IsException ? "VIES: " + eu.Name : "VIES: numer VAT nieważny";
+				return;
+			}
+			var status = new TelriVik.Tools.JPK.NipStatus();
+			status.ValidatePL(nip);
+			lblVat.Text = "Wykaz podatników VAT: " + status.Info;
+		}
+
 		private void InitializeComponent()
 		{
 			validationProvider = new DXValidationProvider();
@@ -70,11 +91,16 @@ namespace TelriVik.Core.Forms
 			tb_ktr_nazwa1 = new TextEdit { Name = "tb_ktr_nazwa1", Location = new System.Drawing.Point(150, 44), Size = new System.Drawing.Size(300, 20) };
 			Controls.Add(tb_ktr_nazwa1);
 			Controls.Add(new LabelControl { Text = "NIP", Location = new System.Drawing.Point(16, 75) });
-			tb_ktr_nip = new TextEdit { Name = "tb_ktr_nip", Location = new System.Drawing.Point(150, 72), Size = new System.Drawing.Size(240, 20) };
+			tb_ktr_nip = new TextEdit { Name = "tb_ktr_nip", Location = new System.Drawing.Point(150, 72), Size = new System.Drawing.Size(180, 20) };
 			Controls.Add(tb_ktr_nip);
-			btnGus = new SimpleButton { Name = "btnGus", Text = "GUS", Location = new System.Drawing.Point(396, 71), Size = new System.Drawing.Size(54, 22) };
+			btnGus = new SimpleButton { Name = "btnGus", Text = "GUS", Location = new System.Drawing.Point(336, 71), Size = new System.Drawing.Size(54, 22) };
 			btnGus.Click += btnGus_Click;
 			Controls.Add(btnGus);
+			btnVat = new SimpleButton { Name = "btnVat", Text = "VAT", Location = new System.Drawing.Point(396, 71), Size = new System.Drawing.Size(54, 22) };
+			btnVat.Click += btnVat_Click;
+			Controls.Add(btnVat);
+			lblVat = new LabelControl { Name = "lblVat", Location = new System.Drawing.Point(16, 243), Size = new System.Drawing.Size(450, 13) };
+			Controls.Add(lblVat);
 			Controls.Add(new LabelControl { Text = "Ulica", Location = new System.Drawing.Point(16, 103) });
 			tb_ktr_ulica = new TextEdit { Name = "tb_ktr_ulica", Location = new System.Drawing.Point(150, 100), Size = new System.Drawing.Size(300, 20) };
 			Controls.Add(tb_ktr_ulica);
