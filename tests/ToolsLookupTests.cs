@@ -84,7 +84,7 @@ namespace Tests
                     d =>
                     {
                         if (d == regon) return false;
-                        message = regon.GUS.Info;
+                        message = MessageText(d);
                         d.Close();
                         Assert.False(regon.Found);
                         return true;
@@ -136,6 +136,41 @@ namespace Tests
             Assert.Equal("VIES: numer VAT ważny, MUSTER HANDEL GMBH, HAUPTSTRASSE 1, 10115 BERLIN", seen[3]);
             Assert.Equal("VIES: numer VAT nieważny", seen[4]);
             Assert.Equal("VIES: INVALID_INPUT", seen[5]);
+        }
+
+        // The text of a message box (Mono's MessageBoxForm keeps it in msgbox_text).
+        internal static string MessageText(Form box) =>
+            (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+
+        // The About box compares the installed version with the update server's: the same, a newer one, no server.
+        [Fact]
+        public void AboutBoxChecksForUpdates()
+        {
+            var cfg = TelriVik.Tools.AppCfg.Current.Parameters;
+            string url = cfg["ProgramUpdateUrl"], same = null;
+            var warnings = new List<string>();
+            try
+            {
+                ThroughMenu("O programie",
+                    d =>
+                    {
+                        var check = Field<DevExpress.XtraEditors.SimpleButton>(d, "buttonUpdate");
+                        check.PerformClick();
+                        same = Field<Control>(d, "labelUpdate").Text;
+                        cfg["ProgramUpdateUrl"] = url + "beta/";
+                        check.PerformClick();
+                        cfg["ProgramUpdateUrl"] = "http://127.0.0.1:1/";
+                        check.PerformClick();
+                        d.Close();
+                        return true;
+                    },
+                    d => { warnings.Add(MessageText(d)); d.Close(); return true; },
+                    d => { warnings.Add(MessageText(d)); d.Close(); return true; });
+            }
+            finally { cfg["ProgramUpdateUrl"] = url; }
+            Assert.Equal("Program jest aktualny.", same);
+            Assert.Equal("Dostępna jest nowa wersja programu Program JPK (1.1.0). Zainstalowana wersja: 1.0.0. Zainstaluj aktualizację.", warnings[0]);
+            Assert.StartsWith("Serwer aktualizacji http://127.0.0.1:1/ nie odpowiada", warnings[1]);
         }
     }
 }

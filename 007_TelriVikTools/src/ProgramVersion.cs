@@ -112,6 +112,8 @@ namespace TelriVik.Tools
       request.AddHeader("cache-control", "no-cache");
 
       var response = client.Execute(request);
+      if (response.ResponseStatus != ResponseStatus.Completed || response.StatusCode != System.Net.HttpStatusCode.OK)
+        throw new System.Net.WebException("Serwer aktualizacji " + url + " nie odpowiada: " + (response.ErrorMessage ?? response.StatusDescription));
       var regions = JsonConvert.DeserializeObject<string>(response.Content);
       var parameters = new XMLParameters();
 
