@@ -176,7 +176,7 @@ namespace Program_JPK
                 Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
                 Item("JPK_FA - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_FA")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
-                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())),
+                Item("Wyszukaj firmę w GUS", FindInGus),
                 Item("JPK_VAT - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_VAT", TelriVik.JPK.Util.JpkDane.Vat))),
                 Item("JPK_PKPIR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_PKPIR", (od, @do) => TelriVik.JPK.Util.JpkDane.Pkpir(od, @do)))),
                 Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))),
@@ -252,6 +252,21 @@ namespace Program_JPK
                 wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null ? "sklep odmówił logowania"
                     : "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep["id"])));
             XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Zamówienia ze sklepów");
+        }
+
+        /// <summary>
+        /// Looks a firm up in GUS by the NIP the user gives and opens a new contractor with what was found.
+        /// </summary>
+        private void FindInGus()
+        {
+            using (var dlg = new TelriVik.Tools.JPK.RegonDlg())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK || !dlg.Found)
+                    return;
+                var contractor = new TelriVik.Core.Forms.KontrahentDlg(null);
+                contractor.Shown += (sender, e) => contractor.FillFromGus(dlg);
+                Open(contractor);
+            }
         }
 
         private void AddMenu(string caption, params BarItem[] items)
