@@ -68,8 +68,7 @@ public class EBankTests
             if (f.Key != 4 && f.Key != 6) // Inteligo and mBank history name no contractor
                 Assert.True(list[1].Company.StartsWith("Dostawca B"), f.Value + " " + list[1].Company);
         }
-        Assert.Null(FileImporter.GetInstance(16));
-        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(17));
+        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(27));
     }
 
     [Fact]
@@ -89,10 +88,9 @@ public class EBankTests
         var elixir = Read(new ImportCSVElixir(), "elixir.txt", "11114020040000300201355387");
         Assert.Equal("Firma A ul. Polna 1 Krakow", elixir[0].Company);
         Assert.Equal("61109010140000071219812875", elixir[1].Account);
-        // formats the bank table no longer names share one layout
-        foreach (ImportCSVBase legacy in new ImportCSVBase[] { new ImportCSVBGZ(), new ImportCSVBOS(), new ImportCSVBPH(), new ImportCSVDB(),
-            new ImportCSVEUROBANK(), new ImportCSVLUKASBANK(), new ImportCSVMERITUMBANK(), new ImportCSVPOLBANK(), new ImportCSVVWBANK() })
-            Assert.Equal(new[] { 1234.56m, -50m }, Read(legacy, "ogolny.csv").Select(t => t.TransactionAmount));
+        // the banks of codes 17..26 (BRE aside, which reads the mBank layout) share one layout
+        for (int code = 17; code <= 26; code++)
+            Assert.Equal(new[] { 1234.56m, -50m }, Read(FileImporter.GetInstance(code), code == 20 ? "mbank.csv" : "ogolny.csv").Select(t => t.TransactionAmount));
         var history = new ImportCSVMBANK();
         history.Prepare(1, Sample("mbank.csv"));
         DataTable table = history.GetHistoryTable(new DateTime(2024, 1, 16), true);

@@ -31,13 +31,23 @@ namespace TelriVik.Repository
 			[Description("Pekao (Pekao24)")]Pekao = 13,
 			[Description("PKO BP")]PkoBp = 14,
 			[Description("Alior")]biAlior = 15,
-			[Description("Excel standard")]biExcel = 16
+			[Description("Excel standard")]biExcel = 16,
+			[Description("BGŻ")]biBGZ = 17,
+			[Description("BOŚ")]biBOS = 18,
+			[Description("BPH")]biBPH = 19,
+			[Description("BRE Bank")]biBRE = 20,
+			[Description("Deutsche Bank")]biDB = 21,
+			[Description("Euro Bank")]biEurobank = 22,
+			[Description("Lukas Bank")]biLukasBank = 23,
+			[Description("Meritum Bank")]biMeritumBank = 24,
+			[Description("Polbank")]biPolbank = 25,
+			[Description("Volkswagen Bank")]biVWBank = 26
 		};
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static BankType CodeToBankType(int kod)
 		{
-			// The case order differs from the enum, but every code 0..16 is accepted. Anything
+			// The case order differs from the enum, but every code 0..26 is accepted. Anything
 			// else throws.
 			switch((BankType)kod)
 			{
@@ -58,6 +68,16 @@ namespace TelriVik.Repository
 				case BankType.PkoBp:
 				case BankType.biAlior:
 				case BankType.biExcel:
+				case BankType.biBGZ:
+				case BankType.biBOS:
+				case BankType.biBPH:
+				case BankType.biBRE:
+				case BankType.biDB:
+				case BankType.biEurobank:
+				case BankType.biLukasBank:
+				case BankType.biMeritumBank:
+				case BankType.biPolbank:
+				case BankType.biVWBank:
 					{
 						return (BankType)kod;
 					}
@@ -93,7 +113,7 @@ namespace TelriVik.Repository
 			//
 			var element = Enum.GetValues(typeof(BankType));
 			var listaL = new List<string>();
-			// The index is used as the code, so the codes must stay 0..16 without gaps.
+			// The index is used as the code, so the codes must stay 0..26 without gaps.
 			for (var i = 0; i < element.GetLength(0); ++i)
 				listaL.Add(DescriptionAttribute.EnumToString((Enum)CodeToBankType(i)));
 			cmb.Items.AddRange(listaL.ToArray());

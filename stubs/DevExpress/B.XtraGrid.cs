@@ -34,10 +34,13 @@ namespace DevExpress.XtraGrid
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
         void Bind()
         {
+            // Mono's BindingSource puts its own empty filter on the list it binds: keep the filter the list has
+            string filter = (ListBindingHelper.GetList(dataSource, dataMember ?? "") as IBindingListView)?.Filter;
             Grid.DataSource = null;
             Source.DataMember = "";
             Source.DataSource = dataSource;
             if (!string.IsNullOrEmpty(dataMember) && dataSource != null) Source.DataMember = dataMember;
+            Source.Filter = filter;
             Grid.DataSource = Source;
             if (mainView == null) MainView = new DevExpress.XtraGrid.Views.Grid.GridView();
             (mainView as ColumnView)?.OnDataSourceChanged();

@@ -176,8 +176,8 @@ namespace Program_JPK
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
-                Item("Zmiana kontrahenta", () => Open(new TelriVik.Core.Forms.ZmianaKontrahenta())),
-                Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(null))),
+                Item("Zmiana kontrahenta", ZmienKontrahenta),
+                Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
                 Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
@@ -205,6 +205,18 @@ namespace Program_JPK
             var item = new BarButtonItem(barManager1, caption);
             item.ItemClick += (sender, e) => open();
             return item;
+        }
+
+        /// <summary>
+        /// Id of the current contractor (kontrahenci.id_auto), 0 until one is chosen by "Zmiana kontrahenta".
+        /// </summary>
+        public int Kontrahent { get; private set; }
+
+        private void ZmienKontrahenta()
+        {
+            using (var dlg = new TelriVik.Core.Forms.ZmianaKontrahenta { ID = Kontrahent })
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    Kontrahent = dlg.IDA;
         }
 
         private void Open(Form dialog)

@@ -42,7 +42,6 @@ namespace TelriVik.Core.Forms
             // 
             // simpleButtonOk
             // 
-            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.simpleButtonOk.Location = new System.Drawing.Point(150, 110);
             this.simpleButtonOk.Name = "simpleButtonOk";
             this.simpleButtonOk.Size = new System.Drawing.Size(80, 24);

@@ -35,11 +35,9 @@ namespace TelriVik.Core.Forms
         private void simpleButtonOk_Click(object sender, EventArgs e)
         {
             if (this.comboBoxYear.EditValue == null)
-            {
-                this.DialogResult = DialogResult.None;
                 return;
-            }
             this.Year = Convert.ToInt32(this.comboBoxYear.EditValue);
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

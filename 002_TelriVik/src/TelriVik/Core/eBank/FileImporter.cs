@@ -38,6 +38,16 @@ namespace TelriVik.Core.eBank
                 case Banki.BankType.Pekao: return new ImportCSVPEKAO();
                 case Banki.BankType.PkoBp: return new ImportCSVPKOBP();
                 case Banki.BankType.biAlior: return new ImportCSVALIOR();
+                case Banki.BankType.biBGZ: return new ImportCSVBGZ();
+                case Banki.BankType.biBOS: return new ImportCSVBOS();
+                case Banki.BankType.biBPH: return new ImportCSVBPH();
+                case Banki.BankType.biBRE: return new ImportCSVBRE();
+                case Banki.BankType.biDB: return new ImportCSVDB();
+                case Banki.BankType.biEurobank: return new ImportCSVEUROBANK();
+                case Banki.BankType.biLukasBank: return new ImportCSVLUKASBANK();
+                case Banki.BankType.biMeritumBank: return new ImportCSVMERITUMBANK();
+                case Banki.BankType.biPolbank: return new ImportCSVPOLBANK();
+                case Banki.BankType.biVWBank: return new ImportCSVVWBANK();
             }
             return null;
         }

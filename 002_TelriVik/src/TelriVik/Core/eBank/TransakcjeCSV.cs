@@ -166,7 +166,7 @@ namespace TelriVik.Core.eBank
 				daNewTransactions.WhereExpression = new BranoMex.DataAbstract.Expressions.BinaryExpression(FileImporter.Where("idrap", _accountID), FileImporter.Where("status", 0), BranoMex.DataAbstract.Expressions.BinaryOperator.And);
 				daNewTransactions.ActiveView = "NT";
 				daNewTransactions.Fill();
-				if (daNewTransactions.Count == 0)
+				if (added.Count == 0)
 				{
 					XtraMessageBox.Show("Brak nowych transakcji w wybranym pliku.");
 					e.Cancel = true;
@@ -267,6 +267,8 @@ namespace TelriVik.Core.eBank
 			bandedGridColumn6.FieldName = "eTransactionDescription";
 			bandedGridColumn7.FieldName = "eAmount";
 			bandedGridColumn8.FieldName = "eBalance";
+			sumColumn.FieldName = "Trans column";
+			gridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "eBalance" }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Trans column" } });
 			fileButtonEdit.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
 
 			gridControl.MainView = bandedGridView;
@@ -279,6 +281,22 @@ namespace TelriVik.Core.eBank
 				bandedGridColumn1, bandedGridColumn2, bandedGridColumn3, bandedGridColumn4,
 				bandedGridColumn5, bandedGridColumn6, bandedGridColumn7, bandedGridColumn8, sumColumn
 			});
+			bandedGridColumn2.Caption = "Data";
+			bandedGridColumn3.Caption = "Kontrahent";
+			bandedGridColumn4.Caption = "Rachunek";
+			bandedGridColumn5.Caption = "Typ";
+			bandedGridColumn6.Caption = "Opis";
+			bandedGridColumn7.Caption = "Kwota";
+			bandedGridColumn8.Caption = "Saldo";
+			sumColumn.Caption = "Suma";
+			gridBand1.Caption = "Transakcja";
+			gridBand1.Columns.AddRange(new BandedGridColumn[] { bandedGridColumn1, bandedGridColumn2, bandedGridColumn3, bandedGridColumn4 });
+			gridBand2.Caption = "Opis";
+			gridBand2.Columns.AddRange(new BandedGridColumn[] { bandedGridColumn5, bandedGridColumn6 });
+			gridBand3.Caption = "Kwoty";
+			gridBand3.Columns.AddRange(new BandedGridColumn[] { bandedGridColumn7, bandedGridColumn8, sumColumn });
+			foreach (BandedGridColumn column in bandedGridView.Columns)
+				column.Visible = true;
 
 			barManager.Bars.Add(bar);
 			barManager.DockControls.Add(barDockControlTop);

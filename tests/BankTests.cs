@@ -1,0 +1,259 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraWizard;
+using BranoMex.DataAbstract;
+using Npgsql;
+using TelriVik.Core.eBank;
+using TelriVik.Data;
+using Xunit;
+
+namespace Tests
+{
+// Jobs of issue 17 run from the main window's menu "Kontrahenci i bank": statements imported by the wizard
+// (a repeated file, the banks joined to their kinds), settling and matching against open items, firm data,
+// the contractor change.
+public class BankTests
+{
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static string Sample(string name)
+    {
+        for (string dir = Path.GetDirectoryName(typeof(BankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
+            if (File.Exists(Path.Combine(dir, "EBank", name)))
+                return Path.Combine(dir, "EBank", name);
+        throw new FileNotFoundException(name);
+    }
+
+    /// <summary>
+    /// Runs body on a main window; each modal dialog that opens meanwhile is handed to the next step (a step that leaves
+    /// it open closes it after), a message box is answered Yes/OK and its text kept in messages.
+    /// </summary>
+    static void WithMainForm(Action<Program_JPK.MainForm> body, List<string> messages, Queue<Action<Form>> steps)
+    {
+        Ui.Run(() =>
+        {
+            Exception error = null;
+            var seen = new HashSet<Form>();
+            using (var form = new Program_JPK.MainForm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
+                    if (dialog == null)
+                        return;
+                    seen.Add(dialog);
+                    if (dialog.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add(Field<string>(dialog, "msgbox_text"));
+                        var buttons = Field<MessageBoxButtons>(dialog, "msgbox_buttons");
+                        dialog.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                        return;
+                    }
+                    var step = steps.Count > 0 ? steps.Dequeue() : null;
+                    // run outside the tick: Mono fires no tick while one runs, and a step may show a message box
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        try { step?.Invoke(dialog); }
+                        catch (Exception x) { error = error ?? x; }
+                        if (dialog.Visible && dialog.DialogResult == DialogResult.None)
+                            dialog.Close();
+                    }));
+                };
+                timer.Start();
+                form.Show();
+                body(form);
+            }
+            if (error != null)
+                throw new Exception(error.Message, error);
+        });
+    }
+
+    internal static void Menu(Program_JPK.MainForm form, string caption) =>
+        Field<BarManager>(form, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+
+    static void Next(WizardControl wizard) => Field<Button>(wizard, "next").PerformClick();
+
+    static eWyciagi Statements(Program_JPK.MainForm form, int account)
+    {
+        Menu(form, "Wyciągi bankowe");
+        var list = (eWyciagi)Field<Control>(form, "panelMain").Controls[0];
+        Field<BarEditItem>(list, "barEditAccount").EditValue = account;
+        Field<BarEditItem>(list, "barEditDateFrom").EditValue = new DateTime(2024, 1, 1);
+        Field<BarEditItem>(list, "barEditDateTo").EditValue = new DateTime(2024, 1, 31);
+        return list;
+    }
+
+    static void Focus(ColumnView view, Func<DataRow, bool> which)
+    {
+        for (int i = 0; i < view.RowCount; i++)
+            if (which(view.GetDataRow(i)))
+            {
+                view.FocusedRowHandle = i;
+                return;
+            }
+        throw new InvalidOperationException("no such row");
+    }
+
+    static int NewAccount(string name, int format) =>
+        Convert.ToInt32(Scalar("INSERT INTO rachunki_bankowe (numer, nazwa, typ_banku) VALUES ('11114020040000300201355387', @p0, @p1) RETURNING id", name, format));
+
+    static void Clean(string name)
+    {
+        Scalar("DELETE FROM ewyciagi WHERE idrap IN (SELECT id FROM rachunki_bankowe WHERE nazwa = @p0)", name);
+        Scalar("DELETE FROM rachunki_bankowe WHERE nazwa = @p0", name);
+        Scalar("DELETE FROM rozrachunki WHERE id_kontrahenci IN (SELECT id_auto FROM kontrahenci WHERE symbol = @p0)", name);
+        Scalar("DELETE FROM kontrahenci WHERE symbol = @p0", name);
+    }
+
+    [Fact]
+    public void ImportWizardReadsNewBankKindsAndSaysSoOnRepeatedFile()
+    {
+        Clean("bk-import");
+        try
+        {
+            int account = NewAccount("bk-import", 17); // BGŻ
+            var messages = new List<string>();
+            int listed = -1;
+            bool stayed = false;
+            var steps = new Queue<Action<Form>>();
+            Action<Form> import = dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "wizardControl");
+                Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "fileButtonEdit").Text = Sample("ogolny.csv");
+                Next(wizard);
+                if (wizard.SelectedPage == Field<WizardPage>(dlg, "transactionsWizardPage"))
+                {
+                    listed = Field<DataTable>(dlg, "_transactionsDataTable").Rows.Count;
+                    // ticking a row's check box refreshes the total
+                    var grid = Field<DataGridView>(Field<object>(dlg, "gridControl"), "Grid");
+                    grid.Rows[0].Cells[0].Value = true;
+                    Next(wizard);
+                    Next(wizard);
+                }
+                else
+                    stayed = wizard.SelectedPage == Field<WelcomeWizardPage>(dlg, "welcomeWizardPage");
+            };
+            steps.Enqueue(import);
+            steps.Enqueue(import);
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+                Assert.Equal(2, listed);
+                Assert.Equal(2, Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView1").RowCount);
+                Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+            }, messages, steps);
+            Assert.True(stayed);
+            Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0", account));
+        }
+        finally { Clean("bk-import"); }
+    }
+
+    [Fact]
+    public void SettledItemIsNoLongerOffered()
+    {
+        Clean("bk-settle");
+        try
+        {
+            int account = NewAccount("bk-settle", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('bk-settle', 'Firma A') RETURNING id_auto"));
+            int first = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 1/2024', 1234.56) RETURNING id", contractor));
+            int second = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 2/2024', 1234.56) RETURNING id", contractor));
+            var offered = new List<object[]>();
+            Action<Form> settle = dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "CNLkreatorRozrachunekBank");
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditSymbol").EditValue = "bk-settle";
+                Next(wizard);
+                var view = Field<ColumnView>(Field<object>(dlg, "SaldaKontrahenta1"), "view");
+                offered.Add(Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["id"]).ToArray());
+                Next(wizard);
+                if (wizard.SelectedPageIndex == 2)
+                    Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { settle, settle, settle });
+            var messages = new List<string>();
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                for (int i = 0; i < 3; i++)
+                {
+                    Focus(view, r => (decimal)r["kwota"] > 0);
+                    Field<BarButtonItem>(list, "barButtonItem8").PerformClick();
+                }
+            }, messages, steps);
+            Assert.Equal(new object[] { first, second }, offered[0]);
+            Assert.Equal(new object[] { second }, offered[1]);
+            Assert.Empty(offered[2]);
+            Assert.Equal(new[] { "Wybierz rozrachunek do rozliczenia." }, messages);
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM rozrachunki WHERE id_kontrahenci = @p0 AND rozliczono = kwota", contractor));
+        }
+        finally { Clean("bk-settle"); }
+    }
+
+    [Fact]
+    public void MatchingOffersOpenItemsByChosenRule()
+    {
+        Clean("bk-match");
+        try
+        {
+            int account = NewAccount("bk-match", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-match') RETURNING id_auto"));
+            int same = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FZ 7/2024', -50) RETURNING id", contractor));
+            int other = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FZ 8/2024', -70) RETURNING id", contractor));
+            Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota, rozliczono) VALUES (@p0, 'FZ 6/2024', -50, -50)", contractor);
+            var offered = new List<int[]>();
+            Func<int, Action<Form>> match = rule => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "CNLkreatorRozrachunekBank");
+                Field<DevExpress.XtraEditors.RadioGroup>(dlg, "rg").EditValue = rule;
+                Next(wizard);
+                var view = Field<ColumnView>(dlg, "vwRozrachunekBank");
+                var ids = Enumerable.Range(0, view.RowCount).Select(i => (int)view.GetDataRow(i)["id"]).ToList();
+                offered.Add(ids.Where(id => id == same || id == other || id > other).ToArray());
+                Focus(view, r => (int)r["id"] == (rule == 0 ? same : other));
+                Next(wizard);
+                Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { match(0), match(1) });
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                Focus(view, r => (decimal)r["kwota"] < 0);
+                Field<BarButtonItem>(list, "barButtonItem10").PerformClick();
+                Assert.Equal(same, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
+                Focus(view, r => (decimal)r["kwota"] < 0);
+                Field<BarButtonItem>(list, "barButtonItem10").PerformClick();
+            }, new List<string>(), steps);
+            Assert.Equal(new[] { same }, offered[0]);
+            Assert.Equal(new[] { same, other }, offered[1]);
+            Assert.Equal(other, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
+        }
+        finally { Clean("bk-match"); }
+    }
+}
+}
