@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraWizard;
-using BranoMex.DataAbstract;
-using Npgsql;
 using TelriVik.Core.eBank;
 using TelriVik.Data;
 using Xunit;
@@ -21,26 +18,11 @@ namespace Tests
 // the contractor change.
 public class BankTests
 {
+    static object Scalar(string sql, params object[] values) => EBankTests.Scalar(sql, values);
+    static string Sample(string name) => EBankTests.Sample(name);
+
     static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
-    static string Sample(string name)
-    {
-        for (string dir = Path.GetDirectoryName(typeof(BankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
-            if (File.Exists(Path.Combine(dir, "EBank", name)))
-                return Path.Combine(dir, "EBank", name);
-        throw new FileNotFoundException(name);
-    }
 
     /// <summary>
     /// Runs body on a main window; each modal dialog that opens meanwhile is handed to the next step (a step that leaves
@@ -254,6 +236,86 @@ public class BankTests
             Assert.Equal(other, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
         }
         finally { Clean("bk-match"); }
+    }
+    [Fact]
+    public void FirmDataOpensTheSavedFirmForEditing()
+    {
+        Scalar("DELETE FROM dane_firmy");
+        try
+        {
+            var shown = new List<object>();
+            var messages = new List<string>();
+            Func<string, Action<Form>> edit = name => dlg =>
+            {
+                shown.Add(Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue);
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue = name;
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040829";
+                ((Button)dlg.AcceptButton).PerformClick();
+                Assert.True(dlg.Visible); // wrong NIP: not saved
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040828";
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            var steps = new Queue<Action<Form>>(new[] { edit("bk-firma"), edit("bk-firma 2") });
+            WithMainForm(form =>
+            {
+                Menu(form, "Dane firmy");
+                Menu(form, "Dane firmy");
+            }, messages, steps);
+            Assert.Equal(new object[] { null, "bk-firma" }, shown);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM dane_firmy"));
+            Assert.Equal("bk-firma 2", Scalar("SELECT nazwa FROM dane_firmy"));
+        }
+        finally { Scalar("DELETE FROM dane_firmy"); }
+    }
+
+    [Fact]
+    public void ContractorChangeSetsTheCurrentContractor()
+    {
+        Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'bk-zk%'");
+        try
+        {
+            int first = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-zk1') RETURNING id_auto"));
+            int second = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-zk2') RETURNING id_auto"));
+            Func<int[], Action<Form>> choose = ids => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "wizardControl1");
+                foreach (int id in ids)
+                {
+                    Focus(Field<ColumnView>(dlg, "gridView1"), r => Equals(r["id_auto"], id));
+                    Next(wizard);
+                }
+                Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { choose(new[] { first }), choose(new[] { first, second }) });
+            var messages = new List<string>();
+            var current = new List<int>();
+            WithMainForm(form =>
+            {
+                Menu(form, "Zmiana kontrahenta");
+                current.Add(form.Kontrahent);
+                Menu(form, "Zmiana kontrahenta");
+                current.Add(form.Kontrahent);
+            }, messages, steps);
+            Assert.Equal(new[] { first, second }, current);
+            Assert.Equal(new[] { "Wybierz innego kontrahenta." }, messages); // the current one is not a change
+        }
+        finally { Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'bk-zk%'"); }
+    }
+    [Fact]
+    public void YearDialogOkWithoutYearStaysOpen()
+    {
+        var results = new List<object>();
+        var steps = new Queue<Action<Form>>(new Action<Form>[] { dlg =>
+        {
+            var ok = Field<DevExpress.XtraEditors.SimpleButton>(dlg, "simpleButtonOk");
+            ok.PerformClick();
+            results.Add(dlg.Visible);
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "comboBoxYear").EditValue = 2024;
+            ok.PerformClick();
+            results.Add(dlg.DialogResult);
+        } });
+        WithMainForm(form => Menu(form, "Zmiana roku"), new List<string>(), steps);
+        Assert.Equal(new object[] { true, DialogResult.OK }, results);
     }
 }
 }

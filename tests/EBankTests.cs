@@ -21,7 +21,7 @@ namespace Tests
 // (002_TelriVik/sql/schema.sql), the statement list, settling against open items, NIP rules.
 public class EBankTests
 {
-    static string Sample(string name)
+    internal static string Sample(string name)
     {
         for (string dir = Path.GetDirectoryName(typeof(EBankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
             if (File.Exists(Path.Combine(dir, "EBank", name)))
@@ -29,7 +29,7 @@ public class EBankTests
         throw new FileNotFoundException(name);
     }
 
-    static object Scalar(string sql, params object[] values)
+    internal static object Scalar(string sql, params object[] values)
     {
         using (NpgsqlConnection c = new LocalDataService().Open())
         using (var cmd = new NpgsqlCommand(sql, c))
