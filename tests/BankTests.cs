@@ -106,6 +106,38 @@ public class BankTests
         Scalar("DELETE FROM kontrahenci WHERE symbol = @p0", name);
     }
 
+    // A step of the import wizard (TransakcjeCSV): reads the file and finishes; listed gets the count of new rows
+    // shown, or -1 when the wizard stayed on its first page.
+    static Action<Form> Import(string file, List<int> listed) => dlg =>
+    {
+        var wizard = Field<WizardControl>(dlg, "wizardControl");
+        Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "fileButtonEdit").Text = file;
+        Next(wizard);
+        if (wizard.SelectedPage != Field<WizardPage>(dlg, "transactionsWizardPage"))
+        {
+            listed.Add(wizard.SelectedPage == Field<WelcomeWizardPage>(dlg, "welcomeWizardPage") ? -1 : -2);
+            return;
+        }
+        listed.Add(Field<DataTable>(dlg, "_transactionsDataTable").Rows.Count);
+        // ticking a row's check box refreshes the total
+        Field<DataGridView>(Field<object>(dlg, "gridControl"), "Grid").Rows[0].Cells[0].Value = true;
+        Next(wizard);
+        Next(wizard);
+    };
+
+    static List<string> ImportTwice(int account, string first, string second, List<int> listed)
+    {
+        var messages = new List<string>();
+        WithMainForm(form =>
+        {
+            var list = Statements(form, account);
+            Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+            listed.Add(Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView1").RowCount);
+            Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+        }, messages, new Queue<Action<Form>>(new[] { Import(first, listed), Import(second, listed) }));
+        return messages;
+    }
+
     [Fact]
     public void ImportWizardReadsNewBankKindsAndSaysSoOnRepeatedFile()
     {
@@ -113,42 +145,40 @@ public class BankTests
         try
         {
             int account = NewAccount("bk-import", 17); // BGŻ
-            var messages = new List<string>();
-            int listed = -1;
-            bool stayed = false;
-            var steps = new Queue<Action<Form>>();
-            Action<Form> import = dlg =>
-            {
-                var wizard = Field<WizardControl>(dlg, "wizardControl");
-                Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "fileButtonEdit").Text = Sample("ogolny.csv");
-                Next(wizard);
-                if (wizard.SelectedPage == Field<WizardPage>(dlg, "transactionsWizardPage"))
-                {
-                    listed = Field<DataTable>(dlg, "_transactionsDataTable").Rows.Count;
-                    // ticking a row's check box refreshes the total
-                    var grid = Field<DataGridView>(Field<object>(dlg, "gridControl"), "Grid");
-                    grid.Rows[0].Cells[0].Value = true;
-                    Next(wizard);
-                    Next(wizard);
-                }
-                else
-                    stayed = wizard.SelectedPage == Field<WelcomeWizardPage>(dlg, "welcomeWizardPage");
-            };
-            steps.Enqueue(import);
-            steps.Enqueue(import);
-            WithMainForm(form =>
-            {
-                var list = Statements(form, account);
-                Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
-                Assert.Equal(2, listed);
-                Assert.Equal(2, Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView1").RowCount);
-                Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
-            }, messages, steps);
-            Assert.True(stayed);
+            var listed = new List<int>();
+            var messages = ImportTwice(account, Sample("ogolny.csv"), Sample("ogolny.csv"), listed);
+            Assert.Equal(new[] { 2, 2, -1 }, listed);
             Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
             Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0", account));
         }
         finally { Clean("bk-import"); }
+    }
+
+    [Fact]
+    public void SpreadsheetStatementImportsAndAWrongFileAddsNothing()
+    {
+        Clean("bk-xls");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag.xlsx");
+        try
+        {
+            var book = new DevExpress.Spreadsheet.Workbook();
+            var sheet = book.Worksheets.Add("Wyciąg");
+            object[][] rows = {
+                new object[] { "Data operacji", "Data księgowania", "Typ", "Opis", "Kontrahent", "Rachunek", "Kwota", "Saldo" },
+                new object[] { new DateTime(2024, 1, 15), new DateTime(2024, 1, 15), "PRZELEW", "FV 1/2024", "Firma A", "12109010140000071219812874", 1234.56, 5234.56 },
+                new object[] { new DateTime(2024, 1, 16), new DateTime(2024, 1, 17), "PRZELEW", "FZ 7/2024", "Dostawca B", "61109010140000071219812875", -50, 5184.56 } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    sheet[r, c].Value = DevExpress.Spreadsheet.CellValue.FromObject(rows[r][c]);
+            book.SaveDocument(file);
+            int account = NewAccount("bk-xls", 16); // Excel standard
+            var listed = new List<int>();
+            var messages = ImportTwice(account, file, Sample("mbank.csv"), listed);
+            Assert.Equal(new[] { 2, 2, -1 }, listed);
+            Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
+            Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B' AND data_waluty = '2024-01-17'", account));
+        }
+        finally { Clean("bk-xls"); System.IO.File.Delete(file); }
     }
 
     [Fact]

@@ -118,7 +118,7 @@ public class EBankTests
             Assert.Empty(FileImporter.Import(account, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0 AND status = 0", account));
             Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B'", account));
-            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 16), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
+            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 0), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Throws<ArgumentException>(() => FileImporter.Import(-1, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             var later = FileImporter.Import(NewAccount("eb-import", 2), Sample("mbank.csv"), new DateTime(2024, 1, 16), DateTime.MaxValue);
             Assert.Equal(-50m, Assert.Single(later)["kwota"]);

@@ -20,7 +20,7 @@ namespace TelriVik.Core.eBank
         public static ImportCSVBase GetInstance(int typ)
         {
             // Callers must check the result for null before using the importer: an unknown code
-            // and the Excel format have no CSV importer.
+            // has no importer.
             switch (Banki.CodeToBankType(typ))
             {
                 case Banki.BankType.biElixir: return new ImportCSVElixir();
@@ -38,6 +38,7 @@ namespace TelriVik.Core.eBank
                 case Banki.BankType.Pekao: return new ImportCSVPEKAO();
                 case Banki.BankType.PkoBp: return new ImportCSVPKOBP();
                 case Banki.BankType.biAlior: return new ImportCSVALIOR();
+                case Banki.BankType.biExcel: return new ImportSpreadsheet.ImportXlsTransactions();
                 case Banki.BankType.biBGZ: return new ImportCSVBGZ();
                 case Banki.BankType.biBOS: return new ImportCSVBOS();
                 case Banki.BankType.biBPH: return new ImportCSVBPH();
