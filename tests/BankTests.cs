@@ -192,11 +192,14 @@ public class BankTests
             int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('bk-settle', 'Firma A') RETURNING id_auto"));
             int first = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 1/2024', 1234.56) RETURNING id", contractor));
             int second = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 2/2024', 1234.56) RETURNING id", contractor));
+            int other = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 3/2024', 99) RETURNING id", contractor));
             var offered = new List<object[]>();
-            Action<Form> settle = dlg =>
+            // rule 0: open items of the entry's amount, 1: all open items
+            Func<int, Action<Form>> settle = rule => dlg =>
             {
                 var wizard = Field<WizardControl>(dlg, "CNLkreatorRozrachunekBank");
                 Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditSymbol").EditValue = "bk-settle";
+                Field<DevExpress.XtraEditors.RadioGroup>(dlg, "rg").EditValue = rule;
                 Next(wizard);
                 var view = Field<ColumnView>(Field<object>(dlg, "SaldaKontrahenta1"), "view");
                 offered.Add(Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["id"]).ToArray());
@@ -204,13 +207,13 @@ public class BankTests
                 if (wizard.SelectedPageIndex == 2)
                     Next(wizard);
             };
-            var steps = new Queue<Action<Form>>(new[] { settle, settle, settle });
+            var steps = new Queue<Action<Form>>(new[] { settle(0), settle(0), settle(0), settle(1) });
             var messages = new List<string>();
             WithMainForm(form =>
             {
                 var list = Statements(form, account);
                 var view = Field<ColumnView>(list, "bandedGridView1");
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < 4; i++)
                 {
                     Focus(view, r => (decimal)r["kwota"] > 0);
                     Field<BarButtonItem>(list, "barButtonItem8").PerformClick();
@@ -219,8 +222,10 @@ public class BankTests
             Assert.Equal(new object[] { first, second }, offered[0]);
             Assert.Equal(new object[] { second }, offered[1]);
             Assert.Empty(offered[2]);
+            Assert.Equal(new object[] { other }, offered[3]);
             Assert.Equal(new[] { "Wybierz rozrachunek do rozliczenia." }, messages);
             Assert.Equal(2L, Scalar("SELECT count(*) FROM rozrachunki WHERE id_kontrahenci = @p0 AND rozliczono = kwota", contractor));
+            Assert.Equal(1234.56m, Scalar("SELECT rozliczono FROM rozrachunki WHERE id = @p0", other));
         }
         finally { Clean("bk-settle"); }
     }
@@ -346,6 +351,37 @@ public class BankTests
         } });
         WithMainForm(form => Menu(form, "Zmiana roku"), new List<string>(), steps);
         Assert.Equal(new object[] { true, DialogResult.OK }, results);
+    }
+    [Fact]
+    public void SearchShowsMatchingEntriesOnly()
+    {
+        Clean("bk-search");
+        try
+        {
+            int account = NewAccount("bk-search", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            Func<string, Action<Form>> search = text => dlg =>
+            {
+                dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = text;
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            var counts = new List<int>();
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                foreach (string text in new[] { "dostawca", "FV 1/", "nic 'takiego", "" })
+                {
+                    Field<BarButtonItem>(list, "barButtonItem13").PerformClick();
+                    counts.Add(view.RowCount);
+                }
+                Field<BarButtonItem>(list, "barButtonItem13").PerformClick(); // kept through a reload
+                Field<BarButtonItem>(list, "barButtonItem12").PerformClick();
+                counts.Add(view.RowCount);
+            }, new List<string>(), new Queue<Action<Form>>(new[] { search("dostawca"), search("FV 1/"), search("nic 'takiego"), search(""), search("a B") }));
+            Assert.Equal(new[] { 1, 1, 0, 2, 1 }, counts);
+        }
+        finally { Clean("bk-search"); }
     }
 }
 }

@@ -147,6 +147,8 @@ namespace TelriVik.Core.eBank
 
 		private void rg_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (SaldaKontrahenta1.Rozrachunki.InternalRowSet.Columns.Contains("kwota"))
+				CNLresetujStanDokumentyNaPoczatek();
 		}
 		#endregion
 
@@ -154,8 +156,14 @@ namespace TelriVik.Core.eBank
 
 		#region Loading, Changing, RawData
 
+		/// <summary>
+		/// Rozrachunki kontrahenta wg wyboru: nierozliczone z kwota pozycji wyciagu albo wszystkie
+		/// nierozliczone.
+		/// </summary>
 		private void CNLresetujStanDokumentyNaPoczatek()
 		{
+			SaldaKontrahenta1.Rozrachunki.Filter = "kwota <> rozliczono" + (Convert.ToInt32(rg.EditValue ?? 0) == 0
+				? " AND kwota - rozliczono = " + Convert.ToDecimal(r["kwota"]).ToString(System.Globalization.CultureInfo.InvariantCulture) : "");
 		}
 
 
@@ -244,6 +252,7 @@ namespace TelriVik.Core.eBank
 			tData = new DateEdit();
 			labelControl2 = new LabelControl();
 			textEditSymbol = new TextEdit();
+			rg = new RadioGroup();
 			SuspendLayout();
 
 			labelControl4.Text = "Rachunek kontrahenta";
@@ -300,6 +309,14 @@ namespace TelriVik.Core.eBank
 			textEditSymbol.Size = new System.Drawing.Size(280, 20);
 			wizardPage1.Controls.Add(labelControl2);
 			wizardPage1.Controls.Add(textEditSymbol);
+			rg.Location = new System.Drawing.Point(170, 256);
+			rg.Size = new System.Drawing.Size(280, 50);
+			rg.EditValue = 0;
+			rg.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Rozrachunki z kwotą pozycji"),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Wszystkie nierozliczone") });
+			rg.SelectedIndexChanged += rg_SelectedIndexChanged;
+			wizardPage1.Controls.Add(rg);
 			cCodeEdit1.EditValue = "PLN";
 			wizardPage1.Text = "Pozycja wyciągu";
 			wizardPage2.Text = "Rozrachunki kontrahenta";

@@ -23,6 +23,9 @@ namespace TelriVik.Core.eBank
             this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem13 = new DevExpress.XtraBars.BarButtonItem();
             this.barEditDateFrom = new DevExpress.XtraBars.BarEditItem();
             this.barEditDateTo = new DevExpress.XtraBars.BarEditItem();
             this.barEditAccount = new DevExpress.XtraBars.BarEditItem();
@@ -72,6 +75,9 @@ namespace TelriVik.Core.eBank
             this.barButtonItem7,
             this.barButtonItem3,
             this.barButtonItem10,
+            this.barButtonItem11,
+            this.barButtonItem12,
+            this.barButtonItem13,
             this.barEditDateFrom,
             this.barEditDateTo,
             this.barEditAccount});
@@ -89,7 +95,10 @@ namespace TelriVik.Core.eBank
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem13),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11)});
             this.bar2.BarName = "Filtr";
             this.bar2.Text = "Filtr";
             this.bar2.DockRow = 1;
@@ -115,6 +124,12 @@ namespace TelriVik.Core.eBank
             this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item10_ItemClick);
             this.barButtonItem7.Caption = "Rachunki";
             this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.imListAcccounts_ItemClick);
+            this.barButtonItem11.Caption = "Do JPK_WB";
+            this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item11_ItemClick);
+            this.barButtonItem12.Caption = "Odśwież";
+            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.item12_ItemClick);
+            this.barButtonItem13.Caption = "Szukaj";
+            this.barButtonItem13.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.imSearch_ItemClick);
             this.barEditAccount.Caption = "Rachunek";
             this.barEditAccount.Edit = this.repositoryItemLookUpEdit1;
             this.barEditAccount.Width = 220;
@@ -128,6 +143,7 @@ namespace TelriVik.Core.eBank
             this.repositoryItemLookUpEdit1.DisplayMember = "nazwa";
             this.repositoryItemLookUpEdit1.ValueMember = "id";
             this.repositoryItemLookUpEdit1.NullText = "";
+            this.repositoryItemLookUpEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
             this.repositoryItemLookUpEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemLookUpEdit1_ButtonClick);
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlTop.Manager = this.barManager1;

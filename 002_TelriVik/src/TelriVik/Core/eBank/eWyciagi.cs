@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using BranoMex.DataAbstract.Expressions;
 using TelriVik.Data;
@@ -114,6 +115,7 @@ namespace TelriVik.Core.eBank
             tableWyciagi = new DADataTable("ewyciagi");
             tablePozycje = new DADataTable("rachunki_bankowe");
             lookUpRachunki = repositoryItemLookUpEdit1;
+            barButtonItem11.Visibility = jpk ? BarItemVisibility.Always : BarItemVisibility.Never;
         }
 
         /// <summary>
@@ -282,10 +284,28 @@ namespace TelriVik.Core.eBank
                 DevExpress.XtraEditors.XtraMessageBox.Show(tableWyciagi.LastError);
         }
 
+        /// <summary>
+        /// Szukanie: lista pokazuje pozycje, ktorych kontrahent, opis, rachunek lub numer referencyjny
+        /// zawiera podany tekst; pusty tekst pokazuje wszystkie.
+        /// </summary>
         private void imSearch_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            using (DevExpress.XtraEditors.XtraForm form = new DevExpress.XtraEditors.XtraForm { Text = "Szukaj", ClientSize = new System.Drawing.Size(320, 56), StartPosition = FormStartPosition.CenterParent })
+            {
+                DevExpress.XtraEditors.TextEdit text = new DevExpress.XtraEditors.TextEdit { Dock = DockStyle.Top, EditValue = searchText };
+                DevExpress.XtraEditors.SimpleButton ok = new DevExpress.XtraEditors.SimpleButton { Text = "Szukaj", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                form.Controls.Add(text);
+                form.Controls.Add(ok);
+                form.AcceptButton = ok;
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+                searchText = Convert.ToString(text.EditValue).Replace("'", "''").Replace("*", "").Replace("%", "").Replace("[", "").Replace("]", "");
+            }
+            bandedGridView1.ActiveFilterString = searchText.Length == 0 ? "" : string.Format(
+                "kontrahent LIKE '%{0}%' OR opis LIKE '%{0}%' OR rachunek LIKE '%{0}%' OR nr_ref LIKE '%{0}%'", searchText);
         }
+
+        string searchText = "";
 
         /// <summary>
         /// Lista rachunkow bankowych do edycji: numer, nazwa i format plikow wyciagow banku.
@@ -365,16 +385,39 @@ namespace TelriVik.Core.eBank
                 DevExpress.XtraEditors.XtraMessageBox.Show(tableWyciagi.LastError);
         }
 
+        /// <summary>
+        /// Przekazuje pozycje rachunku z zakresu dat listy do JPK_WB glownego okna programu.
+        /// </summary>
         private void item11_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataRow rachunek = GetIDRachunku() == null ? null : tablePozycje.InternalRowSet.Select("id = " + Convert.ToInt32(GetIDRachunku())).FirstOrDefault();
+            if (rachunek == null)
+                return;
+            try
+            {
+                ((TelriVik.Tools.Interfaces.IMainJpk)TelriVik.Tools.Globals.MainForm).ImportEBank2JpkWB(tableWyciagi.InternalRowSet, Convert.ToString(rachunek["numer"]), Data1, Data2);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
         }
 
+        /// <summary>
+        /// Odswieza liste.
+        /// </summary>
         private void item12_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Reload();
         }
 
+        /// <summary>
+        /// Przycisk "..." pola rachunku otwiera liste rachunkow.
+        /// </summary>
         private void repositoryItemLookUpEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
+            if (e.Button.Kind == ButtonPredefines.Ellipsis)
+                imListAcccounts_ItemClick(sender, null);
         }
 
         /// <summary>
