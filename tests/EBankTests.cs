@@ -21,7 +21,7 @@ namespace Tests
 // (002_TelriVik/sql/schema.sql), the statement list, settling against open items, NIP rules.
 public class EBankTests
 {
-    static string Sample(string name)
+    internal static string Sample(string name)
     {
         for (string dir = Path.GetDirectoryName(typeof(EBankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
             if (File.Exists(Path.Combine(dir, "EBank", name)))
@@ -29,7 +29,7 @@ public class EBankTests
         throw new FileNotFoundException(name);
     }
 
-    static object Scalar(string sql, params object[] values)
+    internal static object Scalar(string sql, params object[] values)
     {
         using (NpgsqlConnection c = new LocalDataService().Open())
         using (var cmd = new NpgsqlCommand(sql, c))
@@ -68,8 +68,7 @@ public class EBankTests
             if (f.Key != 4 && f.Key != 6) // Inteligo and mBank history name no contractor
                 Assert.True(list[1].Company.StartsWith("Dostawca B"), f.Value + " " + list[1].Company);
         }
-        Assert.Null(FileImporter.GetInstance(16));
-        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(17));
+        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(27));
     }
 
     [Fact]
@@ -89,10 +88,9 @@ public class EBankTests
         var elixir = Read(new ImportCSVElixir(), "elixir.txt", "11114020040000300201355387");
         Assert.Equal("Firma A ul. Polna 1 Krakow", elixir[0].Company);
         Assert.Equal("61109010140000071219812875", elixir[1].Account);
-        // formats the bank table no longer names share one layout
-        foreach (ImportCSVBase legacy in new ImportCSVBase[] { new ImportCSVBGZ(), new ImportCSVBOS(), new ImportCSVBPH(), new ImportCSVDB(),
-            new ImportCSVEUROBANK(), new ImportCSVLUKASBANK(), new ImportCSVMERITUMBANK(), new ImportCSVPOLBANK(), new ImportCSVVWBANK() })
-            Assert.Equal(new[] { 1234.56m, -50m }, Read(legacy, "ogolny.csv").Select(t => t.TransactionAmount));
+        // the banks of codes 17..26 (BRE aside, which reads the mBank layout) share one layout
+        for (int code = 17; code <= 26; code++)
+            Assert.Equal(new[] { 1234.56m, -50m }, Read(FileImporter.GetInstance(code), code == 20 ? "mbank.csv" : "ogolny.csv").Select(t => t.TransactionAmount));
         var history = new ImportCSVMBANK();
         history.Prepare(1, Sample("mbank.csv"));
         DataTable table = history.GetHistoryTable(new DateTime(2024, 1, 16), true);
@@ -120,7 +118,7 @@ public class EBankTests
             Assert.Empty(FileImporter.Import(account, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0 AND status = 0", account));
             Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B'", account));
-            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 16), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
+            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 0), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Throws<ArgumentException>(() => FileImporter.Import(-1, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             var later = FileImporter.Import(NewAccount("eb-import", 2), Sample("mbank.csv"), new DateTime(2024, 1, 16), DateTime.MaxValue);
             Assert.Equal(-50m, Assert.Single(later)["kwota"]);

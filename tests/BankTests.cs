@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraWizard;
+using TelriVik.Core.eBank;
+using TelriVik.Data;
+using Xunit;
+
+namespace Tests
+{
+// Jobs of issue 17 run from the main window's menu "Kontrahenci i bank": statements imported by the wizard
+// (a repeated file, the banks joined to their kinds), settling and matching against open items, firm data,
+// the contractor change.
+public class BankTests
+{
+    static object Scalar(string sql, params object[] values) => EBankTests.Scalar(sql, values);
+    static string Sample(string name) => EBankTests.Sample(name);
+
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+    /// <summary>
+    /// Runs body on a main window; each modal dialog that opens meanwhile is handed to the next step (a step that leaves
+    /// it open closes it after), a message box is answered Yes/OK and its text kept in messages.
+    /// </summary>
+    static void WithMainForm(Action<Program_JPK.MainForm> body, List<string> messages, Queue<Action<Form>> steps)
+    {
+        Ui.Run(() =>
+        {
+            Exception error = null;
+            var seen = new HashSet<Form>();
+            using (var form = new Program_JPK.MainForm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
+                    if (dialog == null)
+                        return;
+                    seen.Add(dialog);
+                    if (dialog.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add(Field<string>(dialog, "msgbox_text"));
+                        var buttons = Field<MessageBoxButtons>(dialog, "msgbox_buttons");
+                        dialog.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                        return;
+                    }
+                    var step = steps.Count > 0 ? steps.Dequeue() : null;
+                    // run outside the tick: Mono fires no tick while one runs, and a step may show a message box
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        try { step?.Invoke(dialog); }
+                        catch (Exception x) { error = error ?? x; }
+                        if (dialog.Visible && dialog.DialogResult == DialogResult.None)
+                            dialog.Close();
+                    }));
+                };
+                timer.Start();
+                form.Show();
+                body(form);
+            }
+            if (error != null)
+                throw new Exception(error.Message, error);
+        });
+    }
+
+    internal static void Menu(Program_JPK.MainForm form, string caption) =>
+        Field<BarManager>(form, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+
+    static void Next(WizardControl wizard) => Field<Button>(wizard, "next").PerformClick();
+
+    static eWyciagi Statements(Program_JPK.MainForm form, int account)
+    {
+        Menu(form, "Wyciągi bankowe");
+        var list = (eWyciagi)Field<Control>(form, "panelMain").Controls[0];
+        Field<BarEditItem>(list, "barEditAccount").EditValue = account;
+        Field<BarEditItem>(list, "barEditDateFrom").EditValue = new DateTime(2024, 1, 1);
+        Field<BarEditItem>(list, "barEditDateTo").EditValue = new DateTime(2024, 1, 31);
+        return list;
+    }
+
+    static void Focus(ColumnView view, Func<DataRow, bool> which)
+    {
+        for (int i = 0; i < view.RowCount; i++)
+            if (which(view.GetDataRow(i)))
+            {
+                view.FocusedRowHandle = i;
+                return;
+            }
+        throw new InvalidOperationException("no such row");
+    }
+
+    static int NewAccount(string name, int format) =>
+        Convert.ToInt32(Scalar("INSERT INTO rachunki_bankowe (numer, nazwa, typ_banku) VALUES ('11114020040000300201355387', @p0, @p1) RETURNING id", name, format));
+
+    static void Clean(string name)
+    {
+        Scalar("DELETE FROM ewyciagi WHERE idrap IN (SELECT id FROM rachunki_bankowe WHERE nazwa = @p0)", name);
+        Scalar("DELETE FROM rachunki_bankowe WHERE nazwa = @p0", name);
+        Scalar("DELETE FROM rozrachunki WHERE id_kontrahenci IN (SELECT id_auto FROM kontrahenci WHERE symbol = @p0)", name);
+        Scalar("DELETE FROM kontrahenci WHERE symbol = @p0", name);
+    }
+
+    // A step of the import wizard (TransakcjeCSV): reads the file and finishes; listed gets the count of new rows
+    // shown, or -1 when the wizard stayed on its first page.
+    static Action<Form> Import(string file, List<int> listed) => dlg =>
+    {
+        var wizard = Field<WizardControl>(dlg, "wizardControl");
+        Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "fileButtonEdit").Text = file;
+        Next(wizard);
+        if (wizard.SelectedPage != Field<WizardPage>(dlg, "transactionsWizardPage"))
+        {
+            listed.Add(wizard.SelectedPage == Field<WelcomeWizardPage>(dlg, "welcomeWizardPage") ? -1 : -2);
+            return;
+        }
+        listed.Add(Field<DataTable>(dlg, "_transactionsDataTable").Rows.Count);
+        // ticking a row's check box refreshes the total
+        Field<DataGridView>(Field<object>(dlg, "gridControl"), "Grid").Rows[0].Cells[0].Value = true;
+        Next(wizard);
+        Next(wizard);
+    };
+
+    static List<string> ImportTwice(int account, string first, string second, List<int> listed)
+    {
+        var messages = new List<string>();
+        WithMainForm(form =>
+        {
+            var list = Statements(form, account);
+            Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+            listed.Add(Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView1").RowCount);
+            Field<BarButtonItem>(list, "barButtonItem1").PerformClick();
+        }, messages, new Queue<Action<Form>>(new[] { Import(first, listed), Import(second, listed) }));
+        return messages;
+    }
+
+    [Fact]
+    public void ImportWizardReadsNewBankKindsAndSaysSoOnRepeatedFile()
+    {
+        Clean("bk-import");
+        try
+        {
+            int account = NewAccount("bk-import", 17); // BGŻ
+            var listed = new List<int>();
+            var messages = ImportTwice(account, Sample("ogolny.csv"), Sample("ogolny.csv"), listed);
+            Assert.Equal(new[] { 2, 2, -1 }, listed);
+            Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0", account));
+        }
+        finally { Clean("bk-import"); }
+    }
+
+    [Fact]
+    public void SpreadsheetStatementImportsAndAWrongFileAddsNothing()
+    {
+        Clean("bk-xls");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag.xlsx");
+        try
+        {
+            var book = new DevExpress.Spreadsheet.Workbook();
+            var sheet = book.Worksheets.Add("Wyciąg");
+            object[][] rows = {
+                new object[] { "Data operacji", "Data księgowania", "Typ", "Opis", "Kontrahent", "Rachunek", "Kwota", "Saldo" },
+                new object[] { new DateTime(2024, 1, 15), new DateTime(2024, 1, 15), "PRZELEW", "FV 1/2024", "Firma A", "12109010140000071219812874", 1234.56, 5234.56 },
+                new object[] { new DateTime(2024, 1, 16), new DateTime(2024, 1, 17), "PRZELEW", "FZ 7/2024", "Dostawca B", "61109010140000071219812875", -50, 5184.56 } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    sheet[r, c].Value = DevExpress.Spreadsheet.CellValue.FromObject(rows[r][c]);
+            book.SaveDocument(file);
+            int account = NewAccount("bk-xls", 16); // Excel standard
+            var listed = new List<int>();
+            var messages = ImportTwice(account, file, Sample("mbank.csv"), listed);
+            Assert.Equal(new[] { 2, 2, -1 }, listed);
+            Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
+            Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B' AND data_waluty = '2024-01-17'", account));
+        }
+        finally { Clean("bk-xls"); System.IO.File.Delete(file); }
+    }
+
+    [Fact]
+    public void SettledItemIsNoLongerOffered()
+    {
+        Clean("bk-settle");
+        try
+        {
+            int account = NewAccount("bk-settle", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('bk-settle', 'Firma A') RETURNING id_auto"));
+            int first = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 1/2024', 1234.56) RETURNING id", contractor));
+            int second = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 2/2024', 1234.56) RETURNING id", contractor));
+            int other = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 3/2024', 99) RETURNING id", contractor));
+            var offered = new List<object[]>();
+            // rule 0: open items of the entry's amount, 1: all open items
+            Func<int, Action<Form>> settle = rule => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "CNLkreatorRozrachunekBank");
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditSymbol").EditValue = "bk-settle";
+                Field<DevExpress.XtraEditors.RadioGroup>(dlg, "rg").EditValue = rule;
+                Next(wizard);
+                var view = Field<ColumnView>(Field<object>(dlg, "SaldaKontrahenta1"), "view");
+                offered.Add(Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["id"]).ToArray());
+                Next(wizard);
+                if (wizard.SelectedPageIndex == 2)
+                    Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { settle(0), settle(0), settle(0), settle(1) });
+            var messages = new List<string>();
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                for (int i = 0; i < 4; i++)
+                {
+                    Focus(view, r => (decimal)r["kwota"] > 0);
+                    Field<BarButtonItem>(list, "barButtonItem8").PerformClick();
+                }
+            }, messages, steps);
+            Assert.Equal(new object[] { first, second }, offered[0]);
+            Assert.Equal(new object[] { second }, offered[1]);
+            Assert.Empty(offered[2]);
+            Assert.Equal(new object[] { other }, offered[3]);
+            Assert.Equal(new[] { "Wybierz rozrachunek do rozliczenia." }, messages);
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM rozrachunki WHERE id_kontrahenci = @p0 AND rozliczono = kwota", contractor));
+            Assert.Equal(1234.56m, Scalar("SELECT rozliczono FROM rozrachunki WHERE id = @p0", other));
+        }
+        finally { Clean("bk-settle"); }
+    }
+
+    [Fact]
+    public void MatchingOffersOpenItemsByChosenRule()
+    {
+        Clean("bk-match");
+        try
+        {
+            int account = NewAccount("bk-match", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-match') RETURNING id_auto"));
+            int same = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FZ 7/2024', -50) RETURNING id", contractor));
+            int other = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FZ 8/2024', -70) RETURNING id", contractor));
+            Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota, rozliczono) VALUES (@p0, 'FZ 6/2024', -50, -50)", contractor);
+            var offered = new List<int[]>();
+            Func<int, Action<Form>> match = rule => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "CNLkreatorRozrachunekBank");
+                Field<DevExpress.XtraEditors.RadioGroup>(dlg, "rg").EditValue = rule;
+                Next(wizard);
+                var view = Field<ColumnView>(dlg, "vwRozrachunekBank");
+                var ids = Enumerable.Range(0, view.RowCount).Select(i => (int)view.GetDataRow(i)["id"]).ToList();
+                offered.Add(ids.Where(id => id == same || id == other || id > other).ToArray());
+                Focus(view, r => (int)r["id"] == (rule == 0 ? same : other));
+                Next(wizard);
+                Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { match(0), match(1) });
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                Focus(view, r => (decimal)r["kwota"] < 0);
+                Field<BarButtonItem>(list, "barButtonItem10").PerformClick();
+                Assert.Equal(same, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
+                Focus(view, r => (decimal)r["kwota"] < 0);
+                Field<BarButtonItem>(list, "barButtonItem10").PerformClick();
+            }, new List<string>(), steps);
+            Assert.Equal(new[] { same }, offered[0]);
+            Assert.Equal(new[] { same, other }, offered[1]);
+            Assert.Equal(other, Scalar("SELECT id_rozrachunki FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
+        }
+        finally { Clean("bk-match"); }
+    }
+    [Fact]
+    public void FirmDataOpensTheSavedFirmForEditing()
+    {
+        Scalar("DELETE FROM dane_firmy");
+        try
+        {
+            var shown = new List<object>();
+            var messages = new List<string>();
+            Func<string, Action<Form>> edit = name => dlg =>
+            {
+                shown.Add(Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue);
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue = name;
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040829";
+                ((Button)dlg.AcceptButton).PerformClick();
+                Assert.True(dlg.Visible); // wrong NIP: not saved
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040828";
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            var steps = new Queue<Action<Form>>(new[] { edit("bk-firma"), edit("bk-firma 2") });
+            WithMainForm(form =>
+            {
+                Menu(form, "Dane firmy");
+                Menu(form, "Dane firmy");
+            }, messages, steps);
+            Assert.Equal(new object[] { null, "bk-firma" }, shown);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM dane_firmy"));
+            Assert.Equal("bk-firma 2", Scalar("SELECT nazwa FROM dane_firmy"));
+        }
+        finally { Scalar("DELETE FROM dane_firmy"); }
+    }
+
+    [Fact]
+    public void ContractorChangeSetsTheCurrentContractor()
+    {
+        Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'bk-zk%'");
+        try
+        {
+            int first = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-zk1') RETURNING id_auto"));
+            int second = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol) VALUES ('bk-zk2') RETURNING id_auto"));
+            Func<int[], Action<Form>> choose = ids => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "wizardControl1");
+                foreach (int id in ids)
+                {
+                    Focus(Field<ColumnView>(dlg, "gridView1"), r => Equals(r["id_auto"], id));
+                    Next(wizard);
+                }
+                Next(wizard);
+            };
+            var steps = new Queue<Action<Form>>(new[] { choose(new[] { first }), choose(new[] { first, second }) });
+            var messages = new List<string>();
+            var current = new List<int>();
+            WithMainForm(form =>
+            {
+                Menu(form, "Zmiana kontrahenta");
+                current.Add(form.Kontrahent);
+                Menu(form, "Zmiana kontrahenta");
+                current.Add(form.Kontrahent);
+            }, messages, steps);
+            Assert.Equal(new[] { first, second }, current);
+            Assert.Equal(new[] { "Wybierz innego kontrahenta." }, messages); // the current one is not a change
+        }
+        finally { Scalar("DELETE FROM kontrahenci WHERE symbol LIKE 'bk-zk%'"); }
+    }
+    [Fact]
+    public void YearDialogOkWithoutYearStaysOpen()
+    {
+        var results = new List<object>();
+        var steps = new Queue<Action<Form>>(new Action<Form>[] { dlg =>
+        {
+            var ok = Field<DevExpress.XtraEditors.SimpleButton>(dlg, "simpleButtonOk");
+            ok.PerformClick();
+            results.Add(dlg.Visible);
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "comboBoxYear").EditValue = 2024;
+            ok.PerformClick();
+            results.Add(dlg.DialogResult);
+        } });
+        WithMainForm(form => Menu(form, "Zmiana roku"), new List<string>(), steps);
+        Assert.Equal(new object[] { true, DialogResult.OK }, results);
+    }
+    [Fact]
+    public void SearchShowsMatchingEntriesOnly()
+    {
+        Clean("bk-search");
+        try
+        {
+            int account = NewAccount("bk-search", 9);
+            FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
+            Func<string, Action<Form>> search = text => dlg =>
+            {
+                dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = text;
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            var counts = new List<int>();
+            WithMainForm(form =>
+            {
+                var list = Statements(form, account);
+                var view = Field<ColumnView>(list, "bandedGridView1");
+                foreach (string text in new[] { "dostawca", "FV 1/", "nic 'takiego", "" })
+                {
+                    Field<BarButtonItem>(list, "barButtonItem13").PerformClick();
+                    counts.Add(view.RowCount);
+                }
+                Field<BarButtonItem>(list, "barButtonItem13").PerformClick(); // kept through a reload
+                Field<BarButtonItem>(list, "barButtonItem12").PerformClick();
+                counts.Add(view.RowCount);
+            }, new List<string>(), new Queue<Action<Form>>(new[] { search("dostawca"), search("FV 1/"), search("nic 'takiego"), search(""), search("a B") }));
+            Assert.Equal(new[] { 1, 1, 0, 2, 1 }, counts);
+        }
+        finally { Clean("bk-search"); }
+    }
+}
+}
