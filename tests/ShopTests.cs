@@ -107,3 +107,47 @@ public class ShopTests
         Assert.DoesNotContain(fresh.Table.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["ID"]) == order);
     }
 }
+
+// Payroll (013): the dictionaries of groups, cells, positions and features open from the main window's
+// "Kadry i płace" menu and answer the chosen entry through IKPSlowniki.
+public class PayrollTests
+{
+    [Fact]
+    public void PayrollDictionaryListsItsEntriesAndAnswersTheChosenOne()
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand("DELETE FROM kp_stanowiska; INSERT INTO kp_stanowiska (numer_konta, nazwa) VALUES (10, 'Księgowa'), (20, 'Magazynier')", c))
+            cmd.ExecuteNonQuery();
+        int rows = 0, kod = 0;
+        string nazwa = null;
+        Tests.Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var dlg = Application.OpenForms.OfType<TelriVik.KP.Forms.Slowniki>().FirstOrDefault(f => f.Visible);
+                    if (dlg == null)
+                        return;
+                    timer.Stop();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)dlg.GetType().GetField("view1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
+                    rows = view.RowCount;
+                    dlg.Controller.SetFocusedRowHandle(1);
+                    TelriVik.UI.IKPSlowniki chosen = dlg;
+                    kod = chosen.Kod;
+                    nazwa = chosen.Nazwa;
+                    dlg.Close();
+                };
+                timer.Start();
+                var manager = (DevExpress.XtraBars.BarManager)form.GetType().GetField("barManager1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Słownik: Stanowisko").PerformClick();
+                timer.Dispose();
+            }
+        });
+        Assert.Equal(2, rows);
+        Assert.Equal(20, kod);
+        Assert.Equal("Magazynier", nazwa);
+    }
+}

@@ -192,6 +192,8 @@ namespace Program_JPK
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
+            AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
+                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
