@@ -26,8 +26,8 @@ public class ShopTests
         }
     }
 
-    // A new order placed in the shop by a customer, through the shop's own API; returns its id.
-    static int PlaceOrder(params object[] lines)
+    // A call of the shop's own API, as the shop's customers and staff make them.
+    static JToken ShopCall(string method, params JToken[] args)
     {
         JObject Post(string path, JObject body)
         {
@@ -35,9 +35,14 @@ public class ShopTests
                 return JObject.Parse(web.UploadString(Shop + "/webapi/" + path, body.ToString()));
         }
         string session = (string)Post("login", new JObject { ["login"] = "sklep", ["password"] = "sklep123" })["session"];
-        var order = new JObject { ["date"] = "2026-12-10T09:00:00", ["status"] = 1, ["payment"] = 1, ["delivery"] = 1, ["shipping_cost"] = 15.0,
-            ["address"] = "Ewa Test, ul. Krótka 2, 00-950 Warszawa", ["remarks"] = "ewa@example.com", ["products"] = JArray.FromObject(lines) };
-        return (int)Post("call", new JObject { ["session"] = session, ["method"] = "order.create", ["args"] = new JArray(order) })["result"];
+        return Post("call", new JObject { ["session"] = session, ["method"] = method, ["args"] = new JArray(args) })["result"];
+    }
+
+    // A new order placed in the shop by a customer; returns its id.
+    static int PlaceOrder(params object[] lines)
+    {
+        return (int)ShopCall("order.create", new JObject { ["date"] = "2026-12-10T09:00:00", ["status"] = 1, ["payment"] = 1, ["delivery"] = 1, ["shipping_cost"] = 15.0,
+            ["address"] = "Ewa Test, ul. Krótka 2, 00-950 Warszawa", ["remarks"] = "ewa@example.com", ["products"] = JArray.FromObject(lines) });
     }
 
     static int AddShop(string name, string password)
@@ -84,6 +89,22 @@ public class ShopTests
         Assert.Equal(1L, Scalar("SELECT count(*) FROM produkty WHERE symbol = 'TALERZ-T'"));
         Assert.Equal(15m + (decimal)Scalar("SELECT brutto FROM zamowienia WHERE order_id = @p0 AND id_sklepy = @p1", order, shop),
             (decimal)Scalar("SELECT total FROM zamowienia WHERE order_id = @p0 AND id_sklepy = @p1", order, shop));
+    }
+
+    [Fact]
+    public void ProductsAreSentToTheShopChangedOrMade()
+    {
+        Scalar("DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
+        AddShop("Sklep towarów", "sklep123");
+        string symbol = "NOWY-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        Scalar("DELETE FROM produkty WHERE symbol = 'KUB-01'; INSERT INTO produkty (symbol, nazwa, cenazbytu, vsklep) VALUES ('KUB-01', 'Kubek duży', 29.9, 23), (@p0, 'Miska', 15, 8)", symbol);
+
+        ClickMenu("Wyślij towary do sklepów");
+
+        JObject Product(string code) => (JObject)((JArray)ShopCall("product.list", new JObject { ["symbol"] = code })).Single();
+        Assert.Equal(29.9m, (decimal)Product("KUB-01")["price"]);
+        Assert.Equal("Kubek duży", (string)Product("KUB-01")["name"]);
+        Assert.Equal(8, (int)Product(symbol)["tax"]);
     }
 
     [Fact]

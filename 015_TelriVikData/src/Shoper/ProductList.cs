@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using TelriVik.Data.Sklep;
 
 namespace TelriVik.Data.Shoper
 {
@@ -8,9 +12,16 @@ namespace TelriVik.Data.Shoper
     /// </summary>
     public class ProductList : Sklep.ProductList
     {
+        object shopId;
+        Dictionary<string, object> conditions;
+
+        /// <summary>
+        /// Loads the products of the shop id that meet the conditions opened last.
+        /// </summary>
         protected override void Fill(DataTable dt, object id)
         {
-            
+            shopId = id;
+            ApiManager.Fill(dt, id, "product.list", conditions);
         }
 
         /// <summary>
@@ -18,18 +29,28 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         public void OpenFilter(string[] fields, object[] values)
         {
-            
+            OpenFilter(fields.Select((f, i) => new { f, v = values[i] }).ToDictionary(p => p.f, p => p.v));
         }
         
+        /// <summary>
+        /// Opens the products that meet the conditions; a shop_id condition names the shop.
+        /// </summary>
         public void OpenFilter(Dictionary<string, object> conditions)
         {
-            
+            object id;
+            if (conditions.TryGetValue("shop_id", out id))
+                shopId = id;
+            this.conditions = conditions.Where(c => c.Key != "shop_id").ToDictionary(c => c.Key, c => c.Value);
+            Open(shopId);
         }
 
         private static void AddCondition(Dictionary<string, object> newConditions,
                                          Dictionary<string, object> conditions, DataRow row, string name)
         {
-            
+            if (row.Table.Columns.Contains(name) && row[name] != DBNull.Value)
+                newConditions[name] = row[name];
+            else if (conditions != null && conditions.ContainsKey(name))
+                newConditions[name] = conditions[name];
         }
 
         /// <summary>
@@ -37,11 +58,24 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         Dictionary<string, object> GetConditionsFromRow(DataRow row, bool optional)
         {
-            return null;
+            var result = new Dictionary<string, object>();
+            AddCondition(result, conditions, row, "symbol");
+            if (!optional && !result.ContainsKey("symbol"))
+                throw new InvalidOperationException("Towar bez symbolu nie może trafić do sklepu.");
+            return result;
         }
         
+        /// <summary>
+        /// Sends the product to the shop: the shop's product with the same symbol is changed, else one is made.
+        /// </summary>
         protected override bool UpdateRow(DataRow row)
         {
+            WebApi api = ApiManager.GetApi(shopId).Api;
+            var values = row.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "ID" && row[c] != DBNull.Value).ToDictionary(c => c.ColumnName, c => row[c]);
+            JObject found = ((JArray)api.Call("product.list", new object[] { GetConditionsFromRow(row, false) })).Cast<JObject>().FirstOrDefault();
+            if (found != null)
+                return (bool)api.Call("product.update", new object[] { found["ID"], values });
+            row["ID"] = api.Call("product.create", new object[] { values });
             return true;
         }
     }

@@ -191,6 +191,7 @@ namespace Program_JPK
                 Item("Status zamówienia", () => Open(new TelriVik.STD.Forms.OrderStatus(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(ID) FROM Zamowieni"), TelriVik.STD.Zub.WhalesTables.LCInt("SELECT StanRealizacji FROM Zamowieni WHERE ID = (SELECT MAX(ID) FROM Zamowieni)")))),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
                 .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
@@ -235,6 +236,46 @@ namespace Program_JPK
             {
                 TelriVik.CRM.Helpers.ShowError(e.Message);
             }
+        }
+
+        /// <summary>
+        /// Sends each product of the program (symbol, name, gross price, VAT, stock) to each shop of tsx_sklepy.
+        /// </summary>
+        private void WyslijTowaryDoSklepow()
+        {
+            var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
+            sklepy.Fill();
+            var produkty = new TelriVik.Data.Produkty();
+            produkty.Fill();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow sklep in sklepy.Rows)
+            {
+                if (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null)
+                {
+                    wynik.AppendLine(sklep["tsx_nazwa"] + ": sklep odmówił logowania");
+                    continue;
+                }
+                int wyslane = 0;
+                var lista = new TelriVik.Data.Shoper.ProductList();
+                lista.OpenFilter(new System.Collections.Generic.Dictionary<string, object> { { "shop_id", sklep["id"] } });
+                foreach (DataRow produkt in produkty.Rows.Cast<DataRow>().Where(p => p["symbol"] != DBNull.Value))
+                {
+                    DataRow row = lista.Table.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["symbol"], produkt["symbol"]));
+                    if (row == null)
+                    {
+                        row = lista.Table.Rows.Add();
+                        row.AcceptChanges();
+                    }
+                    row["symbol"] = produkt["symbol"];
+                    row["name"] = produkt["nazwa"];
+                    row["price"] = produkt["cenazbytu"];
+                    row["tax"] = produkt["vsklep"];
+                    row["available"] = produkt["stan"];
+                    wyslane++;
+                }
+                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (lista.Save() ? "wysłano towarów " + wyslane : "nie wszystkie towary zostały wysłane"));
+            }
+            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Towary w sklepach");
         }
 
         /// <summary>
