@@ -112,7 +112,7 @@ namespace Tests.DB {
         }
     }
 
-    public class OdbcJobs : DBJobs {
+    public class OdbcJobs : DBJobsWithLists {
         protected override string Mark(int i) { return "?"; }
         protected override ADOClient Client(string password) {
             return new Odbc("DSN=programjpk;PWD=" + password);
@@ -161,6 +161,17 @@ namespace Tests.DB {
                 Assert.Contains("/data/jpk.add", e.Message);
                 Assert.Null(ads.GetScalar("SELECT 1 FROM system.iota"));
             }
+        }
+    }
+
+    public class OleDbOffWindows {
+        [Fact]
+        public void RefusesWithoutEndingTheProcess() {
+            using (OleDb oleDb = new OleDb("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=jpk.accdb")) {
+                Assert.Throws<PlatformNotSupportedException>(() => oleDb.GetConnection());
+            }
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 

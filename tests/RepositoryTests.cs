@@ -20,6 +20,7 @@ namespace Tests
             Assert.Equal("Na czas określony", UmowaOPrace.Nazwa(2));
             Assert.Equal("Aktywny", RecordStatus.NazwaStatusu(1));
             Assert.Equal("e-mail", ZasobZadania.NazwaZasobu(31));
+            Assert.Equal("Samochód osobowy", TelriVik.Repository.KE.TypPojazdu.Nazwa(1));
         }
 
         [Fact]
@@ -61,7 +62,7 @@ namespace Tests
             Wojewodztwo.AddRepositoryItems(editor);
             Assert.Equal(16, editor.Items.Count);
             Assert.Equal("Dolnośląskie", editor.Items[0].Description);
-            Assert.Equal(49, editor.Items[1].Value);
+            Assert.Equal(4, editor.Items[1].Value);
             Assert.Equal("Zachodniopomorskie", editor.Items[15].Description);
         }
 

@@ -53,6 +53,7 @@ namespace Tests
             Assert.NotEqual("Haslo#123", zaszyfrowany);
             Assert.Equal("Haslo#123", zaszyfrowany.Decrypt());
             Assert.Equal("sekret", "sekret".Encrypt("klucz").Decrypt("klucz"));
+            Assert.Equal("Zażółć gęślą jaźń", "Zażółć gęślą jaźń".Encrypt().Decrypt());
         }
 
         [Fact]
@@ -141,6 +142,42 @@ namespace Tests
         }
 
         [Fact]
+        public void AmountInEnglishMonthAndProvince()
+        {
+            Assert.Equal("one thousand two hundred thirty-four 50/100", Conversions.AmountEn(1234.5));
+            Assert.Equal("minus zero 07/100", Conversions.AmountEn(-0.07));
+            Assert.Equal("marzec", Conversions.MonthName(3));
+            Assert.Equal("", Conversions.MonthName(13));
+            Assert.Equal("Mazowieckie", Conversions.GetWojewodztwo(14));
+            Assert.Equal(24, Conversions.GetWojewodztwo("śląskie"));
+            Assert.Equal("", Conversions.GetWojewodztwo((object)99));
+            Assert.Equal(0, Conversions.GetWojewodztwo("Bawaria"));
+        }
+
+        [Fact]
+        public void ColumnsAndRowsOfATableAreFound()
+        {
+            var dt = new System.Data.DataTable();
+            dt.Columns.Add("id", typeof(int));
+            dt.Columns.Add("nazwa");
+            dt.Rows.Add(1, "jeden");
+            dt.Rows.Add(2, "dwa");
+            Assert.True(dt.IsColumn("nazwa"));
+            Assert.False(dt.IsColumn("nope"));
+            Assert.Equal("dwa", ADOExtensions.Locate(dt, "id", 2)["nazwa"]);
+            Assert.Null(ADOExtensions.Locate(dt, "nazwa", "trzy"));
+        }
+
+        [Fact]
+        public void IbanAndNipAreGrouped()
+        {
+            Assert.Equal("PL61 1090 1014 0000 0712 1981 2874", Sys.IBAN2Str("PL61109010140000071219812874"));
+            Assert.Equal("PL6", Sys.IBAN2Str("PL6"));
+            Assert.Equal("PL-526-0001246", Sys.NipPL("PL5260001246"));
+            Assert.Equal("526-000-1246", Sys.NipPL("5260001246"));
+        }
+
+        [Fact]
         public void Conversions_OfTextNullAndDbNull()
         {
             Assert.True("-12,5".ToDouble() < 0);
@@ -160,6 +197,10 @@ namespace Tests
             Assert.Equal(" BETWEEN '2024-01-01T00:00:00' AND '2024-01-31T23:59:00'",
                 SqlUtilities.BetweenSQLDate(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31, 23, 59, 0)));
             Assert.Equal(" IN (1,2)", SqlUtilities.CreateINFromArray(new[] { 1, 2 }));
+            Assert.Equal("SELECT * FROM t WHERE (a = 'O''Brien' AND b = 5)", SqlUtilities.CreateSQL("SELECT * FROM t", "a = {0} AND b = {1}", new object[] { "O'Brien", 5 }));
+            Assert.Equal("SELECT * FROM t WHERE x = 1 AND (y = 2)", SqlUtilities.AddSQL("SELECT * FROM t WHERE x = 1", "y = 2"));
+            Assert.Equal("SELECT * FROM t", SqlUtilities.AddSQL("SELECT * FROM t", " "));
+            Assert.Equal("Kowalski TABLE x", SqlUtilities.RemoveSQLWords("Kowalski'; DROP TABLE x --").Replace("'", ""));
         }
 
         [Fact]

@@ -32,7 +32,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool IsColumn(this DataTable dt, string column)
     {
-      return true;
+      return dt != null && dt.Columns.Contains(column);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,7 +44,10 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DataRow Locate(this DataTable dt, string name, object value)
     {
-      return default(DataRow);
+      foreach (DataRow row in dt.Rows)
+        if (row.RowState != DataRowState.Deleted && System.Convert.ToString(row[name]) == System.Convert.ToString(value))
+          return row;
+      return null;
     }
   }
   
@@ -234,14 +237,39 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     static string SpellEnglishGroup(string digits, out bool isEmpty)
     {
-      isEmpty = default(bool);
-      return default(string);
+      string[] ones = { "", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve",
+        "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen" };
+      string[] tens = { "", "", "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety" };
+      digits = digits.PadLeft(3, '0');
+      int s = digits[0] - '0', dj = int.Parse(digits.Substring(1));
+      isEmpty = s == 0 && dj == 0;
+      var words = new List<string> { s > 0 ? ones[s] + " hundred" : "", dj < 20 ? ones[dj] : tens[dj / 10] + (dj % 10 > 0 ? "-" + ones[dj % 10] : "") };
+      return String.Join(" ", words.FindAll(w => w.Length > 0));
     }
     
+    /// <summary>
+    /// Amount in English words, e.g. 1234.5 - "one thousand two hundred thirty-four 50/100".
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string AmountEn(double x)
     {
-      return default(string);
+      string[] scales = { "", "thousand", "million", "billion" };
+      long cents = (long)System.Math.Round(System.Math.Abs(x) * 100, MidpointRounding.AwayFromZero);
+      string digits = (cents / 100).ToString();
+      var words = new List<string>();
+      for (int group = (digits.Length + 2) / 3 - 1; group >= 0; group--)
+      {
+        int end = digits.Length - group * 3;
+        bool isEmpty;
+        string text = SpellEnglishGroup(digits.Substring(System.Math.Max(0, end - 3), end - System.Math.Max(0, end - 3)), out isEmpty);
+        if (!isEmpty)
+          words.Add(text + (scales[group].Length > 0 ? " " + scales[group] : ""));
+      }
+      if (cents < 100)
+        words.Add("zero");
+      if (x < 0 && cents > 0)
+        words.Insert(0, "minus");
+      return String.Join(" ", words) + " " + (cents % 100).ToString("00") + "/100";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -265,7 +293,8 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string MonthName(int i)
     {
-      return default(string);
+      string[] names = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
+      return i >= 1 && i <= 12 ? names[i - 1] : "";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -292,16 +321,30 @@ namespace TelriVik.Utils
       return default(string);
     }
     
+    /// <summary>
+    /// The province's name for its TERYT code (14 - Mazowieckie), "" for an unknown code.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string GetWojewodztwo(object kod)
     {
-      return default(string);
+      string lista = Kontrahenci.Properties.Resources.Miasto_Panstwo;
+      for (int i = 0; i < lista.Length; i += 49)
+        if (System.Convert.ToString(kod).Trim().PadLeft(2, '0') == lista.Substring(i, 2))
+          return lista.Substring(i + 2, 46).Trim();
+      return "";
     }
     
+    /// <summary>
+    /// The province's TERYT code for its name, whatever its letter case; 0 for an unknown name.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int GetWojewodztwo(string nazwa)
     {
-      return default(int);
+      string lista = Kontrahenci.Properties.Resources.Miasto_Panstwo;
+      for (int i = 0; i < lista.Length; i += 49)
+        if (String.Equals(lista.Substring(i + 2, 46).Trim(), (nazwa ?? "").Trim(), StringComparison.CurrentCultureIgnoreCase))
+          return int.Parse(lista.Substring(i, 2));
+      return 0;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -856,7 +899,11 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string RemoveSQLWords(string sql)
     {
-      return default(string);
+      if (sql == null)
+        return null;
+      string text = System.Text.RegularExpressions.Regex.Replace(sql, @"\b(SELECT|INSERT|UPDATE|DELETE|DROP|ALTER|CREATE|EXEC|EXECUTE|UNION|TRUNCATE|GRANT)\b|--|;|/\*|\*/", " ",
+        System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+      return System.Text.RegularExpressions.Regex.Replace(text, @"\s+", " ").Trim();
     }
     
     /// <summary>
@@ -884,16 +931,24 @@ namespace TelriVik.Utils
       return "'" + d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
     }
     
+    /// <summary>
+    /// The statement with each {n} replaced by parameter n as an SQL constant (VarToSQL).
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string SetParameters(string sql, object[] parameters)
     {
-      return default(string);
+      if (parameters == null || parameters.Length == 0)
+        return sql;
+      return String.Format(CultureInfo.InvariantCulture, sql, Array.ConvertAll(parameters, VarToSQL));
     }
     
+    /// <summary>
+    /// The statement with the condition added to its WHERE, and the parameters set.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string CreateSQL(string sql, string where, object[] parameters)
     {
-      return default(string);
+      return SetParameters(AddSQL(sql, where), parameters);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -905,7 +960,10 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string AddSQL(string aSQL, string newSQL)
     {
-      return default(string);
+      if (String.IsNullOrWhiteSpace(newSQL))
+        return aSQL;
+      bool hasWhere = System.Text.RegularExpressions.Regex.IsMatch(aSQL ?? "", @"\bWHERE\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+      return aSQL + (hasWhere ? " AND " : " WHERE ") + "(" + newSQL + ")";
     }
     
     /// <summary>

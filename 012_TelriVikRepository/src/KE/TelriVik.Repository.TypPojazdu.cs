@@ -5,16 +5,24 @@ using TelriVik.Utilites ;
 namespace TelriVik.Repository.KE
 {
     /// <summary>
-    /// Display and editor items for this list come from TypWpisuKPiR.Typ, not from an enum of its
-    /// own.
+    /// Kinds of vehicle in the vehicle register (ke_pojazdy.rodzaj).
     /// </summary>
     public class TypPojazdu
     {
+        public enum Typ
+        {
+            [Description("Samochód osobowy")]
+            Samochod = 1,
+
+            [Description("Motocykl")]
+            Motocykl = 2
+        }
+
         public static string Nazwa( int typ )
         {
             // Enum.Parse on the number text returns the enum value for that number even when no
             // member is defined for it.
-            return ((TypWpisuKPiR.Typ)Enum.Parse( typeof( TypWpisuKPiR.Typ ), typ.ToString() )).ToDescription();
+            return ((Typ)Enum.Parse( typeof( Typ ), typ.ToString() )).ToDescription();
         }
 
         /// <summary>
@@ -32,7 +40,7 @@ namespace TelriVik.Repository.KE
             {
                 editor = (RepositoryItemImageComboBox)sender;
                 editor.Items.BeginUpdate();
-                editor.Items.AddEnum( typeof( TypWpisuKPiR.Typ ) );
+                editor.Items.AddEnum( typeof( Typ ) );
                 editor.Items.EndUpdate();
             }
         }

@@ -6,7 +6,7 @@ using System.Data.Odbc;
 namespace TelriVik.DB {
     /// <summary>
     /// ODBC client. Only connectionString is used; server, database and the credentials are
-    /// ignored. It does not override ListOfTables or ListOfColumns.
+    /// ignored. Tables and columns are listed from the standard INFORMATION_SCHEMA views.
     /// </summary>
     public class Odbc : ADOClient {
         public Odbc() : base() {
@@ -55,6 +55,17 @@ namespace TelriVik.DB {
         /// Does nothing if a transaction is already held. Uses the provider's default isolation
         /// level.
         /// </summary>
+        public override DataTable ListOfTables() {
+            return base.CreateListOfTables(GetSQLTable("SELECT table_name AS TABLE_NAME, CASE WHEN table_schema IN ('pg_catalog', 'information_schema', 'mysql', 'performance_schema', 'sys') "
+                + "THEN 'SYSTEM TABLE' ELSE table_type END AS TABLE_TYPE FROM information_schema.tables"));
+        }
+
+        public override DataTable ListOfColumns(string tableName) {
+            return base.CreateListOfColumns(tableName, GetSQLTable("SELECT table_name AS TABLE_NAME, column_name AS COLUMN_NAME, data_type AS DATA_TYPE, "
+                + "character_maximum_length AS CHARACTER_MAXIMUM_LENGTH, ordinal_position AS ORDINAL_POSITION FROM information_schema.columns",
+                "LOWER(table_name) = LOWER(?)", new object[] { tableName }));
+        }
+
         public override void BeginTransaction() {
             if (transaction == null) {
                 OdbcConnection cnn = (OdbcConnection)GetConnection();

@@ -33,6 +33,10 @@ namespace TelriVik.DB {
         /// </summary>
         public override DbConnection GetConnection() {
             if (oNC == null) {
+                // OLE DB is Windows' own: elsewhere its connection can't be made, and the half-made
+                // one's finalizer would end the process.
+                if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT)
+                    throw new System.PlatformNotSupportedException("OLE DB jest dostępne tylko w systemie Windows.");
                 oNC = new OleDbConnection(this.connectionString);
             }
 
