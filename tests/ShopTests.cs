@@ -26,8 +26,8 @@ public class ShopTests
         }
     }
 
-    // A new order placed in the shop by a customer, through the shop's own API; returns its id.
-    static int PlaceOrder(params object[] lines)
+    // A call of the shop's own API, as the shop's customers and staff make them.
+    static JToken ShopCall(string method, params JToken[] args)
     {
         JObject Post(string path, JObject body)
         {
@@ -35,9 +35,14 @@ public class ShopTests
                 return JObject.Parse(web.UploadString(Shop + "/webapi/" + path, body.ToString()));
         }
         string session = (string)Post("login", new JObject { ["login"] = "sklep", ["password"] = "sklep123" })["session"];
-        var order = new JObject { ["date"] = "2026-12-10T09:00:00", ["status"] = 1, ["payment"] = 1, ["delivery"] = 1, ["shipping_cost"] = 15.0,
-            ["address"] = "Ewa Test, ul. Krótka 2, 00-950 Warszawa", ["remarks"] = "ewa@example.com", ["products"] = JArray.FromObject(lines) };
-        return (int)Post("call", new JObject { ["session"] = session, ["method"] = "order.create", ["args"] = new JArray(order) })["result"];
+        return Post("call", new JObject { ["session"] = session, ["method"] = method, ["args"] = new JArray(args) })["result"];
+    }
+
+    // A new order placed in the shop by a customer; returns its id.
+    static int PlaceOrder(params object[] lines)
+    {
+        return (int)ShopCall("order.create", new JObject { ["date"] = "2026-12-10T09:00:00", ["status"] = 1, ["payment"] = 1, ["delivery"] = 1, ["shipping_cost"] = 15.0,
+            ["address"] = "Ewa Test, ul. Krótka 2, 00-950 Warszawa", ["remarks"] = "ewa@example.com", ["products"] = JArray.FromObject(lines) });
     }
 
     static int AddShop(string name, string password)
@@ -87,6 +92,22 @@ public class ShopTests
     }
 
     [Fact]
+    public void ProductsAreSentToTheShopChangedOrMade()
+    {
+        Scalar("DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
+        AddShop("Sklep towarów", "sklep123");
+        string symbol = "NOWY-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        Scalar("DELETE FROM produkty WHERE symbol = 'KUB-01'; INSERT INTO produkty (symbol, nazwa, cenazbytu, vsklep) VALUES ('KUB-01', 'Kubek duży', 29.9, 23), (@p0, 'Miska', 15, 8)", symbol);
+
+        ClickMenu("Wyślij towary do sklepów");
+
+        JObject Product(string code) => (JObject)((JArray)ShopCall("product.list", new JObject { ["symbol"] = code })).Single();
+        Assert.Equal(29.9m, (decimal)Product("KUB-01")["price"]);
+        Assert.Equal("Kubek duży", (string)Product("KUB-01")["name"]);
+        Assert.Equal(8, (int)Product(symbol)["tax"]);
+    }
+
+    [Fact]
     public void RefusedShopLoginFetchesNothingAndStatusChangeReachesTheShop()
     {
         int refused = AddShop("Zły sklep", "zle-haslo");
@@ -105,5 +126,49 @@ public class ShopTests
         var fresh = new TelriVik.Data.Shoper.Order();
         fresh.OpenNew(shop);
         Assert.DoesNotContain(fresh.Table.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["ID"]) == order);
+    }
+}
+
+// Payroll (013): the dictionaries of groups, cells, positions and features open from the main window's
+// "Kadry i płace" menu and answer the chosen entry through IKPSlowniki.
+public class PayrollTests
+{
+    [Fact]
+    public void PayrollDictionaryListsItsEntriesAndAnswersTheChosenOne()
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand("DELETE FROM kp_stanowiska; INSERT INTO kp_stanowiska (numer_konta, nazwa) VALUES (10, 'Księgowa'), (20, 'Magazynier')", c))
+            cmd.ExecuteNonQuery();
+        int rows = 0, kod = 0;
+        string nazwa = null;
+        Tests.Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var dlg = Application.OpenForms.OfType<TelriVik.KP.Forms.Slowniki>().FirstOrDefault(f => f.Visible);
+                    if (dlg == null)
+                        return;
+                    timer.Stop();
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)dlg.GetType().GetField("view1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
+                    rows = view.RowCount;
+                    dlg.Controller.SetFocusedRowHandle(1);
+                    TelriVik.UI.IKPSlowniki chosen = dlg;
+                    kod = chosen.Kod;
+                    nazwa = chosen.Nazwa;
+                    dlg.Close();
+                };
+                timer.Start();
+                var manager = (DevExpress.XtraBars.BarManager)form.GetType().GetField("barManager1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Słownik: Stanowisko").PerformClick();
+                timer.Dispose();
+            }
+        });
+        Assert.Equal(2, rows);
+        Assert.Equal(20, kod);
+        Assert.Equal("Magazynier", nazwa);
     }
 }
