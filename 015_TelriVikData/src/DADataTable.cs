@@ -156,8 +156,8 @@ namespace TelriVik.Data
         /// </summary>
         public string Filter
         {
-            get { return filter; }
-            set { filter = value; if (rowSet.Columns.Count > 0) rowSet.DefaultView.RowFilter = value; }
+            get { return rowSet.Columns.Count > 0 ? rowSet.DefaultView.RowFilter : filter; }
+            set { if (rowSet.Columns.Count > 0) rowSet.DefaultView.RowFilter = value; else filter = value; }
         }
         private string filter;
         public DASelectQuery SelectQuery { get { return new DASelectQuery(this); } }
@@ -243,7 +243,11 @@ namespace TelriVik.Data
             }
             PrepareColumns();
             rowSet.AcceptChanges();
-            rowSet.DefaultView.RowFilter = filter;
+            if (filter != null)
+            {
+                rowSet.DefaultView.RowFilter = filter;
+                filter = null;
+            }
             Position = 0;
             Active = true;
             OnTableLoaded(new DADataTableEventArgs());
