@@ -157,6 +157,7 @@ namespace Tests
                     string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
                     log.Append(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + body + "\n");
                     byte[] bytes = Encoding.UTF8.GetBytes(answer(ctx.Request, body));
+                    ctx.Response.KeepAlive = false;
                     ctx.Response.ContentLength64 = bytes.Length;
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     ctx.Response.Close();
