@@ -95,6 +95,11 @@ public class SchedulerTests
                         Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateTermTo").EditValue = Day.AddDays(3);
                         Field<DevExpress.XtraEditors.MemoEdit>(dlg, "memoDescription").EditValue = "opis zadania";
                         Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasReminder").Checked = true;
+                        // The dialog's rules ask for the reminder's sound and time and for the cycle too.
+                        Field<DevExpress.XtraEditors.LookUpEdit>(dlg, "lookupSound").EditValue = "dzwonek.wav";
+                        Field<DevExpress.XtraEditors.SpinEdit>(dlg, "spinTimeBefore").EditValue = 10m;
+                        Field<DevExpress.XtraEditors.ImageComboBoxEdit>(dlg, "comboRecEvent").EditValue = "Daily";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateRecEndDate").EditValue = Day.AddDays(9);
                         ((Button)dlg.AcceptButton).PerformClick();
                     };
                     timer.Start();

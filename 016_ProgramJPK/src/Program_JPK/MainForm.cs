@@ -125,7 +125,7 @@ namespace Program_JPK
 
         private void barButtonItemListaZadan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZadaniaData.MyZadaniaData.Load();
+            ZadaniaData.MyZadaniaData.LoadAll();
             LoadControl(new Tasks(), "Lista zadań");
         }
 
@@ -143,7 +143,7 @@ namespace Program_JPK
             {
                 if (save.ShowDialog(this) != DialogResult.OK)
                     return;
-                ZadaniaData.MyZadaniaData.Load();
+                ZadaniaData.MyZadaniaData.LoadAll();
                 var workbook = new DevExpress.Spreadsheet.Workbook();
                 new SpreadsheetExport.SpreadsheetTableExporter(workbook.Worksheets.Add("Zadania"), ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet, true).WriteSheet();
                 workbook.SaveDocument(save.FileName);

@@ -47,6 +47,15 @@ namespace TelriVik.UI
             this.form = form;
         }
 
+        /// <summary>
+        /// A dialog whose record is saved only when its validation rules pass.
+        /// </summary>
+        public RecordDialogController(Form form, DXValidationProvider validationProvider)
+        {
+            this.form = form;
+            this.validationProvider = validationProvider;
+        }
+
         public RecordDialogController(Form form, DADataTable table)
             : this(form, table, null)
         {

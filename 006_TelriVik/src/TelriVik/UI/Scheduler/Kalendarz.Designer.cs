@@ -33,6 +33,7 @@ namespace TelriVik.UI.Scheduler
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.barEditItemLabel = new DevExpress.XtraBars.BarEditItem();
             this.barEditItemMode = new DevExpress.XtraBars.BarEditItem();
+            this.barEditItemView = new DevExpress.XtraBars.BarEditItem();
             this.barEditItemDate = new DevExpress.XtraBars.BarEditItem();
             this.barEditItem1 = new DevExpress.XtraBars.BarEditItem();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
@@ -41,6 +42,7 @@ namespace TelriVik.UI.Scheduler
             this.barStaticItem = new DevExpress.XtraBars.BarStaticItem();
             this.repositoryItemAppointmentLabel = new DevExpress.XtraScheduler.UI.RepositoryItemAppointmentLabel();
             this.repositoryItemComboBoxMode = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemComboBoxView = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.repositoryItemDateEdit = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.repositoryItemDuration = new DevExpress.XtraScheduler.UI.RepositoryItemDuration();
             this.navigateViewBackwardItem = new DevExpress.XtraScheduler.UI.NavigateViewBackwardItem();
@@ -98,6 +100,7 @@ namespace TelriVik.UI.Scheduler
             this.barManager.Form = this;
             this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.barEditItemLabel,
+            this.barEditItemView,
             this.barEditItemMode,
             this.barEditItemDate,
             this.barEditItem1,
@@ -137,6 +140,7 @@ namespace TelriVik.UI.Scheduler
             this.barManager.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemAppointmentLabel,
             this.repositoryItemComboBoxMode,
+            this.repositoryItemComboBoxView,
             this.repositoryItemDateEdit,
             this.repositoryItemDuration});
             // 
@@ -157,6 +161,7 @@ namespace TelriVik.UI.Scheduler
             this.barFilter.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.barFilter.Text = "Filtr";
             this.barFilter.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItemView),
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditItemMode),
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditItemDate),
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditItemLabel),
@@ -269,21 +274,24 @@ namespace TelriVik.UI.Scheduler
             this.changeAppointmentReminderItem.Caption = "Przypomnienie";
             this.barEditItemLabel.Caption = "Etykieta";
             this.barEditItemLabel.Edit = this.repositoryItemAppointmentLabel;
-            this.barEditItemMode.Caption = "Widok";
-            this.barEditItemMode.Edit = this.repositoryItemComboBoxMode;
-            this.repositoryItemComboBoxMode.Items.AddRange(new object[] {
+            this.barEditItemView.Caption = "Widok";
+            this.barEditItemView.Edit = this.repositoryItemComboBoxView;
+            this.repositoryItemComboBoxView.Items.AddRange(new object[] {
             "Dzień",
             "Tydzień roboczy",
             "Tydzień",
             "Miesiąc"});
-            this.repositoryItemComboBoxMode.SelectedIndexChanged += new System.EventHandler(this.repositoryItemComboBoxMode_SelectedIndexChanged);
-            this.barEditItemMode.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.repositoryItemComboBoxView_SelectedIndexChanged);
+            this.barEditItemView.EditValueChanged += (s, e) => this.repositoryItemComboBoxView_SelectedIndexChanged(s, new DevExpress.XtraBars.ItemClickEventArgs(this.barEditItemView, null));
+            this.barEditItemMode.Caption = "Status";
+            this.barEditItemMode.Edit = this.repositoryItemComboBoxMode;
+            TelriVik.Repository.StatusZadania.AddRepositoryItems(this.repositoryItemComboBoxMode);
+            this.barEditItemMode.EditValueChanged += new System.EventHandler(this.repositoryItemComboBoxMode_SelectedIndexChanged);
             this.barEditItemDate.Caption = "Data";
             this.barEditItemDate.Edit = this.repositoryItemDateEdit;
             this.barEditItem1.Caption = "Czas trwania";
             this.barEditItem1.Edit = this.repositoryItemDuration;
-            this.barEditItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barEditItem1_EditValueChanged);
-            this.repositoryItemDuration.Popup += new System.EventHandler(this.zoomValuesRepository_Popup);
+            this.barEditItem1.EditValueChanged += (s, e) => this.barEditItem1_EditValueChanged(s, new DevExpress.XtraBars.ItemClickEventArgs(this.barEditItem1, null));
+            this.repositoryItemDuration.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.zoomValuesRepository_Popup);
             this.barButtonItem1.Caption = "Drukuj zadania na dziś";
             this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             this.barButtonItem2.Caption = "Widok";
@@ -368,5 +376,8 @@ namespace TelriVik.UI.Scheduler
         }
 
         #endregion
+
+        private DevExpress.XtraBars.BarEditItem barEditItemView;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBoxView;
     }
 }

@@ -140,20 +140,50 @@ namespace TelriVik.UI.Scheduler
             e.ShowSnooze = false;
         }
 
+        /// <summary>
+        /// Fills the zoom list with the numbers of days the day view can show.
+        /// </summary>
         private void zoomValuesRepository_Popup(object sender, EventArgs e)
         {
+            if (repositoryItemDuration.Items.Count == 0)
+                repositoryItemDuration.Items.AddRange(new object[] { "1 dzień", "2 dni", "3 dni", "5 dni", "7 dni", "14 dni" });
         }
 
+        /// <summary>
+        /// Zoom: the day view shows as many days as chosen, from the day now in view.
+        /// </summary>
         private void barEditItem1_EditValueChanged(object sender, ItemClickEventArgs e)
         {
+            int days;
+            if (!int.TryParse(Convert.ToString(barEditItem1.EditValue).Split(' ')[0], out days) || days < 1)
+                return;
+            schedulerControl.DayView.DayCount = days;
+            schedulerControl.ActiveViewType = SchedulerViewType.Day;
+            Reload();
         }
 
+        /// <summary>
+        /// Mode: the status of the tasks shown; none chosen shows every status.
+        /// </summary>
         private void repositoryItemComboBoxMode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int index = repositoryItemComboBoxMode.Items.IndexOf(barEditItemMode.EditValue);
+            Status = index >= 0 ? (int)StatusZadania.Kod2Status(index) : -1;
+            Reload();
         }
 
+        /// <summary>
+        /// View: day, work week, week or month, from the day now in view.
+        /// </summary>
         private void repositoryItemComboBoxView_SelectedIndexChanged(object sender, ItemClickEventArgs e)
         {
+            SchedulerViewType[] views = { SchedulerViewType.Day, SchedulerViewType.WorkWeek, SchedulerViewType.Week, SchedulerViewType.Month };
+            int index = repositoryItemComboBoxView.Items.IndexOf(barEditItemView.EditValue);
+            if (index < 0)
+                return;
+            schedulerControl.DayView.DayCount = 1;
+            schedulerControl.ActiveViewType = views[index];
+            Reload();
         }
 
         /// <summary>

@@ -62,6 +62,17 @@ ORDER BY miara_czasu_planowany");
         }
 
         /// <summary>
+        /// Reads every task, of any status, customer and date, whatever range the calendar or a
+        /// list set last.
+        /// </summary>
+        public void LoadAll()
+        {
+            foreach (string name in new[] { "Status", "Data1", "Data2", "idKontrahenci" })
+                zadania.CommandParameters.Params[name].Value = null;
+            Load();
+        }
+
+        /// <summary>
         /// The customer with the given id, or null when there is none.
         /// </summary>
         public Kontrahent FindKontrahent(object id)

@@ -13,6 +13,7 @@ namespace TelriVik.UI.Scheduler
             this.comboState = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.appointmentLabel = new DevExpress.XtraScheduler.UI.AppointmentLabelEdit();
             this.appointmentStatus = new DevExpress.XtraScheduler.UI.AppointmentStatusEdit();
+            this.dateStart = new DevExpress.XtraEditors.DateEdit();
             this.checkHasTerm = new DevExpress.XtraEditors.CheckEdit();
             this.dateTermTo = new DevExpress.XtraEditors.DateEdit();
             this.checkAllDay = new DevExpress.XtraEditors.CheckEdit();
@@ -34,6 +35,7 @@ namespace TelriVik.UI.Scheduler
             this.itemState = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemLabel = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemStatus = new DevExpress.XtraLayout.LayoutControlItem();
+            this.itemStart = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemHasTerm = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemTermTo = new DevExpress.XtraLayout.LayoutControlItem();
             this.itemAllDay = new DevExpress.XtraLayout.LayoutControlItem();
@@ -64,6 +66,7 @@ namespace TelriVik.UI.Scheduler
             this.layoutControl.Controls.Add(this.comboState);
             this.layoutControl.Controls.Add(this.appointmentLabel);
             this.layoutControl.Controls.Add(this.appointmentStatus);
+            this.layoutControl.Controls.Add(this.dateStart);
             this.layoutControl.Controls.Add(this.checkHasTerm);
             this.layoutControl.Controls.Add(this.dateTermTo);
             this.layoutControl.Controls.Add(this.checkAllDay);
@@ -103,6 +106,11 @@ namespace TelriVik.UI.Scheduler
             // 
             this.appointmentStatus.Name = "appointmentStatus";
             this.appointmentStatus.Tag = "zajetosc";
+            // 
+            // dateStart
+            // 
+            this.dateStart.Name = "dateStart";
+            this.dateStart.Tag = "miara_czasu_planowany";
             // 
             // checkHasTerm
             // 
@@ -168,6 +176,14 @@ namespace TelriVik.UI.Scheduler
             this.checkAllDay.Properties.Caption = "Cały dzień";
             this.checkAllDay.CheckedChanged += new System.EventHandler(this.checkAllDay_CheckedChanged);
             this.checkDone.Properties.Caption = "Wykonane";
+            this.comboRecEvent.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Codziennie", "Daily", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Co tydzień", "Weekly", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Co miesiąc", "Monthly", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Co rok", "Yearly", -1)});
+            this.comboRecEvent.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            this.lookupSound.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
+            this.buttonMoveCount.Properties.Buttons[0].Caption = "Przenieś";
             this.dateTermTo.EditValueChanged += new System.EventHandler(this.dateTermTo_EditValueChanged);
             this.comboRecEvent.EditValueChanged += new System.EventHandler(this.comboRecEvent_EditValueChanged);
             this.comboRecEvent.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.comboRecEvent_ButtonClick);
@@ -192,6 +208,7 @@ namespace TelriVik.UI.Scheduler
             this.itemState,
             this.itemLabel,
             this.itemStatus,
+            this.itemStart,
             this.itemHasTerm,
             this.itemTermTo,
             this.itemAllDay,
@@ -232,6 +249,9 @@ namespace TelriVik.UI.Scheduler
             this.itemStatus.Control = this.appointmentStatus;
             this.itemStatus.Name = "itemStatus";
             this.itemStatus.Text = "Zajętość";
+            this.itemStart.Control = this.dateStart;
+            this.itemStart.Name = "itemStart";
+            this.itemStart.Text = "Początek";
             this.itemHasTerm.Control = this.checkHasTerm;
             this.itemHasTerm.Name = "itemHasTerm";
             this.itemHasTerm.Text = "Termin";
@@ -290,5 +310,8 @@ namespace TelriVik.UI.Scheduler
         }
 
         #endregion
+
+        private DevExpress.XtraEditors.DateEdit dateStart;
+        private DevExpress.XtraLayout.LayoutControlItem itemStart;
     }
 }

@@ -74,7 +74,7 @@ namespace TelriVik.UI.Scheduler
         public ZadanieDlg(object sender, DADataTable dtTable)
         {
             InitializeComponent();
-            this._controller = new RecordDialogController(this);
+            this._controller = new RecordDialogController(this, this.validationProvider);
             // The controller must be bound to the table before init subscribes to its events,
             // because Opening and DataLoaded are raised by this controller instance.
             this._controller.InitFrom(sender, ExecTarget.DTTable, dtTable);
@@ -190,6 +190,8 @@ namespace TelriVik.UI.Scheduler
             // Rules are created on every Opening, and SetValidationRule replaces any earlier rule
             // for the same editor, so repeated opening does not stack rules.
             InitValidationRules();
+            // Every list of tasks reads them by their start.
+            SetDateRequired(this.dateStart, true);
             // Validating right after the rules are set marks every empty required field at once,
             // so the user sees what to fill before the first save attempt.
             this.validationProvider.Validate();
@@ -203,9 +205,7 @@ namespace TelriVik.UI.Scheduler
             // Отображение 
             if (this.checkHasTerm.Checked)
             {
-                // Visibility is set only from the loaded record; the CheckedChanged handlers for
-                // the flags do nothing, so toggling a flag does not show or hide the fields
-                // afterwards.
+                // Visibility follows the loaded record here and the flags' CheckedChanged afterwards.
                 this.dateTermTo.Visible = true;
             }
             else
@@ -232,10 +232,14 @@ namespace TelriVik.UI.Scheduler
 
         private void checkHasTerm_CheckedChanged(object sender, System.EventArgs e)
         {
+            this.dateTermTo.Visible = this.checkHasTerm.Checked;
+            SetDateRequired(this.dateTermTo, this.checkHasTerm.Checked);
         }
 
         private void checkHasReminder_CheckedChanged(object sender, System.EventArgs e)
         {
+            this.lookupSound.Visible = this.checkHasReminder.Checked;
+            this.spinTimeBefore.Visible = this.checkHasReminder.Checked;
         }
 
         /// <summary>
@@ -263,6 +267,10 @@ namespace TelriVik.UI.Scheduler
 
         private void comboRecEvent_EditValueChanged(object sender, System.EventArgs e)
         {
+            // The end date of the cycle is asked for only when the task repeats.
+            bool repeats = this.comboRecEvent.EditValue != null && !(this.comboRecEvent.EditValue is DBNull) && this.comboRecEvent.EditValue.ToString().Length > 0;
+            this.dateRecEndDate.Visible = repeats;
+            SetDateRequired(this.dateRecEndDate, repeats);
         }
 
         private void dateTermTo_EditValueChanged(object sender, System.EventArgs e)
@@ -271,6 +279,13 @@ namespace TelriVik.UI.Scheduler
 
         private void checkAllDay_CheckedChanged(object sender, System.EventArgs e)
         {
+            // A task of the whole day runs from the start day's midnight to the next one.
+            if (this.checkAllDay.Checked && this.dateStart.EditValue is DateTime)
+            {
+                DateTime day = ((DateTime)this.dateStart.EditValue).Date;
+                this.dateStart.EditValue = day;
+                this.dateTermTo.EditValue = day.AddDays(1);
+            }
         }
 
         private void ZadanieDlg_Shown(object sender, System.EventArgs e)
@@ -279,11 +294,25 @@ namespace TelriVik.UI.Scheduler
 
         private void lookupSound_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            if (e.Button.Kind != DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+                return;
+            using (var open = new OpenFileDialog { Filter = "Dźwięk (*.wav)|*.wav" })
+                if (open.ShowDialog(this) == DialogResult.OK)
+                    this.lookupSound.EditValue = open.FileName;
         }
 
+        /// <summary>
+        /// Moves the task by a day, its start and term together, and counts the move.
+        /// </summary>
         private void buttonMoveCount_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-
+            if (this.dateStart.EditValue is DateTime)
+                this.dateStart.EditValue = ((DateTime)this.dateStart.EditValue).AddDays(1);
+            if (this.dateTermTo.EditValue is DateTime)
+                this.dateTermTo.EditValue = ((DateTime)this.dateTermTo.EditValue).AddDays(1);
+            int count;
+            int.TryParse(Convert.ToString(this.buttonMoveCount.EditValue), out count);
+            SetMoveCount(sender, (count + 1).ToString());
         }
 
         private void SetMoveCount(object sender, string value)
@@ -298,6 +327,9 @@ namespace TelriVik.UI.Scheduler
 
         private void comboRecEvent_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            // The delete button ends the cycle.
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+                this.comboRecEvent.EditValue = null;
         }
 
         #endregion

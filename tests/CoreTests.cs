@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BranoMex.DataAbstract;
+using DevExpress.XtraScheduler;
+using Npgsql;
+using TelriVik.UI.Scheduler;
+using Xunit;
+
+namespace Tests
+{
+// Jobs of the main window (issues 11 and 21): tasks and calendar from the menu, year, connections,
+// activation, vehicle register.
+public class CoreTests
+{
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    static void Click(object owner, string item) => Field<DevExpress.XtraBars.BarItem>(owner, item).PerformClick();
+
+    /// <summary>
+    /// Clicks a menu item of the main window whose caption is given, and runs the step on each
+    /// dialog of the given type it opens, until the dialog is closed.
+    /// </summary>
+    static void WithDialog<T>(Action open, params Action<T>[] steps) where T : Form
+    {
+        int step = 0;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+            if (dialog == null || !dialog.Visible)
+                return;
+            if (step < steps.Length)
+                steps[step++](dialog);
+        };
+        timer.Start();
+        try { open(); }
+        finally { timer.Dispose(); }
+    }
+
+    static void MenuItem(Program_JPK.MainForm form, string caption) =>
+        Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.Single(i => i.Caption == caption).PerformClick();
+
+    static IEnumerable<string> Names(DevExpress.XtraGrid.Views.Grid.GridView view) =>
+        Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "nazwa")));
+
+    [Fact]
+    public void NewTaskFromMenuIsRefusedWithoutTitleAndShowsInEveryList()
+    {
+        Scalar("DELETE FROM zadania WHERE nazwa LIKE 'ct-task%' OR nazwa IS NULL OR nazwa = ''");
+        DateTime start = DateTime.Now.AddMinutes(-30);
+        start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerSecond));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    // The calendar first, so the lists must not keep its range.
+                    Click(form, "barButtonItemKalendarz");
+                    var kalendarz = (Kalendarz)Field<Control>(form, "panelMain").Controls[0];
+                    kalendarz.Data1 = start.AddYears(-3);
+                    kalendarz.Reload();
+                    bool refused = false;
+                    WithDialog<ZadanieDlg>(() => Click(form, "barButtonItemNoweZadanie"),
+                        dlg => { ((Button)dlg.AcceptButton).PerformClick(); refused = dlg.Visible; },
+                        dlg =>
+                        {
+                            Field<DevExpress.XtraEditors.TextEdit>(dlg, "textTitle").EditValue = "ct-task";
+                            Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue = start;
+                            Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasTerm").Checked = true;
+                            Assert.True(Field<Control>(dlg, "dateTermTo").Visible);
+                            Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateTermTo").EditValue = start.AddHours(2);
+                            Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasReminder").Checked = true;
+                            Field<DevExpress.XtraEditors.LookUpEdit>(dlg, "lookupSound").EditValue = "dzwonek.wav";
+                            Field<DevExpress.XtraEditors.SpinEdit>(dlg, "spinTimeBefore").EditValue = 15m;
+                            Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "buttonMoveCount").EditValue = "0";
+                            Field<DevExpress.XtraEditors.ImageComboBoxEdit>(dlg, "comboRecEvent").EditValue = "Weekly";
+                            Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateRecEndDate").EditValue = start.AddDays(30);
+                            Field<DevExpress.XtraEditors.MemoEdit>(dlg, "memoDescription").EditValue = "zadanie z menu";
+                            ((Button)dlg.AcceptButton).PerformClick();
+                        });
+                    Assert.True(refused);
+                    Assert.Equal(0L, Scalar("SELECT count(*) FROM zadania WHERE nazwa IS NULL OR nazwa = ''"));
+                    Assert.Equal(start, Scalar("SELECT miara_czasu_planowany FROM zadania WHERE nazwa = 'ct-task'"));
+                    Assert.Equal(true, Scalar("SELECT ma_przypomnienie FROM zadania WHERE nazwa = 'ct-task'"));
+
+                    Click(form, "barButtonItemListaZadan");
+                    var tasks = Field<Control>(form, "panelMain").Controls[0];
+                    Assert.Contains("ct-task", Names(Field<DevExpress.XtraGrid.Views.Grid.GridView>(tasks, "tasksGridView")));
+
+                    Click(form, "barButtonItemZadania");
+                    var zadania = Field<Control>(form, "panelMain").Controls[0];
+                    Assert.Contains("ct-task", Names(Field<DevExpress.XtraGrid.Views.Grid.GridView>(zadania, "zadaniaGridView")));
+
+                    Click(form, "barButtonItemKalendarz");
+                    Assert.Contains(SchedulerData.MySchedulerData.Storage.Appointments.Items, a => a.Subject == "ct-task");
+                }
+            });
+        }
+        finally { Scalar("DELETE FROM zadania WHERE nazwa LIKE 'ct-task%'"); }
+    }
+
+    [Fact]
+    public void TaskDialogAllDayAndMoveSetTheDates()
+    {
+        var table = new TelriVik.Data.DADataTable("SELECT * FROM zadania WHERE 1 = 0") { TableName = "zadania" };
+        table.Load();
+        DateTime start = new DateTime(2031, 5, 6, 10, 30, 0);
+        Ui.Run(() =>
+        {
+            using (var dlg = new ZadanieDlg(table.Insert(), table))
+            {
+                dlg.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue = start;
+                Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkAllDay").Checked = true;
+                Assert.Equal(start.Date, Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue);
+                Assert.Equal(start.Date.AddDays(1), Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateTermTo").EditValue);
+                var move = Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "buttonMoveCount");
+                move.PerformClick(move.Properties.Buttons[0]);
+                Assert.Equal("1", move.EditValue);
+                Assert.Equal(start.Date.AddDays(1), Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue);
+                dlg.Close();
+            }
+        });
+    }
+
+    [Fact]
+    public void CalendarViewStatusAndZoomSwitches()
+    {
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Click(form, "barButtonItemKalendarz");
+                var kalendarz = (Kalendarz)Field<Control>(form, "panelMain").Controls[0];
+                var scheduler = Field<SchedulerControl>(kalendarz, "schedulerControl");
+                Field<DevExpress.XtraBars.BarEditItem>(kalendarz, "barEditItemView").EditValue = "Miesiąc";
+                Assert.Equal(SchedulerViewType.Month, scheduler.ActiveViewType);
+                Field<DevExpress.XtraBars.BarEditItem>(kalendarz, "barEditItemView").EditValue = "Tydzień";
+                Assert.Equal(7, scheduler.GetVisibleIntervals().Count);
+                Field<DevExpress.XtraBars.BarEditItem>(kalendarz, "barEditItemMode").EditValue = "W trakcie";
+                Assert.Equal(2, kalendarz.Status);
+                Assert.Equal(2, ZadaniaData.MyZadaniaData.Tables["Zadania"].CommandParameters.Params["Status"].Value);
+                var zoom = Field<DevExpress.XtraBars.BarEditItem>(kalendarz, "barEditItem1");
+                zoom.EditValue = "nic";
+                Assert.Equal(SchedulerViewType.Week, scheduler.ActiveViewType);
+                zoom.EditValue = "3 dni";
+                Assert.Equal(SchedulerViewType.Day, scheduler.ActiveViewType);
+                Assert.Equal(3, scheduler.GetVisibleIntervals().Count);
+            }
+        });
+    }
+}
+}
