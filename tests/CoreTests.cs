@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using ConnectionConfig;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,6 +59,70 @@ public class CoreTests
 
     static IEnumerable<string> Names(DevExpress.XtraGrid.Views.Grid.GridView view) =>
         Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "nazwa")));
+
+    // Runs the body with the given connections kept in the user's connections file, and puts the
+    // file (and the database the program uses) back afterwards.
+    static void WithConnections(List<ConnectionSettings> connections, Action body)
+    {
+        string file = ConnectionSettings.SettingsFile;
+        byte[] saved = File.Exists(file) ? File.ReadAllBytes(file) : null;
+        try
+        {
+            ConnectionSettings.Save(connections);
+            body();
+        }
+        finally
+        {
+            if (saved != null) File.WriteAllBytes(file, saved); else File.Delete(file);
+            ConnectionSettings.Use();
+        }
+    }
+
+    static ConnectionSettings Connection(int year, string database, bool isDefault)
+    {
+        ConnectionSettings c = ConnectionSettings.InUse().Copy();
+        c.Nazwa = "Rok " + year;
+        c.Rok = year;
+        c.Domyslne = isDefault;
+        c.BazaDanych = database ?? c.BazaDanych;
+        return c;
+    }
+
+    static object Database()
+    {
+        var table = new TelriVik.Data.DADataTable("SELECT current_database() AS db");
+        table.Fill();
+        return table.Rows[0]["db"];
+    }
+
+    [Fact]
+    public void YearChangeMakesTheYearsConnectionTheOneInUse()
+    {
+        string tests = ConnectionSettings.InUse().BazaDanych;
+        WithConnections(new List<ConnectionSettings> { Connection(2025, null, false), Connection(2026, "programjpk_brak_bazy", true) }, () => Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                // The default connection is the database the data classes read.
+                Assert.Contains("programjpk_brak_bazy", Record.Exception(() => Database())?.ToString() ?? "");
+                WithDialog<TelriVik.Core.Forms.ZmianaRoku>(() => MenuItem(form, "Zmiana roku"),
+                    dlg => { Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "comboBoxYear").EditValue = 2025; Field<DevExpress.XtraEditors.SimpleButton>(dlg, "simpleButtonOk").PerformClick(); });
+                Assert.Equal(2025, ConnectionSettings.Current.Rok);
+                Assert.Equal(tests, Database());
+                string title = null;
+                WithDialog<Program_JPK.ParametryProgramuDlg>(() => MenuItem(form, "Parametry programu"), dlg => { title = dlg.Text; dlg.Close(); });
+                Assert.Equal("Parametry programu 2025", title);
+
+                // A year with no connection of its own gets one to the database in use.
+                WithDialog<TelriVik.Core.Forms.ZmianaRoku>(() => MenuItem(form, "Zmiana roku"),
+                    dlg => { Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "comboBoxYear").EditValue = 2024; Field<DevExpress.XtraEditors.SimpleButton>(dlg, "simpleButtonOk").PerformClick(); });
+                Assert.Equal(new[] { 2025, 2026, 2024 }, ConnectionSettings.Load().Select(c => c.Rok));
+                Assert.Equal(2024, ConnectionSettings.Current.Rok);
+                Assert.Equal(tests, Database());
+            }
+        }));
+    }
 
     [Fact]
     public void NewTaskFromMenuIsRefusedWithoutTitleAndShowsInEveryList()

@@ -128,11 +128,22 @@ public class KeTests
         finally
         {
             if (saved != null) File.WriteAllBytes(file, saved); else File.Delete(file);
+            ConnectionSettings.Use();
         }
     }
 
     static List<ConnectionSettings> YearConnection(int year) =>
-        new List<ConnectionSettings> { new ConnectionSettings { Nazwa = "test", Serwer = "localhost", BazaDanych = "programjpk", Rok = year, Domyslne = true } };
+        new List<ConnectionSettings> { Connection("test", year, true) };
+
+    // A connection to the tests' database (the default connection is the database the program uses).
+    static ConnectionSettings Connection(string name, int year, bool isDefault)
+    {
+        ConnectionSettings c = ConnectionSettings.InUse().Copy();
+        c.Nazwa = name;
+        c.Rok = year;
+        c.Domyslne = isDefault;
+        return c;
+    }
 
     // The parameters dialog edits the current year's record: a wrong NIP is refused with its
     // reason and nothing is saved; right values are saved.

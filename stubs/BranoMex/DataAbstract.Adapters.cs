@@ -266,7 +266,13 @@ namespace BranoMex.DataAbstract
     public class LocalDataService : IDataAbstractLocalServiceAccess, IServerScriptContext
     {
         public const string DefaultPg = "Host=localhost;Port=5432;Username=programjpk;Password=programjpk;Database=programjpk";
-        public static string DefaultConnectionString => Environment.GetEnvironmentVariable("PROGRAMJPK_PG") ?? DefaultPg;
+        static string configured;
+        // The database the program sets as its default; else PROGRAMJPK_PG, else the local database.
+        public static string DefaultConnectionString
+        {
+            get => configured ?? Environment.GetEnvironmentVariable("PROGRAMJPK_PG") ?? DefaultPg;
+            set => configured = value;
+        }
 
         Schema.Schema fSchema;
         IScriptProvider fScriptProvider;

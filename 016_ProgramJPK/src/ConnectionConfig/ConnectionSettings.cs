@@ -58,6 +58,50 @@ namespace ConnectionConfig
             Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
             using (var stream = File.Create(SettingsFile))
                 new XmlSerializer(typeof(List<ConnectionSettings>)).Serialize(stream, list);
+            Use();
+        }
+
+        /// <summary>
+        /// Points the program's data classes at the default connection's database (the data layer
+        /// runs on PostgreSQL); with none kept, at the database of PROGRAMJPK_PG.
+        /// </summary>
+        public static void Use()
+        {
+            ConnectionSettings current = Current;
+            BranoMex.DataAbstract.LocalDataService.DefaultConnectionString = current != null && current.Typ == PostgreSql ? current.CreateConnection().ConnectionString : null;
+            TelriVik.Data.DADataTable.DefaultAdapter.Service = null;
+        }
+
+        /// <summary>
+        /// The connection in use: the default one, else the database the data classes read.
+        /// </summary>
+        public static ConnectionSettings InUse()
+        {
+            ConnectionSettings current = Current;
+            if (current != null)
+                return current;
+            var pg = new Npgsql.NpgsqlConnectionStringBuilder(BranoMex.DataAbstract.LocalDataService.DefaultConnectionString);
+            return new ConnectionSettings { Typ = PostgreSql, Serwer = pg.Host, Port = pg.Port, BazaDanych = pg.Database, Uzytkownik = pg.Username, Haslo = pg.Password };
+        }
+
+        /// <summary>
+        /// Makes the kept connection of the year the default one, or, when none is kept, a copy of
+        /// the connection in use that holds the year.
+        /// </summary>
+        public static void UseYear(int year)
+        {
+            List<ConnectionSettings> connections = Load();
+            ConnectionSettings connection = connections.LastOrDefault(c => c.Rok == year);
+            if (connection == null)
+            {
+                connection = InUse().Copy();
+                connection.Nazwa = "Rok " + year;
+                connection.Rok = year;
+                connections.Add(connection);
+            }
+            foreach (ConnectionSettings c in connections)
+                c.Domyslne = c == connection;
+            Save(connections);
         }
 
         /// <summary>

@@ -48,6 +48,7 @@ namespace Program_JPK
         public MainForm()
         {
             InitializeComponent();
+            ConnectionConfig.ConnectionSettings.Use();
             TelriVik.Tools.Globals.MainForm = this;
             VARIABLE.scheduler.fmMainForm.Owner = this;
             TelriVik.CRM.AppData.Instance.MainForm = this;
@@ -178,7 +179,7 @@ namespace Program_JPK
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
                 Item("Zmiana kontrahenta", () => Open(new TelriVik.Core.Forms.ZmianaKontrahenta())),
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(null))),
-                Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
+                Item("Zmiana roku", ChangeYear));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
@@ -191,6 +192,19 @@ namespace Program_JPK
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The year chosen becomes the program's year: its connection becomes the default.
+        /// </summary>
+        private void ChangeYear()
+        {
+            using (var dlg = new TelriVik.Core.Forms.ZmianaRoku())
+            {
+                dlg.AddYearsToCombo();
+                if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Year > 0)
+                    ConnectionConfig.ConnectionSettings.UseYear(dlg.Year);
+            }
         }
 
         private void AddMenu(string caption, params BarItem[] items)

@@ -132,9 +132,7 @@ namespace Program_JPK
                     throw new InvalidOperationException(items.LastError);
             }
             var connections = ConnectionSettings.Load();
-            ConnectionSettings current = connections.FirstOrDefault(c => c.Domyslne);
-            ConnectionSettings connection = current != null ? current.Copy()
-                : new ConnectionSettings { Typ = ConnectionSettings.PostgreSql, Serwer = "localhost", BazaDanych = "programjpk" };
+            ConnectionSettings connection = ConnectionSettings.InUse().Copy();
             connection.Nazwa = "Rok " + year;
             connection.Rok = year;
             connection.Domyslne = makeDefault;
