@@ -124,6 +124,35 @@ public class CoreTests
         }));
     }
 
+    // With no licence stored, "Aktywacja" opens in its no-licence mode; the licence server (the
+    // application server stand-in, .ci/servers) refuses and nothing is written.
+    [Fact]
+    public void ActivationFromMenuWithoutLicenceIsRefusedByTheServer()
+    {
+        Assert.False(File.Exists(Licensing.LicenseInfo.LicenseFile));
+        string mode = null, answer = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                WithDialog<Activation.ActivationForm>(() => MenuItem(form, "Aktywacja"), dlg =>
+                {
+                    mode = Field<DevExpress.XtraEditors.LabelControl>(dlg, "labelControl2").Text;
+                    Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditSerial").Text = "SN-2026-1";
+                    Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditNip").Text = "526-025-02-74";
+                    Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkEdit1").Checked = true;
+                    Field<DevExpress.XtraEditors.SimpleButton>(dlg, "buttonActivate").PerformClick();
+                    answer = Field<DevExpress.XtraEditors.LabelControl>(dlg, "labelControl5").Text;
+                    dlg.Close();
+                });
+            }
+        });
+        Assert.StartsWith("Program nie ma licencji", mode);
+        Assert.Equal("Serwer licencji odmówił aktywacji: Serwer licencji nie wydaje licencji temu programowi.", answer);
+        Assert.False(File.Exists(Licensing.LicenseInfo.LicenseFile));
+    }
+
     [Fact]
     public void NewTaskFromMenuIsRefusedWithoutTitleAndShowsInEveryList()
     {

@@ -41,11 +41,12 @@ namespace Activation
         private DevExpress.XtraEditors.TextEdit textEditNip;
 
         /// <summary>
-        /// Where the licence server is reached: a setting of this machine.
+        /// Where the licence server is reached: a setting of this machine, else the program's
+        /// application server.
         /// </summary>
         internal static string LicenseServerUrl
         {
-            get { return Environment.GetEnvironmentVariable("PROGRAMJPK_LICENSE_URL") ?? "http://localhost:8099/bin"; }
+            get { return Environment.GetEnvironmentVariable("PROGRAMJPK_LICENSE_URL") ?? TelriVik.Tools.AppCfg.Current.Parameters["ServerUrl"]; }
         }
 
         /// <summary>
@@ -101,9 +102,13 @@ namespace Activation
                 server.EndGetLicense(server.BeginGetLicense(Environment.MachineName, nip, serial, Environment.UserName, null, null));
                 labelControl5.Text = "Serwer licencji nie potwierdził licencji. Program nie został aktywowany.";
             }
-            catch (Exception ex)
+            catch (BranoMex.SDK.RemoteServerException ex)
             {
                 labelControl5.Text = "Serwer licencji odmówił aktywacji: " + ex.Message;
+            }
+            catch (Exception ex)
+            {
+                labelControl5.Text = "Brak połączenia z serwerem licencji: " + ex.Message;
             }
         }
 

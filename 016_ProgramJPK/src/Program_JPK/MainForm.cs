@@ -165,7 +165,7 @@ namespace Program_JPK
                 Item("Parametry programu", () => Open(new ParametryProgramuDlg(this))),
                 Item("Nowy rok obrachunkowy", () => Open(new NowyRok())),
                 Item("Połączenia z bazą danych", () => Open(new DataEditing.DataEditorForm())),
-                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, Licensing.LicenseInfo.GetInstance().IsExpired() ? 1 : 2))));
+                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, ActivationMode()))));
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
                 Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)))),
@@ -192,6 +192,15 @@ namespace Program_JPK
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The activation form's mode from what the licence holds: 0 none stored, 1 expired, 2 valid.
+        /// </summary>
+        private static int ActivationMode()
+        {
+            var licence = Licensing.LicenseInfo.GetInstance();
+            return licence.IsLicenseValid() ? 2 : string.IsNullOrEmpty(licence.GetProductKey()) ? 0 : 1;
         }
 
         /// <summary>
