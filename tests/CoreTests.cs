@@ -153,6 +153,71 @@ public class CoreTests
         Assert.False(File.Exists(Licensing.LicenseInfo.LicenseFile));
     }
 
+    // A vehicle added on the vehicles tab of the register (opened from the menu) is offered on the
+    // trips and settlement tabs of the same window; a save the database refuses shows its reason.
+    [Fact]
+    public void VehicleAddedIsOfferedForTripsOnTheSameWindow()
+    {
+        const string plate = "KE-CORE1";
+        Func<string> clean = () => { Scalar("DELETE FROM ke_pojazdy_przejazdy WHERE id_pojazdu IN (SELECT id FROM ke_pojazdy WHERE nr_rejestracyjny LIKE 'KE-CORE%')"); Scalar("DELETE FROM ke_pojazdy WHERE nr_rejestracyjny LIKE 'KE-CORE%'"); return null; };
+        clean();
+        string refusal = null;
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    WithDialog<TelriVik.KE.UserControls.EwidencjaPojazdow>(() => MenuItem(form, "Ewidencja przebiegu pojazdów"), dlg =>
+                    {
+                        var tabs = Field<DevExpress.XtraTab.XtraTabControl>(dlg, "tabControl");
+                        var list = tabs.TabPages[0].Controls[0];
+                        DataRow row = Field<TelriVik.Data.DADataTable>(list, "vehiclesTable").Insert();
+                        // The id of a vehicle already kept: the database refuses the row.
+                        row["id"] = Scalar("INSERT INTO ke_pojazdy (nr_rejestracyjny) VALUES ('KE-CORE0') RETURNING id");
+                        row["nr_rejestracyjny"] = plate;
+                        var closer = new Timer { Interval = 100 };
+                        closer.Tick += (s, e) =>
+                        {
+                            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Zapis");
+                            if (box == null)
+                                return;
+                            closer.Stop();
+                            refusal = "shown";
+                            box.Close();
+                        };
+                        closer.Start();
+                        Click(list, "barButtonItem1");
+                        closer.Dispose();
+                        Assert.Equal(0L, Scalar("SELECT count(*) FROM ke_pojazdy WHERE nr_rejestracyjny = @p0", plate));
+                        row["id"] = Scalar("SELECT nextval(pg_get_serial_sequence('ke_pojazdy', 'id'))");
+                        Click(list, "barButtonItem1");
+                        int id = Convert.ToInt32(Scalar("SELECT id FROM ke_pojazdy WHERE nr_rejestracyjny = @p0", plate));
+
+                        tabs.SelectedTabPageIndex = 1;
+                        var trips = tabs.TabPages[1].Controls[0];
+                        var vehicles = (DataTable)Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(trips, "repositoryLookUpEdit").DataSource;
+                        Assert.Contains(vehicles.Rows.Cast<DataRow>(), r => Equals(r["nr_rejestracyjny"], plate));
+                        Field<DevExpress.XtraBars.BarEditItem>(trips, "barEditItem1").EditValue = id;
+                        Click(trips, "barButtonItem1");
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(trips, "gridView").GetFocusedDataRow()["km"] = 42m;
+                        Click(trips, "barButtonItem2");
+                        Assert.Equal(42m, Convert.ToDecimal(Scalar("SELECT km FROM ke_pojazdy_przejazdy WHERE id_pojazdu = @p0", id)));
+
+                        tabs.SelectedTabPageIndex = 3;
+                        var settlement = tabs.TabPages[3].Controls[0];
+                        Assert.Contains(Field<DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox>(settlement, "repositoryImageComboBox").Items, i => i.Description == plate);
+                        dlg.Close();
+                    });
+                }
+            });
+            Assert.Equal("shown", refusal);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM ke_pojazdy WHERE nr_rejestracyjny = @p0", plate));
+        }
+        finally { clean(); }
+    }
+
     [Fact]
     public void NewTaskFromMenuIsRefusedWithoutTitleAndShowsInEveryList()
     {

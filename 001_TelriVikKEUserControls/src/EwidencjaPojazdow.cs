@@ -68,7 +68,24 @@ namespace TelriVik.KE.UserControls
             Name = "EwidencjaPojazdow";
             StartPosition = FormStartPosition.CenterParent;
             Text = "Ewidencja przebiegu pojazdów";
+            tabControl.SelectedPageChanged += tabControl_SelectedPageChanged;
             ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// A tab shown reads its lookups again, so a vehicle or route added on another tab is offered.
+        /// </summary>
+        private void tabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        {
+            if (e.Page == null || e.Page.Controls.Count == 0)
+                return;
+            foreach (DADataTable lookup in lookupProvider.Values)
+                lookup.Fill();
+            Control shown = e.Page.Controls[0];
+            if (shown is PojazdyPrzejazdy)
+                ((PojazdyPrzejazdy)shown).ReloadLookups();
+            else if (shown is PojazdyRozliczenie)
+                ((PojazdyRozliczenie)shown).ReloadLookups();
         }
     }
 }

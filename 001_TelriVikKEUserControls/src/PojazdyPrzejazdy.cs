@@ -17,9 +17,7 @@ namespace TelriVik.KE.UserControls
         /// </summary>
         private void PrepareData()
         {
-            DADataTable vehicles = Lookups.VehiclesSource;
-            vehicles.Fill();
-            repositoryLookUpEdit.DataSource = vehicles.InternalRowSet;
+            DADataTable vehicles = ReloadLookups();
             repositoryLookUpEdit.ValueMember = "id_pojazdu";
             repositoryLookUpEdit.DisplayMember = "nr_rejestracyjny";
             DADataTable rates = new DADataTable("SELECT * FROM pojazdy_stawki ORDER BY data_od DESC");
@@ -36,6 +34,17 @@ namespace TelriVik.KE.UserControls
             barEditItem2.EditValue = lastDate.ToString(MonthFormat);
             if (vehicles.Rows.Count > 0)
                 barEditItem1.EditValue = vehicles.Rows[0]["id_pojazdu"];
+        }
+
+        /// <summary>
+        /// The vehicles to choose from, read again so that one added since is offered.
+        /// </summary>
+        internal DADataTable ReloadLookups()
+        {
+            DADataTable vehicles = Lookups.VehiclesSource;
+            vehicles.Fill();
+            repositoryLookUpEdit.DataSource = vehicles.InternalRowSet;
+            return vehicles;
         }
 
         private DateTime? SelectedMonth

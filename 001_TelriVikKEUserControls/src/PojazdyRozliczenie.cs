@@ -18,15 +18,24 @@ namespace TelriVik.KE.UserControls
         /// </summary>
         private void SetupGrid()
         {
-            DADataTable vehicles = Lookups.VehiclesSource;
-            vehicles.Fill();
-            foreach (DataRow vehicle in vehicles.Rows)
-                repositoryImageComboBox.Items.Add(new ImageComboBoxItem(Convert.ToString(vehicle["nr_rejestracyjny"]), vehicle["id_pojazdu"]));
+            ReloadLookups();
             gridController.RefreshData(true);
             DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             for (int i = 0; i < 12; i++)
                 repositoryComboBox.Items.Add(month.AddMonths(-i).ToString(MonthFormat));
             barEditItem1.EditValue = month.AddMonths(-1).ToString(MonthFormat);
+        }
+
+        /// <summary>
+        /// The vehicles the settlements name, read again so that one added since is offered.
+        /// </summary>
+        internal void ReloadLookups()
+        {
+            DADataTable vehicles = Lookups.VehiclesSource;
+            vehicles.Fill();
+            repositoryImageComboBox.Items.Clear();
+            foreach (DataRow vehicle in vehicles.Rows)
+                repositoryImageComboBox.Items.Add(new ImageComboBoxItem(Convert.ToString(vehicle["nr_rejestracyjny"]), vehicle["id_pojazdu"]));
         }
 
         private DateTime SelectedMonth

@@ -191,13 +191,16 @@ namespace TelriVik.UI
         }
 
         /// <summary>
-        /// Ends the edit of the current row and posts the table's changes to the database.
+        /// Ends the edit of the current row and posts the table's changes to the database; a change
+        /// the database refuses is shown with its reason and stays in the grid.
         /// </summary>
-        public void SynchronizeToRepository()
+        public bool SynchronizeToRepository()
         {
             gridView.UpdateCurrentRow();
-            if (table != null)
-                table.Save();
+            if (table == null || table.Save())
+                return true;
+            XtraMessageBox.Show(gridView.GridControl != null ? gridView.GridControl.FindForm() : null, table.LastError, "Zapis", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
 
         public void SaveLayout()
