@@ -61,7 +61,7 @@ namespace Tests
             Wojewodztwo.AddRepositoryItems(editor);
             Assert.Equal(16, editor.Items.Count);
             Assert.Equal("Dolnośląskie", editor.Items[0].Description);
-            Assert.Equal(49, editor.Items[1].Value);
+            Assert.Equal(4, editor.Items[1].Value); // the TERYT code of Kujawsko-pomorskie
             Assert.Equal("Zachodniopomorskie", editor.Items[15].Description);
         }
 

@@ -5,8 +5,8 @@ namespace TelriVik.KE.UserControls
 {
     public partial class PojazdyLista
     {
-        internal const int RodzajSamochod = 1;
-        internal const int RodzajMotocykl = 2;
+        internal const int RodzajSamochod = (int)TelriVik.Repository.KE.TypPojazdu.Typ.Samochod;
+        internal const int RodzajMotocykl = (int)TelriVik.Repository.KE.TypPojazdu.Typ.Motocykl;
 
         /// <summary>
         /// The vehicles, read from the database, edited in the grid and added or removed with its
@@ -14,7 +14,7 @@ namespace TelriVik.KE.UserControls
         /// </summary>
         private void SetupGrid()
         {
-            repositoryImageComboBox.Items.AddRange(new[] { new ImageComboBoxItem("Samochód osobowy", RodzajSamochod), new ImageComboBoxItem("Motocykl", RodzajMotocykl) });
+            TelriVik.Repository.KE.TypPojazdu.AddRepositoryItems(repositoryImageComboBox);
             gridController.Navigator.Visible = true;
             gridController.Inicjalize(null, vehiclesTable, "ke_pojazdy", false);
             gridController.RefreshData(true);

@@ -47,7 +47,7 @@ namespace TelriVik.Utils
             CryptoStream cryptoStream = new CryptoStream(memoryStream, aesEncryptor, CryptoStreamMode.Write);
 
             // Convert the plainText string into a byte array
-            byte[] plainBytes = Encoding.ASCII.GetBytes(plainText);
+            byte[] plainBytes = Encoding.UTF8.GetBytes(plainText);
 
             // Encrypt the input plaintext string
             byte[] buffer = BitConverter.GetBytes(plainBytes.Length);
@@ -122,7 +122,7 @@ namespace TelriVik.Utils
                 int length = BitConverter.ToInt32(plainBytes, 0);
 
                 // Convert the decrypted byte array to string
-                plainText = Encoding.ASCII.GetString(plainBytes, sizeof(int), length);
+                plainText = Encoding.UTF8.GetString(plainBytes, sizeof(int), length);
             }
             finally
             {

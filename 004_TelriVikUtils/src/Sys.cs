@@ -624,9 +624,9 @@ namespace TelriVik.Utils
             if (nip.Length < 8)
                 return nip;
             else if (char.IsDigit(nip[1]))
-                return (nip.Substring(0, 3) + "-" + nip.Substring(3, 3) + "-" + nip.Substring(6)) + (nip.Length > 10 ? nip.Substring(10) : "");
+                return nip.Substring(0, 3) + "-" + nip.Substring(3, 3) + "-" + nip.Substring(6);
             else
-                return (nip.Substring(0, 2) + "-" + nip.Substring(2, 3) + "-" + nip.Substring(5)) + (nip.Length > 10 ? nip.Substring(10) : "");
+                return nip.Substring(0, 2) + "-" + nip.Substring(2, 3) + "-" + nip.Substring(5);
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static String IBAN2Str(String value)
@@ -634,9 +634,12 @@ namespace TelriVik.Utils
             if (String.IsNullOrEmpty(value))
                 return "";
 
-            value = String.Format("{0} {1}", value.Substring(0, 4), value.Substring(4));
-            value = value.Insert(16, " ").Insert(12, " ").Insert(8, " ");
-            return value;
+            // Groups of four characters: PL61 1090 1014 0000 0712 1981 2874.
+            value = value.Replace(" ", "");
+            var groups = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < value.Length; i += 4)
+                groups.Add(value.Substring(i, System.Math.Min(4, value.Length - i)));
+            return String.Join(" ", groups);
         }
 
 

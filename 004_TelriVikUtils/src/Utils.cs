@@ -32,7 +32,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool IsColumn(this DataTable dt, string column)
     {
-      return true;
+      return dt.Columns.Contains(column);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,7 +44,12 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DataRow Locate(this DataTable dt, string name, object value)
     {
-      return default(DataRow);
+      if (!dt.IsColumn(name))
+        return null;
+      foreach (DataRow row in dt.Rows)
+        if (row.RowState != DataRowState.Deleted && (Equals(row[name], value) || !Sys.IsNull(row[name]) && !Sys.IsNull(value) && row[name].ToString() == value.ToString()))
+          return row;
+      return null;
     }
   }
   
@@ -234,14 +239,42 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     static string SpellEnglishGroup(string digits, out bool isEmpty)
     {
-      isEmpty = default(bool);
-      return default(string);
+      string[] ones = { "", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve", "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen" };
+      string[] tens = { "", "", "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety" };
+      digits = digits.PadLeft(3, '0');
+      int s = digits[0] - '0', n = int.Parse(digits.Substring(1));
+      isEmpty = s == 0 && n == 0;
+      var words = new List<string>();
+      if (s > 0)
+        words.Add(ones[s] + " hundred");
+      if (n > 0)
+        words.Add(n < 20 ? ones[n] : tens[n / 10] + (n % 10 > 0 ? "-" + ones[n % 10] : ""));
+      return String.Join(" ", words);
     }
     
+    /// <summary>
+    /// Amount in English words, e.g. 1234.5 - "one thousand two hundred thirty-four 50/100".
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string AmountEn(double x)
     {
-      return default(string);
+      string[] groups = { "", "thousand", "million", "billion" };
+      long cents = (long)System.Math.Round(System.Math.Abs(x) * 100, MidpointRounding.AwayFromZero);
+      string digits = (cents / 100).ToString();
+      var words = new List<string>();
+      for (int group = (digits.Length + 2) / 3 - 1; group >= 0; group--)
+      {
+        int end = digits.Length - group * 3;
+        bool isEmpty;
+        string text = SpellEnglishGroup(digits.Substring(System.Math.Max(0, end - 3), end - System.Math.Max(0, end - 3)), out isEmpty);
+        if (!isEmpty)
+          words.Add(group > 0 ? text + " " + groups[group] : text);
+      }
+      if (words.Count == 0)
+        words.Add("zero");
+      if (x < 0 && cents > 0)
+        words.Insert(0, "minus");
+      return String.Join(" ", words) + " " + (cents % 100).ToString("00") + "/100";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -265,7 +298,8 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string MonthName(int i)
     {
-      return default(string);
+      string[] months = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
+      return i >= 1 && i <= 12 ? months[i - 1] : "";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -293,15 +327,30 @@ namespace TelriVik.Utils
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Name of the province of the TERYT code (2 or "02"); "" for a code no province has.
+    /// </summary>
     public static string GetWojewodztwo(object kod)
     {
-      return default(string);
+      int code;
+      if (Sys.IsNull(kod) || !int.TryParse(kod.ToString(), out code))
+        return "";
+      foreach (string record in Kontrahenci.Properties.Resources.Miasto_Panstwo.Split('\n'))
+        if (record.Length > 2 && int.Parse(record.Substring(0, 2)) == code)
+          return record.Substring(2).Trim();
+      return "";
     }
     
+    /// <summary>
+    /// TERYT code of the province of the name, in any letter case; 0 for a name no province has.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int GetWojewodztwo(string nazwa)
     {
-      return default(int);
+      foreach (string record in Kontrahenci.Properties.Resources.Miasto_Panstwo.Split('\n'))
+        if (record.Length > 2 && String.Equals(record.Substring(2).Trim(), (nazwa ?? "").Trim(), StringComparison.CurrentCultureIgnoreCase))
+          return int.Parse(record.Substring(0, 2));
+      return 0;
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -854,9 +903,16 @@ namespace TelriVik.Utils
   public static class SqlUtilities
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// The condition without the word that joins it: a leading WHERE, AND or OR.
+    /// </summary>
     public static string RemoveSQLWords(string sql)
     {
-      return default(string);
+      string text = (sql ?? "").Trim();
+      foreach (string word in new[] { "WHERE", "AND", "OR" })
+        if (text.Length > word.Length && text.StartsWith(word, StringComparison.OrdinalIgnoreCase) && char.IsWhiteSpace(text[word.Length]))
+          return text.Substring(word.Length).Trim();
+      return text;
     }
     
     /// <summary>
@@ -885,15 +941,27 @@ namespace TelriVik.Utils
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// The statement with its places {0}, {1}... filled by the parameters as SQL constants.
+    /// </summary>
     public static string SetParameters(string sql, object[] parameters)
     {
-      return default(string);
+      if (parameters == null || parameters.Length == 0)
+        return sql;
+      var values = new object[parameters.Length];
+      for (int i = 0; i < parameters.Length; i++)
+        values[i] = VarToSQL(parameters[i]);
+      return String.Format(CultureInfo.InvariantCulture, sql, values);
     }
     
+    /// <summary>
+    /// The statement with its condition, when one is given, and its parameters filled.
+    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string CreateSQL(string sql, string where, object[] parameters)
     {
-      return default(string);
+      where = RemoveSQLWords(where);
+      return SetParameters(where.Length == 0 ? sql : sql + " WHERE " + where, parameters);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -903,9 +971,16 @@ namespace TelriVik.Utils
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Both conditions joined with AND; either may be empty.
+    /// </summary>
     public static string AddSQL(string aSQL, string newSQL)
     {
-      return default(string);
+      aSQL = RemoveSQLWords(aSQL);
+      newSQL = RemoveSQLWords(newSQL);
+      if (aSQL.Length == 0 || newSQL.Length == 0)
+        return aSQL + newSQL;
+      return "(" + aSQL + ") AND (" + newSQL + ")";
     }
     
     /// <summary>

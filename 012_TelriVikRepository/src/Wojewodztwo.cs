@@ -12,11 +12,10 @@ namespace TelriVik.Repository
 		{
 			sender.Items.Clear();
 			// The resource text is read in fixed records of 49 characters. Each item shows 46
-			// characters starting at offset 2, trimmed, and its value is the record's start
-			// offset.
+			// characters starting at offset 2, trimmed, and its value is the record's TERYT code.
 			for (var i = 0; i < Kontrahenci.Properties.Resources.Miasto_Panstwo.Length; i += 49)
 			{
-				sender.Items.Add(new ImageComboBoxItem(Kontrahenci.Properties.Resources.Miasto_Panstwo.Substring(i + 2, 46).Trim(), i, -1));
+				sender.Items.Add(new ImageComboBoxItem(Kontrahenci.Properties.Resources.Miasto_Panstwo.Substring(i + 2, 46).Trim(), int.Parse(Kontrahenci.Properties.Resources.Miasto_Panstwo.Substring(i, 2)), -1));
 			}
 			sender.PopulateColumns();
 			sender.ImmediatePopup = true;

@@ -111,34 +111,45 @@ namespace TelriVik.Data
         public void Load(object id)
         {
             this.id = id;
+            var values = new System.Collections.Generic.Dictionary<string, object>();
            
             if (string.IsNullOrEmpty(tableName))
             {
                 if (table.IsKeyNumber())
                 {
-                    // Numeric keys go through decimal with the invariant culture so a value like
-                    // 12.5 is written as "12.5" and never "12,5" in the SQL text.
-                    Where = table.ToString() + ".[" + table.GetPrimaryKey() + "]" + " = " + Convert.ToDecimal(id, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
+                    // Numeric keys go through decimal with the invariant culture, sent as a parameter.
+                    Where = table.ToString() + ".[" + table.GetPrimaryKey() + "]" + " = @id";
+                    values["id"] = Convert.ToDecimal(id, CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    // Text keys are quoted as Unicode literals with embedded quotes doubled, so
-                    // O'Brien becomes N'O''Brien'.
-                    Where = table.ToString() + ".[" + table.GetPrimaryKey() + "]" + " = " + "N'" + ("" + id).Replace("'", "''") + "'";
+                    // Text keys are sent as a parameter.
+                    Where = table.ToString() + ".[" + table.GetPrimaryKey() + "]" + " = @id";
+                    values["id"] = "" + id;
                 }
 
                 // Contractor rows are further limited to the group configured for the session,
                 // looked up by name in the KONFIG database.
                 if (table == Tables.kontrahenci)
-                    Where += " AND KTR_Grupa = (SELECT TOP 1 KGR_Symbol FROM KONFIG.dbo.KONTRAHENCI_GRUPY WHERE KG_Nazwa= N'" + ("" + Session.KonfigDbGrupaKontr).Replace("'", "''") + "')";
+                {
+                    Where += " AND KTR_Grupa = (SELECT TOP 1 KGR_Symbol FROM KONFIG.dbo.KONTRAHENCI_GRUPY WHERE KG_Nazwa= @grupa)";
+                    values["grupa"] = "" + Session.KonfigDbGrupaKontr;
+                }
             }
 
             else if (PrimaryKey != null)
-                Where = new BinaryExpression(new FieldExpression(PrimaryKey), new ConstantExpression(id), BinaryOperator.Equal).CreateSQL();
+            {
+                var key = new BinaryExpression(new FieldExpression(PrimaryKey), new ConstantExpression(id), BinaryOperator.Equal);
+                Where = key.CreateSQL();
+                tableOrg = GetSqlData(key);
+                tableOrg.TableName = tableName ?? "";
+                IsNewTable = false;
+                return;
+            }
 
             // Replaces the loaded table and resets the new-row flag, so any unsaved edits or
             // appended row are dropped.
-            tableOrg = DataModule.GetSqlData(sql, Where != null ? Where : tableName);
+            tableOrg = DataModule.GetSqlData(sql, Where != null ? Where : tableName, values);
             tableOrg.TableName = tableName ?? "";
             IsNewTable = false;
         }
@@ -146,8 +157,21 @@ namespace TelriVik.Data
         public void Load(WhereExpression where)
         {
             this.Where = where.CreateSQL();
-            tableOrg = DataModule.GetSqlData(sql, Where);
+            tableOrg = GetSqlData(where);
             IsNewTable = false;
+        }
+
+        /// <summary>
+        /// The rows of the statement limited by the expression, its values sent as parameters.
+        /// </summary>
+        private DataTable GetSqlData(WhereExpression where)
+        {
+            var builder = new SqlBuilder { QuoteField = (t, f) => string.IsNullOrEmpty(t) ? f : t + "." + f };
+            string text = where.ToSQL(builder);
+            var values = new System.Collections.Generic.Dictionary<string, object>();
+            foreach (var value in builder.Values)
+                values[value.Key] = value.Value;
+            return DataModule.GetSqlData(sql, text, values);
         }
 
         public bool Found()

@@ -23,10 +23,23 @@ namespace TelriVik.Data
         /// </summary>
         public static DataTable GetSqlData(string sql, string where)
         {
+            return GetSqlData(sql, where, null);
+        }
+
+        /// <summary>
+        /// The rows of the statement limited by the where text, whose @name places take the values
+        /// given as parameters.
+        /// </summary>
+        public static DataTable GetSqlData(string sql, string where, System.Collections.Generic.IDictionary<string, object> values)
+        {
             DADataTable table = new DADataTable(string.IsNullOrEmpty(where) ? sql : sql + " WHERE " + where);
+            if (values != null)
+                foreach (var value in values)
+                    table.CommandParameters[value.Key].Value = value.Value;
             table.Fill();
             return table.InternalRowSet;
         }
+
 
         public RemoteDataAdapter GetDataAdapter(string tableName, string sql)
         {

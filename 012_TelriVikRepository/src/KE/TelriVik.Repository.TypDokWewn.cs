@@ -14,6 +14,11 @@ namespace TelriVik.Repository.KE
         /// <param name="sender">Liniowy edytor RepositoryItem DevExpress'a (RepositoryItemComboBox lub RepositoryItemImageComboBox)</param>
         public static void AddRepositoryItems(RepositoryItemImageComboBox sender)
         {
+            // The kinds of entry of the book (TypWpisuKPiR), the list the internal documents share.
+            sender.Items.BeginUpdate();
+            sender.Items.Clear();
+            sender.Items.AddRange(EnumHelper.AsArray(typeof(TypWpisuKPiR.Typ), true));
+            sender.Items.EndUpdate();
         }
     }
 }

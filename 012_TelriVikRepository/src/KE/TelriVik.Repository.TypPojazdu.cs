@@ -5,16 +5,25 @@ using TelriVik.Utilites ;
 namespace TelriVik.Repository.KE
 {
     /// <summary>
-    /// Display and editor items for this list come from TypWpisuKPiR.Typ, not from an enum of its
-    /// own.
+    /// Kinds of vehicle of the vehicle register (ke_pojazdy.typ).
     /// </summary>
     public class TypPojazdu
     {
+        public enum Typ
+        {
+            [TelriVik.Repository.Description("Samochód osobowy")]
+            Samochod = 1,
+
+            [TelriVik.Repository.Description("Motocykl")]
+            Motocykl = 2
+        }
+
+        /// <summary>
+        /// Name of the kind; "" for a code no kind has.
+        /// </summary>
         public static string Nazwa( int typ )
         {
-            // Enum.Parse on the number text returns the enum value for that number even when no
-            // member is defined for it.
-            return ((TypWpisuKPiR.Typ)Enum.Parse( typeof( TypWpisuKPiR.Typ ), typ.ToString() )).ToDescription();
+            return Enum.IsDefined( typeof( Typ ), typ ) ? ((Typ)typ).ToDescription() : "";
         }
 
         /// <summary>
@@ -32,7 +41,8 @@ namespace TelriVik.Repository.KE
             {
                 editor = (RepositoryItemImageComboBox)sender;
                 editor.Items.BeginUpdate();
-                editor.Items.AddEnum( typeof( TypWpisuKPiR.Typ ) );
+                foreach ( Typ typ in Enum.GetValues( typeof( Typ ) ) )
+                    editor.Items.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( typ.ToDescription(), (int)typ, -1 ) );
                 editor.Items.EndUpdate();
             }
         }
