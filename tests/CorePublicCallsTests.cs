@@ -117,3 +117,66 @@ public class CorePublicCallsTests
     }
 }
 }
+namespace Tests.DB
+{
+    // 011: a stored connection (LocalDB's Connections.xml) gives its client the server and login;
+    // OLE DB, which this system lacks, fails as a call does and leaves the process running.
+    public class CoreDbTests
+    {
+        [Fact]
+        public void StoredConnectionOpensFirebirdClient()
+        {
+            string saved = TelriVik.DB.LocalDB.FileName;
+            TelriVik.DB.LocalDB.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "core-connections-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                var store = new DataSet("Connections");
+                DataTable fb = store.Tables.Add("FbSql");
+                foreach (string column in new[] { "ID", "SERVER", "DATABASE", "USERID", "PWD" })
+                    fb.Columns.Add(column);
+                int id = (int)TelriVik.CRM.FormaKontaktuType.PocztaEmail;
+                fb.Rows.Add(id.ToString(), Environment.GetEnvironmentVariable("PROGRAMJPK_DBHOST") ?? "localhost", FbSqlJobs.Database, "SYSDBA", "masterkey");
+                store.WriteXml(TelriVik.DB.LocalDB.FileName);
+                using (TelriVik.DB.FbSql client = TelriVik.DB.FbSql.XCreateConnection(id, "uzytkownik"))
+                    Assert.Single(client.GetSQLTable("SELECT 1 FROM RDB$DATABASE").Rows);
+                using (TelriVik.DB.FbSql unknown = TelriVik.DB.FbSql.XCreateConnection(id + 100, "uzytkownik"))
+                    Assert.ThrowsAny<Exception>(() => unknown.GetSQLTable("SELECT 1 FROM RDB$DATABASE"));
+            }
+            finally
+            {
+                // A pooled attachment would keep other tests' tables "in use" for DROP TABLE.
+                FirebirdSql.Data.FirebirdClient.FbConnection.ClearAllPools();
+                System.IO.File.Delete(TelriVik.DB.LocalDB.FileName);
+                TelriVik.DB.LocalDB.FileName = saved;
+            }
+        }
+
+        // Listing a Firebird table's columns leaves nothing open that keeps the table from being dropped.
+        [Fact]
+        public void FirebirdTableListedThenDropped()
+        {
+            string table = "dbc" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string connection = "DataSource=" + (Environment.GetEnvironmentVariable("PROGRAMJPK_DBHOST") ?? "localhost") + ";Port=3050;Database=" + FbSqlJobs.Database + ";User=SYSDBA;Pooling=false;Password=masterkey";
+            using (var creator = new TelriVik.DB.FbSql(connection))
+                creator.ExecuteQuery("CREATE TABLE " + table + " (id INTEGER NOT NULL PRIMARY KEY, name VARCHAR(40))");
+            using (var fb = new TelriVik.DB.FbSql(connection))
+            using (var other = new TelriVik.DB.FbSql(connection))
+            {
+                Assert.Equal(new[] { "id", "name" }, fb.ListOfColumns(table).Rows.Cast<DataRow>().Select(r => (string)r["Name"]));
+                Assert.Empty(fb.ListOfColumns("nosuchtable").Rows);
+                // The listing client stays open while another one drops the table.
+                other.ExecuteQuery("DROP TABLE " + table);
+                Assert.DoesNotContain(fb.ListOfTables().Rows.Cast<DataRow>(), r => string.Equals((string)r["Name"], table, StringComparison.OrdinalIgnoreCase));
+            }
+        }
+
+        [Fact]
+        public void OleDbFailsAsACallDoes()
+        {
+            using (var oleDb = new TelriVik.DB.OleDb("Provider=SQLOLEDB;Data Source=localhost"))
+                Assert.ThrowsAny<Exception>(() => oleDb.ListOfTables());
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+}

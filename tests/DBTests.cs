@@ -112,7 +112,7 @@ namespace Tests.DB {
         }
     }
 
-    public class OdbcJobs : DBJobs {
+    public class OdbcJobs : DBJobsWithLists {
         protected override string Mark(int i) { return "?"; }
         protected override ADOClient Client(string password) {
             return new Odbc("DSN=programjpk;PWD=" + password);

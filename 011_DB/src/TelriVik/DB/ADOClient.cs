@@ -124,8 +124,8 @@ namespace TelriVik.DB {
         }
 
         /// <summary>
-        /// The id is cast to FilePathKeys and the enum name is used as the lookup key. The lookup
-        /// here yields null, so no settings are applied.
+        /// The id is cast to FilePathKeys and the enum name is used as the lookup key: the stored
+        /// connection of that id kept for this kind of client (LocalDB), whose settings are applied.
         /// </summary>
         public ADOClient(int id) {
             System.Data.DataRow row = getClientDatabaseSettings(((FilePathKeys)id).ToString());
@@ -133,10 +133,17 @@ namespace TelriVik.DB {
         }
 
         private DataRow getClientDatabaseSettings(string o) {
-            return null;
+            LocalDB store = new LocalDB();
+            int id;
+            return (int.TryParse(o, out id) && store.Init(GetType().Name, id) ? store.Record : null);
         }
 
         private void setClientDatabaseSettings(DataRow o) {
+            if (o == null) {
+                return;
+            }
+            Func<string, string> value = name => (o.Table.Columns.Contains(name) && !(o[name] is DBNull) ? Convert.ToString(o[name]) : null);
+            SetConnection(value("SERVER"), value("DATABASE"), value("USERID"), value("PWD"));
         }
 
         public void SetConnection(string server, string database, string userID, string password) {

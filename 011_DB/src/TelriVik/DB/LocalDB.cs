@@ -13,6 +13,7 @@ namespace TelriVik.DB {
 
         DataRow record = null;
         public int Id { get { return (record == null ? -1 : Convert.ToInt32(record["ID"])); } }
+        public DataRow Record { get { return record; } }
 
         public bool Init(string key, int id) {
             record = null;

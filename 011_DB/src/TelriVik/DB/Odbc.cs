@@ -6,7 +6,7 @@ using System.Data.Odbc;
 namespace TelriVik.DB {
     /// <summary>
     /// ODBC client. Only connectionString is used; server, database and the credentials are
-    /// ignored. It does not override ListOfTables or ListOfColumns.
+    /// ignored.
     /// </summary>
     public class Odbc : ADOClient {
         public Odbc() : base() {
@@ -62,6 +62,19 @@ namespace TelriVik.DB {
                     transaction = cnn.BeginTransaction();
                 }
             }
+        }
+
+        /// <summary>
+        /// Read from the standard INFORMATION_SCHEMA views, as the driver's own schema lists are not
+        /// served on every system; tables of the servers' system schemas are marked as such.
+        /// </summary>
+        public override DataTable ListOfTables() {
+            return base.CreateListOfTables(GetSQLTable("SELECT table_name AS TABLE_NAME, CASE WHEN table_schema IN ('information_schema', 'pg_catalog', 'mysql', 'sys', 'performance_schema') THEN 'SYSTEM TABLE' ELSE table_type END AS TABLE_TYPE FROM information_schema.tables"));
+        }
+
+        public override DataTable ListOfColumns(string tableName) {
+            return base.CreateListOfColumns(tableName, GetSQLTable("SELECT table_name AS TABLE_NAME, column_name AS COLUMN_NAME, data_type AS DATA_TYPE, character_maximum_length AS CHARACTER_MAXIMUM_LENGTH, ordinal_position AS ORDINAL_POSITION FROM information_schema.columns",
+                "lower(table_name) = lower(?)", new object[] { tableName }));
         }
     }
 }

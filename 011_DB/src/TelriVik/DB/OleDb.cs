@@ -33,6 +33,11 @@ namespace TelriVik.DB {
         /// </summary>
         public override DbConnection GetConnection() {
             if (oNC == null) {
+                // Mono has no OLE DB: its connection throws from the constructor and again from the
+                // finalizer of the half-made object, which ends the process. Fail as a call does.
+                if (System.Type.GetType("Mono.Runtime") != null) {
+                    throw new DataAccessException("OleDb", new System.PlatformNotSupportedException("OLE DB nie jest dostępne w tym systemie."));
+                }
                 oNC = new OleDbConnection(this.connectionString);
             }
 
