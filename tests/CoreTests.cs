@@ -295,6 +295,10 @@ public class CoreTests
                 move.PerformClick(move.Properties.Buttons[0]);
                 Assert.Equal("1", move.EditValue);
                 Assert.Equal(start.Date.AddDays(1), Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue);
+                Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasTerm").Checked = true;
+                Assert.True(Field<Control>(dlg, "dateTermTo").Visible);
+                Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasTerm").Checked = false;
+                Assert.False(Field<Control>(dlg, "dateTermTo").Visible);
                 dlg.Close();
             }
         });

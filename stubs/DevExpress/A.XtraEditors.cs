@@ -111,6 +111,15 @@ namespace DevExpress.XtraEditors
         protected Control Inner;
         RepositoryItem props;
         public BaseEdit() { props = CreateProperties(); props.OwnerEdit = this; Size = new Size(100, 20); }
+        // Hidden by the program's own code rather than by the layout that places it: its layout item stays hidden.
+        internal bool HiddenByCode;
+        [ThreadStatic] internal static bool Placing;
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!Placing) HiddenByCode = !value;
+            base.SetVisibleCore(value);
+            if (!Placing && Parent is XtraLayout.LayoutControl) Parent.PerformLayout();
+        }
         protected virtual RepositoryItem CreateProperties() => new RepositoryItem();
         public RepositoryItem Properties => props;
         internal void UseProperties(RepositoryItem p) { props = p; p.OwnerEdit = this; OnPropertiesChanged(); }

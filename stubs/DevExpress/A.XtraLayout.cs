@@ -106,14 +106,14 @@ namespace DevExpress.XtraLayout
             var owner = OwnerControl;
             if (owner == null) return;
             if (control != null && control.Parent != owner) owner.Controls.Add(control);
-            bool show = Visible && (Parent?.IsShown ?? true);
+            bool show = Visible && (Parent?.IsShown ?? true) && !(control is XtraEditors.BaseEdit e && e.HiddenByCode);
             if (TextVisible && Text != "")
             {
                 if (label == null) { label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }; owner.Controls.Add(label); }
                 label.Text = Text; label.Visible = show;
             }
             else if (label != null) label.Visible = false;
-            if (control != null) control.Visible = show && ContentVisible;
+            if (control != null) Place(control, show && ContentVisible);
             if (!show) return;
             r.Inflate(-2, -2);
             if (label != null && label.Visible)
@@ -127,7 +127,13 @@ namespace DevExpress.XtraLayout
             }
             if (control != null) control.Bounds = new Rectangle(r.X, r.Y, r.Width, control is TextBoxBase || control is XtraEditors.TextEdit && !(control is XtraEditors.MemoEdit) || control is XtraEditors.CheckEdit || control is Button ? Math.Min(r.Height, Math.Max(control.Height, 20)) : r.Height);
         }
-        internal override void Hide() { if (control != null) control.Visible = false; if (label != null) label.Visible = false; }
+        internal override void Hide() { if (control != null) Place(control, false); if (label != null) label.Visible = false; }
+        static void Place(Control c, bool visible)
+        {
+            XtraEditors.BaseEdit.Placing = true;
+            try { c.Visible = visible; }
+            finally { XtraEditors.BaseEdit.Placing = false; }
+        }
     }
 
     public class EmptySpaceItem : BaseLayoutItem { internal override int PreferredHeight => 10; }
