@@ -57,6 +57,9 @@ public class CoreTests
     static void MenuItem(Program_JPK.MainForm form, string caption) =>
         Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.Single(i => i.Caption == caption).PerformClick();
 
+    static IEnumerable<Control> All(Control parent) =>
+        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
     static IEnumerable<string> Names(DevExpress.XtraGrid.Views.Grid.GridView view) =>
         Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "nazwa")));
 
@@ -270,6 +273,31 @@ public class CoreTests
 
                     Click(form, "barButtonItemKalendarz");
                     Assert.Contains(SchedulerData.MySchedulerData.Storage.Appointments.Items, a => a.Subject == "ct-task");
+
+                    // The export, after the calendar: the file dialog gets the file's path and is accepted.
+                    string file = Path.Combine(Path.GetTempPath(), "ct-zadania-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                    var save = new Timer { Interval = 200 };
+                    save.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
+                        if (dialog == null)
+                            return;
+                        save.Stop();
+                        All(dialog).OfType<ComboBox>().First(c => c.Text == "zadania.xlsx").Text = file;
+                        All(dialog).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Zapisz")).PerformClick();
+                    };
+                    save.Start();
+                    Click(form, "barButtonItemEksportZadan");
+                    save.Dispose();
+                    try
+                    {
+                        var book = new DevExpress.Spreadsheet.Workbook();
+                        book.LoadDocument(file);
+                        var sheet = book.Worksheets[0];
+                        int name = Enumerable.Range(0, 40).First(c => sheet[0, c].DisplayText == "nazwa");
+                        Assert.Contains(Enumerable.Range(1, 500).Select(r => sheet[r, name].DisplayText), n => n == "ct-task");
+                    }
+                    finally { File.Delete(file); }
                 }
             });
         }
