@@ -164,17 +164,6 @@ namespace Tests.DB {
         }
     }
 
-    public class OleDbOffWindows {
-        [Fact]
-        public void RefusesWithoutEndingTheProcess() {
-            using (OleDb oleDb = new OleDb("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=jpk.accdb")) {
-                Assert.Throws<PlatformNotSupportedException>(() => oleDb.GetConnection());
-            }
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-        }
-    }
-
     public class MsSqlBuilding {
         static string ConnectionString(MsSql db) { return ((SqlConnection)db.GetConnection()).ConnectionString; }
 

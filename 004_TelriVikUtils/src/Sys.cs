@@ -634,12 +634,12 @@ namespace TelriVik.Utils
             if (String.IsNullOrEmpty(value))
                 return "";
 
-            // Groups of four from the start: PL61 1090 1014 0000 0712 1981 2874.
+            // Groups of four characters: PL61 1090 1014 0000 0712 1981 2874.
             value = value.Replace(" ", "");
-            var grupy = new System.Collections.Generic.List<string>();
+            var groups = new System.Collections.Generic.List<string>();
             for (int i = 0; i < value.Length; i += 4)
-                grupy.Add(value.Substring(i, System.Math.Min(4, value.Length - i)));
-            return String.Join(" ", grupy);
+                groups.Add(value.Substring(i, System.Math.Min(4, value.Length - i)));
+            return String.Join(" ", groups);
         }
 
 

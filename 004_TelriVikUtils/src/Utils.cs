@@ -32,7 +32,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool IsColumn(this DataTable dt, string column)
     {
-      return dt != null && dt.Columns.Contains(column);
+      return dt.Columns.Contains(column);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,8 +44,10 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DataRow Locate(this DataTable dt, string name, object value)
     {
+      if (!dt.IsColumn(name))
+        return null;
       foreach (DataRow row in dt.Rows)
-        if (row.RowState != DataRowState.Deleted && System.Convert.ToString(row[name]) == System.Convert.ToString(value))
+        if (row.RowState != DataRowState.Deleted && (Equals(row[name], value) || !Sys.IsNull(row[name]) && !Sys.IsNull(value) && row[name].ToString() == value.ToString()))
           return row;
       return null;
     }
@@ -237,14 +239,17 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     static string SpellEnglishGroup(string digits, out bool isEmpty)
     {
-      string[] ones = { "", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve",
-        "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen" };
+      string[] ones = { "", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve", "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen" };
       string[] tens = { "", "", "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety" };
       digits = digits.PadLeft(3, '0');
-      int s = digits[0] - '0', dj = int.Parse(digits.Substring(1));
-      isEmpty = s == 0 && dj == 0;
-      var words = new List<string> { s > 0 ? ones[s] + " hundred" : "", dj < 20 ? ones[dj] : tens[dj / 10] + (dj % 10 > 0 ? "-" + ones[dj % 10] : "") };
-      return String.Join(" ", words.FindAll(w => w.Length > 0));
+      int s = digits[0] - '0', n = int.Parse(digits.Substring(1));
+      isEmpty = s == 0 && n == 0;
+      var words = new List<string>();
+      if (s > 0)
+        words.Add(ones[s] + " hundred");
+      if (n > 0)
+        words.Add(n < 20 ? ones[n] : tens[n / 10] + (n % 10 > 0 ? "-" + ones[n % 10] : ""));
+      return String.Join(" ", words);
     }
     
     /// <summary>
@@ -253,7 +258,7 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string AmountEn(double x)
     {
-      string[] scales = { "", "thousand", "million", "billion" };
+      string[] groups = { "", "thousand", "million", "billion" };
       long cents = (long)System.Math.Round(System.Math.Abs(x) * 100, MidpointRounding.AwayFromZero);
       string digits = (cents / 100).ToString();
       var words = new List<string>();
@@ -263,9 +268,9 @@ namespace TelriVik.Utils
         bool isEmpty;
         string text = SpellEnglishGroup(digits.Substring(System.Math.Max(0, end - 3), end - System.Math.Max(0, end - 3)), out isEmpty);
         if (!isEmpty)
-          words.Add(text + (scales[group].Length > 0 ? " " + scales[group] : ""));
+          words.Add(group > 0 ? text + " " + groups[group] : text);
       }
-      if (cents < 100)
+      if (words.Count == 0)
         words.Add("zero");
       if (x < 0 && cents > 0)
         words.Insert(0, "minus");
@@ -293,8 +298,8 @@ namespace TelriVik.Utils
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string MonthName(int i)
     {
-      string[] names = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
-      return i >= 1 && i <= 12 ? names[i - 1] : "";
+      string[] months = { "styczeń", "luty", "marzec", "kwiecień", "maj", "czerwiec", "lipiec", "sierpień", "wrzesień", "październik", "listopad", "grudzień" };
+      return i >= 1 && i <= 12 ? months[i - 1] : "";
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -321,29 +326,30 @@ namespace TelriVik.Utils
       return default(string);
     }
     
-    /// <summary>
-    /// The province's name for its TERYT code (14 - Mazowieckie), "" for an unknown code.
-    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Name of the province of the TERYT code (2 or "02"); "" for a code no province has.
+    /// </summary>
     public static string GetWojewodztwo(object kod)
     {
-      string lista = Kontrahenci.Properties.Resources.Miasto_Panstwo;
-      for (int i = 0; i < lista.Length; i += 49)
-        if (System.Convert.ToString(kod).Trim().PadLeft(2, '0') == lista.Substring(i, 2))
-          return lista.Substring(i + 2, 46).Trim();
+      int code;
+      if (Sys.IsNull(kod) || !int.TryParse(kod.ToString(), out code))
+        return "";
+      foreach (string record in Kontrahenci.Properties.Resources.Miasto_Panstwo.Split('\n'))
+        if (record.Length > 2 && int.Parse(record.Substring(0, 2)) == code)
+          return record.Substring(2).Trim();
       return "";
     }
     
     /// <summary>
-    /// The province's TERYT code for its name, whatever its letter case; 0 for an unknown name.
+    /// TERYT code of the province of the name, in any letter case; 0 for a name no province has.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int GetWojewodztwo(string nazwa)
     {
-      string lista = Kontrahenci.Properties.Resources.Miasto_Panstwo;
-      for (int i = 0; i < lista.Length; i += 49)
-        if (String.Equals(lista.Substring(i + 2, 46).Trim(), (nazwa ?? "").Trim(), StringComparison.CurrentCultureIgnoreCase))
-          return int.Parse(lista.Substring(i, 2));
+      foreach (string record in Kontrahenci.Properties.Resources.Miasto_Panstwo.Split('\n'))
+        if (record.Length > 2 && String.Equals(record.Substring(2).Trim(), (nazwa ?? "").Trim(), StringComparison.CurrentCultureIgnoreCase))
+          return int.Parse(record.Substring(0, 2));
       return 0;
     }
     
@@ -897,13 +903,16 @@ namespace TelriVik.Utils
   public static class SqlUtilities
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// The condition without the word that joins it: a leading WHERE, AND or OR.
+    /// </summary>
     public static string RemoveSQLWords(string sql)
     {
-      if (sql == null)
-        return null;
-      string text = System.Text.RegularExpressions.Regex.Replace(sql, @"\b(SELECT|INSERT|UPDATE|DELETE|DROP|ALTER|CREATE|EXEC|EXECUTE|UNION|TRUNCATE|GRANT)\b|--|;|/\*|\*/", " ",
-        System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-      return System.Text.RegularExpressions.Regex.Replace(text, @"\s+", " ").Trim();
+      string text = (sql ?? "").Trim();
+      foreach (string word in new[] { "WHERE", "AND", "OR" })
+        if (text.Length > word.Length && text.StartsWith(word, StringComparison.OrdinalIgnoreCase) && char.IsWhiteSpace(text[word.Length]))
+          return text.Substring(word.Length).Trim();
+      return text;
     }
     
     /// <summary>
@@ -931,24 +940,28 @@ namespace TelriVik.Utils
       return "'" + d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
     }
     
-    /// <summary>
-    /// The statement with each {n} replaced by parameter n as an SQL constant (VarToSQL).
-    /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// The statement with its places {0}, {1}... filled by the parameters as SQL constants.
+    /// </summary>
     public static string SetParameters(string sql, object[] parameters)
     {
       if (parameters == null || parameters.Length == 0)
         return sql;
-      return String.Format(CultureInfo.InvariantCulture, sql, Array.ConvertAll(parameters, VarToSQL));
+      var values = new object[parameters.Length];
+      for (int i = 0; i < parameters.Length; i++)
+        values[i] = VarToSQL(parameters[i]);
+      return String.Format(CultureInfo.InvariantCulture, sql, values);
     }
     
     /// <summary>
-    /// The statement with the condition added to its WHERE, and the parameters set.
+    /// The statement with its condition, when one is given, and its parameters filled.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string CreateSQL(string sql, string where, object[] parameters)
     {
-      return SetParameters(AddSQL(sql, where), parameters);
+      where = RemoveSQLWords(where);
+      return SetParameters(where.Length == 0 ? sql : sql + " WHERE " + where, parameters);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -958,12 +971,16 @@ namespace TelriVik.Utils
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Both conditions joined with AND; either may be empty.
+    /// </summary>
     public static string AddSQL(string aSQL, string newSQL)
     {
-      if (String.IsNullOrWhiteSpace(newSQL))
-        return aSQL;
-      bool hasWhere = System.Text.RegularExpressions.Regex.IsMatch(aSQL ?? "", @"\bWHERE\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-      return aSQL + (hasWhere ? " AND " : " WHERE ") + "(" + newSQL + ")";
+      aSQL = RemoveSQLWords(aSQL);
+      newSQL = RemoveSQLWords(newSQL);
+      if (aSQL.Length == 0 || newSQL.Length == 0)
+        return aSQL + newSQL;
+      return "(" + aSQL + ") AND (" + newSQL + ")";
     }
     
     /// <summary>

@@ -48,6 +48,7 @@ namespace Program_JPK
         public MainForm()
         {
             InitializeComponent();
+            ConnectionConfig.ConnectionSettings.Use();
             TelriVik.Tools.Globals.MainForm = this;
             VARIABLE.scheduler.fmMainForm.Owner = this;
             TelriVik.CRM.AppData.Instance.MainForm = this;
@@ -125,7 +126,7 @@ namespace Program_JPK
 
         private void barButtonItemListaZadan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZadaniaData.MyZadaniaData.Load();
+            ZadaniaData.MyZadaniaData.LoadAll();
             LoadControl(new Tasks(), "Lista zadań");
         }
 
@@ -143,7 +144,7 @@ namespace Program_JPK
             {
                 if (save.ShowDialog(this) != DialogResult.OK)
                     return;
-                ZadaniaData.MyZadaniaData.Load();
+                ZadaniaData.MyZadaniaData.LoadAll();
                 var workbook = new DevExpress.Spreadsheet.Workbook();
                 new SpreadsheetExport.SpreadsheetTableExporter(workbook.Worksheets.Add("Zadania"), ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet, true).WriteSheet();
                 workbook.SaveDocument(save.FileName);
@@ -164,7 +165,7 @@ namespace Program_JPK
                 Item("Parametry programu", () => Open(new ParametryProgramuDlg(this))),
                 Item("Nowy rok obrachunkowy", () => Open(new NowyRok())),
                 Item("Połączenia z bazą danych", () => Open(new DataEditing.DataEditorForm())),
-                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, Licensing.LicenseInfo.GetInstance().IsExpired() ? 1 : 2))));
+                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, ActivationMode()))));
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
                 Item("Sprawdź strukturę XML...", () => OpenFile(file => { var report = new TaxReport.Export.JpkReportBuilder(); var checker = new App.Forms.Main.MainForm(report, report.Session, null); checker.LoadFile(file); return checker; })),
@@ -188,7 +189,7 @@ namespace Program_JPK
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
                 Item("Zmiana kontrahenta", ZmienKontrahenta),
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
-                Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
+                Item("Zmiana roku", ChangeYear));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
@@ -309,6 +310,28 @@ namespace Program_JPK
                 var contractor = new TelriVik.Core.Forms.KontrahentDlg(null);
                 contractor.Shown += (sender, e) => contractor.FillFromGus(dlg);
                 Open(contractor);
+            }
+        }
+
+        /// <summary>
+        /// The activation form's mode from what the licence holds: 0 none stored, 1 expired, 2 valid.
+        /// </summary>
+        private static int ActivationMode()
+        {
+            var licence = Licensing.LicenseInfo.GetInstance();
+            return licence.IsLicenseValid() ? 2 : string.IsNullOrEmpty(licence.GetProductKey()) ? 0 : 1;
+        }
+
+        /// <summary>
+        /// The year chosen becomes the program's year: its connection becomes the default.
+        /// </summary>
+        private void ChangeYear()
+        {
+            using (var dlg = new TelriVik.Core.Forms.ZmianaRoku())
+            {
+                dlg.AddYearsToCombo();
+                if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Year > 0)
+                    ConnectionConfig.ConnectionSettings.UseYear(dlg.Year);
             }
         }
 

@@ -33,10 +33,11 @@ namespace TelriVik.DB {
         /// </summary>
         public override DbConnection GetConnection() {
             if (oNC == null) {
-                // OLE DB is Windows' own: elsewhere its connection can't be made, and the half-made
-                // one's finalizer would end the process.
-                if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT)
-                    throw new System.PlatformNotSupportedException("OLE DB jest dostępne tylko w systemie Windows.");
+                // Mono has no OLE DB: its connection throws from the constructor and again from the
+                // finalizer of the half-made object, which ends the process. Fail as a call does.
+                if (System.Type.GetType("Mono.Runtime") != null) {
+                    throw new DataAccessException("OleDb", new System.PlatformNotSupportedException("OLE DB nie jest dostępne w tym systemie."));
+                }
                 oNC = new OleDbConnection(this.connectionString);
             }
 
