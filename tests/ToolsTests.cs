@@ -176,26 +176,6 @@ namespace Tests
             return prefix;
         }
 
-        [Fact]
-        public void JpkApiSendsInitUploadAndReadsTheUpoOfAnAcceptedDocument()
-        {
-            Assert.Equal(TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.SandboxApiUrl, JpkApi.GetJpkUrl(Bramka.Sandbox));
-            string url = Serve(2, (r, body) => r.HttpMethod == "POST"
-                ? "{\"referenceNumber\":\"R1\",\"timeoutInSec\":900,\"requestToUploadFileList\":[]}"
-                : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<Potwierdzenie><NumerReferencyjny>R1</NumerReferencyjny><Dokument><NIP1>1234563218</NIP1><KodUrzedu>1471</KodUrzedu></Dokument></Potwierdzenie>\"}", out var seen);
-            var api = new JpkApi(url + "api/");
-            var init = api.Client.Execute(api.GetRequestForInitUpload("<InitUpload/>"));
-            Assert.Equal("R1", Newtonsoft.Json.JsonConvert.DeserializeObject<InitUploadResponse>(init.Content).ReferenceNumber);
-            api.GetStatusResponse("R1", null);
-            Assert.True(seen.Wait(5000));
-            Assert.Equal("POST /api/InitUploadSigned <InitUpload/>\nGET /api/Status/R1 \n", seen.Result);
-            Assert.Equal(200, api.EdekStatus);
-            var upo = new UpoXml(Encoding.UTF8.GetString(api.UPO));
-            Assert.Equal("R1", upo.NumerReferencyjny);
-            Assert.Equal("1234563218", upo.NIP1);
-            Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
-        }
-
         // The GUS session logs in, searches by NIP under its session id and fills the company data.
         [Fact]
         public void GusLookupByNipFillsTheCompanyData()

@@ -65,15 +65,20 @@ namespace TelriVik.Tools.Edek
 				store.Close();
 			}
 		}
+		/// <summary>
+		/// The test gateway's certificate, from the file the setting names; the AES key of a sandbox send is
+		/// encrypted for it.
+		/// </summary>
 		public static X509Certificate CertyfikatTestowy()
 		{
-			
-			return null;
+			return new X509Certificate2(TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.SandboxCertificateFile);
 		}
+		/// <summary>
+		/// The ministry gateway's certificate, from the file the setting names.
+		/// </summary>
 		public static X509Certificate CertyfikatMF()
 		{
-
-			return null;
+			return new X509Certificate2(TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.MfCertificateFile);
 		}
 	}
 }

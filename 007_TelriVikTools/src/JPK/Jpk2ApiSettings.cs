@@ -23,17 +23,20 @@ namespace TelriVik.Tools.JPK
 namespace TelriVik.Tools.JPK.Jpk2ApiSettings
 {
 	/// <summary>
-	/// Addresses of the JPK gateways. They point at this machine until the program sets the real
-	/// ones; an empty AlphaUrl means the dedicated gateway is used.
+	/// Addresses of the JPK gateways and the files of their certificates. They point at the gateway
+	/// stand-in on this machine (stubs/MfGateway, port 8111, which writes its certificate to the
+	/// temp folder); an empty AlphaUrl means the dedicated gateway is used.
 	/// </summary>
 	public static class Jpk2ApiSettings
 	{
-		public static string MfApiUrl { get; set; } = "http://localhost/api/Storage";
-		public static string SandboxApiUrl { get; set; } = "http://localhost/test/api/Storage";
+		public static string MfApiUrl { get; set; } = "http://127.0.0.1:8111/api/Storage";
+		public static string SandboxApiUrl { get; set; } = "http://127.0.0.1:8111/test/api/Storage";
 		public static string AlphaUrl { get; set; } = "";
-		public static string AlphaApiUrl { get; set; } = "http://localhost/alpha/api/Storage";
+		public static string AlphaApiUrl { get; set; } = "http://127.0.0.1:8111/alpha/api/Storage";
 		public static string AlphaApiEmail { get; set; } = "jpk@localhost";
-		public static string JpkApiBaseUrl { get; set; } = "http://localhost/jpk/api/Storage";
+		public static string JpkApiBaseUrl { get; set; } = "http://127.0.0.1:8111/jpk/api/Storage";
 		public static string JpkApiEmail { get; set; } = "jpk@localhost";
+		public static string MfCertificateFile { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "programjpk-servers", "MfGateway.cer");
+		public static string SandboxCertificateFile { get; set; } = MfCertificateFile;
 	}
 }

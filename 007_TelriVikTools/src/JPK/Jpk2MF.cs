@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -70,6 +71,65 @@ namespace TelriVik.Tools.JPK
 			InitializeComponent();
 
 			syntaxEdit1.Text = _cert;
+			gridControl1.DataSource = HeaderTable(_cert);
+		}
+
+		/// <summary>
+		/// The header and taxpayer fields of the file, one row each, for the user to confirm (Tak)
+		/// or deny (Nie) before signing.
+		/// </summary>
+		private static DataTable HeaderTable(string xml)
+		{
+			var table = new DataTable();
+			foreach (var column in new[] { "Pole", "Nazwa", "Opis", "Wartosc" })
+				table.Columns.Add(column, typeof(string));
+			table.Columns.Add("Tak", typeof(bool));
+			table.Columns.Add("Nie", typeof(bool));
+			var leaves = System.Xml.Linq.XDocument.Parse(xml).Descendants()
+				.Where(e => e.Name.LocalName == "Naglowek" || e.Name.LocalName == "Podmiot1")
+				.SelectMany(e => e.Descendants()).Where(e => !e.HasElements);
+			foreach (var leaf in leaves)
+				table.Rows.Add(leaf.Parent.Name.LocalName, leaf.Name.LocalName, string.Join(", ", leaf.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => a.Name.LocalName + "=" + a.Value)), leaf.Value);
+			return table;
+		}
+
+		/// <summary>
+		/// Signs and sends the file through the JPK sender; the reference number, status and UPO
+		/// are kept with the send and shown on the completion page. A refused send keeps the form
+		/// open with the gateway's reason.
+		/// </summary>
+		private void btnSend_Click(object sender, EventArgs e)
+		{
+			if (Row == null)
+			{
+				var file = System.IO.Path.Combine(JpkRepository.Folder, "JPK_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".xml");
+				System.IO.Directory.CreateDirectory(JpkRepository.Folder);
+				System.IO.File.WriteAllText(file, _cert);
+				Row = JpkRepository.NewRow(file);
+			}
+			var jpk = new JpkSender(false, JpkRepository.Folder);
+			jpk.SetXmlFile((string)Row["Plik"]);
+			jpk.SetCertificate(GetCertificate());
+			jpk.SetRow(Row);
+			try
+			{
+				_repository.EdekMessage = jpk.Send();
+			}
+			catch (Exception ex)
+			{
+				_repository.EdekMessage = ex.Message;
+				XtraMessageBox.Show(this, "Dokument nie został przyjęty: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			finally
+			{
+				_repository.ReferenceNumber = jpk.ReferenceNumber;
+				if (jpk.ReferenceNumber != null)
+					JpkRepository.Keep(Row);
+			}
+			completionWizardPage1.Text = "Numer referencyjny " + ReferenceNumber + ": " + Row["Status"];
+			syntaxEdit2.Text = Row["UPO"] as string ?? EdekMessage;
+			wizardControl1.SelectedPage = completionWizardPage1;
 		}
 
 		private void wizardControl1_SelectedPageChanging(object sender, WizardPageChangingEventArgs e)
@@ -372,9 +432,9 @@ namespace TelriVik.Tools.JPK
 			labelControl6.Location = new Point(12, 372);
 			btnSend.Location = new Point(12, 396);
 			btnSend.Text = "Wyślij";
-			btnSend.DialogResult = DialogResult.OK;
 			btnSend.Enabled = false;
 			btnSend.Visible = false;
+			btnSend.Click += btnSend_Click;
 			wizardPage2.Controls.Add(syntaxEdit1);
 			wizardPage2.Controls.Add(labelControl2);
 			wizardPage2.Controls.Add(labelControl3);

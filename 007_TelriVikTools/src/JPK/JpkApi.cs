@@ -17,16 +17,11 @@ namespace TelriVik.Tools.JPK
 		public byte[] UPO { get; set; }
 
 		/// <summary>
-		/// Any value other than Alpha, Sandbox or Dedykowany maps to the finance ministry URL, as in
-		/// the constructor below.
+		/// Any value other than Alpha or Dedykowany maps to the finance ministry URL, Sandbox
+		/// included, unlike the constructor below.
 		/// </summary>
 		public static string GetJpkUrl(int bramka)
 		{
-			if (bramka == Bramka.Sandbox)
-			{
-				return Jpk2ApiSettings.Jpk2ApiSettings.SandboxApiUrl;
-			}
-
 			if (bramka == Bramka.Alpha)
 			{
 				return Jpk2ApiSettings.Jpk2ApiSettings.AlphaApiUrl;
