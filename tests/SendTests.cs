@@ -104,12 +104,13 @@ namespace Tests
 
         static string JpkFile(string nip, string office, string from)
         {
-            string file = Path.Combine(Path.GetTempPath(), "JPK_VAT_" + nip + "_" + from + ".xml");
+            // A folder of their own: the file dialog lists the folder it opens in.
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "programjpk-send")).FullName, "JPK_VAT_" + nip + "_" + from + ".xml");
             File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><JPK xmlns=\"http://jpk.mf.gov.pl/wzor/2017/11/13/1113/\"><Naglowek>" +
                 "<KodFormularza kodSystemowy=\"JPK_VAT (3)\" wersjaSchemy=\"1-1\">JPK_VAT</KodFormularza><WariantFormularza>3</WariantFormularza>" +
                 "<CelZlozenia>0</CelZlozenia><DataWytworzeniaJPK>2026-12-01T10:00:00</DataWytworzeniaJPK><DataOd>" + from + "</DataOd><DataDo>" + from.Substring(0, 8) + "28</DataDo>" +
                 "<NazwaSystemu>Program JPK</NazwaSystemu></Naglowek><Podmiot1><NIP>" + nip + "</NIP><PelnaNazwa>Firma " + nip + "</PelnaNazwa><KodUrzedu>" + office + "</KodUrzedu></Podmiot1>" +
-                "<SprzedazWiersz><LpSprzedazy>1</LpSprzedazy><K_19>" + new string('1', 5000) + "</K_19></SprzedazWiersz></JPK>", new UTF8Encoding(false));
+                "<SprzedazWiersz><LpSprzedazy>1</LpSprzedazy><K_19>1000.00</K_19><K_20>230.00</K_20></SprzedazWiersz></JPK>", new UTF8Encoding(false));
             return file;
         }
 
@@ -221,7 +222,7 @@ namespace Tests
                 }
             });
             Assert.NotEqual(references[0], references[1]);
-            var kept = JpkRepository.Load().Rows.Cast<DataRow>().Where(r => references.Contains((string)r["NumerReferencyjny"])).ToList();
+            var kept = JpkRepository.Load().Rows.Cast<DataRow>().Where(r => references.Contains(r["NumerReferencyjny"] as string)).ToList();
             Assert.Equal(2, kept.Count);
             Assert.All(kept, r => Assert.StartsWith("200 ", (string)r["Status"]));
             Assert.Equal("JPK_VAT", kept[0]["Formularz"]);
@@ -253,6 +254,57 @@ namespace Tests
             }
             Assert.Contains("klucz", message);
             Assert.Null(reference);
+        }
+
+        // The send wizard: the certificate is picked by its hash, the file chosen from the menu is sent when the
+        // wizard reaches its last page, which shows the reference number, status and UPO. A kept send whose reference
+        // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO.
+        [Fact]
+        public void WizardSendsTheFileAndFetchesTheUpoOfAKeptSend()
+        {
+            string file = JpkFile("1234563218", "1471", "2026-08-01");
+            var unknown = JpkRepository.NewRow(JpkFile("5261040828", "1435", "2026-07-01"));
+            unknown["NumerReferencyjny"] = Guid.NewGuid().ToString("N");
+            JpkRepository.Keep(unknown);
+            string reference = null, upo = null, unknownStatus = null;
+            bool unknownUpoShown = true;
+            Ui.Run(() =>
+            {
+                void Through(Form f, Action<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView> choose, Action<App.Forms.SetupWizard.SetupWizardForm> last)
+                {
+                    var form = (App.Forms.SetupWizard.SetupWizardForm)f;
+                    var wizard = Field<DevExpress.XtraWizard.WizardControl>(form, "wizardControl");
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(form, "hyperLinkEdit").EditValue = TelriVik.Tools.Edek.CertUtil.GetHash(cert);
+                    wizard.Next();
+                    Assert.True(Field<DevExpress.XtraWizard.WizardPage>(form, "selectionPage").AllowNext);
+                    choose(Field<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView>(form, "gridView"));
+                    wizard.Next();
+                    wizard.Next();
+                    Assert.Same(Field<DevExpress.XtraWizard.CompletionWizardPage>(form, "completionPage"), wizard.SelectedPage);
+                    last(form);
+                    form.DialogResult = DialogResult.OK;
+                }
+                Drive("Kreator wysyłki JPK...", ChooseFile(file), (f => f is App.Forms.SetupWizard.SetupWizardForm, f => Through(f, grid => { }, form =>
+                {
+                    reference = Field<Label>(form, "label2").Text;
+                    upo = Field<Label>(form, "label7").Text;
+                })));
+                Drive("Kreator wysyłki JPK...", ChooseFile(file), (f => f is App.Forms.SetupWizard.SetupWizardForm, f => Through(f,
+                    grid => grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetDataRow(i)["NumerReferencyjny"] as string == (string)unknown["NumerReferencyjny"]),
+                    form =>
+                    {
+                        Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton").PerformClick();
+                        unknownStatus = Field<Label>(form, "label4").Text;
+                        unknownUpoShown = Field<Label>(form, "label7").Visible;
+                    })));
+            });
+            Assert.Matches("^[0-9a-f]{32}$", reference);
+            Assert.Contains("NumerReferencyjny: " + reference, upo);
+            Assert.Contains("NIP1: 1234563218", upo);
+            Assert.Contains("KodUrzedu: 1471", upo);
+            Assert.StartsWith("300 ", unknownStatus);
+            Assert.False(unknownUpoShown);
+            Assert.StartsWith("200 ", (string)JpkRepository.Load().Rows.Cast<DataRow>().Single(r => r["NumerReferencyjny"] as string == reference)["Status"]);
         }
     }
 }

@@ -89,16 +89,19 @@ namespace App.Forms.SetupWizard {
       this.label4.SetBounds(170, 35, 300, 20);
       this.label5.SetBounds(10, 60, 150, 20);
       this.label6.SetBounds(170, 60, 300, 20);
-      this.label7.SetBounds(10, 85, 460, 20);
+      this.label7.AutoSize = false;
+      this.label7.SetBounds(10, 85, 580, 200);
       this.simpleButton.Text = "Pobierz UPO";
       this.simpleButton.SetBounds(480, 10, 110, 26);
-      this.pdfViewer.SetBounds(10, 115, 580, 300);
+      this.simpleButton.Click += new System.EventHandler(this.simpleButton_Click);
+      this.pdfViewer.SetBounds(10, 290, 580, 130);
       this.completionPage.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.simpleButton, this.pdfViewer });
       //
       // wizardControl
       //
       this.wizardControl.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] { this.welcomePage, this.selectionPage, this.previewPage, this.completionPage });
       this.wizardControl.SelectedPageChanging += new DevExpress.XtraWizard.WizardPageChangingEventHandler(this.wizardControl_SelectedPageChanging);
+      this.wizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_FinishClick);
       //
       // SetupWizardForm
       //

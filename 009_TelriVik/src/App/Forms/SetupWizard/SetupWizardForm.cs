@@ -82,6 +82,9 @@ namespace App.Forms.SetupWizard {
 
       if (e.PrevPage == selectionPage) {
         if (e.Direction == DevExpress.XtraWizard.Direction.Forward) {
+          mySelectedRow = gridView.GetFocusedDataRow();
+          if (mySelectedRow != null)
+            syntaxEdit.Text = System.IO.File.ReadAllText((string)mySelectedRow["Plik"]);
           e.Page.AllowNext = IsAuthenticated();
           e.Page.AllowFinish = false;
         } else {
@@ -91,6 +94,9 @@ namespace App.Forms.SetupWizard {
       }
 
       if (e.PrevPage == previewPage) {
+        if (e.Direction == DevExpress.XtraWizard.Direction.Forward) {
+          e.Cancel = !Send();
+        }
         if (e.Direction == DevExpress.XtraWizard.Direction.Backward) {
           if (myReturnToStart) {
             // Going back from the preview page replaces the target page, so the wizard skips the
@@ -107,38 +113,103 @@ namespace App.Forms.SetupWizard {
     /// Sprawdza ważność certyfikatu
     /// </remarks>
     private bool IsCertificateValid() {
-      return true;
+      var certificate = GetCertificate();
+      return certificate != null && certificate.HasPrivateKey && certificate.NotBefore <= DateTime.Now && DateTime.Now <= certificate.NotAfter;
     }
 
     /// <remarks>
     /// Kontroluje poprawność uwierzytelnienia.
     /// </remarks>
     private bool IsAuthenticated() {
-      return true;
-    }
-
-    private bool IsDataValid() {
-      return true;
-    }
-
-    private System.Security.Cryptography.X509Certificates.X509Certificate2 GetCertificate() {
-      return null;
-    }
-
-    private void hyperLinkEdit_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
-    }
-
-    internal static void SetLabelVisible(DevExpress.XtraEditors.LabelControl c, bool visible) {
+      return mySelectedRow != null && IsCertificateValid();
     }
 
     /// <summary>
-    /// Shows the file to send on the preview page: the source is a file's path or the XML itself.
+    /// The chosen file is there and is a JPK file (it names its form).
+    /// </summary>
+    private bool IsDataValid() {
+      return mySelectedRow != null && System.IO.File.Exists((string)mySelectedRow["Plik"]) && !string.IsNullOrEmpty(mySelectedRow["Formularz"] as string);
+    }
+
+    /// <summary>
+    /// The certificate whose hash the welcome page holds, from the user's store.
+    /// </summary>
+    private System.Security.Cryptography.X509Certificates.X509Certificate2 GetCertificate() {
+      return string.IsNullOrEmpty(hyperLinkEdit.Text) ? null : TelriVik.Tools.Edek.CertUtil.GetCertyficateByHash(hyperLinkEdit.Text);
+    }
+
+    private void hyperLinkEdit_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+      var certificate = TelriVik.Tools.Edek.CertUtil.ShowCertificatesDlg();
+      if (certificate != null)
+        hyperLinkEdit.EditValue = TelriVik.Tools.Edek.CertUtil.GetHash(certificate);
+      e.Handled = true;
+    }
+
+    internal static void SetLabelVisible(DevExpress.XtraEditors.LabelControl c, bool visible) {
+      c.Visible = visible;
+    }
+
+    /// <summary>
+    /// Sends the chosen file through the JPK sender, unless it already has a reference number; the send is
+    /// kept with the others. False (the wizard stays) when the file is no JPK file or the gateway refuses it.
+    /// </summary>
+    private bool Send() {
+      if (!IsDataValid()) {
+        DevExpress.XtraEditors.XtraMessageBox.Show(this, "Wybierz plik JPK do wysłania.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        return false;
+      }
+      if (!string.IsNullOrEmpty(mySelectedRow["NumerReferencyjny"] as string)) {
+        UpdatePages();
+        return true;
+      }
+      var sender = new TelriVik.Tools.JPK.JpkSender(false, TelriVik.Tools.JPK.JpkRepository.Folder);
+      sender.SetXmlFile((string)mySelectedRow["Plik"]);
+      sender.SetCertificate(GetCertificate());
+      sender.SetRow(mySelectedRow);
+      try {
+        sender.Send();
+      } catch (Exception ex) {
+        DevExpress.XtraEditors.XtraMessageBox.Show(this, "Dokument nie został przyjęty: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return false;
+      } finally {
+        if (sender.ReferenceNumber != null)
+          TelriVik.Tools.JPK.JpkRepository.Keep(mySelectedRow);
+      }
+      UpdatePages();
+      return true;
+    }
+
+    /// <summary>
+    /// Asks the gateway again for the status of the chosen send and takes its UPO once issued.
+    /// </summary>
+    private void simpleButton_Click(object sender, EventArgs e) {
+      var jpk = new TelriVik.Tools.JPK.JpkSender(false, TelriVik.Tools.JPK.JpkRepository.Folder);
+      jpk.SetRow(mySelectedRow);
+      try {
+        jpk.CheckStatus((string)mySelectedRow["NumerReferencyjny"]);
+      } catch (Exception ex) {
+        DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
+      TelriVik.Tools.JPK.JpkRepository.Keep(mySelectedRow);
+      UpdatePages();
+    }
+
+    /// <summary>
+    /// Shows the file to send on the preview page: the source is a file's path or the XML itself. The
+    /// selection page lists the sends kept so far, with the file as a new one, focused.
     /// </summary>
     private void form_Load(object sender, EventArgs e) {
       syntaxEdit.Text = System.IO.File.Exists(mySource) ? System.IO.File.ReadAllText(mySource) : mySource;
+      var sends = TelriVik.Tools.JPK.JpkRepository.Load();
+      if (System.IO.File.Exists(mySource))
+        sends.Rows.Add(TelriVik.Tools.JPK.JpkRepository.NewRow(mySource).ItemArray);
+      gridControl.DataSource = sends;
+      gridView.FocusedRowHandle = sends.Rows.Count - 1;
     }
 
-    private void wizardControl_FinishClick(object sender, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e) {
+    private void wizardControl_FinishClick(object sender, System.ComponentModel.CancelEventArgs e) {
+      mySelectedRow = mySelectedRow ?? gridView.GetFocusedDataRow();
     }
 
     #region IDispose
@@ -161,7 +232,17 @@ namespace App.Forms.SetupWizard {
 
     #endregion // IDispose
 
+    /// <summary>
+    /// The completion page shows the chosen send: reference number, status and, once issued, the UPO.
+    /// </summary>
     private void UpdatePages() {
+      label2.Text = mySelectedRow["NumerReferencyjny"] as string;
+      label4.Text = mySelectedRow["Status"] as string;
+      string upo = mySelectedRow["UPO"] as string;
+      label5.Text = "UPO:";
+      SetLabelVisible(label5, !string.IsNullOrEmpty(upo));
+      SetLabelVisible(label7, !string.IsNullOrEmpty(upo));
+      label7.Text = string.IsNullOrEmpty(upo) ? null : new TelriVik.Tools.JPK.UpoXml(upo).FullUpoInfo;
     }
   }
 }
