@@ -306,5 +306,33 @@ namespace Tests
             Assert.False(unknownUpoShown);
             Assert.StartsWith("200 ", (string)JpkRepository.Load().Rows.Cast<DataRow>().Single(r => r["NumerReferencyjny"] as string == reference)["Status"]);
         }
+
+        // The ePUAP window: without a PIN it sends nothing; with the token and its PIN the file goes signed with the
+        // token's certificate to the dedicated gateway (no Alpha address set), whose UPO is shown and kept.
+        [Fact]
+        public void EPuapWindowSendsWithTheTokenAfterThePinIsGiven()
+        {
+            string file = JpkFile("1234563218", "1471", "2026-06-01");
+            string pinMessage = null, reference = null, upo = null;
+            Ui.Run(() => Drive("Wysyłka JPK przez ePUAP...", ChooseFile(file), (f => f is Jpk2EPuap, f =>
+            {
+                var epuap = (Jpk2EPuap)f;
+                var wizard = Field<DevExpress.XtraWizard.WizardControl>(epuap, "wizardControl1");
+                wizard.Next();
+                wizard.Next();
+                Field<DevExpress.XtraEditors.SimpleButton>(epuap, "btnTokenYes").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(epuap, "btnSend").PerformClick();
+                Assert.Null(epuap.ReferenceNumber);
+                Field<DevExpress.XtraEditors.ButtonEdit>(epuap, "txbPIN").Text = "1234";
+                Field<DevExpress.XtraEditors.SimpleButton>(epuap, "btnSend").PerformClick();
+                reference = epuap.ReferenceNumber;
+                upo = Field<QWhale.Editor.SyntaxEdit>(epuap, "syntaxEdit2").Text;
+                epuap.DialogResult = DialogResult.OK;
+            }), Message(text => pinMessage = text)));
+            Assert.Equal("Wprowadź kod PIN.", pinMessage);
+            Assert.Equal(reference, new UpoXml(upo).NumerReferencyjny);
+            Assert.Equal("1234563218", new UpoXml(upo).NIP1);
+            Assert.Contains(JpkRepository.Load().Rows.Cast<DataRow>(), r => r["NumerReferencyjny"] as string == reference && r["UPO"] as string == upo);
+        }
     }
 }

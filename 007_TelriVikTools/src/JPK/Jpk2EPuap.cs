@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -205,6 +206,68 @@ namespace TelriVik.Tools.JPK
 			btnTokenYes.Enabled = false;
 		}
 
+		/// <summary>
+		/// The certificate of the token: the one signing certificate in the user's store, or the one the
+		/// user picks. Without a token there is nothing to sign with.
+		/// </summary>
+		private System.Security.Cryptography.X509Certificates.X509Certificate2 GetTokenCertificate()
+		{
+			if (btnTokenYes.Enabled == btnTokenNo.Enabled || !btnTokenYes.Enabled)
+			{
+				return null;
+			}
+
+			var store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+			try
+			{
+				store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly);
+				var signing = store.Certificates.Cast<System.Security.Cryptography.X509Certificates.X509Certificate2>().Where(c => c.HasPrivateKey && c.NotAfter > DateTime.Now).ToList();
+				return signing.Count == 1 ? signing[0] : TelriVik.Tools.Edek.CertUtil.ShowCertificatesDlg();
+			}
+			finally
+			{
+				store.Close();
+			}
+		}
+
+		/// <summary>
+		/// Signs the file with the token's certificate and sends it through the JPK sender to the gateway the
+		/// settings name (Alpha, or the dedicated one); the reference number, status and UPO are kept with the
+		/// send and shown on the completion page.
+		/// </summary>
+		private void btnSend_Click(object sender, EventArgs e)
+		{
+			if (!ValidatePin() || !LoadAlphaSettings())
+			{
+				return;
+			}
+
+			var jpk = new JpkSender(false, JpkRepository.Folder);
+			jpk.Bramka = string.IsNullOrEmpty(Jpk2ApiSettings.Jpk2ApiSettings.AlphaUrl) ? Bramka.Dedykowany : Bramka.Alpha;
+			jpk.SetXmlFile((string)Row["Plik"]);
+			jpk.SetRow(Row);
+			try
+			{
+				jpk.SetCertificate(GetTokenCertificate());
+				_repository.EdekMessage = jpk.Send();
+			}
+			catch (Exception ex)
+			{
+				_repository.EdekMessage = ex.Message;
+				XtraMessageBox.Show(this, "Dokument nie został wysłany: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			finally
+			{
+				_repository.ReferenceNumber = jpk.ReferenceNumber;
+				if (jpk.ReferenceNumber != null)
+					JpkRepository.Keep(Row);
+			}
+			completionWizardPage1.Text = "Numer referencyjny " + ReferenceNumber + ": " + Row["Status"];
+			syntaxEdit2.Text = Row["UPO"] as string ?? EdekMessage;
+			wizardControl1.SelectedPage = completionWizardPage1;
+		}
+
 		private void hyperLinkEdit2_OpenLink(object sender, OpenLinkEventArgs e)
 		{
 			Variables.StartProcessAsync(e.EditValue?.ToString());
@@ -318,8 +381,8 @@ namespace TelriVik.Tools.JPK
 			labelControl8.Location = new Point(12, 204);
 			btnSend.Location = new Point(12, 236);
 			btnSend.Text = "Wyślij";
-			btnSend.DialogResult = DialogResult.OK;
 			btnSend.Visible = false;
+			btnSend.Click += btnSend_Click;
 			wizardPage2.Controls.Add(labelControl3);
 			wizardPage2.Controls.Add(btnTokenYes);
 			wizardPage2.Controls.Add(btnTokenNo);
