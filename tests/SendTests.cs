@@ -334,5 +334,37 @@ namespace Tests
             Assert.Equal("1234563218", new UpoXml(upo).NIP1);
             Assert.Contains(JpkRepository.Load().Rows.Cast<DataRow>(), r => r["NumerReferencyjny"] as string == reference && r["UPO"] as string == upo);
         }
+
+        // A declaration goes from its window to the e-Deklaracje gateway: not without a certificate; signed XAdES with the
+        // user's certificate it gets a reference number, and "Pobierz UPO" shows (and saves) the UPO the gateway built from it.
+        [Fact]
+        public void DeclarationIsSignedAndSentToEDeklaracjeAndItsUpoShown()
+        {
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "programjpk-send")).FullName, "PIT-11.xml");
+            File.WriteAllText(file, "<Deklaracja xmlns=\"http://crd.gov.pl/wzor/2023/12/29/13064/\"><Naglowek><KodFormularza kodSystemowy=\"PIT-11 (29)\">PIT-11</KodFormularza>" +
+                "<KodUrzedu>1471</KodUrzedu></Naglowek><Podmiot1><NIP>1234563218</NIP></Podmiot1><PozycjeSzczegolowe><P_29>12000.00</P_29></PozycjeSzczegolowe></Deklaracja>");
+            File.Delete(Path.ChangeExtension(file, ".UPO.xml"));
+            string warning = null, sent = null, upo = null, refId = null;
+            Ui.Run(() => Drive("Wysyłka deklaracji do e-Deklaracji...", ChooseFile(file), (f => f is TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg, f =>
+            {
+                var dlg = (TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg)f;
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnSend").PerformClick();
+                Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "txbCertificate").Text = TelriVik.Tools.Edek.CertUtil.GetHash(cert);
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnSend").PerformClick();
+                sent = Field<Label>(dlg, "lblStatus").Text;
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnUpo").PerformClick();
+                upo = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit2").Text;
+                refId = dlg.RefId;
+                dlg.Close();
+            }), Message(text => warning = text)));
+            Assert.Equal("Wybierz certyfikat do podpisania deklaracji.", warning);
+            Assert.Matches("^[0-9a-f]{32}$", refId);
+            Assert.Contains(refId, sent);
+            var receipt = new UpoXml(upo);
+            Assert.Equal(refId, receipt.NumerReferencyjny);
+            Assert.Equal("PIT-11", receipt.KodFormularza);
+            Assert.Equal("1234563218", receipt.NIP1);
+            Assert.Equal(upo, File.ReadAllText(Path.ChangeExtension(file, ".UPO.xml")));
+        }
     }
 }

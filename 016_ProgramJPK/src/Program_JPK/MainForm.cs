@@ -168,6 +168,7 @@ namespace Program_JPK
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
                 Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(file) })),
+                Item("Wysyłka deklaracji do e-Deklaracji...", () => OpenFile(file => new TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg(file))),
                 Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(file) })),
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),

@@ -67,10 +67,10 @@ namespace TelriVik.Core.BramkaTestowa
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <summary>
-        /// Adres bramki z ustawienia BramkaEDeklaracje (appSettings); bez ustawienia - ta maszyna.
+        /// Adres bramki z ustawienia BramkaEDeklaracje (appSettings); bez ustawienia - zastępca bramki na tej maszynie (stubs/EDeklaracje).
         /// </summary>
         public GateService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["BramkaEDeklaracje"] ?? "http://localhost:8080/uslugi/dokumenty/";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["BramkaEDeklaracje"] ?? "http://127.0.0.1:8112/uslugi/dokumenty/";
         }
         
         public new string Url {
