@@ -227,40 +227,33 @@ public class EBankTests
         finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-nip'"); }
     }
 
+    // A declaration signed with authorisation data goes through the gateway client to the e-Deklaracje stand-in
+    // (stubs/EDeklaracje, started by .ci/servers) and gets its UPO; one whose NIP fails its check digit is refused.
     [Fact]
-    public void GatewayClientSendsDeclarationAndReadsReply()
+    public void GatewayClientSendsDeclarationWithAuthorisationDataAndReadsItsUpo()
     {
-        var listener = new System.Net.HttpListener();
-        listener.Prefixes.Add("http://localhost:18765/uslugi/dokumenty/");
-        listener.Start();
-        string request = null;
-        var server = System.Threading.Tasks.Task.Run(() =>
+        // GateService is reached by reflection: its base class lives in System.Web.Services, which the test project does not reference.
+        Type type = typeof(sendUnsignDocument).Assembly.GetType("TelriVik.Core.BramkaTestowa.GateService");
+        object gate = Activator.CreateInstance(type);
+        string Send(string nip)
         {
-            var ctx = listener.GetContext();
-            request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" +
-                "<sendUnsignDocumentResponse xmlns=\"https://bramka.e-deklaracje.mf.gov.pl/xsd\"><refId>abc123</refId><status>300</status><statusOpis>Brak dokumentu</statusOpis></sendUnsignDocumentResponse>" +
-                "</soapenv:Body></soapenv:Envelope>");
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-            ctx.Response.Close();
-        });
-        try
-        {
-            // GateService is reached by reflection: its base class lives in System.Web.Services, which the test project does not reference.
-            Type type = typeof(sendUnsignDocument).Assembly.GetType("TelriVik.Core.BramkaTestowa.GateService");
-            object gate = Activator.CreateInstance(type);
-            PropertyInfo url = type.GetProperty("Url", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-            Assert.StartsWith("http://localhost", (string)url.GetValue(gate));
-            url.SetValue(gate, "http://localhost:18765/uslugi/dokumenty/");
+            var edek = new TelriVik.Tools.Edek.XmlSignEdek("<Deklaracja><Podmiot1><NIP>" + nip + "</NIP></Podmiot1><P_29>100</P_29></Deklaracja>") { NIP = nip, Imie = "Jan", Nazwisko = "Kowalski", DataUrodzenia = new DateTime(1980, 2, 3), Kwota = 1234.5m };
+            edek.Sign();
             var answer = (sendUnsignDocumentResponse)type.GetMethod("sendUnsignDocument").Invoke(gate, new object[] {
-                new sendUnsignDocument { document = new byte[] { 60, 97, 47, 62 }, language = sendUnsignDocumentLanguage.pl, languageSpecified = true } });
-            server.Wait();
-            Assert.Equal("abc123", answer.refId);
-            Assert.Equal(300, answer.status);
-            Assert.Contains("<document>PGEvPg==</document>", request);
+                new sendUnsignDocument { document = edek.GetBase64(), language = sendUnsignDocumentLanguage.pl, languageSpecified = true, signatureType = sendUnsignDocumentSignatureType.PIT, signatureTypeSpecified = true } });
+            return answer.refId;
         }
-        finally { listener.Stop(); }
+        requestUPOResponse Upo(string refId) => (requestUPOResponse)type.GetMethod("requestUPO").Invoke(gate, new object[] { new requestUPO { refId = refId } });
+
+        string accepted = Send("1234563218");
+        var upo = Upo(accepted);
+        Assert.Equal(200, upo.status);
+        Assert.Contains("<NumerReferencyjny>" + accepted + "</NumerReferencyjny>", upo.upo);
+        Assert.Contains("<NIP1>1234563218</NIP1>", upo.upo);
+        var refused = Upo(Send("1234563219"));
+        Assert.NotEqual(200, refused.status);
+        Assert.Contains("identyfikator", refused.statusOpis);
+        Assert.Empty(refused.upo ?? "");
     }
 
     [Fact]
