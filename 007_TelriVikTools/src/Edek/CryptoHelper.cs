@@ -12,34 +12,23 @@ namespace TelriVik.Tools.Edek
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static System.Byte[] Encrypt(System.Byte[] data, System.String key)
         {
-            // AES-CBC with the base64 key; the random IV goes in front of the cipher text.
-            using (var aes = Aes.Create())
-            {
-                aes.Key = Convert.FromBase64String(key);
-                aes.GenerateIV();
-                using (var enc = aes.CreateEncryptor())
-                {
-                    byte[] body = enc.TransformFinalBlock(data, 0, data.Length);
-                    byte[] result = new byte[aes.IV.Length + body.Length];
-                    Buffer.BlockCopy(aes.IV, 0, result, 0, aes.IV.Length);
-                    Buffer.BlockCopy(body, 0, result, aes.IV.Length, body.Length);
-                    return result;
-                }
-            }
+            // AES-CBC with the base64 key; the cipher's random IV goes in front of the cipher text.
+            var aes = new TelriVik.Tools.Crypto.AesCipher { Key = Convert.FromBase64String(key) };
+            byte[] body = aes.Encrypt(data);
+            byte[] result = new byte[aes.IV.Length + body.Length];
+            Buffer.BlockCopy(aes.IV, 0, result, 0, aes.IV.Length);
+            Buffer.BlockCopy(body, 0, result, aes.IV.Length, body.Length);
+            return result;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static System.Byte[] Decrypt(System.Byte[] data, System.String key)
         {
-            using (var aes = Aes.Create())
-            {
-                aes.Key = Convert.FromBase64String(key);
-                byte[] iv = new byte[aes.BlockSize / 8];
-                Buffer.BlockCopy(data, 0, iv, 0, iv.Length);
-                aes.IV = iv;
-                using (var dec = aes.CreateDecryptor())
-                    return dec.TransformFinalBlock(data, iv.Length, data.Length - iv.Length);
-            }
+            byte[] iv = new byte[16];
+            Buffer.BlockCopy(data, 0, iv, 0, iv.Length);
+            byte[] body = new byte[data.Length - iv.Length];
+            Buffer.BlockCopy(data, iv.Length, body, 0, body.Length);
+            return new TelriVik.Tools.Crypto.AesCipher { Key = Convert.FromBase64String(key), IV = iv }.Decrypt(body);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
