@@ -337,14 +337,14 @@ namespace Tests
 
         // A declaration goes from its window to the e-Deklaracje gateway: not without a certificate; signed XAdES with the
         // user's certificate it gets a reference number, and "Pobierz UPO" shows (and saves) the UPO the gateway built from it.
+        // Signed with the taxpayer's authorisation data instead, it is accepted too.
         [Fact]
         public void DeclarationIsSignedAndSentToEDeklaracjeAndItsUpoShown()
         {
             string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "programjpk-send")).FullName, "PIT-11.xml");
             File.WriteAllText(file, "<Deklaracja xmlns=\"http://crd.gov.pl/wzor/2023/12/29/13064/\"><Naglowek><KodFormularza kodSystemowy=\"PIT-11 (29)\">PIT-11</KodFormularza>" +
                 "<KodUrzedu>1471</KodUrzedu></Naglowek><Podmiot1><NIP>1234563218</NIP></Podmiot1><PozycjeSzczegolowe><P_29>12000.00</P_29></PozycjeSzczegolowe></Deklaracja>");
-            File.Delete(Path.ChangeExtension(file, ".UPO.xml"));
-            string warning = null, sent = null, upo = null, refId = null;
+            string warning = null, sent = null, upo = null, refId = null, byData = null;
             Ui.Run(() => Drive("Wysyłka deklaracji do e-Deklaracji...", ChooseFile(file), (f => f is TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg, f =>
             {
                 var dlg = (TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg)f;
@@ -355,6 +355,14 @@ namespace Tests
                 Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnUpo").PerformClick();
                 upo = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit2").Text;
                 refId = dlg.RefId;
+                Field<DevExpress.XtraEditors.CheckEdit>(dlg, "chkAuthorisation").Checked = true;
+                foreach (var (name, value) in new[] { ("txbId", "123-456-32-18"), ("txbFirstName", "Jan"), ("txbSurname", "Kowalski"), ("txbBirthDate", "1980-02-03"), ("txbAmount", "54321,00") })
+                    Field<DevExpress.XtraEditors.TextEdit>(dlg, name).Text = value;
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnSend").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnUpo").PerformClick();
+                byData = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit2").Text;
+                Assert.NotEqual(refId, dlg.RefId);
+                Assert.Equal(dlg.RefId, new UpoXml(byData).NumerReferencyjny);
                 dlg.Close();
             }), Message(text => warning = text)));
             Assert.Equal("Wybierz certyfikat do podpisania deklaracji.", warning);
@@ -364,7 +372,7 @@ namespace Tests
             Assert.Equal(refId, receipt.NumerReferencyjny);
             Assert.Equal("PIT-11", receipt.KodFormularza);
             Assert.Equal("1234563218", receipt.NIP1);
-            Assert.Equal(upo, File.ReadAllText(Path.ChangeExtension(file, ".UPO.xml")));
+            Assert.Equal(upo, File.ReadAllText(Path.ChangeExtension(file, ".UPO_" + refId + ".xml")));
         }
     }
 }

@@ -12,7 +12,8 @@ namespace TelriVik.Core.BramkaTestowa
 {
     /// <summary>
     /// Sends a declaration to the e-Deklaracje gateway: the file is signed (XAdES) with the user's certificate and
-    /// sent with sendDocument; "Pobierz UPO" asks requestUPO for its status and shows the UPO once issued.
+    /// sent with sendDocument, or signed with the taxpayer's authorisation data and sent with sendUnsignDocument;
+    /// "Pobierz UPO" asks requestUPO for its status and shows the UPO once issued.
     /// </summary>
     public class WysylkaDeklaracjiDlg : XtraForm
     {
@@ -27,6 +28,12 @@ namespace TelriVik.Core.BramkaTestowa
         private LabelControl lblStatus;
         private SimpleButton btnUpo;
         private SyntaxEdit syntaxEdit2;
+        private CheckEdit chkAuthorisation;
+        private TextEdit txbId;
+        private TextEdit txbFirstName;
+        private TextEdit txbSurname;
+        private TextEdit txbBirthDate;
+        private TextEdit txbAmount;
 
         public WysylkaDeklaracjiDlg(string fileName)
         {
@@ -46,6 +53,11 @@ namespace TelriVik.Core.BramkaTestowa
 
         private void btnSend_Click(object sender, EventArgs e)
         {
+            if (chkAuthorisation.Checked)
+            {
+                SendWithAuthorisationData();
+                return;
+            }
             var certificate = string.IsNullOrEmpty(txbCertificate.Text) ? null : CertUtil.GetCertyficateByHash(txbCertificate.Text);
             if (certificate == null || !certificate.HasPrivateKey)
             {
@@ -68,6 +80,36 @@ namespace TelriVik.Core.BramkaTestowa
         }
 
         /// <summary>
+        /// Signs with the authorisation data: NIP (10 digits) or PESEL, first name, surname, date of birth and the
+        /// last year's income.
+        /// </summary>
+        private void SendWithAuthorisationData()
+        {
+            try
+            {
+                var id = txbId.Text.Replace("-", "").Trim();
+                var edek = new XmlSignEdek(XDocument.Load(fileName))
+                {
+                    NIP = id.Length == 10 ? id : null,
+                    PESEL = id.Length == 10 ? null : id,
+                    Imie = txbFirstName.Text,
+                    Nazwisko = txbSurname.Text,
+                    DataUrodzenia = DateTime.Parse(txbBirthDate.Text, System.Globalization.CultureInfo.InvariantCulture),
+                    Kwota = decimal.Parse(txbAmount.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture)
+                };
+                edek.Sign();
+                var answer = new GateService().sendUnsignDocument(new sendUnsignDocument { document = edek.GetBase64(), language = sendUnsignDocumentLanguage.pl, languageSpecified = true, signatureType = sendUnsignDocumentSignatureType.PIT, signatureTypeSpecified = true });
+                refId = answer.refId;
+                lblStatus.Text = "Numer referencyjny " + refId + ": " + answer.status + " " + answer.statusOpis;
+                btnUpo.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, "Deklaracja nie została wysłana: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
         /// The UPO is shown and saved beside the declaration; a refused declaration shows the gateway's reason.
         /// </summary>
         private void btnUpo_Click(object sender, EventArgs e)
@@ -78,7 +120,7 @@ namespace TelriVik.Core.BramkaTestowa
                 lblStatus.Text = "Numer referencyjny " + refId + ": " + answer.status + " " + answer.statusOpis;
                 syntaxEdit2.Text = answer.upo;
                 if (!string.IsNullOrEmpty(answer.upo))
-                    System.IO.File.WriteAllText(System.IO.Path.ChangeExtension(fileName, ".UPO.xml"), answer.upo);
+                    System.IO.File.WriteAllText(System.IO.Path.ChangeExtension(fileName, ".UPO_" + refId + ".xml"), answer.upo);
             }
             catch (Exception ex)
             {
@@ -96,6 +138,12 @@ namespace TelriVik.Core.BramkaTestowa
             lblStatus = new LabelControl();
             btnUpo = new SimpleButton();
             syntaxEdit2 = new SyntaxEdit();
+            chkAuthorisation = new CheckEdit();
+            txbId = new TextEdit();
+            txbFirstName = new TextEdit();
+            txbSurname = new TextEdit();
+            txbBirthDate = new TextEdit();
+            txbAmount = new TextEdit();
             SuspendLayout();
 
             syntaxEdit1.Location = new Point(12, 12);
@@ -112,19 +160,29 @@ namespace TelriVik.Core.BramkaTestowa
             btnSend.Size = new Size(122, 24);
             btnSend.Text = "Podpisz i wyślij";
             btnSend.Click += btnSend_Click;
-            lblStatus.Location = new Point(12, 252);
-            btnUpo.Location = new Point(490, 248);
+            chkAuthorisation.Location = new Point(12, 248);
+            chkAuthorisation.Size = new Size(600, 20);
+            chkAuthorisation.Properties.Caption = "Podpis danymi autoryzującymi (NIP lub PESEL, imię, nazwisko, data urodzenia, przychód)";
+            var x = 12;
+            foreach (var edit in new[] { txbId, txbFirstName, txbSurname, txbBirthDate, txbAmount })
+            {
+                edit.Location = new Point(x, 272);
+                edit.Size = new Size(114, 20);
+                x += 120;
+            }
+            lblStatus.Location = new Point(12, 302);
+            btnUpo.Location = new Point(490, 298);
             btnUpo.Size = new Size(122, 24);
             btnUpo.Text = "Pobierz UPO";
             btnUpo.Enabled = false;
             btnUpo.Click += btnUpo_Click;
-            syntaxEdit2.Location = new Point(12, 280);
+            syntaxEdit2.Location = new Point(12, 330);
             syntaxEdit2.Size = new Size(600, 160);
             syntaxEdit2.Lexer = xmlParser1;
             syntaxEdit2.ReadOnly = true;
 
-            ClientSize = new Size(624, 452);
-            Controls.AddRange(new Control[] { syntaxEdit1, labelControl1, txbCertificate, btnSend, lblStatus, btnUpo, syntaxEdit2 });
+            ClientSize = new Size(624, 502);
+            Controls.AddRange(new Control[] { syntaxEdit1, labelControl1, txbCertificate, btnSend, chkAuthorisation, txbId, txbFirstName, txbSurname, txbBirthDate, txbAmount, lblStatus, btnUpo, syntaxEdit2 });
             Text = "Wysyłka deklaracji do e-Deklaracji";
             ResumeLayout(false);
         }
