@@ -178,7 +178,10 @@ namespace TelriVik.Tools.JPK
         public System.Boolean Upload(System.String address)
         {
             if (address != referenceNumber || uploadList.Count != parts.Count)
+            {
+                statusDescription = "Bramka nie przyjmuje części pliku wysyłki " + address;
                 return false;
+            }
             int i = 0;
             foreach (byte[] part in parts)
             {
