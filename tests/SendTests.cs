@@ -173,6 +173,15 @@ namespace Tests
         internal static (Func<Form, bool>, Action<Form>) Message(Action<string> seen) =>
             (f => f.GetType().Name == "MessageBoxForm", f => { seen(Field<string>(f, "msgbox_text")); f.Close(); });
 
+        // The certificate list (Mono has no system dialog for it): picks the test certificate.
+        (Func<Form, bool>, Action<Form>) PickCertificate() =>
+            (f => f.Text == "Wybierz certyfikat do podpisu", f =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)f.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["Hash"] == TelriVik.Tools.Edek.CertUtil.GetHash(cert));
+                f.DialogResult = DialogResult.OK;
+            });
+
         static string Sha256(byte[] data)
         {
             using (var sha = SHA256.Create())
@@ -189,7 +198,9 @@ namespace Tests
             foreach (DataRow row in fields.Rows)
                 row["Tak"] = true;
             wizard.Next();
-            Field<DevExpress.XtraEditors.ButtonEdit>(mf, "txbCertificate").Text = cert.Thumbprint;
+            var picker = Field<DevExpress.XtraEditors.ButtonEdit>(mf, "txbCertificate");
+            picker.PerformClick(picker.Properties.Buttons[0]);
+            Assert.Equal(cert.Thumbprint, picker.Text);
             Field<DevExpress.XtraEditors.CheckEdit>(mf, "chkConfirm").Checked = true;
             Field<DevExpress.XtraEditors.SimpleButton>(mf, "btnSend").PerformClick();
             after(mf);
@@ -218,7 +229,7 @@ namespace Tests
                         Assert.Equal(i == 0 ? "1234563218" : "5261040828", upo.NIP1);
                         Assert.Equal(Path.GetFileName(file), upo.NazwaStrukturyLogicznej);
                         Assert.Same(Field<DevExpress.XtraWizard.CompletionWizardPage>(mf, "completionWizardPage1"), Field<DevExpress.XtraWizard.WizardControl>(mf, "wizardControl1").SelectedPage);
-                    })));
+                    })), PickCertificate());
                 }
             });
             Assert.NotEqual(references[0], references[1]);
@@ -245,7 +256,7 @@ namespace Tests
             {
                 Ui.Run(() => Drive("Wysyłka JPK do MF...", ChooseFile(file),
                     (f => f is Jpk2MF, f => SendThroughMfWindow(f, mf => reference = mf.ReferenceNumber)),
-                    Message(text => message = text)));
+                    PickCertificate(), Message(text => message = text)));
             }
             finally
             {

@@ -14,8 +14,32 @@ namespace TelriVik.Tools.Edek
 		/// </summary>
 		public static X509Certificate2 ShowCertificatesDlg()
 		{
-			X509Certificate2Collection found = X509Certificate2UI.SelectFromCollection(UserCertificates(), "Certyfikaty", "Wybierz certyfikat do podpisu", X509SelectionFlag.SingleSelection);
-			return found.Count > 0 ? found[0] : null;
+			try
+			{
+				X509Certificate2Collection found = X509Certificate2UI.SelectFromCollection(UserCertificates(), "Certyfikaty", "Wybierz certyfikat do podpisu", X509SelectionFlag.SingleSelection);
+				return found.Count > 0 ? found[0] : null;
+			}
+			catch (NotImplementedException)
+			{
+				// Mono has no system certificate dialog: the user's certificates are listed in a grid instead.
+				return SelectFromTable();
+			}
+		}
+
+		private static X509Certificate2 SelectFromTable()
+		{
+			using (var form = new DevExpress.XtraEditors.XtraForm { Text = "Wybierz certyfikat do podpisu", ClientSize = new System.Drawing.Size(560, 300), StartPosition = FormStartPosition.CenterParent })
+			using (var grid = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill, DataSource = Certificate2DataTable() })
+			using (var ok = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom })
+			{
+				form.Controls.Add(grid);
+				form.Controls.Add(ok);
+				form.AcceptButton = ok;
+				if (form.ShowDialog() != DialogResult.OK)
+					return null;
+				var row = ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetFocusedDataRow();
+				return row == null ? null : GetCertyficateByHash((string)row["Hash"]);
+			}
 		}
 		public static X509Certificate2 LoadFromPfx(string fileName, string password)
 		{

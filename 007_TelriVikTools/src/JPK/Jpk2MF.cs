@@ -253,21 +253,11 @@ namespace TelriVik.Tools.JPK
 
 		private void txbCertificate_ButtonPressed(object sender, ButtonPressedEventArgs e)
 		{
-			var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-			try
+			// The thumbprint is written back only if the user picked one.
+			var selected = TelriVik.Tools.Edek.CertUtil.ShowCertificatesDlg();
+			if (selected != null)
 			{
-				store.Open(OpenFlags.ReadOnly);
-				// Handle makes the system dialog modal to this form; the thumbprint is written
-				// back only if the user picked one.
-				var selected = X509Certificate2UI.SelectFromCollection(store.Certificates, Text, "Wybierz certyfikat do podpisania dokumentu.", X509SelectionFlag.SingleSelection, Handle);
-				if (selected.Count > 0)
-				{
-					txbCertificate.Text = selected[0].Thumbprint;
-				}
-			}
-			finally
-			{
-				store.Close();
+				txbCertificate.Text = selected.Thumbprint;
 			}
 		}
 
