@@ -267,7 +267,7 @@ namespace Tests
             Assert.Null(reference);
         }
 
-        // The send wizard: the certificate is picked by its hash, the file chosen from the menu is sent when the
+        // The send wizard: the certificate is picked from the user's list, the file chosen from the menu is sent when the
         // wizard reaches its last page, which shows the reference number, status and UPO. A kept send whose reference
         // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO.
         [Fact]
@@ -285,7 +285,7 @@ namespace Tests
                 {
                     var form = (App.Forms.SetupWizard.SetupWizardForm)f;
                     var wizard = Field<DevExpress.XtraWizard.WizardControl>(form, "wizardControl");
-                    Field<DevExpress.XtraEditors.HyperLinkEdit>(form, "hyperLinkEdit").EditValue = TelriVik.Tools.Edek.CertUtil.GetHash(cert);
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(form, "hyperLinkEdit").ShowBrowser();
                     wizard.Next();
                     Assert.True(Field<DevExpress.XtraWizard.WizardPage>(form, "selectionPage").AllowNext);
                     choose(Field<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView>(form, "gridView"));
@@ -299,7 +299,7 @@ namespace Tests
                 {
                     reference = Field<Label>(form, "label2").Text;
                     upo = Field<Label>(form, "label7").Text;
-                })));
+                })), PickCertificate());
                 Drive("Kreator wysyłki JPK...", ChooseFile(file), (f => f is App.Forms.SetupWizard.SetupWizardForm, f => Through(f,
                     grid => grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetDataRow(i)["NumerReferencyjny"] as string == (string)unknown["NumerReferencyjny"]),
                     form =>
@@ -307,7 +307,7 @@ namespace Tests
                         Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton").PerformClick();
                         unknownStatus = Field<Label>(form, "label4").Text;
                         unknownUpoShown = Field<Label>(form, "label7").Visible;
-                    })));
+                    })), PickCertificate());
             });
             Assert.Matches("^[0-9a-f]{32}$", reference);
             Assert.Contains("NumerReferencyjny: " + reference, upo);
