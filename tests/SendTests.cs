@@ -207,7 +207,7 @@ namespace Tests
             mf.DialogResult = DialogResult.OK;
         }
 
-        // Two files go from the MF window: each is signed, encrypted and uploaded, the gateway answers with its own
+        // Two files go from the MF window (the second in three parts): each is signed, encrypted and uploaded, the gateway answers with its own
         // reference number and a UPO built from the file it decrypted (its hash, NIP and office), which is shown and kept.
         [Fact]
         public void JpkFilesAreSentToTheMinistryGatewayAndTheirUpoIsShownAndKept()
@@ -219,6 +219,8 @@ namespace Tests
                 for (int i = 0; i < 2; i++)
                 {
                     string file = files[i];
+                    // The second goes in parts of 256 bytes, which the gateway joins before decrypting.
+                    TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.PartSize = i == 0 ? 60 * 1024 * 1024 : 256;
                     Drive("Wysyłka JPK do MF...", ChooseFile(file), (f => f is Jpk2MF, f => SendThroughMfWindow(f, mf =>
                     {
                         references[i] = mf.ReferenceNumber;
@@ -232,7 +234,9 @@ namespace Tests
                     })), PickCertificate());
                 }
             });
+            TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.PartSize = 60 * 1024 * 1024;
             Assert.NotEqual(references[0], references[1]);
+            Assert.Contains("filesNumber=\"3\"", File.ReadAllText(Path.Combine(JpkRepository.Folder, Path.GetFileNameWithoutExtension(files[1]) + ".InitUpload.xml")));
             var kept = JpkRepository.Load().Rows.Cast<DataRow>().Where(r => references.Contains(r["NumerReferencyjny"] as string)).ToList();
             Assert.Equal(2, kept.Count);
             Assert.All(kept, r => Assert.StartsWith("200 ", (string)r["Status"]));

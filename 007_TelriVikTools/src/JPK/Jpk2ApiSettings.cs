@@ -38,5 +38,7 @@ namespace TelriVik.Tools.JPK.Jpk2ApiSettings
 		public static string JpkApiEmail { get; set; } = "jpk@localhost";
 		public static string MfCertificateFile { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "programjpk-servers", "MfGateway.cer");
 		public static string SandboxCertificateFile { get; set; } = MfCertificateFile;
+		/// <summary>The gateway takes parts of at most 60 MB.</summary>
+		public static int PartSize { get; set; } = 60 * 1024 * 1024;
 	}
 }

@@ -14,8 +14,7 @@ namespace hOML7JZmNJpkX5m1S5
 
         public int Bramka { get; set; }
 
-        /// <summary>The gateway takes parts of at most 60 MB.</summary>
-        public int PartSize { get; set; } = 60 * 1024 * 1024;
+        public int PartSize { get; set; } = TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.PartSize;
 
         public byte[] GatewayCertificate =>
             (Bramka == TelriVik.Tools.JPK.Bramka.Sandbox ? TelriVik.Tools.Edek.CertUtil.CertyfikatTestowy() : TelriVik.Tools.Edek.CertUtil.CertyfikatMF()).GetRawCertData();
