@@ -118,7 +118,7 @@ static class Program
         var upload = new Upload { Reference = Guid.NewGuid().ToString("N") };
         try
         {
-            upload.Key = certificate.GetRSAPrivateKey().Decrypt(Convert.FromBase64String(Child(root, "EncryptionKey").InnerText.Trim()), RSAEncryptionPadding.Pkcs1);
+            upload.Key = DecryptKey(Convert.FromBase64String(Child(root, "EncryptionKey").InnerText.Trim()));
             if (upload.Key.Length != 32)
                 throw new CryptographicException("AES-256 key expected");
         }
@@ -155,6 +155,19 @@ static class Program
                 headerList = new[] { new { key = "x-ms-blob-type", value = "BlockBlob" } }
             })
         });
+    }
+
+    // RSA PKCS#1 v1.5 decryption with the padding checked in full (0x00 0x02, eight or more non-zero bytes, 0x00):
+    // Mono's provider hands back garbage for most keys encrypted for another certificate.
+    static byte[] DecryptKey(byte[] cipher)
+    {
+        var key = certificate.GetRSAPrivateKey().ExportParameters(true);
+        System.Numerics.BigInteger Number(byte[] bigEndian) => new System.Numerics.BigInteger(bigEndian.Reverse().Concat(new byte[] { 0 }).ToArray());
+        byte[] em = System.Numerics.BigInteger.ModPow(Number(cipher), Number(key.D), Number(key.Modulus)).ToByteArray().Reverse().SkipWhile(b => b == 0).ToArray();
+        int separator = Array.IndexOf(em, (byte)0, 1);
+        if (cipher.Length != key.Modulus.Length || em.Length != key.Modulus.Length - 1 || em[0] != 2 || separator < 9)
+            throw new CryptographicException("PKCS#1 padding");
+        return em.Skip(separator + 1).ToArray();
     }
 
     static bool CheckSignature(XmlDocument doc, XmlElement signature)
