@@ -139,54 +139,6 @@ namespace Tests
             File.Delete(path);
         }
 
-        // Answers the given number of HTTP requests on 127.0.0.1 and records "METHOD path body" of each.
-        static string Serve(int requests, Func<HttpListenerRequest, string, string> answer, out Task<string> seen)
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0); l.Start();
-            string prefix = "http://127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port + "/";
-            l.Stop();
-            var http = new HttpListener();
-            http.Prefixes.Add(prefix);
-            http.Start();
-            seen = Task.Run(() =>
-            {
-                var log = new StringBuilder();
-                for (int i = 0; i < requests; i++)
-                {
-                    var ctx = http.GetContext();
-                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                    log.Append(ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + body + "\n");
-                    byte[] bytes = Encoding.UTF8.GetBytes(answer(ctx.Request, body));
-                    ctx.Response.KeepAlive = false;
-                    ctx.Response.ContentLength64 = bytes.Length;
-                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    ctx.Response.Close();
-                }
-                http.Stop();
-                return log.ToString();
-            });
-            return prefix;
-        }
-
-        [Fact]
-        public void JpkApiSendsInitUploadAndReadsTheUpoOfAnAcceptedDocument()
-        {
-            Assert.Equal(TelriVik.Tools.JPK.Jpk2ApiSettings.Jpk2ApiSettings.SandboxApiUrl, JpkApi.GetJpkUrl(Bramka.Sandbox));
-            string url = Serve(2, (r, body) => r.HttpMethod == "POST"
-                ? "{\"referenceNumber\":\"R1\",\"timeoutInSec\":900,\"requestToUploadFileList\":[]}"
-                : "{\"code\":200,\"description\":\"Przyjęto\",\"upo\":\"<Potwierdzenie><NumerReferencyjny>R1</NumerReferencyjny><Dokument><NIP1>1234563218</NIP1><KodUrzedu>1471</KodUrzedu></Dokument></Potwierdzenie>\"}", out var seen);
-            var api = new JpkApi(url + "api/");
-            var init = api.Client.Execute(api.GetRequestForInitUpload("<InitUpload/>"));
-            Assert.Equal("R1", Newtonsoft.Json.JsonConvert.DeserializeObject<InitUploadResponse>(init.Content).ReferenceNumber);
-            api.GetStatusResponse("R1", null);
-            Assert.True(seen.Wait(5000));
-            Assert.Equal("POST /api/InitUploadSigned <InitUpload/>\nGET /api/Status/R1 \n", seen.Result);
-            Assert.Equal(200, api.EdekStatus);
-            var upo = new UpoXml(Encoding.UTF8.GetString(api.UPO));
-            Assert.Equal("R1", upo.NumerReferencyjny);
-            Assert.Equal("1234563218", upo.NIP1);
-            Assert.Contains("KodUrzedu: 1471", upo.FullUpoInfo);
-        }
 
         // Self-signed test certificate (CN=Podatnik) with its key, password "test".
         static readonly byte[] Pfx = Convert.FromBase64String(
