@@ -4,7 +4,8 @@ using Controllers;
 using BranoMex.DataAbstract.Expressions;
 using TelriVik.DB;
 using TelriVik.JPK;
-using TelriVik.JPK.FA.Ver1;
+using TelriVik.JPK.FA.Ver2;
+using TKodKraju = TelriVik.Tools.SF.TKodKraju;
 using TelriVik.Utils;
 
 namespace Common

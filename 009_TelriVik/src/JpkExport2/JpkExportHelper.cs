@@ -6,6 +6,7 @@ namespace JpkExport2
   using System.Data;
 
   using TelriVik.JPK.FA.Ver3;
+  using TelriVik.STD.XData;
 
   using LookupKind = Common.CodeLookup.LookupKind;
   #endregion
@@ -223,7 +224,7 @@ namespace JpkExport2
                   }
               }
           }
-          documentXml.SetPaymentValue(invoice.Numer, paidAmount, "P_15", "P_16");
+          documentXml.SetPaymentValue(invoice.NumerFaktury, paidAmount, "P_15", "P_16");
       }
 
       /// <summary>
@@ -272,7 +273,7 @@ namespace JpkExport2
                   // A correction is keyed by its correction date when one is set, otherwise by the
                   // invoice date. Here it subtracts the absolute VAT total, not the gross paid
                   // amount used in ApplyPayments.
-                  DateTime key = current.DataKorekty ?? current.Data;
+                  DateTime key = current.DataKorekty ?? current.DataWystawienia;
                   
                   if (totalsByDate.ContainsKey(key)) {
                       totalsByDate[key] = totalsByDate[key] - Math.Abs(current.SumaVat);
@@ -281,7 +282,16 @@ namespace JpkExport2
                   }
               }
           }
-          documentXml.SetPaymentValue(invoice.Numer, totalsByDate, "P_14_2W", "P_16");
+          documentXml.SetPaymentValue(invoice.NumerFaktury, totalsByDate, "P_14_2W", "P_16");
+      }
+
+      /// <summary>
+      /// The JPK_FA(3) document whose invoices the payments adjust.
+      /// </summary>
+      internal TelriVik.JPK.FA.Ver3.Xml Document {
+          get {
+              return documentXml;
+          }
       }
 
       public JpkExportHelper() {

@@ -181,6 +181,7 @@ namespace Program_JPK
                 Item("JPK_PKPIR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_PKPIR", (od, @do) => TelriVik.JPK.Util.JpkDane.Pkpir(od, @do)))),
                 Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))),
                 Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
+                Item("JPK_FA(3) - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA(3)", TelriVik.JPK.Util.JpkDane.Fa3))),
                 Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
                 Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
             AddMenu("Kontrahenci i bank",

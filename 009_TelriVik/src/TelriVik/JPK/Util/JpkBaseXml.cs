@@ -214,6 +214,31 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The header's form code from its text ("FA" or "JPK_FA") and attributes.
+        /// </summary>
+        protected static NaglowekKodFormularza GetKodFormularza(KodFormularza formularz)
+        {
+            var kod = TNaglowekKodFormularza.JPKFA;
+            foreach (TNaglowekKodFormularza k in Enum.GetValues(typeof(TNaglowekKodFormularza)))
+            {
+                var name = ((System.Xml.Serialization.XmlEnumAttribute)Attribute.GetCustomAttribute(typeof(TNaglowekKodFormularza).GetField(k.ToString()), typeof(System.Xml.Serialization.XmlEnumAttribute)))?.Name ?? k.ToString();
+                if (name == formularz.Value || name == "JPK_" + formularz.Value)
+                    kod = k;
+            }
+            return new NaglowekKodFormularza { Value = kod, kodSystemowy = formularz.kodSystemowy, wersjaSchemy = formularz.wersjaSchemy };
+        }
+
+        /// <summary>
+        /// The voivodeship's name for the address: a TERYT code ("14") gives its name, a name
+        /// stays; written in lower case as the schemas have it.
+        /// </summary>
+        protected static string GetVoivodeship(string wojewodztwo)
+        {
+            var nazwa = TelriVik.Utils.Conversions.GetWojewodztwo((object)wojewodztwo);
+            return (nazwa.Length > 0 ? nazwa : wojewodztwo ?? "").ToLowerInvariant();
+        }
+
+        /// <summary>
         /// Fills the subject's identity (NIP, name, REGON) and address from the fields above.
         /// </summary>
         protected T CreatePodmiot1<T>() where T : TelriVik.JPK.V1.JPKPodmiot1, new()

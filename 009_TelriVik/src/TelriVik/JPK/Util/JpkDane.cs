@@ -257,6 +257,71 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// JPK_FA(3): the invoices issued in the period (a correction names the invoice it
+        /// corrects) with their rows, the seller from the firm's data; the payments (014's
+        /// platnosci, KP in and KO out) adjust each invoice's amount due.
+        /// </summary>
+        public static FA.Ver3.Xml Fa3(DateTime dataOd, DateTime dataDo)
+        {
+            var helper = new JpkExport2.JpkExportHelper { DataOd = dataOd, DataDo = dataDo };
+            var xml = Podmiot(helper.Document, dataOd, dataDo);
+            Context.Settings.KhNazwa = xml.Name;
+            Context.Settings.KhAdr0 = xml.StreetName;
+            Context.Settings.KhAdr1 = xml.City;
+            Context.Settings.KhAdrKod = xml.PostalCode;
+            Context.Settings.KhNipPrefix = "";
+            Context.Settings.KhNIP = xml.NIP;
+            var faktury = FA.Ver3.Xml.CreateInvoiceTable(true, true);
+            foreach (DataRow d in Read(@"SELECT d.*, k.nrdokumentu AS korygowana, k.datawystawienia AS data_korygowanej,
+                trim(COALESCE(c.ktr_ulica || ' ', '') || COALESCE(c.ktr_nrdomu || ' ', '') || COALESCE(c.ktr_kodp || ' ', '') || COALESCE(c.ktr_miasto, '')) AS adres
+                FROM dokument d LEFT JOIN dokument k ON k.id = d.id_korygowany LEFT JOIN kontrahenci c ON c.id_auto = d.id_kontrahent
+                WHERE d.typ = 1 AND d.datawystawienia BETWEEN @p0 AND @p1 ORDER BY d.datawystawienia, d.id", dataOd, dataDo).Rows)
+            {
+                currCode_Type waluta;
+                if (!Enum.TryParse(d.IsNull("waluta") ? "PLN" : d.StringValue("waluta"), out waluta))
+                    throw new InvalidOperationException("Faktura " + d.StringValue("nrdokumentu") + " ma nieznaną walutę " + d.StringValue("waluta") + ".");
+                OperationContext.Current.Add("waluta", (int)waluta);
+                var faktura = new FA.Ver3.Faktura
+                {
+                    KodWaluty = waluta, DataWystawienia = d.DateValue("datawystawienia"), NumerFaktury = d.StringValue("nrdokumentu"),
+                    NazwaNabywcy = d.StringValue("kontrahent"), AdresNabywcy = d.StringValue("adres"), NIPNabywcy = d.StringValue("nip"),
+                    DataDostawy = d.IsNull("datasprzedazy") ? d.DateValue("datawystawienia") : d.DateValue("datasprzedazy"),
+                    FMetodaKasowa = false, FSamofakturowanie = false, FOdwrotneObciazenie = false, FUslugiZwolnione = false, FArtykul106c = false,
+                    FFakturaPrzedstawicielaPodatkowego = false, FDrugiPodatnikTransakcjiTrojstronnej = false, FUslugiTurystykiMarza = false,
+                    FTowaryUzywaneDzielaSztuki = false, FakturaMPP = false,
+                    SumaBrutto = d.DecimalValue("sumabrutto"), SumaVat = d.DecimalValue("sumavat"), DoRozliczeniaPozostalo = d.DecimalValue("dorozliczenia"),
+                    Status = (STD.XData.Faktury.FakturaStatus)Enum.Parse(typeof(STD.XData.Faktury.FakturaStatus), d.IsNull("status") ? "NZ" : d.StringValue("status"))
+                };
+                if (!d.IsNull("id_korygowany"))
+                {
+                    faktura.RodzajFaktury = FA.Ver3.JPKFakturaRodzajFaktury.KOREKTA;
+                    faktura.PrzyczynaKorekty = d.StringValue("przyczynakorekty");
+                    faktura.NumerFakturyKorygowanej = d.StringValue("korygowana");
+                    faktura.OkresFakturyKorygowanej = d.IsNull("data_korygowanej") ? null : d.DateValue("data_korygowanej").ToString("yyyy-MM");
+                }
+                foreach (DataRow w in Read("SELECT * FROM dokument_poz WHERE id_dokument = @p0 ORDER BY lp, id", d["id"]).Rows)
+                {
+                    decimal stawka = w.DecimalValue("stawkavat"), netto = w.DecimalValue("wartoscnetto"), vat = w.DecimalValue("wartoscvat");
+                    TStawkaVAT kod;
+                    if (stawka >= 22) { faktura.NettoStawkaPodstawowa += netto; faktura.VATStawkaPodstawowa += vat; }
+                    else if (stawka >= 7) { faktura.NettoStawkaObnizona1 += netto; faktura.VATStawkaObnizona1 += vat; }
+                    else if (stawka > 0) { faktura.NettoStawkaObnizona2 += netto; faktura.VATStawkaObnizona2 += vat; }
+                    else faktura.Netto0 += netto;
+                    if (!Enum.TryParse("Item" + decimal.ToInt32(stawka), out kod))
+                        throw new InvalidOperationException("Faktura " + faktura.NumerFaktury + " ma nieznaną stawkę VAT " + stawka + "%.");
+                    faktura.Add(new FA.Ver3.FakturaWiersz { Nazwa = w.StringValue("nazwa"), Jm = w.StringValue("jm"), Ilosc = w.DecimalValue("ilosc"),
+                        CenaNetto = w.DecimalValue("cena"), WartNetto = netto, KwotaVat = vat, StawkaVAT = kod });
+                }
+                faktura.WartosciFaktury();
+                xml.Add(faktura);
+                faktury.Rows.Add(d["id"], faktura.DataWystawienia, faktura.NumerFaktury, faktura.KwotaNaleznosci, d["sumanetto"], d["sumavat"], faktura.NumerFakturyKorygowanej, faktura.PrzyczynaKorekty);
+            }
+            xml.Platnosci = Read("SELECT * FROM platnosci WHERE tpobiektu = 'FAKTURA' ORDER BY data, id");
+            helper.WriteAllTables(faktury, xml.Platnosci, xml.Platnosci.Clone());
+            return xml;
+        }
+
+        /// <summary>
         /// The generator of the form for the period; the rows given (a screen's) are used by the
         /// forms made from them (JPK_PKPIR's ledger, JPK_FA's invoices).
         /// </summary>

@@ -4,10 +4,11 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 using TelriVik.JPK.Util;
+using static TelriVik.Utils.ByteExtensions;
 
 namespace TelriVik.JPK.FA.Ver3
 {
-    public class Faktura
+    public partial class Faktura
     {
         public currCode_Type KodWaluty { get; set; }
 
@@ -144,20 +145,19 @@ namespace TelriVik.JPK.FA.Ver3
         {
             var wiersz = new JPKFakturaWiersz
             {
-                P2B = NumerFaktury,
-                P7 = fakturaWiersz.Nazwa,
-                P8A = fakturaWiersz.Ilosc.Value.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P8B = fakturaWiersz.Jm,
-                P11 = fakturaWiersz.CenaNetto.Value.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P11A = fakturaWiersz.WartNetto.Value.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P12 = fakturaWiersz.StawkaVAT.StawkaEnumToVATMnemo()
+                LineNumber = NumerFaktury,
+                ProductName = fakturaWiersz.Nazwa,
+                Quantity = fakturaWiersz.Ilosc.Value, QuantitySpecified = true,
+                UnitOfMeasure = fakturaWiersz.Jm,
+                UnitPriceNet = fakturaWiersz.CenaNetto.Value, UnitPriceNetSpecified = true,
+                NetValue = fakturaWiersz.WartNetto.Value, NetValueSpecified = true,
+                VatValue = fakturaWiersz.KwotaVat ?? 0,
+                VatRate = fakturaWiersz.StawkaVAT.StawkaEnumToVATMnemo(), VatRateSpecified = true
             };
-            // With oblicz set, price and net value are written again with default ToString, which
-            // has no fixed pattern and depends on the current culture.
+            // With oblicz set, the net value is worked out from the quantity and the price.
             if (oblicz)
             {
-                wiersz.P11 = fakturaWiersz.CenaNetto.ToString();
-                wiersz.P11A = fakturaWiersz.WartNetto.ToString();
+                wiersz.NetValue = Math.Round(wiersz.Quantity * wiersz.UnitPriceNet, 2, MidpointRounding.AwayFromZero);
             }
 
             // Lines keep the order in which they are added, and the exported array keeps that
@@ -169,20 +169,21 @@ namespace TelriVik.JPK.FA.Ver3
         {
             var wiersz = new JPKFakturaWiersz
             {
-                P2B = NumerFaktury,
-                P7 = nazwa,
-                P8A = ilosc.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P8B = jm,
-                P11 = cenaNetto.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P11A = wartNetto.ToString("0.################", Ver1.Faktura.InvariantCulture),
-                P12 = stawkaVAT.StawkaEnumToVATMnemo()
+                LineNumber = NumerFaktury,
+                ProductName = nazwa,
+                Quantity = ilosc, QuantitySpecified = true,
+                UnitOfMeasure = jm,
+                UnitPriceNet = cenaNetto, UnitPriceNetSpecified = true,
+                NetValue = wartNetto, NetValueSpecified = true,
+                UnitPriceGross = cenaBrutto,
+                VatRate = stawkaVAT.StawkaEnumToVATMnemo(), VatRateSpecified = true
             };
             // The net and gross values go into P11Vat and P11PlusVat only when a discount is
             // present. Otherwise those fields stay unset.
             if (kwRabatu > 0)
             {
-                wiersz.P11Vat = wartNetto.ToString("0.################", Ver1.Faktura.InvariantCulture);
-                wiersz.P11PlusVat = wartBrutto.ToString("0.################", Ver1.Faktura.InvariantCulture);
+                wiersz.Discount = kwRabatu; wiersz.DiscountSpecified = true;
+                wiersz.GrossValue = wartBrutto; wiersz.GrossValueSpecified = true;
             }
 
             invoiceLines.Add(wiersz);
@@ -196,13 +197,13 @@ namespace TelriVik.JPK.FA.Ver3
         {
             var wiersz = new JPKFakturaWiersz
             {
-                P2B = NumerFaktury,
-                P7 = nazwa,
-                P8A = ilosc.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P8B = jm,
-                P11 = (cenaNetto * (1 - kwRabatu / 100)).ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P11A = (cenaNetto * ilosc * (1 - kwRabatu / 100)).ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P12 = stawkaVAT.StawkaEnumToVATMnemo()
+                LineNumber = NumerFaktury,
+                ProductName = nazwa,
+                Quantity = Math.Round(ilosc, 6), QuantitySpecified = true,
+                UnitOfMeasure = jm,
+                UnitPriceNet = Math.Round(cenaNetto * (1 - kwRabatu / 100), 6), UnitPriceNetSpecified = true,
+                NetValue = Math.Round(cenaNetto * ilosc * (1 - kwRabatu / 100), 6), NetValueSpecified = true,
+                VatRate = stawkaVAT.StawkaEnumToVATMnemo(), VatRateSpecified = true
             };
             invoiceLines.Add(wiersz);
         }
@@ -215,17 +216,16 @@ namespace TelriVik.JPK.FA.Ver3
         {
             var wiersz = new JPKZamowienieZamowienieWiersz
             {
-                P_2Z = NumerFaktury,
-                P_7Z = zamowienieWiersz.Nazwa,
-                P_8AZ = zamowienieWiersz.Ilosc.Value.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P_8BZ = zamowienieWiersz.Jm,
-                P_11NettoZ = zamowienieWiersz.CenaNetto.Value.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P_12Z = zamowienieWiersz.StawkaVAT.StawkaEnumToVATMnemo()
+                ProductName = zamowienieWiersz.NazwaTowaruUslugi,
+                Quantity = Math.Round(zamowienieWiersz.Ilosc, 6), QuantitySpecified = true,
+                UnitOfMeasure = zamowienieWiersz.JednostkaMiary,
+                P_11NettoZ = Math.Round(zamowienieWiersz.CenaJednostkowaNetto, 6), P_11NettoZSpecified = true,
+                VatRate = (JPKZamowienieZamowienieWierszP_12Z)zamowienieWiersz.StawkaVat, VatRateSpecified = true
             };
-            // With oblicz set, only the net price is written again with default ToString.
+            // With oblicz set, the order line's net value is worked out from its quantity and price.
             if (oblicz)
             {
-                wiersz.P_11NettoZ = zamowienieWiersz.CenaNetto.ToString();
+                wiersz.P_11NettoZ = Math.Round(zamowienieWiersz.CenaJednostkowaNetto * zamowienieWiersz.Ilosc, 2, MidpointRounding.AwayFromZero);
             }
 
             orderLines.Add(wiersz);
@@ -239,13 +239,13 @@ namespace TelriVik.JPK.FA.Ver3
         {
             var wiersz = new JPKFakturaWiersz
             {
-                P2B = NumerFaktury,
-                P7 = nazwa,
-                P8A = ilosc.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P8B = jm,
-                P11 = cenaNetto.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P11A = wartNetto.ToString("0.000000", Ver1.Faktura.InvariantCulture),
-                P12 = stawkaVAT.StawkaEnumToVATMnemo()
+                LineNumber = NumerFaktury,
+                ProductName = nazwa,
+                Quantity = Math.Round(ilosc, 6), QuantitySpecified = true,
+                UnitOfMeasure = jm,
+                UnitPriceNet = Math.Round(cenaNetto, 6), UnitPriceNetSpecified = true,
+                NetValue = Math.Round(wartNetto, 6), NetValueSpecified = true,
+                VatRate = stawkaVAT.StawkaEnumToVATMnemo(), VatRateSpecified = true
             };
             invoiceLines.Add(wiersz);
         }
@@ -260,11 +260,11 @@ namespace TelriVik.JPK.FA.Ver3
         {
             // The discount is summed over all lines once, and that total is then subtracted from
             // every line's net value, not shared out between them.
-            var kwRabatu = invoiceLines.Parse(x => x.KwRabatu);
+            var kwRabatu = invoiceLines.Parse(x => x.Discount);
             var k492 = invoiceLines.Parse(x => x.K492);
             var fa = 0m;
             // Lines with no net value are skipped and add nothing to the gross total.
-            foreach (var item in invoiceLines) if (item.WartNetto != null) fa += (decimal)((item.WartNetto - kwRabatu) * (item.StawkaVAT.IfNullOrEmpty() == "23" ? 1.23m : item.StawkaVAT.IfNullOrEmpty() == "22" ? 1.22m : item.StawkaVAT.IfNullOrEmpty() == "8" ? 1.08m : item.StawkaVAT.IfNullOrEmpty() == "7" ? 1.07m : item.StawkaVAT.IfNullOrEmpty() == "5" ? 1.05m : 1));
+            foreach (var item in invoiceLines) if (item.NetValueSpecified) fa += (decimal)((item.NetValue - kwRabatu) * (item.VatRate.IfNullOrEmpty() == "23" ? 1.23m : item.VatRate.IfNullOrEmpty() == "22" ? 1.22m : item.VatRate.IfNullOrEmpty() == "8" ? 1.08m : item.VatRate.IfNullOrEmpty() == "7" ? 1.07m : item.VatRate.IfNullOrEmpty() == "5" ? 1.05m : 1));
             // K492 from the lines is taken off the gross total. For example, gross 123 with K492
             // of 23 gives an amount due of 100.
             KwotaNaleznosci = fa - k492;
@@ -282,8 +282,8 @@ namespace TelriVik.JPK.FA.Ver3
         /// </summary>
         public void XKwotaNaleznosci()
         {
-            decimal wiersze1 = invoiceLines.Parse(x => (x.WartNetto ?? 0) * (x.StawkaVAT.IfNullOrEmpty() == "23" ? 1.23m : x.StawkaVAT.IfNullOrEmpty() == "22" ? 1.22m : x.StawkaVAT.IfNullOrEmpty() == "8" ? 1.08m : x.StawkaVAT.IfNullOrEmpty() == "7" ? 1.07m : x.StawkaVAT.IfNullOrEmpty() == "5" ? 1.05m : 1));
-            decimal wiersze2 = invoiceLines.Parse(x => x.CenaBrutto * x.Ilosc);
+            decimal wiersze1 = invoiceLines.Parse(x => x.NetValue * (x.VatRate.IfNullOrEmpty() == "23" ? 1.23m : x.VatRate.IfNullOrEmpty() == "22" ? 1.22m : x.VatRate.IfNullOrEmpty() == "8" ? 1.08m : x.VatRate.IfNullOrEmpty() == "7" ? 1.07m : x.VatRate.IfNullOrEmpty() == "5" ? 1.05m : 1));
+            decimal wiersze2 = invoiceLines.Parse(x => x.UnitPriceGross * x.Quantity);
             // This value is only ever 0 or 2, so it decides between the two sums by currency
             // alone.
             var waluta = KodWaluty == currCode_Type.PLN ? 0 : 2;
@@ -298,7 +298,7 @@ namespace TelriVik.JPK.FA.Ver3
         /// </summary>
         private decimal RecalculateVat()
         {
-            var linesNet = invoiceLines.Parse(x => x.P11A);
+            decimal? linesNet = invoiceLines.Parse(x => x.NetValue);
             decimal? nettoPodstawowa = (decimal)0;
             decimal? nettoObnizona1 = (decimal)0;
             decimal? nettoObnizona2 = (decimal)0;
@@ -335,7 +335,7 @@ namespace TelriVik.JPK.FA.Ver3
             vatWalutaObnizona1 += VatWalutaStawkaObnizona1;
             vatWalutaObnizona2 += VatWalutaStawkaObnizona2;
             vatWalutaObnizona3 += VatWalutaStawkaObnizona3;
-            rabat += invoiceLines.Parse(x => x.KwRabatu);
+            rabat += invoiceLines.Parse(x => x.Discount);
             if (sum - linesNet > 0)
             {
                 // The ratio is the line net total divided by the sum of every net, VAT, currency
@@ -549,7 +549,7 @@ namespace TelriVik.JPK.FA.Ver3
             if (FArtykul106c) faktura.AdresOrganuEgzekucyjnego = AdresOrganuEgzekucyjnego;
             // Takes P11_1 of the first line only. With no lines, FirstOrDefault gives null and the
             // parse depends on what IfNullOrEmpty returns.
-            var firstLineVat = decimal.Parse(faktura.FakturaWiersz.Select(x => x.P11_1).FirstOrDefault().IfNullOrEmpty());
+            var firstLineVat = faktura.FakturaWiersz.Select(x => x.VatValue).FirstOrDefault();
             // The currency is read again from the context, so a PLN value there returns the object
             // before any currency correction, whatever KodWaluty held before.
             KodWaluty = (currCode_Type)Convert.ToInt32(OperationContext.Current["waluta"]);

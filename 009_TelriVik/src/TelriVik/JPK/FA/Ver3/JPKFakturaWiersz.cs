@@ -192,6 +192,24 @@ namespace TelriVik.JPK.FA.Ver3
           }
       }
       
+      [System.Xml.Serialization.XmlElementAttribute("P_11Vat")]
+      public decimal VatValue { get; set; }
+
+      [System.Xml.Serialization.XmlIgnoreAttribute()]
+      public bool VatValueSpecified {
+          get {
+              return this.VatValue != 0;
+          }
+          set {
+          }
+      }
+
+      /// <summary>
+      /// Amount taken off the invoice's amount due (a prepayment settled by the invoice).
+      /// </summary>
+      [System.Xml.Serialization.XmlIgnoreAttribute()]
+      public decimal K492 { get; set; }
+
       [System.Xml.Serialization.XmlElementAttribute("P_12")]
       public VatRateCode VatRate {
           get {

@@ -54,6 +54,12 @@ namespace TelriVik.JPK.FA.Ver3 {
         KOREKTA,
         
         ZAL,
+        
+        UPR,
+        
+        VAT_DI,
+        
+        VAT_RO,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -18,7 +18,7 @@ namespace TelriVik.JPK.FA.Ver3
 	/// Gathers invoice headers and their lines into lists, then copies them to arrays when the XML
 	/// is requested. The form variant is fixed at 3.
 	/// </summary>
-	public class Xml : JpkBaseXml
+	public partial class Xml : JpkBaseXml
 	{
 
 		private List<JPKFaktura> _fakturyHelper;
@@ -63,57 +63,59 @@ namespace TelriVik.JPK.FA.Ver3
 		/// </summary>
 		public void Add(Faktura faktura, bool oblicz = false)
 		{
-			JPKFaktura head = new JPKFaktura();
+			JPKFaktura head = faktura.BuildJpkInvoice();
 			head.SkrocNazwe = faktura.SkrocNazwe;
-			head.P_2A = faktura.P_2A;
+			head.NumerFaktury = faktura.NumerFaktury;
 
 
-			head.P_1 = faktura.P_1;
-			head.P_2B = faktura.P_2B;
+			head.DataWystawienia = faktura.DataWystawienia;
+			head.KodWaluty = faktura.KodWaluty;
 
-			head.P_3A = faktura.P_3A;
-			head.P_3B = faktura.P_3B;
-			head.P_3C = faktura.P_3C;
-			head.P_3D = faktura.P_3D;
+			head.NazwaNabywcy = faktura.NazwaNabywcy;
+			head.AdresNabywcy = faktura.AdresNabywcy;
+			head.NazwaSprzedawcy = faktura.NazwaSprzedawcy;
+			head.AdresSprzedawcy = faktura.AdresSprzedawcy;
 
-			head.P_4B = faktura.P_4B;
-			head.P_5B = faktura.P_5B;
-			head.P_6 = faktura.P_6;
+			head.NIPSprzedawcy = faktura.NIPSprzedawcy;
+			head.NIPNabywcy = faktura.NIPNabywcy;
+			head.DataDostawy = faktura.DataDostawy;
 
-			head.P_13_1 = faktura.P_13_1;
-			head.P_14_1 = faktura.P_14_1;
+			head.NettoStawkaPodstawowa = faktura.NettoStawkaPodstawowa;
+			head.VATStawkaPodstawowa = faktura.VATStawkaPodstawowa;
 			head.RodzajFaktury = faktura.RodzajFaktury;
 			this.AddJPKFaktura(head);
 
 
-			foreach (Item wiersz in faktura.Items)
+			foreach (JPKFakturaWiersz wiersz in faktura.invoiceLines)
 			{
 
 				JPKFakturaWiersz line = new JPKFakturaWiersz();
-				line.NazwaTowaruUslugi = wiersz.NazwaTowaruUslugi;
-				line.NrWiersza = wiersz.NrWiersza;
+				line.ProductName = wiersz.ProductName;
+				line.LineNumber = wiersz.LineNumber;
 
-				line.JednostkaMiary = wiersz.JednostkaMiary;
+				line.UnitOfMeasure = wiersz.UnitOfMeasure;
 
 				// The VAT amount and net unit price are copied only when recalculation is asked
 				// for, the net value is zero, and both quantity and price are nonzero. In every
 				// other case, only the net value is carried over and the line's VAT amount is left
 				// at its default.
-				if (oblicz && wiersz.WartoscNetto == 0 && wiersz.Ilosc != 0 && wiersz.CenaJednostkowaNetto != 0)
+				if (oblicz && wiersz.NetValue == 0 && wiersz.Quantity != 0 && wiersz.UnitPriceNet != 0)
 				{
-					line.KwotaVAT = wiersz.KwotaVAT;
-					line.WartoscNetto = wiersz.WartoscNetto;
-					line.CenaJednostkowaNetto = wiersz.CenaJednostkowaNetto;
+					line.VatValue = wiersz.VatValue;
+					line.NetValue = wiersz.NetValue;
+					line.UnitPriceNet = wiersz.UnitPriceNet;
 				}
 				else
 				{
-					line.WartoscNetto = wiersz.WartoscNetto;
+					line.NetValue = wiersz.NetValue;
 				}
 
-				line.WartoscBrutto = wiersz.WartoscBrutto;
-				line.StawkaVat = wiersz.StawkaVat;
-				line.Ilosc = wiersz.Ilosc;
-				line.CenaJednostkowaBrutto = wiersz.CenaJednostkowaBrutto;
+				line.GrossValue = wiersz.GrossValue;
+				line.VatRate = wiersz.VatRate;
+				line.Quantity = wiersz.Quantity;
+				line.UnitPriceGross = wiersz.UnitPriceGross;
+				line.QuantitySpecified = wiersz.QuantitySpecified; line.UnitPriceNetSpecified = line.UnitPriceNet != 0; line.NetValueSpecified = wiersz.NetValueSpecified;
+				line.GrossValueSpecified = wiersz.GrossValueSpecified; line.VatRateSpecified = wiersz.VatRateSpecified; line.Discount = wiersz.Discount; line.DiscountSpecified = wiersz.DiscountSpecified;
 
 
 				this.AddArrayFakturaWiersz(line);
@@ -272,7 +274,7 @@ namespace TelriVik.JPK.FA.Ver3
         /// </summary>
         private static decimal GetKwota(JPKFakturaWiersz[] array_FakturaWierszLocal)
 		{
-			return (decimal)array_FakturaWierszLocal.Select(a => a.KwotaVAT).Sum();
+			return (decimal)array_FakturaWierszLocal.Select(a => a.VatValue).Sum();
 		}
 
 		private void CalcKwota()
@@ -308,14 +310,14 @@ namespace TelriVik.JPK.FA.Ver3
 
 				if (p == "ZW")
 				{
-					return VatRateCode.zw;
+					return VatRateCode.Exempt;
 				}
-				return VatRateCode.np;
+				return VatRateCode.NotSubject;
 
 			}
 			catch (Exception)
 			{
-				return VatRateCode.np;
+				return VatRateCode.NotSubject;
 			}
 		}
 

@@ -27,13 +27,13 @@ namespace TelriVik.JPK.FA.Ver3
 		{
 			return new JPKZamowienieZamowienieWiersz()
 			{
-				CenaJednostkowaNetto = this.CenaJednostkowaNetto,
-				JednostkaMiary = this.JednostkaMiary,
-				Ilosc = this.Ilosc,
-				KwotaVAT = this.KwotaVAT,
-				StawkaVat = ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(this.StawkaVat),
-				NazwaTowaruUslugi = this.NazwaTowaruUslugi,
-				WartoscNetto = this.WartoscNetto,
+				UnitPrice = this.CenaJednostkowaNetto,
+				UnitOfMeasure = this.JednostkaMiary,
+				Quantity = this.Ilosc,
+				VatValue = this.KwotaVAT,
+				VatRate = ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(this.StawkaVat),
+				ProductName = this.NazwaTowaruUslugi,
+				P_11NettoZ = this.WartoscNetto,
 			};
 		}
 
@@ -43,7 +43,7 @@ namespace TelriVik.JPK.FA.Ver3
 		/// </summary>
 		private static JPKZamowienieZamowienieWierszP_12Z ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(TStawkaVAT p)
 		{
-			return (p == TStawkaVAT.zwolniona) ? JPKZamowienieZamowienieWierszP_12Z.zw : p == TStawkaVAT.np ? JPKZamowienieZamowienieWierszP_12Z.np : JPKZamowienieZamowienieWierszP_12Z.Item23;
+			return (p == TStawkaVAT.zwolniona) ? JPKZamowienieZamowienieWierszP_12Z.Exempt : p == TStawkaVAT.np ? JPKZamowienieZamowienieWierszP_12Z.NotSubject : JPKZamowienieZamowienieWierszP_12Z.Item23;
 		}
 
 

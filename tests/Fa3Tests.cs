@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+using static JpkFilesTests;
+
+// JPK_FA(3) from 014's invoices, corrections and payments (dokument, dokument_poz, platnosci),
+// made from the main window's JPK menu for the year 2031.
+public class Fa3Tests : IDisposable
+{
+    static readonly DateTime Od = new DateTime(2031, 11, 1), Do = new DateTime(2031, 11, 30);
+
+    public Fa3Tests()
+    {
+        Firma();
+        Czysc3();
+    }
+
+    public void Dispose()
+    {
+        Czysc();
+        Czysc3();
+    }
+
+    static void Czysc3()
+    {
+        Scalar("DELETE FROM platnosci WHERE gidzrodlo IN (SELECT id FROM dokument WHERE nrdokumentu LIKE 'F3/%')");
+        Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu LIKE 'F3/%')");
+        Scalar("DELETE FROM dokument WHERE nrdokumentu LIKE 'F3/%'");
+    }
+
+    // An invoice with rows (name, quantity, price, rate); a correction names the invoice it corrects.
+    static int Faktura(string numer, DateTime data, int? korygowana, params object[] wiersze)
+    {
+        int id = Convert.ToInt32(Scalar(@"INSERT INTO dokument (typ, nrdokumentu, datawystawienia, datasprzedazy, kontrahent, nip, id_korygowany, przyczynakorekty)
+            VALUES (1, @p0, @p1, @p1, 'Nabywca', '1112223344', @p2, @p3) RETURNING id", numer, data, (object)korygowana ?? DBNull.Value, korygowana == null ? (object)DBNull.Value : "Zwrot"));
+        for (int i = 0; i < wiersze.Length; i += 4)
+        {
+            decimal netto = (decimal)wiersze[i + 1] * (decimal)wiersze[i + 2], stawka = (decimal)wiersze[i + 3], vat = Math.Round(netto * stawka / 100, 2);
+            Scalar("INSERT INTO dokument_poz (id_dokument, lp, nazwa, jm, ilosc, cena, stawkavat, wartoscnetto, wartoscvat, wartoscbrutto) VALUES (@p0, @p1, @p2, 'szt', @p3, @p4, @p5, @p6, @p7, @p8)",
+                id, i / 4 + 1, wiersze[i], wiersze[i + 1], wiersze[i + 2], stawka, netto, vat, netto + vat);
+        }
+        return id;
+    }
+
+    // Two invoices, a correction of the first and the payments of the second: the rows, the rates,
+    // the correction's number and reason, the amounts due with KP added and KO taken off, the
+    // control sums; a period that ends before it starts is refused.
+    [Fact]
+    public void Fa3FileFromInvoicesCorrectionsAndPayments()
+    {
+        int fv1 = Faktura("F3/FV/1", new DateTime(2031, 11, 3), null, "Towar", 2m, 500m, 23m, "Książka", 1m, 200m, 5m);
+        int fv2 = Faktura("F3/FV/2", new DateTime(2031, 11, 9), null, "Usługa", 1m, 100m, 8m);
+        Faktura("F3/KOR/1", new DateTime(2031, 11, 20), fv1, "Towar", -1m, 500m, 23m);
+        Faktura("F3/FV/0", new DateTime(2031, 10, 9), null, "Usługa", 1m, 7m, 8m);
+        Scalar("INSERT INTO platnosci (tpobiektu, gidzrodlo, symbol, wartosc, data) VALUES ('FAKTURA', @p0, 'KP', 8, '2031-11-10'), ('FAKTURA', @p0, 'KO', 50, '2031-11-12')", fv2);
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-fa3-test.xml");
+        Assert.Equal("Data końcowa okresu jest wcześniejsza niż data początkowa.", Make("JPK_FA(3) - utwórz plik", Do, Od, file));
+        Assert.False(System.IO.File.Exists(file));
+        Assert.StartsWith("Zapisano", Make("JPK_FA(3) - utwórz plik", Od, Do, file));
+        XNamespace ns;
+        var root = Load(file, out ns);
+        Assert.Equal("http://jpk.mf.gov.pl/wzor/2019/09/27/09271/", ns.NamespaceName);
+        Assert.Equal(new[] { "JPK_FA", "3", "1471" }, new[] { "KodFormularza", "WariantFormularza", "KodUrzedu" }.Select(n => root.Element(ns + "Naglowek").Element(ns + n).Value));
+        Assert.Equal(new[] { "5260250274", "Firma Testowa" }, root.Element(ns + "Podmiot1").Element(ns + "IdentyfikatorPodmiotu").Elements().Take(2).Select(e => e.Value));
+        var faktury = root.Elements(ns + "Faktura").ToList();
+        Assert.Equal(new[] { "F3/FV/1", "F3/FV/2", "F3/KOR/1" }, faktury.Select(f => f.Element(ns + "P_2A").Value));
+        Assert.Equal(new[] { "1000", "230", "200", "10", "1440", "5260250274", "1112223344", "VAT" },
+            new[] { "P_13_1", "P_14_1", "P_13_3", "P_14_3", "P_15", "P_4B", "P_5B", "RodzajFaktury" }.Select(n => V(faktury[0].Element(ns + n))));
+        // F3/FV/2: 108 due, KP 8 added and KO 50 taken off.
+        Assert.Equal(new[] { "66", "true" }, new[] { "P_15", "P_16" }.Select(n => V(faktury[1].Element(ns + n))));
+        Assert.Equal(new[] { "-615", "KOREKTA", "Zwrot", "F3/FV/1", "2031-11" },
+            new[] { "P_15", "RodzajFaktury", "PrzyczynaKorekty", "NrFaKorygowanej", "OkresFaKorygowanej" }.Select(n => V(faktury[2].Element(ns + n))));
+        Assert.Equal(new[] { "3", "891" }, root.Element(ns + "FakturaCtrl").Elements().Select(V));
+        var wiersze = root.Elements(ns + "FakturaWiersz").ToList();
+        Assert.Equal(new[] { "F3/FV/1", "F3/FV/1", "F3/FV/2", "F3/KOR/1" }, wiersze.Select(w => w.Element(ns + "P_2B").Value));
+        Assert.Equal(new[] { "23", "5", "8", "23" }, wiersze.Select(w => w.Element(ns + "P_12").Value));
+        Assert.Equal(new[] { "Towar", "szt", "2", "1000" }, new[] { "P_7", "P_8A", "P_8B", "P_11" }.Select(n => V(wiersze[0].Element(ns + n))));
+        Assert.Equal(new[] { "4", "800" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(V));
+    }
+}
