@@ -79,3 +79,20 @@ public class Fa3Tests : IDisposable
         Assert.Equal(new[] { "4", "800" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(V));
     }
 }
+
+// The code lookups answer from the code lists of the schema classes; a code a list lacks is refused.
+public class CodeLookupTests
+{
+    [Fact]
+    public void CodesAreLookedUpAndUnknownOnesRefused()
+    {
+        Assert.Equal(TelriVik.JPK.TStawkaVAT.zwolniona, Common.CodeLookup.ParseVatRate("ZW"));
+        Assert.Equal(TelriVik.JPK.currCode_Type.EUR, Common.CodeLookup.ParseCurrencyCode(" eur "));
+        Assert.Equal("Mazowieckie", Common.CodeLookup.LookupName("1471", Common.CodeLookup.LookupKind.KodUrzedu));
+        Assert.Equal("JPK_FA (3)", Common.CodeLookup.GetFormCodeName(Common.CodeLookup.ParseFormCode("JPK_FA"), 3));
+        Assert.True(Common.CodeLookup.IsValidValue("np"));
+        Assert.Throws<ArgumentException>(() => Common.CodeLookup.ParseVatRate("24"));
+        Assert.Null(Common.CodeLookup.LookupName("XX", Common.CodeLookup.LookupKind.Waluta));
+        Assert.False(Common.CodeLookup.IsValidValue("JPK_XYZ"));
+    }
+}

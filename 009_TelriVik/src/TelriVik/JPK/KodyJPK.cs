@@ -32,20 +32,6 @@ namespace TelriVik.JPK
 namespace TelriVik.JPK
 {
     /// <summary>
-    /// Form codes of the JPK files (kodSystemowy's form part).
-    /// </summary>
-    public enum TKodFormularza
-    {
-        [XmlEnum("JPK_VAT")] JPK_VAT,
-        [XmlEnum("JPK_FA")] JPK_FA,
-        [XmlEnum("JPK_KR")] JPK_KR,
-        [XmlEnum("JPK_MAG")] JPK_MAG,
-        [XmlEnum("JPK_PKPIR")] JPK_PKPIR,
-        [XmlEnum("JPK_WB")] JPK_WB,
-        [XmlEnum("JPK_EWP")] JPK_EWP
-    }
-
-    /// <summary>
     /// EU member states' codes as VAT numbers carry them (Greece EL, Northern Ireland XI).
     /// </summary>
     public enum MSCountryCode_Type
