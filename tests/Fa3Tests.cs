@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using Tests;
 using Xunit;
 using static JpkFilesTests;
 
@@ -94,5 +96,87 @@ public class CodeLookupTests
         Assert.Throws<ArgumentException>(() => Common.CodeLookup.ParseVatRate("24"));
         Assert.Null(Common.CodeLookup.LookupName("XX", Common.CodeLookup.LookupKind.Waluta));
         Assert.False(Common.CodeLookup.IsValidValue("JPK_XYZ"));
+    }
+}
+
+// The JPK_FA export window from the main window lists the period's invoices, refuses one whose
+// currency no code list holds, and writes the chosen invoice with its rows as a JPK_FA file.
+public class JpkExportFormTests : IDisposable
+{
+    public JpkExportFormTests()
+    {
+        Firma();
+        Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu LIKE 'EX/%')");
+        Scalar("DELETE FROM dokument WHERE nrdokumentu LIKE 'EX/%'");
+    }
+
+    public void Dispose()
+    {
+        Czysc();
+        Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu LIKE 'EX/%')");
+        Scalar("DELETE FROM dokument WHERE nrdokumentu LIKE 'EX/%'");
+    }
+
+    static void Faktura(string numer, string data, string waluta, params object[] wiersze)
+    {
+        int id = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, datawystawienia, kontrahent, nip, waluta, sumabrutto) VALUES (1, @p0, @p1::date, 'Nabywca', '1112223344', @p2, @p3) RETURNING id",
+            numer, data, waluta, wiersze.Length == 0 ? 0m : (decimal)wiersze[1] * (1 + (decimal)wiersze[2] / 100)));
+        for (int i = 0; i < wiersze.Length; i += 3)
+            Scalar("INSERT INTO dokument_poz (id_dokument, lp, nazwa, jm, ilosc, cena, stawkavat, wartoscnetto, wartoscvat) VALUES (@p0, @p1, @p2, 'szt', 1, @p3, @p4, @p3, @p5)",
+                id, i / 3 + 1, wiersze[i], wiersze[i + 1], wiersze[i + 2], Math.Round((decimal)wiersze[i + 1] * (decimal)wiersze[i + 2] / 100, 2));
+    }
+
+    [Fact]
+    public void ExportWindowListsChecksAndWritesTheInvoice()
+    {
+        Faktura("EX/1", "2031-11-05", "PLN", "Towar", 100m, 23m);
+        Faktura("EX/2", "2031-11-06", "XYZ", "Towar", 10m, 8m);
+        Faktura("EX/3", "2031-10-06", "PLN", "Towar", 10m, 8m);
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-fa-eksport-test.xml");
+        string[] listed = null;
+        string refused = null, written = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var window = Application.OpenForms.OfType<JpkExport.JpkExportForm>().FirstOrDefault(f => f.Visible);
+                    if (window == null)
+                        return;
+                    timer.Stop();
+                    Field<DevExpress.XtraEditors.DateEdit>(window, "dateFromEdit").DateTime = new DateTime(2031, 11, 1);
+                    Field<DevExpress.XtraEditors.DateEdit>(window, "dateToEdit").DateTime = new DateTime(2031, 11, 30);
+                    Field<DevExpress.XtraEditors.SimpleButton>(window, "loadButton").PerformClick();
+                    var grid = Field<DevExpress.XtraGrid.GridControl>(window, "gridControl");
+                    listed = ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["P_2A"]).ToArray();
+                    Field<DevExpress.XtraEditors.ButtonEdit>(window, "fileButtonEdit").Text = file;
+                    Field<DevExpress.XtraEditors.SimpleButton>(window, "saveButton").PerformClick();
+                    refused = Field<DevExpress.XtraEditors.LabelControl>(window, "resultLabel").Text;
+                    Scalar("UPDATE dokument SET waluta = 'PLN' WHERE nrdokumentu = 'EX/2'");
+                    Field<DevExpress.XtraEditors.SimpleButton>(window, "loadButton").PerformClick();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(window, "gridView").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraEditors.SimpleButton>(window, "saveButton").PerformClick();
+                    written = Field<DevExpress.XtraEditors.LabelControl>(window, "resultLabel").Text;
+                    window.Close();
+                };
+                timer.Start();
+                Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "JPK_FA - eksport faktur").PerformClick();
+                timer.Dispose();
+            }
+        });
+        Assert.Equal(new[] { "EX/1", "EX/2" }, listed);
+        Assert.StartsWith("Faktura EX/2: Kod 'XYZ'", refused);
+        Assert.StartsWith("Zapisano", written);
+        XNamespace ns;
+        var root = Load(file, out ns);
+        Assert.Equal("5260250274", root.Element(ns + "Podmiot1").Descendants(ns + "NIP").Single().Value);
+        var faktura = root.Element(ns + "Faktura");
+        Assert.Equal(new[] { "EX/1", "Firma Testowa", "5260250274", "1112223344", "100", "23", "123" },
+            new[] { "P_2A", "P_3C", "P_4B", "P_5B", "P_13_1", "P_14_1", "P_15" }.Select(n => V(faktura.Element(ns + n))));
+        Assert.Equal(new[] { "1", "123" }, root.Element(ns + "FakturaCtrl").Elements().Select(V));
+        Assert.Equal(new[] { "EX/1", "Towar", "100", "23" }, new[] { "P_2B", "P_7", "P_11", "P_12" }.Select(n => V(root.Element(ns + "FakturaWiersz").Element(ns + n))));
     }
 }

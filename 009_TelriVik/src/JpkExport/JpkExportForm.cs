@@ -23,7 +23,7 @@ namespace JpkExport
 	/// Holds the export settings (form variant, period, currency, flags) and builds the invoice
 	/// document from the header and row tables.
 	/// </summary>
-	internal class JpkExportForm
+	internal partial class JpkExportForm
 	{
 		private Xml xml;
 		private CodeLookup.LookupKind kind;
@@ -120,6 +120,7 @@ namespace JpkExport
 			if (loadHeaders)
 			{
 				DataTable dataTable = BkDataManagerFactory.getCurrentDataManager().getReader().execReaderDR(new BkCommandsFactory().getJPKFAHeaders(), (List<object>)null);
+				return dataTable;
 			}
 
 			return null;
@@ -127,7 +128,7 @@ namespace JpkExport
 
 		public static DataTable LoadInvoiceRows()
 		{
-			return null;
+			return BkDataManagerFactory.getCurrentDataManager().getReader().execReaderDR(new BkCommandsFactory().getJPKFARows(), (List<object>)null);
 		}
 
 		/// <summary>
@@ -163,13 +164,34 @@ namespace JpkExport
 			{
 				var jpkFakturaWiersz = new JPKFakturaWiersz();
 				jpkFaktura.FakturaWiersz[num - 1] = jpkFakturaWiersz;
+				FillRow(jpkFakturaWiersz, row);
+				xml.Add(jpkFakturaWiersz);
 				AddRows(headerTable, string.Concat(row[0]), jpkFaktura);
 				++num;
 			}
 		}
 
+		/// <summary>
+		/// Copies the table's row keyed by key (its first column) into the invoice: each column
+		/// that names a field of the invoice (P_1, P_2A…, KodWaluty), the kind through
+		/// ParseInvoiceKind. A key no row has changes nothing.
+		/// </summary>
 		private void AddRows(DataTable table, string key, Faktura invoice)
 		{
+			foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => string.Concat(r[0]) == key))
+			{
+				foreach (DataColumn column in table.Columns)
+				{
+					var property = typeof(Faktura).GetProperty(column.ColumnName);
+					if (property == null || !property.CanWrite || row.IsNull(column))
+						continue;
+					if (property.PropertyType == typeof(JPKFakturaRodzajFaktury))
+						property.SetValue(invoice, ParseInvoiceKind(row[column].ToString()), null);
+					else
+						property.SetValue(invoice, Convert.ChangeType(row[column], property.PropertyType), null);
+				}
+				invoice.P_6Specified = invoice.P_6 != invoice.P_1;
+			}
 		}
 	}
 }

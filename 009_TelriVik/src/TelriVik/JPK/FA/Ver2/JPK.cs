@@ -161,6 +161,26 @@ namespace TelriVik.JPK.FA.Ver2
 
         [XmlAttribute]
         public string typ { get; set; }
+
+        /// <summary>
+        /// The invoice's annotations (P_16 the cash method: 1 yes, 2 no, 0 not given).
+        /// </summary>
+        [XmlIgnore]
+        public JPKFakturaAdnotacje Adnotacje { get; set; } = new JPKFakturaAdnotacje();
+
+        /// <summary>
+        /// The invoice's rows as it was built; the file holds them in its FakturaWiersz.
+        /// </summary>
+        [XmlIgnore]
+        public JPKFakturaWiersz[] FakturaWiersz { get; set; }
+    }
+
+    public class JPKFakturaAdnotacje
+    {
+        public sbyte P_16 { get; set; }
+
+        [XmlIgnore]
+        public bool P_16Specified { get; set; }
     }
 
     /// <summary>

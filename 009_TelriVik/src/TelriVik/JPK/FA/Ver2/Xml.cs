@@ -22,6 +22,7 @@ namespace TelriVik.JPK.FA.Ver2
 		private JPKFakturaWiersz[] invoiceRowArray;
 		private JPKFakturaCtrl invoiceControl;
 		private JPKFakturaWierszCtrl rowControl;
+		private JPKNaglowek header;
 
 		internal Xml(JpkDocument jpkController) : base(jpkController)
 		{
@@ -117,6 +118,23 @@ namespace TelriVik.JPK.FA.Ver2
 			return jPKNaglowek;
 		}
 
+		/// <summary>
+		/// The header the document is written with (its creation time as given).
+		/// </summary>
+		public void JPKNaglowek(JPKNaglowek naglowek)
+		{
+			header = naglowek;
+		}
+
+		/// <summary>
+		/// The subject made from the subject's fields as they stand now (the document makes it
+		/// again when it is written).
+		/// </summary>
+		public JPKPodmiot1 Podmiot1()
+		{
+			return CreateSubject();
+		}
+
 		private JPKPodmiot1 CreateSubject()
 		{
 			JPKPodmiot1 jPKPodmiot = new JPKPodmiot1();
@@ -145,8 +163,9 @@ namespace TelriVik.JPK.FA.Ver2
 		{
 			BuildInvoiceControl();
 			BuildRowControl();
-			JPKNaglowek naglowek = CreateHeader(TNaglowekKodFormularza.JPKFA);
-			naglowek.DataWytworzeniaJPK = DateTime.Now;
+			JPKNaglowek naglowek = header ?? CreateHeader(TNaglowekKodFormularza.JPKFA);
+			if (header == null)
+				naglowek.DataWytworzeniaJPK = DateTime.Now;
 			naglowek.CelZlozenia = (sbyte)CelZlozenia;
 			naglowek.DataOd = DateFrom;
 			naglowek.DataDo = DateTo;
