@@ -269,7 +269,7 @@ namespace TelriVik.JPK.Util
             Context.Settings.KhAdr0 = xml.StreetName;
             Context.Settings.KhAdr1 = xml.City;
             Context.Settings.KhAdrKod = xml.PostalCode;
-            Context.Settings.KhNipPrefix = "";
+            Context.Settings.KhNipPrefix = null;
             Context.Settings.KhNIP = xml.NIP;
             var faktury = FA.Ver3.Xml.CreateInvoiceTable(true, true);
             foreach (DataRow d in Read(@"SELECT d.*, k.nrdokumentu AS korygowana, k.datawystawienia AS data_korygowanej,
