@@ -21,7 +21,7 @@ namespace Tests
 // (002_TelriVik/sql/schema.sql), the statement list, settling against open items, NIP rules.
 public class EBankTests
 {
-    static string Sample(string name)
+    internal static string Sample(string name)
     {
         for (string dir = Path.GetDirectoryName(typeof(EBankTests).Assembly.Location); dir != null; dir = Path.GetDirectoryName(dir))
             if (File.Exists(Path.Combine(dir, "EBank", name)))
@@ -29,7 +29,7 @@ public class EBankTests
         throw new FileNotFoundException(name);
     }
 
-    static object Scalar(string sql, params object[] values)
+    internal static object Scalar(string sql, params object[] values)
     {
         using (NpgsqlConnection c = new LocalDataService().Open())
         using (var cmd = new NpgsqlCommand(sql, c))
@@ -68,8 +68,7 @@ public class EBankTests
             if (f.Key != 4 && f.Key != 6) // Inteligo and mBank history name no contractor
                 Assert.True(list[1].Company.StartsWith("Dostawca B"), f.Value + " " + list[1].Company);
         }
-        Assert.Null(FileImporter.GetInstance(16));
-        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(17));
+        Assert.Throws<ArgumentOutOfRangeException>(() => FileImporter.GetInstance(27));
     }
 
     [Fact]
@@ -89,10 +88,9 @@ public class EBankTests
         var elixir = Read(new ImportCSVElixir(), "elixir.txt", "11114020040000300201355387");
         Assert.Equal("Firma A ul. Polna 1 Krakow", elixir[0].Company);
         Assert.Equal("61109010140000071219812875", elixir[1].Account);
-        // formats the bank table no longer names share one layout
-        foreach (ImportCSVBase legacy in new ImportCSVBase[] { new ImportCSVBGZ(), new ImportCSVBOS(), new ImportCSVBPH(), new ImportCSVDB(),
-            new ImportCSVEUROBANK(), new ImportCSVLUKASBANK(), new ImportCSVMERITUMBANK(), new ImportCSVPOLBANK(), new ImportCSVVWBANK() })
-            Assert.Equal(new[] { 1234.56m, -50m }, Read(legacy, "ogolny.csv").Select(t => t.TransactionAmount));
+        // the banks of codes 17..26 (BRE aside, which reads the mBank layout) share one layout
+        for (int code = 17; code <= 26; code++)
+            Assert.Equal(new[] { 1234.56m, -50m }, Read(FileImporter.GetInstance(code), code == 20 ? "mbank.csv" : "ogolny.csv").Select(t => t.TransactionAmount));
         var history = new ImportCSVMBANK();
         history.Prepare(1, Sample("mbank.csv"));
         DataTable table = history.GetHistoryTable(new DateTime(2024, 1, 16), true);
@@ -120,7 +118,7 @@ public class EBankTests
             Assert.Empty(FileImporter.Import(account, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Equal(2L, Scalar("SELECT count(*) FROM ewyciagi WHERE idrap = @p0 AND status = 0", account));
             Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B'", account));
-            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 16), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
+            Assert.Throws<NotSupportedException>(() => FileImporter.Import(NewAccount("eb-import", 0), Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             Assert.Throws<ArgumentException>(() => FileImporter.Import(-1, Sample("mbank.csv"), DateTime.MinValue, DateTime.MaxValue));
             var later = FileImporter.Import(NewAccount("eb-import", 2), Sample("mbank.csv"), new DateTime(2024, 1, 16), DateTime.MaxValue);
             Assert.Equal(-50m, Assert.Single(later)["kwota"]);
@@ -227,40 +225,33 @@ public class EBankTests
         finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'eb-nip'"); }
     }
 
+    // A declaration signed with authorisation data goes through the gateway client to the e-Deklaracje stand-in
+    // (stubs/EDeklaracje, started by .ci/servers) and gets its UPO; one whose NIP fails its check digit is refused.
     [Fact]
-    public void GatewayClientSendsDeclarationAndReadsReply()
+    public void GatewayClientSendsDeclarationWithAuthorisationDataAndReadsItsUpo()
     {
-        var listener = new System.Net.HttpListener();
-        listener.Prefixes.Add("http://localhost:18765/uslugi/dokumenty/");
-        listener.Start();
-        string request = null;
-        var server = System.Threading.Tasks.Task.Run(() =>
+        // GateService is reached by reflection: its base class lives in System.Web.Services, which the test project does not reference.
+        Type type = typeof(sendUnsignDocument).Assembly.GetType("TelriVik.Core.BramkaTestowa.GateService");
+        object gate = Activator.CreateInstance(type);
+        string Send(string nip)
         {
-            var ctx = listener.GetContext();
-            request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" +
-                "<sendUnsignDocumentResponse xmlns=\"https://bramka.e-deklaracje.mf.gov.pl/xsd\"><refId>abc123</refId><status>300</status><statusOpis>Brak dokumentu</statusOpis></sendUnsignDocumentResponse>" +
-                "</soapenv:Body></soapenv:Envelope>");
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-            ctx.Response.Close();
-        });
-        try
-        {
-            // GateService is reached by reflection: its base class lives in System.Web.Services, which the test project does not reference.
-            Type type = typeof(sendUnsignDocument).Assembly.GetType("TelriVik.Core.BramkaTestowa.GateService");
-            object gate = Activator.CreateInstance(type);
-            PropertyInfo url = type.GetProperty("Url", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-            Assert.StartsWith("http://localhost", (string)url.GetValue(gate));
-            url.SetValue(gate, "http://localhost:18765/uslugi/dokumenty/");
+            var edek = new TelriVik.Tools.Edek.XmlSignEdek("<Deklaracja><Podmiot1><NIP>" + nip + "</NIP></Podmiot1><P_29>100</P_29></Deklaracja>") { NIP = nip, Imie = "Jan", Nazwisko = "Kowalski", DataUrodzenia = new DateTime(1980, 2, 3), Kwota = 1234.5m };
+            edek.Sign();
             var answer = (sendUnsignDocumentResponse)type.GetMethod("sendUnsignDocument").Invoke(gate, new object[] {
-                new sendUnsignDocument { document = new byte[] { 60, 97, 47, 62 }, language = sendUnsignDocumentLanguage.pl, languageSpecified = true } });
-            server.Wait();
-            Assert.Equal("abc123", answer.refId);
-            Assert.Equal(300, answer.status);
-            Assert.Contains("<document>PGEvPg==</document>", request);
+                new sendUnsignDocument { document = edek.GetBase64(), language = sendUnsignDocumentLanguage.pl, languageSpecified = true, signatureType = sendUnsignDocumentSignatureType.PIT, signatureTypeSpecified = true } });
+            return answer.refId;
         }
-        finally { listener.Stop(); }
+        requestUPOResponse Upo(string refId) => (requestUPOResponse)type.GetMethod("requestUPO").Invoke(gate, new object[] { new requestUPO { refId = refId } });
+
+        string accepted = Send("1234563218");
+        var upo = Upo(accepted);
+        Assert.Equal(200, upo.status);
+        Assert.Contains("<NumerReferencyjny>" + accepted + "</NumerReferencyjny>", upo.upo);
+        Assert.Contains("<NIP1>1234563218</NIP1>", upo.upo);
+        var refused = Upo(Send("1234563219"));
+        Assert.NotEqual(200, refused.status);
+        Assert.Contains("identyfikator", refused.statusOpis);
+        Assert.Empty(refused.upo ?? "");
     }
 
     [Fact]

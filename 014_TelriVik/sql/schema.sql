@@ -88,6 +88,8 @@ CREATE TABLE IF NOT EXISTS stawki_vat (id serial PRIMARY KEY, nazwa varchar(20),
 CREATE TABLE IF NOT EXISTS jm (id serial PRIMARY KEY, nazwa varchar(20));
 CREATE TABLE IF NOT EXISTS producenci (id serial PRIMARY KEY, nazwa varchar(200));
 
+-- The VAT rate a shop gives a product (SiOrder makes products from shop orders).
+ALTER TABLE produkty ADD COLUMN IF NOT EXISTS vsklep integer;
 -- Documents: invoices (typ 1; a correction is an invoice with id_korygowany set), receipts (3),
 -- pro formas (7) and stock documents such as PZ (111), numbered from their series (dict_nrfak).
 CREATE TABLE IF NOT EXISTS dokument (

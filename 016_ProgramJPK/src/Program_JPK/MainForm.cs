@@ -48,6 +48,7 @@ namespace Program_JPK
         public MainForm()
         {
             InitializeComponent();
+            ConnectionConfig.ConnectionSettings.Use();
             TelriVik.Tools.Globals.MainForm = this;
             VARIABLE.scheduler.fmMainForm.Owner = this;
             TelriVik.CRM.AppData.Instance.MainForm = this;
@@ -125,7 +126,7 @@ namespace Program_JPK
 
         private void barButtonItemListaZadan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZadaniaData.MyZadaniaData.Load();
+            ZadaniaData.MyZadaniaData.LoadAll();
             LoadControl(new Tasks(), "Lista zadań");
         }
 
@@ -143,7 +144,7 @@ namespace Program_JPK
             {
                 if (save.ShowDialog(this) != DialogResult.OK)
                     return;
-                ZadaniaData.MyZadaniaData.Load();
+                ZadaniaData.MyZadaniaData.LoadAll();
                 var workbook = new DevExpress.Spreadsheet.Workbook();
                 new SpreadsheetExport.SpreadsheetTableExporter(workbook.Worksheets.Add("Zadania"), ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet, true).WriteSheet();
                 workbook.SaveDocument(save.FileName);
@@ -164,28 +165,45 @@ namespace Program_JPK
                 Item("Parametry programu", () => Open(new ParametryProgramuDlg(this))),
                 Item("Nowy rok obrachunkowy", () => Open(new NowyRok())),
                 Item("Połączenia z bazą danych", () => Open(new DataEditing.DataEditorForm())),
-                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, Licensing.LicenseInfo.GetInstance().IsExpired() ? 1 : 2))));
+                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, ActivationMode()))));
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
-                Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)))),
-                Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)))),
-                Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", null))), "JPK_PKPIR")),
-                Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", null), false)), "JPK_FA")),
-                Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(new TelriVik.JPK.MAG.Ver1.JPK()))),
-                Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())));
+                Item("Sprawdź strukturę XML...", () => OpenFile(file => { var report = new TaxReport.Export.JpkReportBuilder(); var checker = new App.Forms.Main.MainForm(report, report.Session, null); checker.LoadFile(file); return checker; })),
+                Item("Wysyłka JPK do MF...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(file)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(file) })),
+                Item("Wysyłka deklaracji do e-Deklaracji...", () => OpenFile(file => new TelriVik.Core.BramkaTestowa.WysylkaDeklaracjiDlg(file))),
+                Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(file) })),
+                Item("Rejestr VAT", () => LoadControl(Loaded(new TelriVik.JPK.Panels.RecordGridPanel(new Controllers.JpkDocument("JPK_VAT", TelriVik.JPK.Util.JpkDane.RejestrVat(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)).InternalRowSet), false)), "Rejestr VAT")),
+                Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))))), "JPK_PKPIR")),
+                Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "JPK_FA")),
+                Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
+                Item("JPK_FA - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_FA")),
+                Item("JPK_FA - eksport faktur", () => Open(new JpkExport.JpkExportForm())),
+                Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
+                Item("Wyszukaj firmę w GUS", FindInGus),
+                Item("JPK_VAT - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_VAT", TelriVik.JPK.Util.JpkDane.Vat))),
+                Item("JPK_PKPIR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_PKPIR", (od, @do) => TelriVik.JPK.Util.JpkDane.Pkpir(od, @do)))),
+                Item("JPK_KR - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_KR", TelriVik.JPK.Util.JpkDane.Kr))),
+                Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
+                Item("JPK_FA(3) - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA(3)", TelriVik.JPK.Util.JpkDane.Fa3))),
+                Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
-                Item("Zmiana kontrahenta", () => Open(new TelriVik.Core.Forms.ZmianaKontrahenta())),
-                Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(null))),
-                Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
+                Item("Zmiana kontrahenta", ZmienKontrahenta),
+                Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
+                Item("Zmiana roku", ChangeYear));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
                 Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductInfoDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(Produkt) FROM Produkty")))),
                 Item("Status zamówienia", () => Open(new TelriVik.STD.Forms.OrderStatus(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(ID) FROM Zamowieni"), TelriVik.STD.Zub.WhalesTables.LCInt("SELECT StanRealizacji FROM Zamowieni WHERE ID = (SELECT MAX(ID) FROM Zamowieni)")))),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
-                Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())));
+                Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
+                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
+            AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
+                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
@@ -199,6 +217,24 @@ namespace Program_JPK
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The JPK_MAG of the current year's stock documents; without the firm's data for the year
+        /// the user is told and the preview opens empty.
+        /// </summary>
+        private object MagazynRoku()
+        {
+            int rok = NowyRok.GetCurrentYear();
+            try
+            {
+                return TelriVik.JPK.Util.JpkDane.Mag(new DateTime(rok, 1, 1), new DateTime(rok, 12, 31)).CreateJpk();
+            }
+            catch (InvalidOperationException e)
+            {
+                XtraMessageBox.Show(this, e.Message, "JPK_MAG");
+                return new TelriVik.JPK.MAG.Ver1.JPK();
+            }
         }
 
         /// <summary>
@@ -216,6 +252,97 @@ namespace Program_JPK
             }
         }
 
+        /// <summary>
+        /// Sends each product of the program (symbol, name, gross price, VAT, stock) to each shop of tsx_sklepy.
+        /// </summary>
+        private void WyslijTowaryDoSklepow()
+        {
+            var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
+            sklepy.Fill();
+            var produkty = new TelriVik.Data.Produkty();
+            produkty.Fill();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow sklep in sklepy.Rows)
+            {
+                if (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null)
+                {
+                    wynik.AppendLine(sklep["tsx_nazwa"] + ": sklep odmówił logowania");
+                    continue;
+                }
+                int wyslane = 0;
+                var lista = new TelriVik.Data.Shoper.ProductList();
+                lista.OpenFilter(new System.Collections.Generic.Dictionary<string, object> { { "shop_id", sklep["id"] } });
+                foreach (DataRow produkt in produkty.Rows.Cast<DataRow>().Where(p => p["symbol"] != DBNull.Value))
+                {
+                    DataRow row = lista.Table.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["symbol"], produkt["symbol"]));
+                    if (row == null)
+                    {
+                        row = lista.Table.Rows.Add();
+                        row.AcceptChanges();
+                    }
+                    row["symbol"] = produkt["symbol"];
+                    row["name"] = produkt["nazwa"];
+                    row["price"] = produkt["cenazbytu"];
+                    row["tax"] = produkt["vsklep"];
+                    row["available"] = produkt["stan"];
+                    wyslane++;
+                }
+                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (lista.Save() ? "wysłano towarów " + wyslane : "nie wszystkie towary zostały wysłane"));
+            }
+            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Towary w sklepach");
+        }
+
+        /// <summary>
+        /// Fetches the new orders of each shop of tsx_sklepy into the program and says what each shop gave.
+        /// </summary>
+        private void PobierzZamowieniaZeSklepow()
+        {
+            var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
+            sklepy.Fill();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow sklep in sklepy.Rows)
+                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null ? "sklep odmówił logowania"
+                    : "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep["id"])));
+            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Zamówienia ze sklepów");
+        }
+
+        /// <summary>
+        /// Looks a firm up in GUS by the NIP the user gives and opens a new contractor with what was found.
+        /// </summary>
+        private void FindInGus()
+        {
+            using (var dlg = new TelriVik.Tools.JPK.RegonDlg())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK || !dlg.Found)
+                    return;
+                var contractor = new TelriVik.Core.Forms.KontrahentDlg(null);
+                contractor.Shown += (sender, e) => contractor.FillFromGus(dlg);
+                Open(contractor);
+            }
+        }
+
+        /// <summary>
+        /// The activation form's mode from what the licence holds: 0 none stored, 1 expired, 2 valid.
+        /// </summary>
+        private static int ActivationMode()
+        {
+            var licence = Licensing.LicenseInfo.GetInstance();
+            return licence.IsLicenseValid() ? 2 : string.IsNullOrEmpty(licence.GetProductKey()) ? 0 : 1;
+        }
+
+        /// <summary>
+        /// The year chosen becomes the program's year: its connection becomes the default.
+        /// </summary>
+        private void ChangeYear()
+        {
+            using (var dlg = new TelriVik.Core.Forms.ZmianaRoku())
+            {
+                dlg.AddYearsToCombo();
+                if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Year > 0)
+                    ConnectionConfig.ConnectionSettings.UseYear(dlg.Year);
+            }
+        }
+
         private void AddMenu(string caption, params BarItem[] items)
         {
             var menu = new BarSubItem(barManager1, caption);
@@ -228,6 +355,18 @@ namespace Program_JPK
             var item = new BarButtonItem(barManager1, caption);
             item.ItemClick += (sender, e) => open();
             return item;
+        }
+
+        /// <summary>
+        /// Id of the current contractor (kontrahenci.id_auto), 0 until one is chosen by "Zmiana kontrahenta".
+        /// </summary>
+        public int Kontrahent { get; private set; }
+
+        private void ZmienKontrahenta()
+        {
+            using (var dlg = new TelriVik.Core.Forms.ZmianaKontrahenta { ID = Kontrahent })
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    Kontrahent = dlg.IDA;
         }
 
         private void Open(Form dialog)

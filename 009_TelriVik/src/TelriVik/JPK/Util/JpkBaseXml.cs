@@ -142,12 +142,33 @@ namespace TelriVik.JPK.Util
             if (JPK.Naglowek != null && JPK.Naglowek.NazwaSystemu == null)
                 JPK.Naglowek.NazwaSystemu = JPK.NazwaSystemu;
             var xml = Serialize(JPK, Type.EmptyTypes);
-            if (zapiszPlik && !string.IsNullOrEmpty(FileName))
-                File.WriteAllText(Path.HasExtension(FileName) ? FileName : FileName + ".xml", xml);
+            if (zapiszPlik)
+                ZapiszPlik(xml);
             return xml;
         }
 
         #endregion
+
+        /// <summary>
+        /// Writes the text to FileName (".xml" added when it has no extension); without a file
+        /// name nothing is written.
+        /// </summary>
+        private void ZapiszPlik(string xml)
+        {
+            if (!string.IsNullOrEmpty(FileName))
+                File.WriteAllText(Path.HasExtension(FileName) ? FileName : FileName + ".xml", xml);
+        }
+
+        /// <summary>
+        /// Makes the document and saves it as the file named; gives its text.
+        /// </summary>
+        public string Zapisz(string fileName)
+        {
+            FileName = fileName;
+            var xml = GetXml();
+            ZapiszPlik(xml);
+            return xml;
+        }
 
         /// <summary>
         /// Sets up what the document is built from before GetXml; the base has nothing to prepare.
@@ -190,6 +211,31 @@ namespace TelriVik.JPK.Util
                 DomyslnyKodWaluty = "PLN",
                 KodUrzedu = KodUrzedu
             };
+        }
+
+        /// <summary>
+        /// The header's form code from its text ("FA" or "JPK_FA") and attributes.
+        /// </summary>
+        protected static NaglowekKodFormularza GetKodFormularza(KodFormularza formularz)
+        {
+            var kod = TNaglowekKodFormularza.JPKFA;
+            foreach (TNaglowekKodFormularza k in Enum.GetValues(typeof(TNaglowekKodFormularza)))
+            {
+                var name = ((System.Xml.Serialization.XmlEnumAttribute)Attribute.GetCustomAttribute(typeof(TNaglowekKodFormularza).GetField(k.ToString()), typeof(System.Xml.Serialization.XmlEnumAttribute)))?.Name ?? k.ToString();
+                if (name == formularz.Value || name == "JPK_" + formularz.Value)
+                    kod = k;
+            }
+            return new NaglowekKodFormularza { Value = kod, kodSystemowy = formularz.kodSystemowy, wersjaSchemy = formularz.wersjaSchemy };
+        }
+
+        /// <summary>
+        /// The voivodeship's name for the address: a TERYT code ("14") gives its name, a name
+        /// stays; written in lower case as the schemas have it.
+        /// </summary>
+        protected static string GetVoivodeship(string wojewodztwo)
+        {
+            var nazwa = TelriVik.Utils.Conversions.GetWojewodztwo((object)wojewodztwo);
+            return (nazwa.Length > 0 ? nazwa : wojewodztwo ?? "").ToLowerInvariant();
         }
 
         /// <summary>
