@@ -343,3 +343,42 @@ public class VatRegisterTests : IDisposable
         Assert.Equal(100m, Convert.ToDecimal(JpkFilesTests.Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
     }
 }
+
+public class KrJournalTests : IDisposable
+{
+    public void Dispose() => JpkFilesTests.Czysc();
+
+    // The journal screen (JPK_KR) shows the year's entries with their debit and credit totals,
+    // at first only the balanced ones; the choice "Niewyrównane" shows the one that is not.
+    [Fact]
+    public void JournalScreenShowsEntriesByBalance()
+    {
+        JpkFilesTests.Czysc();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'");
+        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/1', @p0) RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 10 FROM d", new DateTime(rok, 2, 1));
+        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/2', @p0) RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 7 FROM d", new DateTime(rok, 2, 2));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Dziennik (JPK_KR)").PerformClick();
+                    var view = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<BandedDataView>().Single();
+                    var grid = JpkFilesTests.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(view, "bandedGridView");
+                    Func<string[]> shown = () => Enumerable.Range(0, grid.RowCount).Select(i => (string)grid.GetRowCellValue(i, "nr_zapisu")).Where(n => n != null && n.StartsWith("JD/")).ToArray();
+                    Assert.Equal(new[] { "JD/1" }, shown());
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Niewyrównane";
+                    Assert.Equal(new[] { "JD/2" }, shown());
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Wszystkie";
+                    Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
+                }
+            });
+        }
+        finally { JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'"); }
+    }
+}

@@ -105,8 +105,9 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
 
             this.gridController.DataGridView.OptionsView.ColumnAutoWidth = true;
 
-            // Sets the preset text of the bar combo. OnEditValueChanged has an empty body, so
-            // changing this value alters no rows.
+            // Sets the preset choice of the bar combo: only the entries whose debit and credit
+            // agree are shown.
+            this.gridControl.DataSource = this.document.Dane;
             this.barEditItem1.EditValue = "Tylko wyrównane";
 
             // Rebinding comes last, after every view option above is in place.
@@ -136,8 +137,16 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
         this.bandedGridView.OptionsView.ShowFooter = !this.bandedGridView.OptionsView.ShowFooter;
     }
 
+    /// <summary>
+    /// Shows all entries, only those whose debit and credit totals agree, or only those that
+    /// differ, and counts what is shown.
+    /// </summary>
     void OnEditValueChanged(object sender, EventArgs e)
     {
+        string choice = Convert.ToString(this.barEditItem1.EditValue);
+        this.bandedGridView.ActiveFilterString = choice == "Tylko wyrównane" ? "[suma_wn] = [suma_ma]" : choice == "Niewyrównane" ? "[suma_wn] <> [suma_ma]" : "";
+        this.bandedGridView.RefreshData();
+        this.barStaticItem1.Caption = "Zapisów: " + this.bandedGridView.RowCount;
     }
 
     protected override void Dispose(bool disposing)

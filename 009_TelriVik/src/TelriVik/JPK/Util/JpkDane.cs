@@ -114,6 +114,19 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The journal entries booked in the period with the debit and credit totals of their
+        /// postings (suma_wn, suma_ma), as the journal screen shows them.
+        /// </summary>
+        public static DataTable Dziennik(DateTime dataOd, DateTime dataDo)
+        {
+            var dziennik = Read(@"SELECT d.*, COALESCE(s.wn, 0) AS suma_wn, COALESCE(s.ma, 0) AS suma_ma FROM kr_dziennik d
+                LEFT JOIN (SELECT dziennik_id, sum(kwota_wn) AS wn, sum(kwota_ma) AS ma FROM kr_zapisy GROUP BY dziennik_id) s ON s.dziennik_id = d.id
+                WHERE d.data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY d.data_ksiegowania, d.id", dataOd, dataDo);
+            dziennik.TableName = "kr_dziennik";
+            return dziennik;
+        }
+
+        /// <summary>
         /// JPK_KR: the journal entries booked in the period with their postings, and each account's
         /// opening balance, turnover in the period and from the start of the year, and closing balance.
         /// </summary>
