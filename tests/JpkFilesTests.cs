@@ -376,6 +376,31 @@ public class KrJournalTests : IDisposable
                     Assert.Equal(new[] { "JD/2" }, shown());
                     JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Wszystkie";
                     Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
+
+                    // "Wiersz" opens the entry JD/2 with its postings; a credit mended to 10 is saved
+                    // and the entry then counts as balanced; its XML shows the journal record.
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "nr_zapisu") == "JD/2");
+                    string xml = null;
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var record = Application.OpenForms.OfType<TelriVik.JPK.Forms2.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                        if (record == null)
+                            return;
+                        timer.Stop();
+                        var postings = (System.Data.DataTable)JpkFilesTests.Field<DevExpress.XtraGrid.GridControl>(record, "gridControl").DataSource;
+                        postings.Rows[0]["kwota_ma"] = 10m;
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(record, "textEdit6").Text = "Sprzedaż";
+                        xml = JpkFilesTests.Field<QWhale.Editor.SyntaxEdit>(record, "syntaxEdit").Text;
+                        ((DevExpress.XtraEditors.SimpleButton)record.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barButtonItem1").PerformClick();
+                    timer.Dispose();
+                    Assert.Contains(">Sprzedaż</OpisOperacji>", xml);
+                    Assert.Contains(">10</KwotaMa>", xml);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Tylko wyrównane";
+                    Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
                 }
             });
         }

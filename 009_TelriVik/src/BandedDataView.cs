@@ -122,8 +122,28 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
         return true;
     }
 
+    /// <summary>
+    /// Opens the focused journal entry with its postings in the record form; what is saved there
+    /// is shown again.
+    /// </summary>
     void OnRowItemClick(object sender, ItemClickEventArgs e)
     {
+        System.Data.DataRow row = this.bandedGridView.GetFocusedDataRow();
+        if (row == null)
+            return;
+        var entry = new DADataTable("SELECT * FROM kr_dziennik WHERE id = @p0") { TableName = "kr_dziennik" };
+        entry.CommandParameters.Params["p0"].Value = row["id"];
+        entry.Fill();
+        using (var form = new TelriVik.JPK.Forms2.RecordEditForm("Zapis dziennika " + row["nr_zapisu"], entry))
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                var period = this.document.Dane.ExtendedProperties;
+                var fresh = TelriVik.JPK.Util.JpkDane.Dziennik((DateTime)period["DataOd"], (DateTime)period["DataDo"]);
+                this.document.Dane.Clear();
+                this.document.Dane.Merge(fresh);
+                this.gridController.RefreshDataSource();
+                this.OnEditValueChanged(this, EventArgs.Empty);
+            }
     }
 
     void OnRefreshItemClick(object sender, ItemClickEventArgs e)

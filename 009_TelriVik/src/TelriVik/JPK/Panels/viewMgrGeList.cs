@@ -367,10 +367,18 @@ namespace TelriVik.JPK.Forms2 {
         private global::DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
 
         /// <summary>
+        /// The journal entry's table (its current record is edited) and the entry's postings.
+        /// </summary>
+        private TelriVik.Data.DADataTable entryTable;
+        private TelriVik.Data.DADataTable postings;
+        private bool showing;
+
+        /// <summary>
         ///XML - do zapisu
         ///</summary>
         public string Xml {
             set {
+                syntaxEdit.Text = value;
             }
         }
 
@@ -378,13 +386,14 @@ namespace TelriVik.JPK.Forms2 {
         ///Definicja wiersza
         ///</summary>
         public System.Data.DataRow GetCurrentRow() {
-            return null;
+            return currentRow;
         }
 
         /// <summary>
         ///Definicja wiersza
         ///</summary>
         public void SetCurrentRow(System.Data.DataRow row) {
+            currentRow = row;
         }
 
         /// <summary>
@@ -403,30 +412,185 @@ namespace TelriVik.JPK.Forms2 {
         ///Constructor - Inicjalizacja zmiennych dla wiersza z pobranego datarow
         ///</summary>
         public RecordEditForm(string text, TelriVik.Data.DADataTable table) {
+            InitializeComponent();
+            Text = text;
+            entryTable = table;
+            currentRow = table.CurrentRow ?? table.Insert();
+            LpZapisu = currentRow["id"];
+            postings = new TelriVik.Data.DADataTable("SELECT * FROM kr_zapisy WHERE dziennik_id = @p0 ORDER BY id") { TableName = "kr_zapisy" };
+            postings.CommandParameters.Params["p0"].Value = LpZapisu is System.DBNull ? (object)0 : LpZapisu;
+            postings.Fill();
+            gridController = new TelriVik.UI.GridController(gridControl, postings, bandedGridView);
+            gridController.SetForeignKey("dziennik_id", LpZapisu);
+            InitializeData();
         }
 
         /// <summary>
         ///Constructor - Inicjalizacja zmiennych dla nowego wiersza
         ///</summary>
-        public RecordEditForm(object value) {
+        public RecordEditForm(object value)
+            : this("Nowy zapis dziennika", NewRecord((TelriVik.Data.DADataTable)value)) {
         }
 
+        private static TelriVik.Data.DADataTable NewRecord(TelriVik.Data.DADataTable table) {
+            table.Insert();
+            return table;
+        }
+
+        private global::DevExpress.XtraEditors.BaseEdit[] Editors() {
+            return new global::DevExpress.XtraEditors.BaseEdit[] { textEdit1, textEdit2, textEdit3, textEdit4, dateEdit1, dateEdit2, dateEdit3, textEdit5, textEdit6 };
+        }
+
+        private static readonly string[] Fields = { "nr_zapisu", "opis_dziennika", "nr_dowodu", "rodzaj_dowodu", "data_operacji", "data_dowodu", "data_ksiegowania", "kod_operatora", "opis_operacji" };
+
+        /// <summary>
+        /// Shows the entry in the editors and its postings in the grid, and its XML.
+        /// </summary>
         private void InitializeData() {
+            showing = true;
+            var editors = Editors();
+            for (int i = 0; i < Fields.Length; i++)
+                editors[i].EditValue = currentRow[Fields[i]] is System.DBNull ? null : currentRow[Fields[i]];
+            textEdit7.Text = System.Convert.ToString(LpZapisu);
+            showing = false;
+            ShowXml();
+        }
+
+        /// <summary>
+        /// The entry and its postings as the JPK_KR journal and account records.
+        /// </summary>
+        private void ShowXml() {
+            var wn = 0m;
+            var zapisy = new System.Collections.Generic.List<TelriVik.JPK.KR.Ver1.JPKKontoZapis>();
+            foreach (System.Data.DataRow z in postings.Rows) {
+                if (z.RowState == System.Data.DataRowState.Deleted)
+                    continue;
+                wn += TelriVik.JPK.Util.DataRowExtensions.DecimalValue(z, "kwota_wn");
+                zapisy.Add(new TelriVik.JPK.KR.Ver1.JPKKontoZapis { LpZapisu = (zapisy.Count + 1).ToString(), NrZapisu = textEdit1.Text,
+                    KodKontaWinien = TelriVik.JPK.Util.DataRowExtensions.StringValue(z, "konto_wn"), KwotaWinien = TelriVik.JPK.Util.DataRowExtensions.DecimalValue(z, "kwota_wn"),
+                    KodKontaMa = TelriVik.JPK.Util.DataRowExtensions.StringValue(z, "konto_ma"), KwotaMa = TelriVik.JPK.Util.DataRowExtensions.DecimalValue(z, "kwota_ma") });
+            }
+            var dziennik = new TelriVik.JPK.KR.Ver1.JPKDziennik { LpZapisuDziennika = textEdit7.Text, NrZapisuDziennika = textEdit1.Text, OpisDziennika = textEdit2.Text,
+                NrDowoduKsiegowego = textEdit3.Text, RodzajDowodu = textEdit4.Text, DataOperacji = dateEdit1.DateTime, DataDowodu = dateEdit2.DateTime,
+                DataKsiegowania = dateEdit3.DateTime, KodOperatora = textEdit5.Text, OpisOperacji = textEdit6.Text, DziennikKwotaOperacji = wn };
+            Xml = TelriVik.JPK.V1.Serializer.Serialize(new TelriVik.JPK.KR.Ver1.JPK { Dziennik = new[] { dziennik }, KontoZapis = zapisy.ToArray() });
+        }
+
+        /// <summary>
+        /// Writes the editors to the entry and posts it, then posts the postings under it; false
+        /// when the database refuses either.
+        /// </summary>
+        private bool Save() {
+            gridController.DataGridView.UpdateCurrentRow();
+            var editors = Editors();
+            for (int i = 0; i < Fields.Length; i++)
+                currentRow[Fields[i]] = editors[i].EditValue ?? System.DBNull.Value;
+            if (!entryTable.Save())
+                return false;
+            if (LpZapisu == null || LpZapisu is System.DBNull)
+                LpZapisu = TelriVik.JPK.Util.JpkDane.Read("SELECT max(id) FROM kr_dziennik WHERE nr_zapisu = @p0", textEdit1.Text).Rows[0][0];
+            foreach (System.Data.DataRow z in postings.Rows)
+                if (z.RowState == System.Data.DataRowState.Added)
+                    z["dziennik_id"] = LpZapisu;
+            return postings.Save();
         }
 
         private void RecordEditForm_Load(object sender, System.EventArgs e) {
+            gridController.RefreshDataSource();
         }
 
         private void RecordEditForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+            if (e.KeyCode == System.Windows.Forms.Keys.Escape)
+                Close();
         }
 
         private void OnValueChanged(object sender, System.EventArgs e) {
+            if (!showing)
+                ShowXml();
         }
 
         protected override void Dispose(bool disposing) {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The entry's fields (number, journal, document and its kind, the three dates, operator,
+        /// description, its Lp) above the grid of its postings (debit account and amount, credit
+        /// account and amount) on the first tab, its XML on the second; Zapisz and Anuluj below.
+        /// </summary>
         private void InitializeComponent() {
+            components = new System.ComponentModel.Container();
+            tabControl = new global::DevExpress.XtraTab.XtraTabControl();
+            tabPage1 = new global::DevExpress.XtraTab.XtraTabPage { Text = "Zapis" };
+            tabPage2 = new global::DevExpress.XtraTab.XtraTabPage { Text = "XML" };
+            syntaxEdit = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill };
+            xmlParser = new QWhale.Syntax.XmlParser();
+            layoutControl = new global::DevExpress.XtraLayout.LayoutControl { Dock = System.Windows.Forms.DockStyle.Top, Height = 230 };
+            layoutControlGroup1 = layoutControl.Root;
+            textEdit1 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit2 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit3 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit4 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit5 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit6 = new global::DevExpress.XtraEditors.TextEdit();
+            textEdit7 = new global::DevExpress.XtraEditors.TextEdit { ReadOnly = true };
+            dateEdit1 = new global::DevExpress.XtraEditors.DateEdit();
+            dateEdit2 = new global::DevExpress.XtraEditors.DateEdit();
+            dateEdit3 = new global::DevExpress.XtraEditors.DateEdit();
+            layoutControlGroup2 = layoutControlGroup1.AddGroup("Zapis");
+            layoutControlItem1 = layoutControlGroup2.AddItem("Numer zapisu", textEdit1);
+            layoutControlItem2 = layoutControlGroup2.AddItem("Dziennik", textEdit2);
+            layoutControlItem3 = layoutControlGroup2.AddItem("Dowód", textEdit3);
+            layoutControlItem4 = layoutControlGroup2.AddItem("Rodzaj dowodu", textEdit4);
+            layoutControlGroup3 = layoutControlGroup1.AddGroup("Operacja");
+            layoutControlItem5 = layoutControlGroup3.AddItem("Data operacji", dateEdit1);
+            layoutControlItem6 = layoutControlGroup3.AddItem("Data dowodu", dateEdit2);
+            layoutControlItem7 = layoutControlGroup3.AddItem("Data księgowania", dateEdit3);
+            layoutControlItem8 = layoutControlGroup3.AddItem("Operator", textEdit5);
+            layoutControlItem9 = layoutControlGroup3.AddItem("Opis operacji", textEdit6);
+            layoutControlItem10 = layoutControlGroup3.AddItem("Lp", textEdit7);
+            foreach (var editor in Editors())
+                editor.EditValueChanged += OnValueChanged;
+            gridControl = new global::DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            bandedGridView = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            gridBand1 = new global::DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Winien" };
+            gridBand2 = new global::DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Ma" };
+            column1 = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = "konto_wn", Caption = "Konto", Visible = true };
+            column2 = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = "kwota_wn", Caption = "Kwota", Visible = true };
+            column3 = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = "konto_ma", Caption = "Konto", Visible = true };
+            column4 = new global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = "kwota_ma", Caption = "Kwota", Visible = true };
+            gridBand1.Columns.Add(column1);
+            gridBand1.Columns.Add(column2);
+            gridBand2.Columns.Add(column3);
+            gridBand2.Columns.Add(column4);
+            bandedGridView.Bands.AddRange(new[] { gridBand1, gridBand2 });
+            bandedGridView.Columns.AddRange(new[] { column1, column2, column3, column4 });
+            bandedGridView.OptionsBehavior.Editable = true;
+            bandedGridView.GridControl = gridControl;
+            gridControl.MainView = bandedGridView;
+            gridControl.ViewCollection.Add(bandedGridView);
+            tabPage1.Controls.Add(gridControl);
+            tabPage1.Controls.Add(layoutControl);
+            tabPage2.Controls.Add(syntaxEdit);
+            tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabControl.TabPages.AddRange(new[] { tabPage1, tabPage2 });
+            var buttons = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft, Height = 34 };
+            var cancel = new global::DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            var save = new global::DevExpress.XtraEditors.SimpleButton { Text = "Zapisz" };
+            save.Click += (sender, e) => { if (Save()) DialogResult = System.Windows.Forms.DialogResult.OK; };
+            buttons.Controls.Add(cancel);
+            buttons.Controls.Add(save);
+            AcceptButton = save;
+            CancelButton = cancel;
+            Controls.Add(tabControl);
+            Controls.Add(buttons);
+            ClientSize = new System.Drawing.Size(760, 560);
+            KeyPreview = true;
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            Load += RecordEditForm_Load;
+            KeyDown += RecordEditForm_KeyDown;
         }
     }
 }

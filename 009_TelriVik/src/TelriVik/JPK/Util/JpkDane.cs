@@ -123,6 +123,8 @@ namespace TelriVik.JPK.Util
                 LEFT JOIN (SELECT dziennik_id, sum(kwota_wn) AS wn, sum(kwota_ma) AS ma FROM kr_zapisy GROUP BY dziennik_id) s ON s.dziennik_id = d.id
                 WHERE d.data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY d.data_ksiegowania, d.id", dataOd, dataDo);
             dziennik.TableName = "kr_dziennik";
+            dziennik.ExtendedProperties["DataOd"] = dataOd;
+            dziennik.ExtendedProperties["DataDo"] = dataDo;
             return dziennik;
         }
 
