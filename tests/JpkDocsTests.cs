@@ -183,4 +183,28 @@ public class JpkDocsTests : IDisposable
         if (rok != 2031)
             Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
     }
+
+    // The warehouse list shows the current year's stock documents with their kind and value,
+    // counted and added up under the grid.
+    [Fact]
+    public void WarehouseListShowsStockDocumentsAndTheirValue()
+    {
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (symbol, nazwa) VALUES ('JT', 'Magazyn JT') RETURNING id"));
+        Dokument(111, "JT/PZ/9", new DateTime(rok, 5, 4), mag, "Klej", 2m, 8m, "Taśma", 1m, 4m);
+        Dokument(101, "JT/WZ/9", new DateTime(rok, 5, 5), mag, "Klej", 1m, 10m);
+        int count = Convert.ToInt32(Scalar("SELECT count(*) FROM dokument WHERE typ IN (101, 102, 111) AND extract(year FROM COALESCE(dataoperacji, datawystawienia)) = @p0", (double)rok));
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Dokumenty magazynowe (JPK_MAG)").PerformClick();
+                var list = Field<Control>(form, "panelMain").Controls.OfType<BandedGridForms.BandedGridControl>().Single();
+                var rows = ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { "PZ/20", "WZ/10" }, rows.Where(r => ((string)r["numer"]).StartsWith("JT/")).Select(r => r["rodzaj"] + "/" + Convert.ToDecimal(r["wartosc"]).ToString("0")));
+                Assert.Equal("Pozycji: " + count, Field<DevExpress.XtraBars.BarStaticItem>(list, "barStaticItem1").Caption);
+            }
+        });
+    }
 }

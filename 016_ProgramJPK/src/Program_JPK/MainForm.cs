@@ -176,6 +176,7 @@ namespace Program_JPK
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "JPK_FA")),
                 Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
                 Item("JPK_FA - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_FA")),
+                Item("Dokumenty magazynowe (JPK_MAG)", () => LoadControl(Loaded(new BandedGridForms.BandedGridControl(TelriVik.JPK.Util.JpkDane.DokumentyMagazynowe(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Dokumenty magazynowe")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
                 Item("Wyszukaj firmę w GUS", () => Open(new TelriVik.Tools.JPK.RegonDlg())),
                 Item("JPK_VAT - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_VAT", TelriVik.JPK.Util.JpkDane.Vat))),

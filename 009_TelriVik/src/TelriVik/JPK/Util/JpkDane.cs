@@ -172,6 +172,20 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The stock documents (PZ, WZ, RW) of the period with their warehouse and value, as the
+        /// warehouse list shows them.
+        /// </summary>
+        public static DataTable DokumentyMagazynowe(DateTime dataOd, DateTime dataDo)
+        {
+            var dokumenty = Read(@"SELECT CASE d.typ WHEN 111 THEN 'PZ' WHEN 101 THEN 'WZ' ELSE 'RW' END AS rodzaj, d.nrdokumentu AS numer,
+                d.datawystawienia AS data, d.kontrahent, m.nazwa AS magazyn, COALESCE((SELECT sum(p.ilosc * p.cena) FROM dokument_poz p WHERE p.id_dokument = d.id), 0) AS wartosc
+                FROM dokument d LEFT JOIN magazyn m ON m.id = d.mag
+                WHERE d.typ IN (101, 102, 111) AND COALESCE(d.dataoperacji, d.datawystawienia) BETWEEN @p0 AND @p1 ORDER BY d.datawystawienia, d.id", dataOd, dataDo);
+            dokumenty.TableName = "JPK_MAG";
+            return dokumenty;
+        }
+
+        /// <summary>
         /// JPK_MAG: the stock documents of the period (014's dokument: PZ 111, WZ 101, RW 102) of
         /// one warehouse, the first that has any when none is named, with their rows.
         /// </summary>
