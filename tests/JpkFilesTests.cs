@@ -343,3 +343,67 @@ public class VatRegisterTests : IDisposable
         Assert.Equal(100m, Convert.ToDecimal(JpkFilesTests.Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
     }
 }
+
+public class KrJournalTests : IDisposable
+{
+    public void Dispose() => JpkFilesTests.Czysc();
+
+    // The journal screen (JPK_KR) shows the year's entries with their debit and credit totals,
+    // at first only the balanced ones; the choice "Niewyrównane" shows the one that is not.
+    [Fact]
+    public void JournalScreenShowsEntriesByBalance()
+    {
+        JpkFilesTests.Czysc();
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'");
+        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/1', @p0) RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 10 FROM d", new DateTime(rok, 2, 1));
+        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/2', @p0) RETURNING id)
+            INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 7 FROM d", new DateTime(rok, 2, 2));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Dziennik (JPK_KR)").PerformClick();
+                    var view = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<BandedDataView>().Single();
+                    var grid = JpkFilesTests.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(view, "bandedGridView");
+                    Func<string[]> shown = () => Enumerable.Range(0, grid.RowCount).Select(i => (string)grid.GetRowCellValue(i, "nr_zapisu")).Where(n => n != null && n.StartsWith("JD/")).ToArray();
+                    Assert.Equal(new[] { "JD/1" }, shown());
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Niewyrównane";
+                    Assert.Equal(new[] { "JD/2" }, shown());
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Wszystkie";
+                    Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
+
+                    // "Wiersz" opens the entry JD/2 with its postings; a credit mended to 10 is saved
+                    // and the entry then counts as balanced; its XML shows the journal record.
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "nr_zapisu") == "JD/2");
+                    string xml = null;
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var record = Application.OpenForms.OfType<TelriVik.JPK.Forms2.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                        if (record == null)
+                            return;
+                        timer.Stop();
+                        var postings = (System.Data.DataTable)JpkFilesTests.Field<DevExpress.XtraGrid.GridControl>(record, "gridControl").DataSource;
+                        postings.Rows[0]["kwota_ma"] = 10m;
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(record, "textEdit6").Text = "Sprzedaż";
+                        xml = JpkFilesTests.Field<QWhale.Editor.SyntaxEdit>(record, "syntaxEdit").Text;
+                        ((DevExpress.XtraEditors.SimpleButton)record.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barButtonItem1").PerformClick();
+                    timer.Dispose();
+                    Assert.Contains(">Sprzedaż</OpisOperacji>", xml);
+                    Assert.Contains(">10</KwotaMa>", xml);
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Tylko wyrównane";
+                    Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
+                }
+            });
+        }
+        finally { JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'"); }
+    }
+}

@@ -105,8 +105,9 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
 
             this.gridController.DataGridView.OptionsView.ColumnAutoWidth = true;
 
-            // Sets the preset text of the bar combo. OnEditValueChanged has an empty body, so
-            // changing this value alters no rows.
+            // Sets the preset choice of the bar combo: only the entries whose debit and credit
+            // agree are shown.
+            this.gridControl.DataSource = this.document.Dane;
             this.barEditItem1.EditValue = "Tylko wyrównane";
 
             // Rebinding comes last, after every view option above is in place.
@@ -121,8 +122,28 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
         return true;
     }
 
+    /// <summary>
+    /// Opens the focused journal entry with its postings in the record form; what is saved there
+    /// is shown again.
+    /// </summary>
     void OnRowItemClick(object sender, ItemClickEventArgs e)
     {
+        System.Data.DataRow row = this.bandedGridView.GetFocusedDataRow();
+        if (row == null)
+            return;
+        var entry = new DADataTable("SELECT * FROM kr_dziennik WHERE id = @p0") { TableName = "kr_dziennik" };
+        entry.CommandParameters.Params["p0"].Value = row["id"];
+        entry.Fill();
+        using (var form = new TelriVik.JPK.Forms2.RecordEditForm("Zapis dziennika " + row["nr_zapisu"], entry))
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                var period = this.document.Dane.ExtendedProperties;
+                var fresh = TelriVik.JPK.Util.JpkDane.Dziennik((DateTime)period["DataOd"], (DateTime)period["DataDo"]);
+                this.document.Dane.Clear();
+                this.document.Dane.Merge(fresh);
+                this.gridController.RefreshDataSource();
+                this.OnEditValueChanged(this, EventArgs.Empty);
+            }
     }
 
     void OnRefreshItemClick(object sender, ItemClickEventArgs e)
@@ -136,8 +157,16 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
         this.bandedGridView.OptionsView.ShowFooter = !this.bandedGridView.OptionsView.ShowFooter;
     }
 
+    /// <summary>
+    /// Shows all entries, only those whose debit and credit totals agree, or only those that
+    /// differ, and counts what is shown.
+    /// </summary>
     void OnEditValueChanged(object sender, EventArgs e)
     {
+        string choice = Convert.ToString(this.barEditItem1.EditValue);
+        this.bandedGridView.ActiveFilterString = choice == "Tylko wyrównane" ? "[suma_wn] = [suma_ma]" : choice == "Niewyrównane" ? "[suma_wn] <> [suma_ma]" : "";
+        this.bandedGridView.RefreshData();
+        this.barStaticItem1.Caption = "Zapisów: " + this.bandedGridView.RowCount;
     }
 
     protected override void Dispose(bool disposing)

@@ -114,6 +114,21 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The journal entries booked in the period with the debit and credit totals of their
+        /// postings (suma_wn, suma_ma), as the journal screen shows them.
+        /// </summary>
+        public static DataTable Dziennik(DateTime dataOd, DateTime dataDo)
+        {
+            var dziennik = Read(@"SELECT d.*, COALESCE(s.wn, 0) AS suma_wn, COALESCE(s.ma, 0) AS suma_ma FROM kr_dziennik d
+                LEFT JOIN (SELECT dziennik_id, sum(kwota_wn) AS wn, sum(kwota_ma) AS ma FROM kr_zapisy GROUP BY dziennik_id) s ON s.dziennik_id = d.id
+                WHERE d.data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY d.data_ksiegowania, d.id", dataOd, dataDo);
+            dziennik.TableName = "kr_dziennik";
+            dziennik.ExtendedProperties["DataOd"] = dataOd;
+            dziennik.ExtendedProperties["DataDo"] = dataDo;
+            return dziennik;
+        }
+
+        /// <summary>
         /// JPK_KR: the journal entries booked in the period with their postings, and each account's
         /// opening balance, turnover in the period and from the start of the year, and closing balance.
         /// </summary>
@@ -154,6 +169,20 @@ namespace TelriVik.JPK.Util
                 xml.Add(zois);
             }
             return xml;
+        }
+
+        /// <summary>
+        /// The stock documents (PZ, WZ, RW) of the period with their warehouse and value, as the
+        /// warehouse list shows them.
+        /// </summary>
+        public static DataTable DokumentyMagazynowe(DateTime dataOd, DateTime dataDo)
+        {
+            var dokumenty = Read(@"SELECT CASE d.typ WHEN 111 THEN 'PZ' WHEN 101 THEN 'WZ' ELSE 'RW' END AS rodzaj, d.nrdokumentu AS numer,
+                d.datawystawienia AS data, d.kontrahent, m.nazwa AS magazyn, COALESCE((SELECT sum(p.ilosc * p.cena) FROM dokument_poz p WHERE p.id_dokument = d.id), 0) AS wartosc
+                FROM dokument d LEFT JOIN magazyn m ON m.id = d.mag
+                WHERE d.typ IN (101, 102, 111) AND COALESCE(d.dataoperacji, d.datawystawienia) BETWEEN @p0 AND @p1 ORDER BY d.datawystawienia, d.id", dataOd, dataDo);
+            dokumenty.TableName = "JPK_MAG";
+            return dokumenty;
         }
 
         /// <summary>
