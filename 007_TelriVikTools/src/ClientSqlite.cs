@@ -30,19 +30,22 @@ namespace TelriVik.Tools
   public class ClientSqlite : System.ComponentModel.Component
   {
     private bool _serverOnLocal=false;
-    public bool LocalCS { get { return true; } set { } }
+    public bool LocalCS { get { return _serverOnLocal; } set { _serverOnLocal = value; } }
     public bool IsFB { get { return true; } set { } }
     public LocalServerChannel LocalServer { set { } }
-    public ClientChannel Channel { get { return null; }  }
-    public BinMessage Message { get { return null; }  }
+    public ClientChannel Channel { get { return httpClientChannel; }  }
+    public BinMessage Message { get { return binMessage; }  }
     public string CompanyShortName { get { return null; } }
     public string CompanyVAT { get { return null; } }
     public UserInfo UserInformation { get { return null; } }
     public object SessionToken { get { return null; } }
     public bool ClientActivated { get { return Lic != null && Lic.Validate(DateTime.Today, DateTime.Today); } }
-    public string SymbolProgramu { get { return null; } }
-    public int KodFirmy { get { return 0; } }
-    public int BiezacyRok { get { return 0; } }
+    public string SymbolProgramu { get { return _symbolProgramu; } }
+    public int KodFirmy { get { return _kodFirmy; } }
+    public int BiezacyRok { get { return _currentyear; } }
+    private readonly string _symbolProgramu;
+    private readonly int _kodFirmy;
+    private readonly SqlConnectionStringBuilder _msBuilder;
 
     private readonly string _address;
     private readonly string _rosession;
@@ -70,25 +73,71 @@ namespace TelriVik.Tools
     private WinInetHttpClientChannel httpClientChannel;
     private BinMessage binMessage;
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// url: the application server; the firm's local data is kept in a SQLite database of its own
+    /// (symbol and code of the firm) in the user's data folder; the ms* values name its SQL Server.
+    /// </summary>
     public ClientSqlite(string url, string pass, string symbolProgramu, int kodFirmy, int biezacyRok, string msDataSource, string msLogin, string msPassword)
     {
+      _serverurl = url;
+      _address = url;
+      _symbolProgramu = symbolProgramu;
+      _kodFirmy = kodFirmy;
+      _initialyear = biezacyRok;
+      _currentyear = biezacyRok;
+      string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK");
+      Directory.CreateDirectory(folder);
+      _dbName = Path.Combine(folder, symbolProgramu + "_" + kodFirmy + ".sqlite");
+      _cacheDbName = Path.Combine(folder, symbolProgramu + "_" + kodFirmy + ".cache.sqlite");
+      _msBuilder = new SqlConnectionStringBuilder { DataSource = msDataSource ?? "", UserID = msLogin ?? "", Password = msPassword ?? "" };
+      binMessage = new BinMessage();
+      httpClientChannel = new WinInetHttpClientChannel { TargetUrl = url };
+      bin2DataStreamer = new Bin2DataStreamer();
+      rsTelriVikX = new RemoteService { Message = binMessage, Channel = httpClientChannel };
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>The SQLite database the static calls work on: that of Globals.cdmLite.</summary>
+    private static System.Data.SQLite.SQLiteConnection OpenLocal()
+    {
+      if (Globals.cdmLite == null)
+        throw new InvalidOperationException("Brak połączenia z bazą danych programu.");
+      var c = new System.Data.SQLite.SQLiteConnection("Data Source=" + Globals.cdmLite._dbName);
+      c.Open();
+      return c;
+    }
+
+    private static DataTable Query(string sql, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>> parameters)
+    {
+      using (var c = OpenLocal())
+      using (var cmd = new System.Data.SQLite.SQLiteCommand(sql, c))
+      {
+        foreach (var p in parameters)
+          cmd.Parameters.AddWithValue(p.Key, p.Value ?? DBNull.Value);
+        var table = new DataTable("Table");
+        table.Load(cmd.ExecuteReader());
+        return table;
+      }
+    }
+
     public void ChangeYear(int i)
     {
+      if (IsValidYear(i))
+        _currentyear = i;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public SqlConnection GetMyConnection()
     {
-      return null;
+      return new SqlConnection(_msBuilder.ConnectionString);
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>Keeps the configuration table in dsEvlavex, replacing the one of the same name.</summary>
     public void SetEvlavexConfig(DataTable table)
     {
+      if (dsEvlavex == null)
+        dsEvlavex = new DataSet("Evlavex");
+      if (dsEvlavex.Tables.Contains(table.TableName))
+        dsEvlavex.Tables.Remove(table.TableName);
+      dsEvlavex.Tables.Add(table.Copy());
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -106,16 +155,17 @@ namespace TelriVik.Tools
     {
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private bool IsDigitsOnly(string str)
     {
+      foreach (char c in str ?? "")
+        if (c < '0' || c > '9')
+          return false;
       return true;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static bool IsValidYear(int year)
     {
-      return true;
+      return year >= 2000 && year <= DateTime.Today.Year + 1;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -221,22 +271,29 @@ namespace TelriVik.Tools
       return rda;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static DataTable GetTableFromSQL(string sql)
     {
-      return null;
+      return Query(sql, new System.Collections.Generic.KeyValuePair<string, object>[0]);
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static object GetScalar(string sql)
     {
-      return null;
+      using (var c = OpenLocal())
+      using (var cmd = new System.Data.SQLite.SQLiteCommand(sql, c))
+        return cmd.ExecuteScalar();
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>The next value of the named generator.</summary>
     public object GetID(string name)
     {
-      return null;
+      using (var c = OpenLocal())
+      using (var cmd = new System.Data.SQLite.SQLiteCommand("CREATE TABLE IF NOT EXISTS generatory (nazwa TEXT PRIMARY KEY, wartosc INTEGER NOT NULL);"
+        + "INSERT OR IGNORE INTO generatory VALUES (@n, 0); UPDATE generatory SET wartosc = wartosc + 1 WHERE nazwa = @n;"
+        + "SELECT wartosc FROM generatory WHERE nazwa = @n", c))
+      {
+        cmd.Parameters.AddWithValue("n", name);
+        return cmd.ExecuteScalar();
+      }
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -244,28 +301,81 @@ namespace TelriVik.Tools
     {
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>sql with the where clause, whose parameters are @p0, @p1… in order.</summary>
     public static DataTable GetTableFromSQL(string sql, string where, object[] parameters)
     {
-      return null;
+      var values = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, object>>();
+      for (int i = 0; parameters != null && i < parameters.Length; i++)
+        values.Add(new System.Collections.Generic.KeyValuePair<string, object>("p" + i, parameters[i]));
+      return Query(string.IsNullOrEmpty(where) ? sql : sql + " WHERE " + where, values);
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static DataTable GetTableFromSchema(string name, WhereExpression exp)
     {
-      return null;
+      var sql = new SqlBuilder();
+      sql.Text.Append("SELECT * FROM \"").Append(name.Replace("\"", "\"\"")).Append('"');
+      if (exp != null)
+      {
+        sql.Text.Append(" WHERE ");
+        exp.WriteSql(sql);
+      }
+      DataTable table = Query(sql.Text.ToString(), sql.Values);
+      table.TableName = name;
+      return table;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// A table read from Firebird as the program's own: column names in lower case, CHAR values
+    /// without their trailing blanks.
+    /// </summary>
     public static DataTable ConvertFbTable(DataTable dt)
     {
-      return null;
+      DataTable result = dt.Copy();
+      foreach (DataColumn col in result.Columns)
+        col.ColumnName = col.ColumnName.ToLowerInvariant();
+      foreach (DataRow row in result.Rows)
+        foreach (DataColumn col in result.Columns)
+          if (col.DataType == typeof(string) && row[col] is string text)
+            row[col] = text.TrimEnd();
+      result.AcceptChanges();
+      return result;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Writes the table's added, changed and deleted rows to tableName, keyed by primaryKey; gives
+    /// the number of rows written.
+    /// </summary>
     public static object SaveDelta(DAservice service, DataTable dt, string tableName, string primaryKey)
     {
-      return null;
+      Func<string, string> q = n => "\"" + n.Replace("\"", "\"\"") + "\"";
+      int saved = 0;
+      using (var c = OpenLocal())
+      using (var t = c.BeginTransaction())
+      {
+        foreach (DataRow row in dt.Rows)
+        {
+          if (row.RowState == DataRowState.Unchanged || row.RowState == DataRowState.Detached)
+            continue;
+          var cmd = new System.Data.SQLite.SQLiteCommand { Connection = c, Transaction = t };
+          var columns = new System.Collections.Generic.List<string>();
+          foreach (DataColumn col in dt.Columns)
+            columns.Add(col.ColumnName);
+          if (row.RowState == DataRowState.Deleted)
+            cmd.CommandText = "DELETE FROM " + q(tableName) + " WHERE " + q(primaryKey) + " = @key";
+          else if (row.RowState == DataRowState.Added)
+            cmd.CommandText = "INSERT INTO " + q(tableName) + " (" + string.Join(", ", columns.ConvertAll(n => q(n))) + ") VALUES (" + string.Join(", ", columns.ConvertAll(n => "@v" + columns.IndexOf(n))) + ")";
+          else
+            cmd.CommandText = "UPDATE " + q(tableName) + " SET " + string.Join(", ", columns.ConvertAll(n => q(n) + " = @v" + columns.IndexOf(n))) + " WHERE " + q(primaryKey) + " = @key";
+          cmd.Parameters.AddWithValue("key", row[primaryKey, row.RowState == DataRowState.Added ? DataRowVersion.Current : DataRowVersion.Original]);
+          if (row.RowState != DataRowState.Deleted)
+            for (int i = 0; i < columns.Count; i++)
+              cmd.Parameters.AddWithValue("v" + i, row[i]);
+          saved += cmd.ExecuteNonQuery();
+        }
+        t.Commit();
+      }
+      dt.AcceptChanges();
+      return saved;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -281,9 +391,11 @@ namespace TelriVik.Tools
     }
 
     #region Dispose
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
     #endregion
 

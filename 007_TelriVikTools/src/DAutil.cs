@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Data.Sql;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using BranoMex.DataAbstract.Server;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Expressions;
@@ -38,6 +39,46 @@ namespace TelriVik.Tools
     /// <param name="aMessage"></param>
     public static void ServerError(string aMessage)
     {
+      bool noConnection = aMessage != null && (aMessage.StartsWith("Unable to connect") || aMessage.Contains("Connection refused") || aMessage.StartsWith("No channel"));
+      XtraMessageBox.Show(noConnection ? noEvlavexConnection : aMessage, "Błąd serwera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+    }
+
+    /// <summary>
+    /// One statement only: a second statement after ';' or a comment is refused as SQL injection.
+    /// </summary>
+    private static string ValidateSQL(string sql)
+    {
+      string body = (sql ?? "").Trim().TrimEnd(';');
+      if (body.Length == 0 || body.Contains(";") || body.Contains("--") || body.Contains("/*"))
+        throw new ArgumentException("Niedozwolone zapytanie SQL: " + sql);
+      return body;
+    }
+
+    /// <summary>
+    /// Runs a call on the application server; a server that fails or cannot be reached is told to the
+    /// user and gives null.
+    /// </summary>
+    private static T OnServer<T>(Func<TelriVikXService, T> call)
+    {
+      try
+      {
+        return call(new TelriVikXService());
+      }
+      catch (Exception ex) when (ex is System.Net.WebException || ex is RemoteServerException)
+      {
+        ServerError(ex.Message);
+        return default(T);
+      }
+    }
+
+    /// <summary>A connection of the provider its builder belongs to.</summary>
+    private static DbConnection Connect(DbConnectionStringBuilder builder)
+    {
+      DbConnection c = builder is SqlConnectionStringBuilder ? new SqlConnection(builder.ConnectionString)
+        : builder is System.Data.SQLite.SQLiteConnectionStringBuilder ? new System.Data.SQLite.SQLiteConnection(builder.ConnectionString)
+        : (DbConnection)new Npgsql.NpgsqlConnection(builder.ConnectionString);
+      c.Open();
+      return c;
     }
 
     /// <summary>
@@ -48,7 +89,9 @@ namespace TelriVik.Tools
     /// <returns>Tabela typu DataTable</returns>
     public static DataTable GetTableFromSQL(string sql, bool validateSQL = true)
     {
-      return null;
+      string query = validateSQL ? ValidateSQL(sql) : sql;
+      Binary bin = OnServer(x => x.GetTable(query));
+      return bin == null ? null : GetTableFromBinary(bin, "Table");
     }
 
 
@@ -59,7 +102,7 @@ namespace TelriVik.Tools
     /// <returns>Value typu object</returns>
     public static object GetScalarValue(string sql)
     {
-      return null;
+      return GetNoValidateScalarValue(ValidateSQL(sql));
     }
 
     /// <summary>
@@ -69,7 +112,7 @@ namespace TelriVik.Tools
     /// <returns>Value typu object</returns>
     public static object GetNoValidateScalarValue(string sql)
     {
-      return null;
+      return OnServer(x => x.GetScalar(sql));
     }
 
     /// <summary>
@@ -81,12 +124,31 @@ namespace TelriVik.Tools
     /// <returns>Tabela typu DataTable</returns>
     public static DataTable GetSQLTable(string sql, string where, object[] parameters)
     {
-      return null;
+      using (var c = new LocalDataService().Open())
+      using (var t = c.BeginTransaction())
+      using (var cmd = new Npgsql.NpgsqlCommand(string.IsNullOrEmpty(where) ? sql : sql + " WHERE " + where, c, t))
+      {
+        // Parameters are named :p0, :p1… in the where clause, in their order.
+        for (int i = 0; parameters != null && i < parameters.Length; i++)
+          cmd.Parameters.AddWithValue("p" + i, parameters[i] ?? DBNull.Value);
+        cmd.CommandText = System.Text.RegularExpressions.Regex.Replace(cmd.CommandText, @"(?<!:):(p\d+)", "@$1");
+        var table = new DataTable("Table");
+        table.Load(cmd.ExecuteReader());
+        t.Commit();
+        return table;
+      }
     }
 
     private static DataTable zGetTableFromSQL(DbConnectionStringBuilder builder, string sql)
     {
-      return null;
+      using (DbConnection c = Connect(builder))
+      using (DbCommand cmd = c.CreateCommand())
+      {
+        cmd.CommandText = sql;
+        var table = new DataTable("Table");
+        table.Load(cmd.ExecuteReader());
+        return table;
+      }
     }
 
     /// <summary>
@@ -97,7 +159,19 @@ namespace TelriVik.Tools
     /// <returns>Value typu object</returns>
     public static object GetScalarValue(DbConnectionStringBuilder builder, string sql, bool errorAsValue = false)
     {
-      return null;
+      try
+      {
+        using (DbConnection c = Connect(builder))
+        using (DbCommand cmd = c.CreateCommand())
+        {
+          cmd.CommandText = ValidateSQL(sql);
+          return cmd.ExecuteScalar();
+        }
+      }
+      catch (DbException ex) when (errorAsValue)
+      {
+        return ex.Message;
+      }
     }
 
 
@@ -108,7 +182,7 @@ namespace TelriVik.Tools
     /// <returns>Value typu DataTable</returns>
     public static DataTable GetTableFromCustomSQL(DbConnectionStringBuilder builder, string sql)
     {
-      return null;
+      return zGetTableFromSQL(builder, ValidateSQL(sql));
     }
 
   
@@ -119,7 +193,7 @@ namespace TelriVik.Tools
     /// </summary>
     public static DataTable GetTableFromSchema(string name)
     {
-      return null;
+      return GetTableFromSchema(DAservice.TelriVikX, name, (WhereExpression)null);
     }
 
     private static RemoteDataAdapter zLoadTableFromScheme(DAservice e)
@@ -129,13 +203,15 @@ namespace TelriVik.Tools
 
     public static DataTable GetTableFromSchema(DAservice service, string name, WhereExpression exp)
     {
-      return null;
+      return GetTableFromSchema(service, name, new TableRequestInfoV5 { WhereClause = exp?.ToXmlNode() });
     }
 
 
     public static DataTable GetTableFromSchema(DAservice service, string name, TableRequestInfoV5 info)
     {
-      return null;
+      var table = new DataTable(name);
+      new LocalDataAdapter().Fill(table, info, true);
+      return table;
     }
 
     /// <summary>
@@ -155,7 +231,13 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static DataTable GetTableFromBinary(Binary bin, string name)
     {
-      return null;
+      var ds = new DataSet();
+      bin.Position = 0;
+      ds.ReadXml(bin, XmlReadMode.ReadSchema);
+      DataTable table = ds.Tables[0];
+      ds.Tables.Remove(table);
+      table.TableName = name;
+      return table;
     }
 
 
@@ -167,7 +249,7 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static DataTable GetTableFromArray(byte[] tableArray, string name)
     {
-      return null;
+      return GetTableFromBinary(new Binary(tableArray), name);
     }
 
     /// <summary>
@@ -191,7 +273,16 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static bool DeleteRecordFromTable(DAservice service, string tableName, string keyName, object id)
     {
-      return true;
+      var proxy = new TelriVikService_Proxy { __channel = new WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+      try
+      {
+        return proxy.DeleteRecordFromTable(tableName, keyName, Convert.ToInt32(id));
+      }
+      catch (Exception ex) when (ex is System.Net.WebException || ex is RemoteServerException)
+      {
+        ServerError(ex.Message);
+        return false;
+      }
     }
 
 
@@ -217,12 +308,12 @@ namespace TelriVik.Tools
     public static BinaryExpression AddWhereCondition(WhereExpression condition, WhereExpression newCondition, BinaryOperator oper)
     {
       // The operator given here decides how the existing condition and the new one are joined.
-      return null;
+      return condition == null ? newCondition as BinaryExpression : new BinaryExpression(condition, newCondition, oper);
     }
 
     public static int TableRecordCount(string name)
     {
-      return 0;
+      return Convert.ToInt32(GetScalarValue("SELECT COUNT(*) FROM " + name) ?? 0);
     }
 
     /// <summary>

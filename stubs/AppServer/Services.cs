@@ -140,6 +140,16 @@ namespace AppServer
     {
         public DateTime ServerTime() => DateTime.Now;
 
+        public bool DeleteRecordFromTable(string tableName, string keyName, int id)
+        {
+            using (var c = Services.Open())
+            using (var cmd = new NpgsqlCommand($"DELETE FROM \"{tableName.Replace("\"", "\"\"")}\" WHERE \"{keyName.Replace("\"", "\"\"")}\" = @id", c))
+            {
+                cmd.Parameters.AddWithValue("id", id);
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         public bool UploadFile(Binary bin, string fileName)
         {
             int id = 0;

@@ -1,0 +1,61 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using BranoMex.DataAbstract.Expressions;
+using TelriVik.Tools;
+using TelriVik.Utils;
+using Xunit;
+
+namespace Tests
+{
+    // 007's public calls: data through the application server (stubs/AppServer, 8101) and the local SQLite database.
+    public class ToolsCallsTests
+    {
+        [Fact]
+        public void DAutilReadsThroughTheApplicationServerAndRefusesASecondStatement()
+        {
+            string name = "dautil-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string path = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllText(path, "dane");
+            Assert.True(new RemoteFile(null, 'p', 0, name).UploadFile(path));
+            File.Delete(path);
+            DataTable t = DAutil.GetTableFromSQL("SELECT idp, nazwa FROM pliki WHERE nazwa = '" + name + "'");
+            Assert.Equal(name, t.Rows.Cast<DataRow>().Single()["nazwa"]);
+            int id = Convert.ToInt32(t.Rows[0]["idp"]);
+            Assert.Equal(name, DAutil.GetScalarValue("SELECT nazwa FROM pliki WHERE idp = " + id));
+            int count = DAutil.TableRecordCount("pliki");
+            Assert.True(DAutil.DeleteRecordFromTable(DAservice.TelriVikX, "pliki", "idp", id));
+            Assert.Equal(count - 1, DAutil.TableRecordCount("pliki"));
+            Assert.Throws<ArgumentException>(() => DAutil.GetTableFromSQL("SELECT 1; DELETE FROM pliki"));
+        }
+
+        [Fact]
+        public void ClientSqliteKeepsTheFirmsDataInSqlite()
+        {
+            var old = Globals.cdmLite;
+            Globals.cdmLite = new ClientSqlite("http://127.0.0.1:8101/bin", "", "T" + Guid.NewGuid().ToString("N").Substring(0, 6), 1, 2024, "", "", "");
+            try
+            {
+                ClientSqlite.GetScalar("CREATE TABLE towary (id INTEGER PRIMARY KEY, nazwa TEXT, cena REAL)");
+                var dt = ClientSqlite.GetTableFromSQL("SELECT * FROM towary");
+                dt.Rows.Add(1, "Młotek", 25.5);
+                dt.Rows.Add(2, "Gwoździe", 3.0);
+                Assert.Equal(2, Convert.ToInt32(ClientSqlite.SaveDelta(DAservice.SQLite, dt, "towary", "id")));
+                dt.Rows[1]["cena"] = 4.0;
+                dt.Rows[0].Delete();
+                Assert.Equal(2, Convert.ToInt32(ClientSqlite.SaveDelta(DAservice.SQLite, dt, "towary", "id")));
+                var left = ClientSqlite.GetTableFromSchema("towary", new BinaryExpression(new FieldExpression("cena"), new ConstantExpression(1.0), BinaryOperator.Greater));
+                Assert.Equal("Gwoździe 4", string.Join(";", left.Rows.Cast<DataRow>().Select(r => r["nazwa"] + " " + r["cena"])));
+                Assert.Empty(ClientSqlite.GetTableFromSQL("SELECT * FROM towary", "nazwa = @p0", new object[] { "Młotek" }).Rows);
+                Assert.Equal(1L, Globals.cdmLite.GetID("towary"));
+                Assert.Equal(2L, Globals.cdmLite.GetID("towary"));
+                var fb = new DataTable();
+                fb.Columns.Add("NAZWA", typeof(string));
+                fb.Rows.Add("Kowalski   ");
+                Assert.Equal("Kowalski", ClientSqlite.ConvertFbTable(fb).Rows[0]["nazwa"]);
+            }
+            finally { Globals.cdmLite = old; }
+        }
+    }
+}
