@@ -57,5 +57,46 @@ namespace Tests
             }
             finally { Globals.cdmLite = old; }
         }
+
+        [Fact]
+        public void DataFacadesAskTheApplicationServer()
+        {
+            Assert.InRange(TelriVik.Tools.Data.XService.ServerTime(), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+            int id = TelriVik.Tools.Data.TelriVikService.GetNewId("rachunki_bankowe");
+            Assert.True(TelriVik.Tools.Data.XService.GetNewId("rachunki_bankowe") > id);
+            Assert.Throws<BranoMex.SDK.RemoteServerException>(() => TelriVik.Tools.Data.XService.GetNewId("brak_tabeli"));
+            Assert.NotNull(TelriVik.Tools.Data.TelrivikX.GetTable_rachunki_bankowe());
+        }
+
+        // A PDF shows its pages and an image turns and grows on the stand-in viewers.
+        [Fact]
+        public void ViewersShowAPdfAndAnImage()
+        {
+            Ui.Run(() =>
+            {
+                byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type /Pages /Count 2>>endobj\n2 0 obj<</Type /Page>>endobj\n3 0 obj<</Type /Page>>endobj\n%%EOF");
+                using (var view = new PDFView())
+                {
+                    view.Show();
+                    view.LoadDocument(pdf, "faktura.pdf");
+                    Assert.Equal("faktura.pdf", view.Text);
+                    Assert.Equal(2, ToolsLookupTests.Field<DevExpress.XtraPdfViewer.PdfViewer>(view, "pdfViewer1").PageCount);
+                    Assert.Equal(2m, ToolsLookupTests.Field<DevExpress.XtraEditors.Repository.RepositoryItemPageNumberEdit>(view, "repositoryItemPageNumberEdit1").MaxValue);
+                }
+                var png = new MemoryStream();
+                new System.Drawing.Bitmap(40, 20).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                using (var view = new ImageView())
+                {
+                    view.Show();
+                    view.LoadDocument(png.ToArray(), "skan.png");
+                    var picture = ToolsLookupTests.Field<DevExpress.XtraEditors.PictureEdit>(view, "pictureEdit1");
+                    ToolsLookupTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barRightRotate").PerformClick();
+                    Assert.Equal(new System.Drawing.Size(20, 40), picture.Image.Size);
+                    int width = picture.Width;
+                    ToolsLookupTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barMagnify").PerformClick();
+                    Assert.Equal(width * 2, picture.Width);
+                }
+            });
+        }
     }
 }

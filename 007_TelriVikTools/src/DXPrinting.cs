@@ -15,7 +15,11 @@ namespace TelriVik.Tools
     #region IDisposable implementation
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void Dispose() {}
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
     #endregion
     #region IDisposable Members
 
@@ -23,6 +27,10 @@ namespace TelriVik.Tools
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected virtual void Dispose(bool disposing)
     {
+      if (!disposing)
+        return;
+      printableComponentLink1.Dispose();
+      printingSystem1.Dispose();
     }
     #endregion
 
@@ -33,7 +41,13 @@ namespace TelriVik.Tools
     /// printer.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void Print(IPrintable component, bool preview = false) {}
+    public void Print(IPrintable component, bool preview = false)
+    {
+      printableComponentLink1.Component = component;
+      printableComponentLink1.CreateDocument();
+      if (!preview)
+        printableComponentLink1.Print();
+    }
 
     private void printableComponentLink1_CreateMarginalFooterArea(object sender, CreateAreaEventArgs e)
     {
@@ -46,7 +60,11 @@ namespace TelriVik.Tools
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public DXPrinting()
     {
-
+      printingSystem1 = new PrintingSystem();
+      printableComponentLink1 = new PrintableComponentLink(printingSystem1);
+      printingSystem1.Links.Add(printableComponentLink1);
+      printableComponentLink1.CreateMarginalHeaderArea += new CreateAreaEventHandler(printableComponentLink1_CreateMarginalHeaderArea);
+      printableComponentLink1.CreateMarginalFooterArea += new CreateAreaEventHandler(printableComponentLink1_CreateMarginalFooterArea);
     }
   }
 

@@ -74,23 +74,26 @@ namespace TelriVik.Tools
     public bool ShowMaximized
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      get { return true; }
+      get { return _showMaximized; }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      set { }
+      set { _showMaximized = value; }
     }
     #endregion
     #region ZoomMode
     public PdfZoomMode ZoomMode
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      get { return default(PdfZoomMode); }
+      get { return pdfViewer1.ZoomMode; }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      set { }
+      set { pdfViewer1.ZoomMode = value; }
     }
     #endregion
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public PDFView() { }
+    public PDFView()
+    {
+      InitializeComponent();
+    }
 
     private void pdfViewer1_DocumentChanged(object sender, PdfDocumentChangedEventArgs e)
     {
@@ -128,37 +131,62 @@ namespace TelriVik.Tools
       catch (Exception ek) { dbg.V(ek,"PDF  Błąd"); }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void LoadDocument(byte[] blob, string name) { }
-
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void LoadDocument(Stream stream, string name, PdfNavigationPanePage pdfNavigation) { }
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void LoadDocument(string fn) { }
-
-    private void Export_ItemClick(object sender, ItemClickEventArgs e)
+    public void LoadDocument(byte[] blob, string name)
     {
-      
+      LoadDocument(new MemoryStream(blob), name, PdfNavigationPanePage.Default);
     }
 
+    /// <summary>The document's name is the window's title and the name it is saved or opened under.</summary>
+    public void LoadDocument(Stream stream, string name, PdfNavigationPanePage pdfNavigation)
+    {
+      _name = string.IsNullOrEmpty(name) ? "dokument.pdf" : Path.GetFileName(name);
+      Text = _name;
+      pdfViewer1.LoadDocument(stream);
+    }
+
+    public void LoadDocument(string fn)
+    {
+      _name = Path.GetFileName(fn);
+      Text = _name;
+      pdfViewer1.LoadDocument(fn);
+    }
+
+    private string _name;
+
+    /// <summary>Saves the document where the user chooses.</summary>
+    private void Export_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      using (var dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", FileName = _name })
+        if (dlg.ShowDialog(this) == DialogResult.OK)
+          pdfViewer1.SaveDocument(dlg.FileName);
+    }
+
+    /// <summary>Saves the document in the temp folder under its name; gives nothing when none is loaded.</summary>
     private void savepdf_ItemClick(object sender, ItemClickEventArgs e)
     {
-      
-
+      if (pdfViewer1.Document != null)
+        pdfViewer1.SaveDocument(Path.Combine(TelriVik.Utils.Sys.GetTempFolder(), _name));
     }
 
     private void pdfViewer1_DocumentClosing(object sender, PdfDocumentClosingEventArgs e)
     {
-      
+      pdfSetPageNumberBarItem1.EditValue = null;
     }
 
+    /// <summary>Opens the saved document in the system's own viewer.</summary>
     private void pinOpen_ItemClick(object sender, ItemClickEventArgs e)
     {
-      
+      savepdf_ItemClick(sender, e);
+      string file = Path.Combine(TelriVik.Utils.Sys.GetTempFolder(), _name ?? "");
+      if (File.Exists(file))
+        try { System.Diagnostics.Process.Start(file); }
+        catch (Exception ek) { dbg.V(ek, "PDF error"); }
     }
 
     private void PDFView_Load(object sender, EventArgs e)
     {
+      if (_showMaximized)
+        WindowState = FormWindowState.Maximized;
     }
 
     #region Dispose
@@ -173,8 +201,46 @@ namespace TelriVik.Tools
       base.Dispose(disposing);
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void InitializeComponent() { }
+    private void InitializeComponent()
+    {
+      this.ribbonControl1 = new RibbonControl();
+      this.pdfViewer1 = new PdfViewer();
+      this.pdfRibbonPage1 = new PdfRibbonPage();
+      this.ribbonPageGroup1 = new RibbonPageGroup();
+      this.repositoryItemPageNumberEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPageNumberEdit();
+      this.pdfSetPageNumberBarItem1 = new PdfSetPageNumberBarItem();
+      this.barButtonItem1 = new BarButtonItem();
+      this.barButtonItem2 = new BarButtonItem();
+      this.barButtonItem3 = new BarButtonItem();
+      this.pdfSetPageNumberBarItem1.Caption = "Strona";
+      this.pdfSetPageNumberBarItem1.Edit = this.repositoryItemPageNumberEdit1;
+      this.barButtonItem1.Caption = "Eksport";
+      this.barButtonItem1.ItemClick += new ItemClickEventHandler(this.Export_ItemClick);
+      this.barButtonItem2.Caption = "Zapisz PDF";
+      this.barButtonItem2.ItemClick += new ItemClickEventHandler(this.savepdf_ItemClick);
+      this.barButtonItem3.Caption = "Otwórz";
+      this.barButtonItem3.ItemClick += new ItemClickEventHandler(this.pinOpen_ItemClick);
+      this.ribbonControl1.Items.AddRange(new BarItem[] { this.pdfSetPageNumberBarItem1, this.barButtonItem1, this.barButtonItem2, this.barButtonItem3 });
+      this.ribbonControl1.RepositoryItems.Add(this.repositoryItemPageNumberEdit1);
+      this.ribbonPageGroup1.ItemLinks.Add(this.pdfSetPageNumberBarItem1);
+      this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem1);
+      this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem2);
+      this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem3);
+      this.ribbonPageGroup1.Text = "Dokument";
+      this.pdfRibbonPage1.Groups.Add(this.ribbonPageGroup1);
+      this.pdfRibbonPage1.Text = "PDF";
+      this.ribbonControl1.Pages.Add(this.pdfRibbonPage1);
+      this.pdfViewer1.Dock = DockStyle.Fill;
+      this.pdfViewer1.DocumentChanged += new PdfDocumentChangedEventHandler(this.pdfViewer1_DocumentChanged);
+      this.pdfViewer1.CurrentPageChanged += new PdfCurrentPageChangedEventHandler(this.pdfViewer1_CurrentPageChanged);
+      this.pdfViewer1.DocumentClosing += new PdfDocumentClosingEventHandler(this.pdfViewer1_DocumentClosing);
+      this.ClientSize = new System.Drawing.Size(800, 600);
+      this.Controls.Add(this.pdfViewer1);
+      this.Controls.Add(this.ribbonControl1);
+      this.Ribbon = this.ribbonControl1;
+      this.Text = "PDF";
+      this.Load += new EventHandler(this.PDFView_Load);
+    }
     #endregion
   }
 }

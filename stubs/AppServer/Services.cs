@@ -41,6 +41,18 @@ namespace AppServer
             return new Binary(ms.ToArray());
         }
 
+        // The next value of the sequence behind the table's key.
+        public static int NextId(string table)
+        {
+            using (var c = Open())
+            using (var cmd = new NpgsqlCommand("SELECT nextval(pg_get_serial_sequence(@t, (SELECT a.attname FROM pg_index i JOIN pg_attribute a ON a.attrelid = i.indrelid AND a.attnum = ANY(i.indkey) WHERE i.indrelid = @t::regclass AND i.indisprimary LIMIT 1)))", c))
+            {
+                cmd.Parameters.AddWithValue("t", table);
+                object id = cmd.ExecuteScalar();
+                return id is DBNull || id == null ? throw new ArgumentException("Tabela " + table + " nie ma klucza z sekwencją.") : Convert.ToInt32(id);
+            }
+        }
+
         // The file tables by the key name the client sends.
         public static string FileTable(string idName)
         {
@@ -132,6 +144,8 @@ namespace AppServer
                 return cmd.ExecuteScalar();
         }
 
+        public int GetNewXID(string aName) => Services.NextId(aName);
+
         public Binary GetLicense(string id, string nip, string sn, string user) => throw new InvalidOperationException(Services.LicenceRefused);
     }
 
@@ -139,6 +153,8 @@ namespace AppServer
     public class TelriVikService
     {
         public DateTime ServerTime() => DateTime.Now;
+
+        public int GetNewID(string aName) => Services.NextId(aName);
 
         public bool DeleteRecordFromTable(string tableName, string keyName, int id)
         {

@@ -71,12 +71,15 @@ namespace TelriVik.Tools.Data
     
     public class TelriVikService
     {
+        internal static TelriVik.Tools.TelriVikService_Proxy Server() =>
+            new TelriVik.Tools.TelriVikService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+
         /// <summary>
-        /// Returns 0 for every table name. Two new rows given this id would share the same key.
+        /// The next key of the table, from the application server.
         /// </summary>
         public static int GetNewId(string tableName)
         {
-            return 0;
+            return Server().GetNewID(tableName);
         }
     }
 
@@ -188,7 +191,7 @@ namespace TelriVik.Tools.Data
 
         public static DataTable GetTable_rachunki_bankowe()
         {
-            return null;
+            return DAutil.GetTableFromSQL("SELECT * FROM rachunki_bankowe");
         }
 
         public static object SzukajOtwartyRaportKasowy()
@@ -209,20 +212,19 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Returns DateTime.MinValue rather than the server's clock. Date arithmetic that subtracts
-        /// from it can fall below the minimum and throw.
+        /// The application server's clock.
         /// </summary>
         public static DateTime ServerTime()
         {
-            return DateTime.MinValue;
+            return TelriVikService.Server().ServerTime();
         }
 
         /// <summary>
-        /// Same as TelriVikService.GetNewId: 0 for any table name.
+        /// As TelriVikService.GetNewId, from the TelriVikX service.
         /// </summary>
         public static int GetNewId(string tableName)
         {
-            return 0;
+            return new TelriVik.Tools.TelriVikXService().GetNewXID(tableName);
         }
 
         public static object Ewyciag2RaportBankowy(object id_ewyciagi, object id_raportykb, string tresc, object id_rozrachunki)
