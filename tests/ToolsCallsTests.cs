@@ -98,5 +98,38 @@ namespace Tests
                 }
             });
         }
+
+        [Fact]
+        public void DXutilBuildsFormsListsAndTablesOfAView()
+        {
+            Ui.Run(() =>
+            {
+                var months = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+                DXutil.AddMonthItems(months, true, true);
+                Assert.Equal(17, months.Items.Count);
+                Assert.Equal("styczeń", months.Items[0].ToString().ToLowerInvariant());
+                Assert.Equal("Cały rok", months.Items[16]);
+
+                var data = new DataTable();
+                data.Columns.Add("id", typeof(int));
+                data.Columns.Add("nazwa", typeof(string));
+                data.Rows.Add(1, "A"); data.Rows.Add(2, "B"); data.Rows.Add(3, "C");
+                var grid = new DevExpress.XtraGrid.GridControl();
+                var view = new DevExpress.XtraGrid.Views.Grid.GridView();
+                grid.MainView = view;
+                grid.DataSource = data;
+                using (var form = DXutil.GetSizableForm(new DevExpress.XtraEditors.XtraUserControl { Size = new System.Drawing.Size(300, 200) }, "Lista"))
+                {
+                    form.Controls.Add(grid);
+                    form.Show();
+                    Assert.Equal(new System.Drawing.Size(300, 200), form.ClientSize);
+                    view.ActiveFilterString = "[nazwa] <> 'B'";
+                    Assert.Equal("1 3", string.Join(" ", DXutil.GetTableOfFilteredRows(view).Rows.Cast<DataRow>().Select(r => r["id"])));
+                    view.FocusedRowHandle = 1;
+                    Assert.Equal(3, DXutil.GetIDFromFocusedView(grid));
+                    Assert.Equal("C", DXutil.GetStringFromFocusedView(grid, "nazwa"));
+                }
+            });
+        }
     }
 }

@@ -41,19 +41,31 @@ namespace TelriVik.Tools
     private static string lblFooter;
     public static Color FocusedEditorColor
     {
-      get { return default(Color); }
+      get { return Color.FromArgb(255, 255, 225); }
     }
 
     /// <summary>
     /// There are two overloads, one for tab controls and one for layout tab groups.
     /// </summary>
-    public static void OneNoteColors(XtraTabControl control) { }
+    public static void OneNoteColors(XtraTabControl control)
+    {
+      for (int i = 0; i < control.TabPages.Count; i++)
+      {
+        control.TabPages[i].Appearance.Header.BackColor = Colors[i % Colors.Length];
+        control.TabPages[i].BackColor = Colors[i % Colors.Length];
+      }
+    }
 
-    public static void OneNoteColors(TabbedControlGroup control) { }
+    public static void OneNoteColors(TabbedControlGroup control)
+    {
+      for (int i = 0; i < control.TabPages.Count; i++)
+        control.TabPages[i].AppearanceGroup.BackColor = Colors[i % Colors.Length];
+    }
 
+    /// <summary>The images are blank placeholders of the toolbar size.</summary>
     public static Image GetDxImage(string name)
     {
-      return null;
+      return new Bitmap(16, 16);
     }
 
     public static Icon GetDxIcon(string name)
@@ -63,16 +75,26 @@ namespace TelriVik.Tools
 
     public static void SetBoolChecked(DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit sender)
     {
+      sender.ValueChecked = true;
+      sender.ValueUnchecked = false;
     }
 
 
 
     public static void AddUserControlToForm(Form form, UserControl userControl)
     {
+      form.ClientSize = userControl.Size;
+      userControl.Dock = DockStyle.Fill;
+      form.Controls.Add(userControl);
+      form.StartPosition = FormStartPosition.CenterParent;
     }
 
     public static void AddUserControlToDialogForm(Form form, UserControl userControl)
     {
+      AddUserControlToForm(form, userControl);
+      form.FormBorderStyle = FormBorderStyle.FixedDialog;
+      form.MinimizeBox = false;
+      form.MaximizeBox = false;
     }
 
     /// <summary>
@@ -83,17 +105,21 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static XtraForm GetDialogForm(XtraUserControl userControl, string text)
     {
-      return null;
+      var form = new XtraForm { Text = text };
+      AddUserControlToDialogForm(form, userControl);
+      return form;
     }
 
     public static XtraForm GetSizableForm(XtraUserControl userControl, string text)
     {
-      return null;
+      return GetSizableForm((UserControl)userControl, text);
     }
 
     public static XtraForm GetSizableForm(UserControl userControl, string text)
     {
-      return null;
+      var form = new XtraForm { Text = text, FormBorderStyle = FormBorderStyle.Sizable };
+      AddUserControlToForm(form, userControl);
+      return form;
     }
 
     /// <summary>
@@ -102,7 +128,11 @@ namespace TelriVik.Tools
     /// </summary>
     public static RibbonForm GetRibbonForm(XtraUserControl userControl, string text, bool sizeFromMain = false)
     {
-      return null;
+      var form = new RibbonForm { Text = text };
+      AddUserControlToForm(form, userControl);
+      if (sizeFromMain && Globals.MainForm != null)
+        form.Size = Globals.MainForm.Size;
+      return form;
     }
 
 
@@ -113,9 +143,19 @@ namespace TelriVik.Tools
 
 
 
+    /// <summary>The rows the view shows, in its order, as a table of the same columns.</summary>
     public static DataTable GetTableOfFilteredRows(GridView view)
     {
-      return null;
+      DataTable result = null;
+      for (int h = 0; h < view.RowCount; h++)
+      {
+        DataRow row = view.GetDataRow(h);
+        if (row == null)
+          continue;
+        result = result ?? row.Table.Clone();
+        result.ImportRow(row);
+      }
+      return result;
     }
 
     /// <summary>
@@ -127,19 +167,22 @@ namespace TelriVik.Tools
       return null;
     }
 
+    /// <summary>The key ("id") of the focused row; 0 when no row is focused.</summary>
     public static int GetIDFromFocusedView(DevExpress.XtraGrid.GridControl grid)
     {
-      return 0;
+      object id = GetValueFromFocusedView(grid, "id");
+      return id == null || id is DBNull ? 0 : Convert.ToInt32(id);
     }
 
     public static Object GetValueFromFocusedView(DevExpress.XtraGrid.GridControl grid, string fieldName)
     {
-      return null;
+      var view = grid.MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+      return view == null || !view.IsValidRowHandle(view.FocusedRowHandle) ? null : view.GetFocusedRowCellValue(fieldName);
     }
 
     public static string GetStringFromFocusedView(DevExpress.XtraGrid.GridControl grid, string fieldName)
     {
-      return null;
+      return Convert.ToString(GetValueFromFocusedView(grid, fieldName));
     }
 
 
@@ -148,6 +191,9 @@ namespace TelriVik.Tools
     /// </summary>
     public static void SetButtonImage(BarButtonItem button, Image glyph, string caption, string tip, string key, string footer = "")
     {
+      button.Glyph = glyph;
+      button.Caption = caption;
+      button.Hint = string.IsNullOrEmpty(footer) ? tip : tip + Environment.NewLine + footer;
     }
 
 
@@ -159,6 +205,7 @@ namespace TelriVik.Tools
 
     public static void SetDxSkin(string skinName)
     {
+      UserLookAndFeel.Default.SkinName = skinName;
     }
 
 
@@ -175,9 +222,14 @@ namespace TelriVik.Tools
 
     }
 
+    static readonly string[] Months = System.Globalization.CultureInfo.GetCultureInfo("pl-PL").DateTimeFormat.MonthNames;
+
+    /// <summary>The months by number, 1 to 12, with their names.</summary>
     public static void MonthRepository(RepositoryItemImageComboBox sender)
     {
-
+      sender.Items.Clear();
+      for (int m = 1; m <= 12; m++)
+        sender.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Months[m - 1], m));
     }
 
 
@@ -186,16 +238,36 @@ namespace TelriVik.Tools
     /// </summary>
     public static void AddMonthItems(RepositoryItemComboBox properties, bool kwartaly = true, bool rok = false)
     {
-
+      for (int m = 0; m < 12; m++)
+        properties.Items.Add(Months[m]);
+      if (kwartaly)
+        properties.Items.AddRange(new object[] { "I kwartał", "II kwartał", "III kwartał", "IV kwartał" });
+      if (rok)
+        properties.Items.Add("Cały rok");
     }
 
+    /// <summary>Hides the node with all the nodes under it.</summary>
     public static void HideTreeNodes(TreeListNode node)
     {
+      node.Visible = false;
+      foreach (TreeListNode child in node.Nodes)
+        HideTreeNodes(child);
     }
 
 
+    /// <summary>The control as a document headed by the title; printed when print is set.</summary>
     public static void PrintPreviewControl(IPrintable control, string reportTitle, bool print = false)
     {
+      lblFooter = reportTitle;
+      using (var ps = new PrintingSystem())
+      using (var link = new PrintableComponentLink(ps) { Component = control })
+      {
+        link.CreateMarginalHeaderArea += control_CreatePageHeaderArea;
+        link.CreateMarginalFooterArea += control_CreateFooterArea;
+        link.CreateDocument();
+        if (print)
+          link.Print();
+      }
     }
 
     private static void control_CreatePageHeaderArea(object sender, CreateAreaEventArgs e)
