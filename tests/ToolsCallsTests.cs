@@ -131,5 +131,15 @@ namespace Tests
                 }
             });
         }
+
+        [Fact]
+        public void ServicesNameTablesBothWaysAndGiveTheirDataService()
+        {
+            string name = Services.TableName(TelriVik.Tools.ServiceTables.Get_waluty());
+            Assert.Equal("waluty", name);
+            Assert.Equal(name, Services.TableName(Services.Name2Table(name)));
+            Assert.Equal(DAservice.TelriVikX, Services.EvlavexService(Tables.waluty));
+            Assert.Throws<ArgumentException>(() => Services.Name2Table("brak_takiej_tabeli"));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using DataAbstract;
 
 using TelriVik.Utils;
 

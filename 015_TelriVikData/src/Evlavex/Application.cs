@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 
 namespace DataAbstract
@@ -16,6 +17,13 @@ namespace DataAbstract
         {
             get { return Environment.GetEnvironmentVariable("PROGRAMJPK_SHARE") ?? Path.GetDirectoryName(typeof(Application).Assembly.Location); }
         }
+
+        /// <summary>
+        /// What the program keeps for the user by each table (the index is the Tables value): the data
+        /// service the table is read through, TelriVikX until set.
+        /// </summary>
+        public static readonly object[] LocalUserData = System.Linq.Enumerable.Repeat((object)TelriVik.Utils.DAservice.TelriVikX,
+            System.Linq.Enumerable.Max(System.Linq.Enumerable.Cast<int>(Enum.GetValues(typeof(TelriVik.Utils.Tables)))) + 1).ToArray();
 
         public static Assembly UtilAssembly
         {
