@@ -30,6 +30,23 @@ namespace Tests
             Assert.Throws<ArgumentException>(() => DAutil.GetTableFromSQL("SELECT 1; DELETE FROM pliki"));
         }
 
+        // Records and procedures of the program's database, through the data stand-in.
+        [Fact]
+        public void DAutilLoadsARecordByKeyAndRunsAProcedure()
+        {
+            int id = Convert.ToInt32(DAutil.GetScalarValue("SELECT nextval('rachunki_bankowe_id_seq')"));
+            DAutil.GetSQLTable("INSERT INTO rachunki_bankowe (id, numer, nazwa) VALUES (:p0, :p1, 'Test') RETURNING id", null, new object[] { id, "PL61109010140000071219812874" });
+            try
+            {
+                DataTable record = DAutil.LoadRecord(DAservice.TelriVikX, "rachunki_bankowe", id, null);
+                Assert.Equal("PL61109010140000071219812874", record.Rows.Cast<DataRow>().Single()["numer"]);
+                Assert.Equal(id, DAutil.GetSQLTable("SELECT id FROM rachunki_bankowe", "numer = :p0 AND id = :p1", new object[] { "PL61109010140000071219812874", id }).Rows[0][0]);
+                DAutil.GetSQLTable("CREATE OR REPLACE FUNCTION tools_dodaj(a integer, b integer) RETURNS integer AS 'SELECT a + b' LANGUAGE sql", null, null);
+                Assert.Equal(5, DAutil.ExecuteTelriVikXCommand("tools_dodaj", new[] { "a", "b" }, new object[] { 2, 3 }));
+            }
+            finally { DAutil.DeleteRecordFromTable(DAservice.TelriVikX, "rachunki_bankowe", "id", id); }
+        }
+
         [Fact]
         public void ClientSqliteKeepsTheFirmsDataInSqlite()
         {

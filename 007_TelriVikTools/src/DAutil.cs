@@ -260,7 +260,16 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static DataTable LoadRecord(DAservice service, string tableName, object aID, TableRequestInfoV5 req)
     {
-      return null;
+      var adapter = new LocalDataAdapter();
+      var key = adapter.ReadSchema(true).FindDataset(tableName)?.Fields.Cast<BranoMex.DataAbstract.Schema.SchemaField>().FirstOrDefault(f => f.InPrimaryKey)
+        ?? throw new ArgumentException("Tabela " + tableName + " nie ma klucza.");
+      var byKey = new BinaryExpression(new FieldExpression(key.Name), new ConstantExpression(aID), BinaryOperator.Equal);
+      req = req ?? new TableRequestInfoV5();
+      WhereExpression where = WhereExpression.FromXmlNode(req.WhereClause);
+      req.WhereClause = (where == null ? byKey : new BinaryExpression(where, byKey, BinaryOperator.And)).ToXmlNode();
+      var table = new DataTable(tableName);
+      adapter.Fill(table, req, true);
+      return table;
     }
 
     /// <summary>
@@ -295,7 +304,19 @@ namespace TelriVik.Tools
     /// <returns></returns>
     public static int ExecuteTelriVikXCommand(string name, string[] parameters, object[] values)
     {
-      return 0;
+      using (var c = new LocalDataService().Open())
+      using (var cmd = new Npgsql.NpgsqlCommand { Connection = c })
+      {
+        var args = new System.Collections.Generic.List<string>();
+        for (int i = 0; i < parameters.Length; i++)
+        {
+          args.Add(parameters[i] + " => @p" + i);
+          cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
+        }
+        cmd.CommandText = "SELECT " + name + "(" + string.Join(", ", args) + ")";
+        object result = cmd.ExecuteScalar();
+        return result == null || result is DBNull ? 0 : Convert.ToInt32(result);
+      }
     }
 
     /// <summary>
