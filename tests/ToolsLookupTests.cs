@@ -114,6 +114,24 @@ namespace Tests
             finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'gus-1'"); }
         }
 
+        // The contractor dialog looks its own NIP up: the GUS dialog searches as it opens and closes with what it found.
+        [Fact]
+        public void ContractorDialogTakesItsFirmFromGus()
+        {
+            string regon = null, city = null;
+            ThroughMenu("Nowy kontrahent", d =>
+            {
+                Field<DevExpress.XtraEditors.TextEdit>(d, "tb_ktr_nip").EditValue = "5840256626";
+                Field<DevExpress.XtraEditors.SimpleButton>(d, "btnGus").PerformClick();
+                regon = Field<Control>(d, "tb_ktr_regon").Text;
+                city = Field<Control>(d, "tb_ktr_miasto").Text;
+                d.Close();
+                return true;
+            });
+            Assert.Equal("190287617", regon);
+            Assert.Equal("Gdańsk", city);
+        }
+
         // The contractor's NIP is checked in the VAT payers list, or in VIES when it carries another EU country's prefix.
         [Fact]
         public void ContractorNipIsCheckedInTheWhiteListAndVies()
