@@ -145,6 +145,7 @@ namespace Tests
                     view.FocusedRowHandle = 1;
                     Assert.Equal(3, DXutil.GetIDFromFocusedView(grid));
                     Assert.Equal("C", DXutil.GetStringFromFocusedView(grid, "nazwa"));
+                    Assert.Equal("C", DXutil.GetTableFromView(view, DevExpress.Utils.DefaultBoolean.True).Rows.Cast<DataRow>().Single()["nazwa"]);
                 }
             });
         }

@@ -138,7 +138,16 @@ namespace TelriVik.Tools
 
     public static DataTable GetTableOfSelectedRows(GridView view)
     {
-      return null;
+      DataTable result = null;
+      foreach (int h in view.GetSelectedRows())
+      {
+        DataRow row = view.GetDataRow(h);
+        if (row == null)
+          continue;
+        result = result ?? row.Table.Clone();
+        result.ImportRow(row);
+      }
+      return result;
     }
 
 
@@ -164,7 +173,7 @@ namespace TelriVik.Tools
     /// </summary>
     public static DataTable GetTableFromView(GridView view, DefaultBoolean selected = DefaultBoolean.Default)
     {
-      return null;
+      return selected == DefaultBoolean.True ? GetTableOfSelectedRows(view) : GetTableOfFilteredRows(view);
     }
 
     /// <summary>The key ("id") of the focused row; 0 when no row is focused.</summary>
@@ -217,9 +226,11 @@ namespace TelriVik.Tools
     {
     }
 
+    /// <summary>The years the program keeps, newest first: next year down to 2004.</summary>
     public static void AddYearsToCombo(RepositoryItemComboBox editor, string symbol)
     {
-
+      for (int year = DateTime.Now.Year + 1; year > 2003; year--)
+        editor.Items.Add(year);
     }
 
     static readonly string[] Months = System.Globalization.CultureInfo.GetCultureInfo("pl-PL").DateTimeFormat.MonthNames;

@@ -273,6 +273,14 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int RowCount => Src?.Count ?? 0;
+        // The rows whose cells are selected on the grid, in their order; the focused row where the view is not shown.
+        public int[] GetSelectedRows()
+        {
+            var g = Dgv;
+            if (g == null) return IsValidRowHandle(FocusedRowHandle) ? new[] { FocusedRowHandle } : new int[0];
+            return g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Concat(g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index))
+                .Where(IsValidRowHandle).Distinct().OrderBy(i => i).ToArray();
+        }
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
 
         public int FocusedRowHandle
