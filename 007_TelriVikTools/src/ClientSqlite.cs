@@ -38,7 +38,7 @@ namespace TelriVik.Tools
     public string CompanyShortName { get { return null; } }
     public string CompanyVAT { get { return null; } }
     public UserInfo UserInformation { get { return null; } }
-    public object SessionToken { get { return null; } }
+    public object SessionToken { get { return _rosessiontoken; } }
     public bool ClientActivated { get { return Lic != null && Lic.Validate(DateTime.Today, DateTime.Today); } }
     public string SymbolProgramu { get { return _symbolProgramu; } }
     public int KodFirmy { get { return _kodFirmy; } }
@@ -148,6 +148,7 @@ namespace TelriVik.Tools
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void SetROSession(string aSession)
     {
+      _rosessiontoken = aSession;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
