@@ -83,6 +83,20 @@ namespace Tests
             Assert.True(TelriVik.Tools.Data.XService.GetNewId("rachunki_bankowe") > id);
             Assert.Throws<BranoMex.SDK.RemoteServerException>(() => TelriVik.Tools.Data.XService.GetNewId("brak_tabeli"));
             Assert.NotNull(TelriVik.Tools.Data.TelrivikX.GetTable_rachunki_bankowe());
+
+            object kontrahent = DAutil.GetScalarValue("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('tools-crm', 'Firma \"Alfa\"') RETURNING id_auto");
+            try
+            {
+                DAutil.GetScalarValue("INSERT INTO wiadomosci (status, data, id_kontrahenci) VALUES ('N', '2026-01-02', " + kontrahent + "), ('N', '2026-03-04', " + kontrahent + "), ('W', '2026-02-01', " + kontrahent + ") RETURNING 1");
+                Assert.Equal("Firma Alfa", TelriVik.Tools.Data.CRM.GetTable__CRM_kontrahenci("symbol = 'tools-crm'").Rows[0]["ktr_nazwa1"]);
+                var stat = TelriVik.Tools.Data.CRM.StatystykaWiadomosci(Convert.ToInt32(kontrahent)).Tables["Statystyka"];
+                Assert.Equal("N 2 2026-03-04;W 1 2026-02-01", string.Join(";", stat.Rows.Cast<DataRow>().Select(r => r["status"] + " " + r["liczba"] + " " + ((DateTime)r["ostatnia"]).ToString("yyyy-MM-dd"))));
+            }
+            finally
+            {
+                DAutil.GetScalarValue("DELETE FROM wiadomosci WHERE id_kontrahenci = " + kontrahent + " RETURNING 1");
+                DAutil.DeleteRecordFromTable(DAservice.TelriVikX, "kontrahenci", "id_auto", kontrahent);
+            }
         }
 
         // A PDF shows its pages and an image turns and grows on the stand-in viewers.

@@ -86,20 +86,41 @@ namespace TelriVik.Tools.Data
     public static class CRM
     {
         /// <summary>
-        /// Returns null whatever filter is passed, empty or not.
+        /// The contractors the user's filter (a where condition, empty for all) lets through, names
+        /// without quotes.
         /// </summary>
         public static DataTable GetTable__CRM_kontrahenci(string userFilter)
         {
-            return null;
+            DataTable dt = DAutil.GetTableFromSQL("SELECT * FROM kontrahenci" + (string.IsNullOrWhiteSpace(userFilter) ? "" : " WHERE " + userFilter) + " ORDER BY ktr_nazwa1");
+            if (dt != null)
+                Desquote(dt);
+            return dt;
         }
 
         private static void AddTableRequestInfoFilterExpression(TableRequestInfoV5 t, object id, string value) { }
 
-        private static void Desquote(DataTable dt) { }
+        private static void Desquote(DataTable dt)
+        {
+            foreach (DataRow row in dt.Rows)
+                foreach (DataColumn col in dt.Columns)
+                    if (row[col] is string text && text.Contains("\""))
+                        row[col] = text.Replace("\"", "");
+            dt.AcceptChanges();
+        }
 
+        /// <summary>
+        /// The contractor's messages counted by status: how many and the date of the latest.
+        /// </summary>
         public static DataSet StatystykaWiadomosci(int idKontrahenta)
         {
-            return null;
+            DataTable dt = DAutil.GetTableFromSQL("SELECT status, COUNT(*) AS liczba, MAX(data) AS ostatnia FROM wiadomosci WHERE id_kontrahenci = "
+                + idKontrahenta.ToString(System.Globalization.CultureInfo.InvariantCulture) + " GROUP BY status ORDER BY status");
+            if (dt == null)
+                return null;
+            dt.TableName = "Statystyka";
+            var ds = new DataSet("StatystykaWiadomosci");
+            ds.Tables.Add(dt);
+            return ds;
         }
 
         public static DataTable CreateCRMConfig()
