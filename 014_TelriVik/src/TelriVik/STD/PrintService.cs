@@ -36,21 +36,21 @@ namespace TelriVik.STD
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public virtual object Receipt(BranoMex.SDK.Types.Binary deltas)
     {
-      return this.Invoke("Receipt", new object[] { deltas });
+      return this.Invoke("Receipt", new object[] { deltas })[0];
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public virtual Boolean DailyReport()
     {
       // The remote result is converted to Boolean, so a null reply reads as false.
-      return Convert.ToBoolean(this.Invoke("DailyReport", new object[] { }));
+      return Convert.ToBoolean(this.Invoke("DailyReport", new object[] { })[0]);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public virtual Boolean SimpleReceipt(Product[] productArr, String invoice, String userName, Decimal total, Decimal cash, Int32 payment)
     {
       // Arguments are passed in this order and must match the remote method's parameter order.
-      return Convert.ToBoolean(this.Invoke("SimpleReceipt", new object[] { productArr, invoice, userName, total, cash, payment }));
+      return Convert.ToBoolean(this.Invoke("SimpleReceipt", new object[] { productArr, invoice, userName, total, cash, payment })[0]);
     }
 
   }
