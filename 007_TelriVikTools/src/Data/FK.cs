@@ -71,32 +71,56 @@ namespace TelriVik.Tools.Data
     
     public class TelriVikService
     {
+        internal static TelriVik.Tools.TelriVikService_Proxy Server() =>
+            new TelriVik.Tools.TelriVikService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+
         /// <summary>
-        /// Returns 0 for every table name. Two new rows given this id would share the same key.
+        /// The next key of the table, from the application server.
         /// </summary>
         public static int GetNewId(string tableName)
         {
-            return 0;
+            return Server().GetNewID(tableName);
         }
     }
 
     public static class CRM
     {
         /// <summary>
-        /// Returns null whatever filter is passed, empty or not.
+        /// The contractors the user's filter (a where condition, empty for all) lets through, names
+        /// without quotes.
         /// </summary>
         public static DataTable GetTable__CRM_kontrahenci(string userFilter)
         {
-            return null;
+            DataTable dt = DAutil.GetTableFromSQL("SELECT * FROM kontrahenci" + (string.IsNullOrWhiteSpace(userFilter) ? "" : " WHERE " + userFilter) + " ORDER BY ktr_nazwa1");
+            if (dt != null)
+                Desquote(dt);
+            return dt;
         }
 
         private static void AddTableRequestInfoFilterExpression(TableRequestInfoV5 t, object id, string value) { }
 
-        private static void Desquote(DataTable dt) { }
+        private static void Desquote(DataTable dt)
+        {
+            foreach (DataRow row in dt.Rows)
+                foreach (DataColumn col in dt.Columns)
+                    if (row[col] is string text && text.Contains("\""))
+                        row[col] = text.Replace("\"", "");
+            dt.AcceptChanges();
+        }
 
+        /// <summary>
+        /// The contractor's messages counted by status: how many and the date of the latest.
+        /// </summary>
         public static DataSet StatystykaWiadomosci(int idKontrahenta)
         {
-            return null;
+            DataTable dt = DAutil.GetTableFromSQL("SELECT status, COUNT(*) AS liczba, MAX(data) AS ostatnia FROM wiadomosci WHERE id_kontrahenci = "
+                + idKontrahenta.ToString(System.Globalization.CultureInfo.InvariantCulture) + " GROUP BY status ORDER BY status");
+            if (dt == null)
+                return null;
+            dt.TableName = "Statystyka";
+            var ds = new DataSet("StatystykaWiadomosci");
+            ds.Tables.Add(dt);
+            return ds;
         }
 
         public static DataTable CreateCRMConfig()
@@ -188,7 +212,7 @@ namespace TelriVik.Tools.Data
 
         public static DataTable GetTable_rachunki_bankowe()
         {
-            return null;
+            return DAutil.GetTableFromSQL("SELECT * FROM rachunki_bankowe");
         }
 
         public static object SzukajOtwartyRaportKasowy()
@@ -209,20 +233,19 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Returns DateTime.MinValue rather than the server's clock. Date arithmetic that subtracts
-        /// from it can fall below the minimum and throw.
+        /// The application server's clock.
         /// </summary>
         public static DateTime ServerTime()
         {
-            return DateTime.MinValue;
+            return TelriVikService.Server().ServerTime();
         }
 
         /// <summary>
-        /// Same as TelriVikService.GetNewId: 0 for any table name.
+        /// As TelriVikService.GetNewId, from the TelriVikX service.
         /// </summary>
         public static int GetNewId(string tableName)
         {
-            return 0;
+            return new TelriVik.Tools.TelriVikXService().GetNewXID(tableName);
         }
 
         public static object Ewyciag2RaportBankowy(object id_ewyciagi, object id_raportykb, string tresc, object id_rozrachunki)
