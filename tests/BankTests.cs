@@ -383,5 +383,35 @@ public class BankTests
         }
         finally { Clean("bk-search"); }
     }
+    [Fact]
+    public void VatRateAndIndicatorDialogsSaveTheirRecords()
+    {
+        Scalar("DELETE FROM stawki_vat WHERE nazwa = 'bk-23'");
+        Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
+        try
+        {
+            Func<string, string, Action<Form>> fill = (name, value) => dlg =>
+            {
+                var edits = dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                edits.Single(t => t.Name == "tb_nazwa").EditValue = name;
+                edits.Single(t => t.Name != "tb_nazwa").EditValue = value;
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            WithMainForm(form =>
+            {
+                Menu(form, "Stawka VAT");
+                Menu(form, "Wskaźnik finansowy 1");
+                Menu(form, "Wskaźnik finansowy 3");
+            }, new List<string>(), new Queue<Action<Form>>(new[] { fill("bk-23", "23"), fill("bk-w1", "1,5"), fill("bk-w3", "0.25") }));
+            Assert.Equal(23m, Scalar("SELECT stawka FROM stawki_vat WHERE nazwa = 'bk-23'"));
+            Assert.Equal(1, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w1'"));
+            Assert.Equal(3, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w3'"));
+        }
+        finally
+        {
+            Scalar("DELETE FROM stawki_vat WHERE nazwa = 'bk-23'");
+            Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
+        }
+    }
 }
 }

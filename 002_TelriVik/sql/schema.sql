@@ -55,3 +55,11 @@ CREATE TABLE IF NOT EXISTS dane_firmy (
     kod_pocztowy varchar(10),
     miasto varchar(100)
 );
+
+-- Financial indicators (TelriVik.Core.Forms.Wskazniki1Dlg..3Dlg); rodzaj is the dialog's kind 1..3.
+CREATE TABLE IF NOT EXISTS wskazniki (
+    id serial PRIMARY KEY,
+    rodzaj integer,
+    nazwa varchar(100),
+    wartosc numeric(15,4)
+);

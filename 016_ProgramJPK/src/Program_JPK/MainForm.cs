@@ -177,6 +177,10 @@ namespace Program_JPK
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
                 Item("Zmiana kontrahenta", ZmienKontrahenta),
+                Item("Stawka VAT", () => Open(new TelriVik.Core.Forms.StawkiVatDlg(null))),
+                Item("Wskaźnik finansowy 1", () => Open(new TelriVik.Core.Forms.Wskazniki1Dlg(null))),
+                Item("Wskaźnik finansowy 2", () => Open(new TelriVik.Core.Forms.Wskazniki2Dlg(null))),
+                Item("Wskaźnik finansowy 3", () => Open(new TelriVik.Core.Forms.Wskazniki3Dlg(null))),
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
                 Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
             AddMenu("Sprzedaż i magazyn",
