@@ -25,8 +25,8 @@ public class BankTests
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
     /// <summary>
-    /// Runs body on a main window; each modal dialog that opens meanwhile is handed to the next step (a step that leaves
-    /// it open closes it after), a message box is answered Yes/OK and its text kept in messages.
+    /// Runs body on a main window; each modal dialog that opens meanwhile is handed to the next step (a dialog the step
+    /// leaves open is closed after), a message box is answered Yes/OK and its text kept in messages.
     /// </summary>
     static void WithMainForm(Action<Program_JPK.MainForm> body, List<string> messages, Queue<Action<Form>> steps)
     {
@@ -56,8 +56,10 @@ public class BankTests
                     {
                         try { step?.Invoke(dialog); }
                         catch (Exception x) { error = error ?? x; }
-                        if (dialog.Visible && dialog.DialogResult == DialogResult.None)
-                            dialog.Close();
+                        // a dialog the step leaves open is closed a second later
+                        var guard = new Timer { Interval = 1000 };
+                        guard.Tick += (g, a) => { guard.Dispose(); if (dialog.Visible) dialog.Close(); };
+                        guard.Start();
                     }));
                 };
                 timer.Start();
@@ -73,6 +75,27 @@ public class BankTests
         Field<BarManager>(form, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
 
     static void Next(WizardControl wizard) => Field<Button>(wizard, "next").PerformClick();
+
+    // Types each value into the edit and presses Zapisz, one at a time as a user would (the dialog's close runs between
+    // two presses); refused gets the values after which the dialog stayed open.
+    static void SaveAttempts(Form dlg, Control edit, string[] values, List<string> refused)
+    {
+        int i = 0;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            if (i > 0 && dlg.Visible && dlg.DialogResult == DialogResult.None)
+                refused.Add(values[i - 1]);
+            if (i == values.Length || !dlg.Visible)
+            {
+                timer.Dispose();
+                return;
+            }
+            ((DevExpress.XtraEditors.BaseEdit)edit).EditValue = values[i++];
+            ((Button)dlg.AcceptButton).PerformClick();
+        };
+        timer.Start();
+    }
 
     static eWyciagi Statements(Program_JPK.MainForm form, int account)
     {
@@ -280,15 +303,12 @@ public class BankTests
         {
             var shown = new List<object>();
             var messages = new List<string>();
+            var refused = new List<string>();
             Func<string, Action<Form>> edit = name => dlg =>
             {
                 shown.Add(Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue);
                 Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nazwa").EditValue = name;
-                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040829";
-                ((Button)dlg.AcceptButton).PerformClick();
-                Assert.True(dlg.Visible); // wrong NIP: not saved
-                Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip").EditValue = "5261040828";
-                ((Button)dlg.AcceptButton).PerformClick();
+                SaveAttempts(dlg, Field<DevExpress.XtraEditors.TextEdit>(dlg, "tb_nip"), new[] { "5261040829", "5261040828" }, refused);
             };
             var steps = new Queue<Action<Form>>(new[] { edit("bk-firma"), edit("bk-firma 2") });
             WithMainForm(form =>
@@ -297,6 +317,7 @@ public class BankTests
                 Menu(form, "Dane firmy");
             }, messages, steps);
             Assert.Equal(new object[] { null, "bk-firma" }, shown);
+            Assert.Equal(new[] { "5261040829", "5261040829" }, refused); // a wrong NIP is not saved
             Assert.Equal(1L, Scalar("SELECT count(*) FROM dane_firmy"));
             Assert.Equal("bk-firma 2", Scalar("SELECT nazwa FROM dane_firmy"));
         }
@@ -390,19 +411,21 @@ public class BankTests
         Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
         try
         {
-            Func<string, string, Action<Form>> fill = (name, value) => dlg =>
+            var refused = new List<string>();
+            // the values before the last are refused by the dialog's rule; the last one is saved
+            Func<string, string[], Action<Form>> fill = (name, values) => dlg =>
             {
                 var edits = dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().ToList();
                 edits.Single(t => t.Name == "tb_nazwa").EditValue = name;
-                edits.Single(t => t.Name != "tb_nazwa").EditValue = value;
-                ((Button)dlg.AcceptButton).PerformClick();
+                SaveAttempts(dlg, edits.Single(t => t.Name != "tb_nazwa"), values, refused);
             };
             WithMainForm(form =>
             {
                 Menu(form, "Stawka VAT");
                 Menu(form, "Wskaźnik finansowy 1");
                 Menu(form, "Wskaźnik finansowy 3");
-            }, new List<string>(), new Queue<Action<Form>>(new[] { fill("bk-23", "23"), fill("bk-w1", "1,5"), fill("bk-w3", "0.25") }));
+            }, new List<string>(), new Queue<Action<Form>>(new[] { fill("bk-23", new[] { "abc", "150", "23" }), fill("bk-w1", new[] { "x", "1" }), fill("bk-w3", new[] { "0.25" }) }));
+            Assert.Equal(new[] { "abc", "150", "x" }, refused);
             Assert.Equal(23m, Scalar("SELECT stawka FROM stawki_vat WHERE nazwa = 'bk-23'"));
             Assert.Equal(1, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w1'"));
             Assert.Equal(3, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w3'"));

@@ -14,11 +14,14 @@ namespace App.Validation.Indicators3
 		}
 
 		/// <summary>
-		/// Accepts every value, so this rule never blocks this indicator dialog.
+		/// The value must be a number (or nothing), read as the dialog saves it.
 		/// </summary>
 		public override bool Validate(Control control, object value)
 		{
-			return true;
+			decimal number;
+			if (value == null || string.Empty.Equals(value))
+				return true;
+			return decimal.TryParse(System.Convert.ToString(value), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out number);
 		}
 	}
 }

@@ -14,11 +14,14 @@ namespace App.Validation.VatRates
 		}
 
 		/// <summary>
-		/// Accepts every value, so this rule never blocks the VAT rate dialog.
+		/// The value must be a rate in per cent, 0 to 100 (or nothing), read as the dialog saves it.
 		/// </summary>
 		public override bool Validate(Control control, object value)
 		{
-			return true;
+			decimal number;
+			if (value == null || string.Empty.Equals(value))
+				return true;
+			return decimal.TryParse(System.Convert.ToString(value), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out number) && number >= 0 && number <= 100;
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace TelriVik.Core.Forms
 			InitializeComponent();
 			DADataTable table = new DADataTable("stawki_vat") { WhereExpression = new BinaryExpression(new FieldExpression("id"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
 			table.Fill();
-			validationProvider.SetValidationRule(tb_stawka, new App.Validation.VatRates.KDataValidator(this));
+			validationProvider.SetValidationRule(tb_stawka, new App.Validation.VatRates.KDataValidator(this) { ErrorText = "Stawka: liczba od 0 do 100." });
 			dialogController = new RecordDialogController(this, table, validationProvider);
 		}
 

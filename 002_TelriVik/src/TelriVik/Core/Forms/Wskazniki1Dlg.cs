@@ -23,7 +23,7 @@ namespace TelriVik.Core.Forms
 		/// </summary>
 		public Wskazniki1Dlg(object id) : this(id, 1)
 		{
-			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators.KDataValidator(this));
+			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators.KDataValidator(this) { ErrorText = "Wartość: liczba." });
 		}
 
 		protected Wskazniki1Dlg(object id, int rodzaj)
@@ -56,7 +56,7 @@ namespace TelriVik.Core.Forms
 	{
 		public Wskazniki2Dlg(object id) : base(id, 2)
 		{
-			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators2.KDataValidator(this));
+			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators2.KDataValidator(this) { ErrorText = "Wartość: liczba." });
 		}
 	}
 
@@ -64,7 +64,7 @@ namespace TelriVik.Core.Forms
 	{
 		public Wskazniki3Dlg(object id) : base(id, 3)
 		{
-			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators3.KDataValidator(this));
+			validationProvider.SetValidationRule(tb_wartosc, new App.Validation.Indicators3.KDataValidator(this) { ErrorText = "Wartość: liczba." });
 		}
 	}
 }
