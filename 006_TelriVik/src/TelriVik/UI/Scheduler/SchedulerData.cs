@@ -275,8 +275,13 @@ namespace TelriVik.UI.Scheduler
                 if (VARIABLE.IDZadaniaFormWiodąca > 0)
                 {
                     FormData zadanieform =     VARIABLE.scheduler.fmMainForm.OpenForm(0, VARIABLE.LayoutMsk, "system.zadania");
-                    zadanieform.TStag = VARIABLE.IDZadaniaFormWiodąca;
-                    zadanieform.Siatka.RefreshData();
+                    // The form and its grid live on the thread that made them (the main window's);
+                    // set from this worker, they change under its painting.
+                    zadanieform.Invoke((Action)delegate ()
+                    {
+                        zadanieform.TStag = VARIABLE.IDZadaniaFormWiodąca;
+                        zadanieform.Siatka.RefreshData();
+                    });
                 }
             }).Start();
         }
