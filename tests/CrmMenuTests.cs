@@ -238,31 +238,39 @@ public class CrmMenuTests
     [Fact]
     public void SmsIsSentThroughTheGatewayAndAWrongNumberIsRefused()
     {
-        Ui.Run(() =>
+        // The gateway stand-in outlives the runs and serves every run on the machine: an account of this run's own
+        // keeps another run's messages out of the counts and the balance (100 an account) from running out.
+        string account = TelriVik.CRM.Sms.SmsState.accountName;
+        TelriVik.CRM.Sms.SmsState.accountName = "programjpk-" + Guid.NewGuid().ToString("N");
+        try
         {
-            using (var form = new Program_JPK.MainForm())
+            Ui.Run(() =>
             {
-                form.Show();
-                Menu(form, "SMS");
-                var sms = (TelriVik.CRM.UserControls.SMSy)Field<Control>(form, "panelMain").Controls[0];
-                var grid = (DevExpress.XtraGrid.GridControl)sms.Controls.Find("raport", true)[0];
-                for (int i = 0; i < 50 && grid.DataSource == null; i++, Thread.Sleep(100))
-                    Application.DoEvents();
-                int sent = ((DataTable)grid.DataSource).Rows.Count;
-                string text = "Termin jutro " + Guid.NewGuid().ToString("N");
-                ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "48600100200";
-                ((BaseEdit)sms.Controls.Find("tresc", true)[0]).EditValue = text;
-                Assert.Empty(Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
-                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["txt"] == text);
-                Assert.Equal("48600100200", row["to"]);
-                Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
-                Assert.Equal("Pozostało SMS: " + (100 - sent - 1), sms.Controls.Find("saldo", true)[0].Text);
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "SMS");
+                    var sms = (TelriVik.CRM.UserControls.SMSy)Field<Control>(form, "panelMain").Controls[0];
+                    var grid = (DevExpress.XtraGrid.GridControl)sms.Controls.Find("raport", true)[0];
+                    for (int i = 0; i < 50 && grid.DataSource == null; i++, Thread.Sleep(100))
+                        Application.DoEvents();
+                    int sent = ((DataTable)grid.DataSource).Rows.Count;
+                    string text = "Termin jutro " + Guid.NewGuid().ToString("N");
+                    ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "48600100200";
+                    ((BaseEdit)sms.Controls.Find("tresc", true)[0]).EditValue = text;
+                    Assert.Empty(Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
+                    DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["txt"] == text);
+                    Assert.Equal("48600100200", row["to"]);
+                    Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
+                    Assert.Equal("Pozostało SMS: " + (100 - sent - 1), sms.Controls.Find("saldo", true)[0].Text);
 
-                ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "12";
-                Assert.Equal(new[] { "Błąd" }, Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
-                Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
-            }
-        });
+                    ((BaseEdit)sms.Controls.Find("numer", true)[0]).EditValue = "12";
+                    Assert.Equal(new[] { "Błąd" }, Dialogs(() => ((SimpleButton)sms.Controls.Find("wyslij", true)[0]).PerformClick()));
+                    Assert.Equal(sent + 1, ((DataTable)grid.DataSource).Rows.Count);
+                }
+            });
+        }
+        finally { TelriVik.CRM.Sms.SmsState.accountName = account; }
     }
 
     [Fact]
