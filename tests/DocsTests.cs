@@ -82,7 +82,7 @@ public class DocsTests
     {
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (1, 'MG-T') RETURNING id"));
         int first = Convert.ToInt32(Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (1, 2031, 3, @p0, 1, 120) RETURNING id", mag));
-        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (1, 2031, 3, @p0, 121, 250)", mag);
+        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (1, 2031, 4, @p0, 121, 250)", mag);
         try
         {
             Ui.Run(() =>
@@ -106,7 +106,7 @@ public class DocsTests
                     Assert.Equal(100, Scalar("SELECT nrfakrajowado FROM dict_nrfak WHERE id = @p0", first));
 
                     Assert.True(dialog.IsPathValid());
-                    Assert.Equal(251, Convert.ToInt32(table["NrFaKrajowaOd"]));
+                    Assert.Equal(101, Convert.ToInt32(table["NrFaKrajowaOd"]));
                 }
             });
         }

@@ -139,3 +139,28 @@ CREATE TABLE IF NOT EXISTS platnosci (
     wartosc numeric(15,2),
     data date
 );
+
+-- Adds a whole document (DocsA_Dodaj_Pelny, run by the inventory save as Firebird's EXECUTE PROCEDURE):
+-- the header with its number, client and address; with p_rodzaj 1 also its rows, the differences
+-- of the year's unsaved inventory sheet (all warehouses when p_magazyn is 0). Returns the new id.
+CREATE OR REPLACE FUNCTION docsa_dodaj_pelny(p_rodzaj integer, p_data_sprzedazy timestamp, p_data timestamp,
+    p_nazwa text, p_miejscowosc text, p_ulica text, p_kod text, p_nrklienta integer, p_nip text,
+    p_nrpliku integer, p_rok text, p_miesiac integer, p_magazyn integer) RETURNS integer AS $$
+DECLARE
+    v_id integer;
+BEGIN
+    INSERT INTO dokument (typ, numer, nrdokumentu, mag, id_kontrahent, kontrahent, nip, datasprzedazy,
+        datawystawienia, dataoperacji, uwagi)
+    VALUES (0, p_nrpliku, 'INW ' || p_nrpliku || '/' || COALESCE(p_rok, ''), NULLIF(p_magazyn, 0), p_nrklienta,
+        p_nazwa, trim(p_nip), p_data_sprzedazy::date, p_data::date, p_data::date,
+        NULLIF(trim(trim(p_kod) || ' ' || trim(p_miejscowosc) || ' ' || trim(p_ulica)), ''))
+    RETURNING id INTO v_id;
+    IF p_rodzaj = 1 THEN
+        INSERT INTO dokument_poz (id_dokument, lp, id_produkt, nazwa, ilosc, stawkavat)
+        SELECT v_id, row_number() OVER (ORDER BY t.symbol), a.id_towar, t.nazwa, a.stan_inw - a.stan, 0
+        FROM twr_arkusz a JOIN twr t ON t.id = a.id_towar
+        WHERE a.rok = p_rok::integer AND a.numer = 0 AND (p_magazyn = 0 OR a.mag = p_magazyn) AND a.stan_inw <> a.stan;
+    END IF;
+    RETURN v_id;
+END;
+$$ LANGUAGE plpgsql;

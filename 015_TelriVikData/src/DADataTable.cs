@@ -335,12 +335,13 @@ namespace TelriVik.Data
         }
 
         /// <summary>
-        /// Makes the first visible row that matches the expression the current one; the second
-        /// argument names the sort it is looked up in.
+        /// Makes the first visible row that matches the expression the current one, among the rows
+        /// as they are stored (not those being added or edited); the second argument names the sort
+        /// it is looked up in.
         /// </summary>
         public bool Locate(string expression, string sort = null)
         {
-            DataRow[] found = rowSet.Select(expression, sort ?? "");
+            DataRow[] found = rowSet.Select(expression, sort ?? "", DataViewRowState.Unchanged);
             if (found.Length == 0)
                 return false;
             for (int i = 0; i < rowSet.DefaultView.Count; i++)

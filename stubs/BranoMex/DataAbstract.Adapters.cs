@@ -1,5 +1,6 @@
 // Stands in for BranoMex DataAbstract adapters and the local data service (BranoMex.DataAbstract): they fill and update through Npgsql on PostgreSQL.
 using System;
+using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -313,6 +314,15 @@ namespace BranoMex.DataAbstract
 
         static string FieldName(SchemaDataTable t, string name) => t?.Fields.FindItem(name)?.Name ?? name;
 
+        // Firebird's dialect, run as its driver would: SELECT FIRST n … takes n rows, EXECUTE PROCEDURE p(…) reads p's result.
+        static string Firebird(string sql)
+        {
+            Match m = Regex.Match(sql, @"^\s*SELECT\s+FIRST\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (m.Success) return "SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value;
+            m = Regex.Match(sql, @"^\s*EXECUTE\s+PROCEDURE\s+(\w+)\s*(?:\((.*)\))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : sql;
+        }
+
         NpgsqlCommand SelectCommand(NpgsqlConnection conn, SchemaDataTable st, TableRequestInfo request, out string[] fields)
         {
             var sql = new SqlBuilder();
@@ -322,7 +332,7 @@ namespace BranoMex.DataAbstract
             fields = null;
             if (request is TableRequestInfoV6 v6 && !string.IsNullOrEmpty(v6.Sql))
             {
-                cmd.CommandText = v6.Sql;
+                cmd.CommandText = Firebird(v6.Sql);
                 foreach (DataParameter p in pars) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
                 return cmd;
             }

@@ -1,6 +1,9 @@
-// Stand-in for DevExpress XtraPrinting: plain printing system and links that accept their settings; they print and preview nothing.
+// Stand-in for DevExpress XtraPrinting: a link prints its component (a grid prints the rows of its data source) as text, under its window's title in the temporary folder; page areas are raised as events; no preview.
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
 
 namespace DevExpress.XtraPrinting
 {
@@ -39,7 +42,28 @@ namespace DevExpress.XtraPrinting
             CreateMarginalHeaderArea?.Invoke(this, new CreateAreaEventArgs(g));
             CreateMarginalFooterArea?.Invoke(this, new CreateAreaEventArgs(g));
         }
-        public void Print() => CreateDocument();
+        /// <summary>
+        /// The file the link printed to last.
+        /// </summary>
+        public string FileName { get; private set; }
+
+        public void Print()
+        {
+            CreateDocument();
+            var control = Component as System.Windows.Forms.Control;
+            object source = control is XtraGrid.GridControl grid ? grid.DataSource : null;
+            DataView rows = source as DataView ?? (source as DataTable)?.DefaultView;
+            string title = control?.FindForm()?.Text ?? "Wydruk";
+            var text = new System.Text.StringBuilder(title).AppendLine();
+            if (rows != null)
+            {
+                text.AppendLine(string.Join("\t", rows.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
+                foreach (DataRowView row in rows)
+                    text.AppendLine(string.Join("\t", row.Row.ItemArray.Select(v => Convert.ToString(v))));
+            }
+            FileName = Path.Combine(Path.GetTempPath(), string.Concat(title.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c)) + ".txt");
+            File.WriteAllText(FileName, text.ToString());
+        }
         public event CreateAreaEventHandler CreateMarginalHeaderArea, CreateMarginalFooterArea, CreateReportHeaderArea;
     }
 }

@@ -17,8 +17,12 @@ internal class InvoiceNumberValidationRule : ValidationRule
         this.dialog = dialog;
     }
 
+    /// <summary>
+    /// Refused when another stored series of the same kind already numbers the dialog's year and
+    /// month; the series the dialog edits is no duplicate of itself.
+    /// </summary>
     public override bool Validate(Control control, object value)
     {
-        return true;
+        return !dialog.IsValidNumber() || dialog.IsOwnRecordFound;
     }
 }

@@ -110,6 +110,11 @@ WHERE
 ORDER BY Twr.Symbol
 ");
 
+			// The difference is the counted stock less the book stock, worked out on the rows read.
+			sheetTable.TableLoaded += (s, e) => {
+				sheetTable.Columns.Remove("Roznica");
+				sheetTable.Columns.Add("Roznica", typeof(decimal), "Stan_Skorygowany - Stan_Archiwalny");
+			};
 			gridController = new TelriVik.UI.GridController(gridControl, sheetTable, bandedGridView);
 			gridControl.DataSource = sheetTable;
 			sheetTable.Requery();

@@ -180,10 +180,13 @@ namespace Program_JPK
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(null))),
                 Item("Zmiana roku", () => { var dlg = new TelriVik.Core.Forms.ZmianaRoku(); dlg.AddYearsToCombo(); Open(dlg); }));
             AddMenu("Sprzedaż i magazyn",
-                Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.SelectDB("1 = 0"); Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
+                Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.Fill(); series.Insert()["Dok_Rodzaj"] = (int)TelriVik.STD.DocumentHelper.TDocType.FakturaVAT; Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
-                Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductInfoDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(Produkt) FROM Produkty")))),
-                Item("Status zamówienia", () => Open(new TelriVik.STD.Forms.OrderStatus(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(ID) FROM Zamowieni"), TelriVik.STD.Zub.WhalesTables.LCInt("SELECT StanRealizacji FROM Zamowieni WHERE ID = (SELECT MAX(ID) FROM Zamowieni)")))),
+                Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductDetailList(null))),
+                Item("Status zamówienia", OpenOrderStatus),
+                Item("Faktura sprzedaży", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.FakturaVAT))),
+                Item("Przyjęcie z zewnątrz (PZ)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.Dokument_PZ))),
+                Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())));
             AddMenu("CRM",
@@ -211,6 +214,20 @@ namespace Program_JPK
         {
             using (dialog)
                 dialog.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// The user chooses the order from the list of orders, then changes its status.
+        /// </summary>
+        private void OpenOrderStatus()
+        {
+            var order = TelriVik.STD.Zub.WhalesTools.Find.TelriVikDLFind(Keys.F9, 1, "", "");
+            if (order == null)
+                return;
+            var status = new TelriVik.Data.DADataTable("SELECT StanRealizacji FROM Zamowieni WHERE ID = @ID");
+            status.CommandParameters.Params["ID"].Value = Convert.ToInt32(order.Value);
+            status.Fill();
+            Open(new TelriVik.STD.Forms.OrderStatus(Convert.ToInt32(order.Value), Convert.ToInt32(status.Rows[0][0])));
         }
 
         private void OpenFile(Func<string, Form> dialog)

@@ -65,7 +65,8 @@ namespace TelriVik.UI
         }
 
         /// <summary>
-        /// The record the editors show: the first row of the table, or a new row when it has none.
+        /// The record the editors show: the table's current row (else its first), or a new row when
+        /// it has none.
         /// </summary>
         public DataRow Row
         {
@@ -96,11 +97,12 @@ namespace TelriVik.UI
         }
 
         /// <summary>
-        /// Fills the editors from the record.
+        /// Fills the editors from the record; each editor then writes its changes to it.
         /// </summary>
         public void LoadData()
         {
             DataTable rows = table.InternalRowSet;
+            row = row ?? table.CurrentRow;
             if (row == null)
             {
                 foreach (DataRow r in rows.Rows)
@@ -119,7 +121,10 @@ namespace TelriVik.UI
             {
                 string field = FieldOf(edit);
                 if (field != null)
+                {
                     edit.EditValue = row[field] is DBNull ? null : row[field];
+                    edit.EditValueChanged += (s, e) => Write(edit, field);
+                }
             }
             if (DataLoaded != null)
                 DataLoaded(this, EventArgs.Empty);
@@ -131,23 +136,37 @@ namespace TelriVik.UI
         /// </summary>
         public bool Save()
         {
+            if (row.RowState == DataRowState.Detached)
+                return true;
             if (validationProvider != null && !validationProvider.Validate())
                 return false;
             row.BeginEdit();
             foreach (BaseEdit edit in Editors(form))
             {
                 string field = FieldOf(edit);
-                if (field == null || row.Table.Columns[field].ReadOnly)
-                    continue;
-                object value = edit.EditValue;
-                Type type = row.Table.Columns[field].DataType;
-                if (value == null || value is string && ((string)value).Length == 0 && type != typeof(string))
-                    row[field] = DBNull.Value;
-                else
-                    row[field] = type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type);
+                if (field != null)
+                    Write(edit, field);
             }
             row.EndEdit();
             return table.Save();
+        }
+
+        /// <summary>
+        /// Writes the editor's value to its column, as a bound editor does when its value changes;
+        /// a record left out of its table (saved otherwise) takes no more values.
+        /// </summary>
+        private void Write(BaseEdit edit, string field)
+        {
+            if (row.RowState == DataRowState.Detached || row.Table.Columns[field].ReadOnly)
+                return;
+            object value = edit.EditValue;
+            Type type = row.Table.Columns[field].DataType;
+            if (value == null || value is string && ((string)value).Length == 0 && type != typeof(string))
+                value = DBNull.Value;
+            else if (!type.IsInstanceOfType(value))
+                value = Convert.ChangeType(value, type);
+            if (!Equals(row[field], value))
+                row[field] = value;
         }
 
         private void Form_Load(object sender, EventArgs e)
@@ -165,6 +184,8 @@ namespace TelriVik.UI
 
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.Cancel)
+                return;
             if (form.DialogResult == DialogResult.OK && !Save())
             {
                 e.Cancel = true;

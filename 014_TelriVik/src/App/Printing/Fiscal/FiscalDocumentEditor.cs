@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using TelriVik.STD.XData;
 using OICFiscalPrinterLib;
 using TelriVik.STD;
 using App.Documents.Core;
@@ -35,6 +37,25 @@ namespace App.Printing.Fiscal
             }
         }
 
+        /// <summary>
+        /// Prints the receipt of a stored sales document: each of its rows as a receipt line, then
+        /// the total; false, with no receipt closed, when a row can't go on a receipt.
+        /// </summary>
+        public bool PrintReceipt(int documentId)
+        {
+            Faktury faktura = new Faktury();
+            if (!faktura.Open(documentId))
+                return false;
+            foreach (DataRow row in faktura.Pozycje.Rows)
+                if (!ValidateLine(Convert.ToString(row["Nazwa"]), Convert.ToInt32(row["StawkaVAT"]), Convert.ToDecimal(row["Ilosc"]), Convert.ToString(row["JM"]), Convert.ToDecimal(row["Cena"])))
+                    return false;
+            printer.BeginReceipt();
+            foreach (DataRow row in faktura.Pozycje.Rows)
+                printer.PrintLine(Convert.ToString(row["Nazwa"]), Convert.ToDecimal(row["Ilosc"]), Math.Round(Convert.ToDecimal(row["WartoscBrutto"]) / Convert.ToDecimal(row["Ilosc"]), 2), Convert.ToDecimal(row["WartoscBrutto"]), Convert.ToInt32(row["StawkaVAT"]));
+            receiptSummary = printer.EndReceipt(Convert.ToDecimal(faktura.Naglowek.Rows[0]["SumaBrutto"]));
+            return true;
+        }
+
         protected override void ReportError(EditAction o, string s = "")
         {
         }
@@ -69,9 +90,12 @@ namespace App.Printing.Fiscal
             return true;
         }
 
+        /// <summary>
+        /// A receipt line needs a name and a quantity and takes no negative price.
+        /// </summary>
         protected override bool ValidateLine(string o, int s, decimal u, string v, decimal w)
         {
-            return true;
+            return !string.IsNullOrWhiteSpace(o) && u != 0 && w >= 0;
         }
 
         internal override bool HasNestedLines()

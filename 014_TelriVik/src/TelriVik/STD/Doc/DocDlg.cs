@@ -72,33 +72,161 @@ namespace TelriVik.STD.Doc
 			layoutControlGroup1.Text = owner.Caption;
 		}
 
+		/// <summary>
+		/// The line's net value follows its quantity and price.
+		/// </summary>
 		private void fIlosc_EditValueChanged(object o, EventArgs s)
 		{
+			decimal netto = spinEdit1.Value * NetPrice();
+			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2):0.00} VAT";
 		}
 
+		/// <summary>
+		/// Chooses the product: its name, unit and sale price fill the line.
+		/// </summary>
 		private void fNazwa_ButtonPressed(object o, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs s)
 		{
+			using (var list = new TelriVik.STD.Forms.ProductDetailList(null, true))
+				if (list.ShowDialog(this) == DialogResult.OK)
+				{
+					productId = System.Convert.ToInt32(list.ID);
+					buttonEdit1.EditValue = list.Opis1;
+					textEdit1.EditValue = list.Opis2;
+					calcEdit1.EditValue = list.Cena;
+				}
 		}
 
+		/// <summary>
+		/// The price after rebate is the price while the line has no rebate of its own.
+		/// </summary>
 		private void fCena_EditValueChanged(object o, EventArgs s)
 		{
+			textEdit2.EditValue = calcEdit1.Value;
+			fIlosc_EditValueChanged(o, s);
 		}
 
 		private void BxFocus()
 		{
+			buttonEdit1.Focus();
 		}
 
 		private void fNazwa_KeyDown(object sender, KeyEventArgs e)
 		{
+			if (e.KeyCode == Keys.F2)
+				fNazwa_ButtonPressed(sender, null);
+		}
+
+		private decimal VatRate()
+		{
+			return imageComboBoxEdit1.EditValue == null ? 0 : System.Convert.ToDecimal(imageComboBoxEdit1.EditValue);
+		}
+
+		/// <summary>
+		/// The net price of the line; with gross prices it is the gross price less its VAT.
+		/// </summary>
+		private decimal NetPrice()
+		{
+			decimal cena = calcEdit1.Value;
+			return _cenyBrutto ? System.Math.Round(cena * 100 / (100 + VatRate()), 2) : cena;
+		}
+
+		/// <summary>
+		/// Adds the line to the document's rows, numbered after the last; refused while a rule fails.
+		/// </summary>
+		private void OnFormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (DialogResult != DialogResult.OK)
+				return;
+			if (!validationProvider.Validate())
+			{
+				e.Cancel = true;
+				DialogResult = DialogResult.None;
+				return;
+			}
+			System.Data.DataTable rows = apiTable.Table;
+			System.Data.DataRow row = rows.NewRow();
+			decimal ilosc = spinEdit1.Value, cena = NetPrice(), vat = VatRate();
+			row["Lp"] = rows.Rows.Cast<System.Data.DataRow>().Count(r => r.RowState != System.Data.DataRowState.Deleted) + 1;
+			row["ID_Produkt"] = (object)productId ?? DBNull.Value;
+			row["Nazwa"] = buttonEdit1.Text;
+			row["JM"] = textEdit1.Text;
+			row["Ilosc"] = ilosc;
+			row["Cena"] = cena;
+			row["StawkaVAT"] = vat;
+			row["WartoscNetto"] = System.Math.Round(ilosc * cena, 2);
+			row["WartoscVat"] = System.Math.Round(ilosc * cena * vat / 100, 2);
+			row["WartoscBrutto"] = System.Math.Round(ilosc * cena, 2) + System.Math.Round(ilosc * cena * vat / 100, 2);
+			rows.Rows.Add(row);
 		}
 
 		/// <inheritdoc />
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
+
+		private int? productId;
 
 		private void InitializeComponent()
 		{
+			components = new Container();
+			layoutControl1 = new LayoutControl();
+			layoutControlGroup1 = new LayoutControlGroup();
+			layoutControlGroup2 = new LayoutControlGroup();
+			validationProvider = new DXValidationProvider(components);
+			textEdit1 = new TextEdit { Name = "textEdit1" };
+			textEdit2 = new TextEdit { Name = "textEdit2" };
+			spinEdit1 = new SpinEdit { Name = "spinEdit1" };
+			calcEdit1 = new CalcEdit { Name = "calcEdit1" };
+			checkEdit1 = new CheckEdit { Name = "checkEdit1", Text = "Cena do edycji" };
+			memoEdit1 = new MemoEdit { Name = "memoEdit1" };
+			buttonEdit1 = new ButtonEdit { Name = "buttonEdit1" };
+			imageComboBoxEdit1 = new ImageComboBoxEdit { Name = "imageComboBoxEdit1" };
+			emptySpaceItem1 = new EmptySpaceItem();
+			layoutControlItem1 = new LayoutControlItem { Control = textEdit1, Text = "J.m." };
+			layoutControlItem2 = new LayoutControlItem { Control = spinEdit1, Text = "Ilość" };
+			layoutControlItem3 = new LayoutControlItem { Control = textEdit2 };
+			layoutControlItem4 = new LayoutControlItem { Control = calcEdit1 };
+			layoutControlItem5 = new LayoutControlItem { Control = checkEdit1, Text = "" };
+			layoutControlItem6 = new LayoutControlItem { Control = memoEdit1, Text = "Wartość" };
+			layoutControlItem7 = new LayoutControlItem { Control = buttonEdit1, Text = "Nazwa" };
+			layoutControlItem8 = new LayoutControlItem { Control = imageComboBoxEdit1, Text = "Stawka VAT" };
+			SuspendLayout();
+			buttonEdit1.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+			buttonEdit1.ButtonPressed += fNazwa_ButtonPressed;
+			buttonEdit1.KeyDown += fNazwa_KeyDown;
+			foreach (int stawka in new[] { 23, 8, 5, 0 })
+				imageComboBoxEdit1.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(stawka + "%", (decimal)stawka));
+			imageComboBoxEdit1.SelectedIndex = 0;
+			spinEdit1.Value = 1;
+			textEdit2.Properties.ReadOnly = true;
+			memoEdit1.Properties.ReadOnly = true;
+			spinEdit1.EditValueChanged += fIlosc_EditValueChanged;
+			calcEdit1.EditValueChanged += fCena_EditValueChanged;
+			imageComboBoxEdit1.EditValueChanged += fIlosc_EditValueChanged;
+			checkEdit1.CheckedChanged += (o, e) => calcEdit1.Properties.ReadOnly = !checkEdit1.Checked && productId != null;
+			validationProvider.SetValidationRule(buttonEdit1, new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Podaj nazwę" });
+			validationProvider.SetValidationRule(spinEdit1, new ConditionValidationRule { ConditionOperator = ConditionOperator.NotEquals, Value1 = 0m, ErrorText = "Podaj ilość" });
+			foreach (Control c in new Control[] { buttonEdit1, textEdit1, spinEdit1, calcEdit1, textEdit2, imageComboBoxEdit1, checkEdit1, memoEdit1 })
+				layoutControl1.Controls.Add(c);
+			layoutControlGroup2.Text = "Cena";
+			layoutControlGroup1.Items.AddRange(new BaseLayoutItem[] { layoutControlItem7, layoutControlItem1, layoutControlItem2, layoutControlItem8, layoutControlItem4, layoutControlItem3, layoutControlItem5, layoutControlItem6, emptySpaceItem1 });
+			layoutControl1.Root = layoutControlGroup1;
+			layoutControl1.Dock = DockStyle.Fill;
+			var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+			var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+			AcceptButton = ok;
+			CancelButton = cancel;
+			Controls.Add(layoutControl1);
+			Controls.Add(ok);
+			Controls.Add(cancel);
+			ClientSize = new System.Drawing.Size(420, 400);
+			StartPosition = FormStartPosition.CenterParent;
+			FormClosing += OnFormClosing;
+			Shown += (o, e) => BxFocus();
+			ResumeLayout(false);
 		}
 	}
 

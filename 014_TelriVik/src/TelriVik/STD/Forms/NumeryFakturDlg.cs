@@ -206,6 +206,13 @@ WHERE
 (Miesiac = {Miesiac})");
     }
 
+    /// <summary>
+    /// Whether the series found last is the one the dialog edits.
+    /// </summary>
+    internal bool IsOwnRecordFound {
+      get { return dialogController.DataTable.CurrentRow == dialogController.Row; }
+    }
+
     internal bool IsPrefixValid() {
       return dialogController.DataTable.Locate($@"
 (ID = {Magazyn})");
@@ -282,6 +289,8 @@ WHERE
 								seriesDialog.tbXXTZuoks
 							);
 							commandCreateNewManipulation.Execute();
+							// The command stored the series; the dialog's own record is not saved again.
+							dialogController.Row.Table.Rows.Remove(dialogController.Row);
 				// The production document step runs only when a product warehouse is chosen (not
 				// -1) and it differs from the main warehouse.
 				if ((seriesDialog.MagazynProduktuFieldValue != -1) && (seriesDialog.MagazynProduktuFieldValue != seriesDialog.MagazynyFieldValue)) {

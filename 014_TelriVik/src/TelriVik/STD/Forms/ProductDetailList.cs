@@ -27,19 +27,28 @@ public class ProductDetailList : XtraForm
     /// </summary>
     private object mag { get; set; }
 
-    public object ID => null;
+    public object ID => selectedId;
 
-    public string Numer => null;
+    public string Numer => Convert.ToString(Selected("Symbol"));
 
-    public decimal Cena => default(decimal);
+    public decimal Cena => Convert.ToDecimal(Selected("CenaZakupu") ?? 0m);
 
-    public decimal Ilosc => default(decimal);
+    public decimal Ilosc => Convert.ToDecimal(Selected("Stan") ?? 0m);
 
-    public decimal CenaZb => default(decimal);
+    public decimal CenaZb => Convert.ToDecimal(Selected("CenaZbytu") ?? 0m);
 
-    public string Opis1 => null;
+    public string Opis1 => Convert.ToString(Selected("Nazwa"));
 
-    public string Opis2 => null;
+    public string Opis2 => Convert.ToString(Selected("JM"));
+
+    /// <summary>
+    /// A column of the chosen product, or null.
+    /// </summary>
+    private object Selected(string name)
+    {
+        DataRow row = gridView.GetFocusedDataRow();
+        return row == null || row[name] is DBNull ? null : row[name];
+    }
 
     /// <summary>
     /// Current range index. OnRowSelected resets it to 0, and the keyboard and info handlers act
@@ -103,8 +112,37 @@ public class ProductDetailList : XtraForm
 
     private DevExpress.XtraBars.BarButtonItem buttonItem3;
 
+    /// <summary>
+    /// The products with their stock and prices, the given one chosen; with showReturn Wybierz
+    /// hands the chosen product back to the caller.
+    /// </summary>
     public ProductDetailList(object id, bool showReturn = false)
     {
+        InitializeComponent();
+        productId = id;
+        detailTable = new DADataTable(@"SELECT p.Produkt AS ID, p.Symbol, p.Nazwa, j.Nazwa AS JM, p.Stan, p.CenaZakupu, p.CenaZbytu, p.Aktywny
+FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
+        gridController = new GridController(gridControl, detailTable, gridView);
+        buttonItem2.Visibility = showReturn ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+        Load += (o, e) =>
+        {
+            detailTable.Fill();
+            gridControl.DataSource = detailTable.DefaultView;
+            for (int i = 0; i < gridView.RowCount; i++)
+                if (Equals(gridView.GetDataRow(i)["ID"], id))
+                    gridView.FocusedRowHandle = i;
+            Select();
+        };
+        gridView.FocusedRowChanged += (o, e) => Select();
+        gridControl.KeyDown += OnGridKeyDown;
+        gridView.DoubleClick += (o, e) => ShowProductInfo(o, e);
+    }
+
+    private void Select()
+    {
+        DataRow row = gridView.GetFocusedDataRow();
+        if (row != null)
+            OnRowSelected(this, new DADataTableEventArgs(row) { SelectedRows = new[] { row } });
     }
 
     /// <summary>
@@ -174,6 +212,7 @@ public class ProductDetailList : XtraForm
 
     private void ShowRowClick(object o, DevExpress.XtraBars.ItemClickEventArgs s)
     {
+        ShowProductInfo(o, s);
     }
 
     /// <summary>
@@ -218,5 +257,62 @@ public class ProductDetailList : XtraForm
 
     private void InitializeComponent()
     {
+        components = new System.ComponentModel.Container();
+        barManager = new DevExpress.XtraBars.BarManager(components);
+        mainBar = new DevExpress.XtraBars.Bar();
+        barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+        barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+        barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+        barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+        gridControl = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill };
+        gridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+        band1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Towar" };
+        band2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Stan" };
+        band3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Ceny" };
+        buttonItem1 = new DevExpress.XtraBars.BarButtonItem { Caption = "Informacje o towarze" };
+        buttonItem2 = new DevExpress.XtraBars.BarButtonItem { Caption = "Wybierz" };
+        SuspendLayout();
+        barManager.Bars.Add(mainBar);
+        barManager.DockControls.Add(barDockControlTop);
+        barManager.DockControls.Add(barDockControlBottom);
+        barManager.DockControls.Add(barDockControlLeft);
+        barManager.DockControls.Add(barDockControlRight);
+        barManager.Form = this;
+        barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { buttonItem1, buttonItem2 });
+        mainBar.BarName = "Towary";
+        mainBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+        mainBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(buttonItem1), new DevExpress.XtraBars.LinkPersistInfo(buttonItem2) });
+        buttonItem1.ItemClick += ShowRowClick;
+        buttonItem2.ItemClick += (o, e) => { DialogResult = DialogResult.OK; };
+        foreach (DevExpress.XtraBars.BarDockControl dock in new[] { barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight })
+            dock.Manager = barManager;
+        barDockControlTop.Dock = DockStyle.Top;
+        barDockControlBottom.Dock = DockStyle.Bottom;
+        barDockControlLeft.Dock = DockStyle.Left;
+        barDockControlRight.Dock = DockStyle.Right;
+        gridControl.MainView = gridView;
+        gridView.GridControl = gridControl;
+        gridView.Bands.AddRange(new[] { band1, band2, band3 });
+        var columns = new[] { bandedColumn1 = Column("Symbol", "Symbol", band1), bandedColumn2 = Column("Nazwa", "Nazwa", band1), bandedColumn3 = Column("JM", "J.m.", band1),
+            bandedColumn4 = Column("Stan", "Stan", band2), bandedColumn5 = Column("CenaZakupu", "Cena zakupu", band3), bandedColumn6 = Column("CenaZbytu", "Cena sprzedaży", band3),
+            bandedColumn7 = Column("Aktywny", "Aktywny", band1), bandedColumn8 = Column("ID", "ID", band1) };
+        bandedColumn8.Visible = false;
+        gridView.Columns.AddRange(columns);
+        ClientSize = new System.Drawing.Size(640, 420);
+        Controls.Add(gridControl);
+        Controls.Add(barDockControlLeft);
+        Controls.Add(barDockControlRight);
+        Controls.Add(barDockControlBottom);
+        Controls.Add(barDockControlTop);
+        StartPosition = FormStartPosition.CenterParent;
+        Text = "Towary";
+        ResumeLayout(false);
+    }
+
+    private static DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn Column(string field, string caption, DevExpress.XtraGrid.Views.BandedGrid.GridBand band)
+    {
+        var column = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn { FieldName = field, Caption = caption, Visible = true };
+        band.Columns.Add(column);
+        return column;
     }
 }

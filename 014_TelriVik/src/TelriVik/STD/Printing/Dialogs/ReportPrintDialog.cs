@@ -41,7 +41,7 @@ ORDER BY Twr.Symbol");
 
         public void Print()
         {
-            new PrintableComponentLink(printingSystem).Print();
+            new PrintableComponentLink(printingSystem) { Component = grid }.Print();
         }
     }
 }

@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using TelriVik.Data;
+using TelriVik.STD.Doc;
+using TelriVik.STD.XData;
+
+namespace TelriVik.STD.Forms
+{
+    /// <summary>
+    /// The stored documents, newest first: new invoices and PZ notes are made from here, the chosen
+    /// invoice is corrected, and the chosen document is printed or its receipt printed.
+    /// </summary>
+    public class DocumentListForm : XtraForm
+    {
+        private readonly DADataTable documents = new DADataTable(@"SELECT ID, Typ, NrDokumentu, DataWystawienia, Kontrahent, SumaNetto, SumaVat, SumaBrutto, ID_Korygowany
+FROM Dokument ORDER BY ID DESC");
+        private readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
+        private readonly GridView view = new GridView();
+
+        public DocumentListForm()
+        {
+            grid.MainView = view;
+            view.GridControl = grid;
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            buttons.Controls.Add(Button("Nowa faktura", () => Open(new DocumentForm(DocumentHelper.TDocType.FakturaVAT))));
+            buttons.Controls.Add(Button("Nowy PZ", () => Open(new DocumentForm(DocumentHelper.TDocType.Dokument_PZ))));
+            buttons.Controls.Add(Button("Korekta", () =>
+            {
+                DataRow row = view.GetFocusedDataRow();
+                if (row != null && Convert.ToInt32(row["Typ"]) == (int)DocumentHelper.TDocType.FakturaVAT)
+                    Open(new DocumentForm(DocumentHelper.TDocType.FakturaVAT, row["ID"]));
+            }));
+            buttons.Controls.Add(Button("Drukuj", () =>
+            {
+                DataRow row = view.GetFocusedDataRow();
+                if (row != null)
+                    new FakturaFR((Faktury.TypDokumentu)Convert.ToInt32(row["Typ"]), row["ID"]).Wydruk();
+            }));
+            buttons.Controls.Add(Button("Paragon", () =>
+            {
+                DataRow row = view.GetFocusedDataRow();
+                if (row != null && Convert.ToInt32(row["Typ"]) != (int)DocumentHelper.TDocType.Dokument_PZ)
+                    new App.Printing.Fiscal.FiscalDocumentEditor().PrintReceipt(Convert.ToInt32(row["ID"]));
+            }));
+            Controls.Add(grid);
+            Controls.Add(buttons);
+            ClientSize = new System.Drawing.Size(760, 480);
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Dokumenty";
+            Load += (s, e) => Requery();
+        }
+
+        public int RowCount
+        {
+            get { return documents.Count; }
+        }
+
+        private SimpleButton Button(string text, Action click)
+        {
+            var button = new SimpleButton { Text = text, AutoSize = true };
+            button.Click += (s, e) => click();
+            return button;
+        }
+
+        private void Open(Form form)
+        {
+            using (form)
+                form.ShowDialog(this);
+            Requery();
+        }
+
+        private void Requery()
+        {
+            documents.Fill();
+            grid.DataSource = documents.DefaultView;
+        }
+    }
+}

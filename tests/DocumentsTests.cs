@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Npgsql;
+using Tests;
+using Xunit;
+
+// Jobs of the documents (invoices, corrections, PZ, series, products, orders, inventory, prints and
+// fiscal receipts), each driven from the main window's "Sprzedaż i magazyn" menu on the program's
+// PostgreSQL database.
+public class DocumentsTests
+{
+    static object Scalar(string sql, params object[] values)
+    {
+        using (NpgsqlConnection c = new BranoMex.DataAbstract.LocalDataService().Open())
+        using (var cmd = new NpgsqlCommand(sql, c))
+        {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    static T Field<T>(object owner, string name) =>
+        (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    static void Click(Form form, string text) =>
+        All(form).OfType<SimpleButton>().First(b => b.Text == text).PerformClick();
+
+    static IEnumerable<Control> All(Control parent) =>
+        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+    static void Accept(Form form) => form.AcceptButton.PerformClick();
+
+    /// <summary>
+    /// Clicks the item of the main window's menu; each step drives the next modal window that opens
+    /// (one opened inside a step is driven by the following step while that step waits).
+    /// </summary>
+    static void Menu(string caption, params Action<Form>[] steps)
+    {
+        Exception error = null;
+        Ui.Run(() =>
+        {
+            using (var main = new Program_JPK.MainForm())
+            {
+                main.Show();
+                var queue = new Queue<Action<Form>>(steps);
+                var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                Timer timer = null;
+                Action poll = null;
+                poll = () =>
+                {
+                    timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
+                        if (top == null)
+                            return;
+                        seen.Add(top);
+                        // A window the step opens is driven by the next timer while this one waits.
+                        ((Timer)s).Dispose();
+                        poll();
+                        try
+                        {
+                            if (queue.Count == 0 || error != null)
+                                throw new Exception("unexpected window " + top.Text);
+                            queue.Dequeue()(top);
+                        }
+                        catch (Exception ex) { error = error ?? ex; }
+                        if (error != null && top.Visible)
+                            top.Close();
+                    };
+                    timer.Start();
+                };
+                poll();
+                Field<DevExpress.XtraBars.BarManager>(main, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().First(i => i.Caption == caption).PerformClick();
+                timer.Dispose();
+                if (error == null && queue.Count > 0)
+                    error = new Exception(queue.Count + " windows did not open");
+            }
+        });
+        if (error != null)
+            throw new Exception(error.Message, error);
+    }
+
+    static int Warehouse(string symbol) =>
+        Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (90, @p0) RETURNING id", symbol));
+
+    static void Series(int kind, int mag, int from, int to) =>
+        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+            kind, DateTime.Today.Year, DateTime.Today.Month, mag, from, to);
+
+    static void Clean(int mag)
+    {
+        Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE mag = @p0)", mag);
+        Scalar("DELETE FROM dokument WHERE mag = @p0", mag);
+        Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
+        Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
+    }
+
+    static Action<Form> Line(string name, decimal quantity, decimal price) => dialog =>
+    {
+        Field<ButtonEdit>(dialog, "buttonEdit1").EditValue = name;
+        Field<TextEdit>(dialog, "textEdit1").EditValue = "szt";
+        Field<SpinEdit>(dialog, "spinEdit1").EditValue = quantity;
+        Field<CalcEdit>(dialog, "calcEdit1").EditValue = price;
+        Accept(dialog);
+    };
+
+    static Action<Form> Header(int mag, string contractor, params string[] buttons) => form =>
+    {
+        Field<TextEdit>(form, "kontrahentEdit").EditValue = contractor;
+        Field<ImageComboBoxEdit>(form, "magazynEdit").EditValue = mag;
+        foreach (string button in buttons)
+            Click(form, button);
+        form.Close();
+    };
+
+    static string Number(string prefix, int n) => $"{prefix} {n}/{DateTime.Today:MM}/{DateTime.Today:yyyy}";
+
+    [Fact]
+    public void InvoiceWithRowsIsNumberedFromItsSeriesSavedPrintedAndGivesAFiscalReceipt()
+    {
+        int mag = Warehouse("DOC-FV");
+        Series(1, mag, 7, 9);
+        OICFiscalPrinterLib.OICFiscalPrinter.Journal.Clear();
+        try
+        {
+            Menu("Faktura sprzedaży",
+                Header(mag, "Kupiec Sp. z o.o.", "Dodaj pozycję", "Dodaj pozycję", "Zapisz", "Drukuj", "Paragon"),
+                Line("Śruba M6", 10, 0.5m), Line("Nakrętka", 4, 2.25m));
+            Assert.Equal(17.22m, Scalar("SELECT sumabrutto FROM dokument WHERE mag = @p0 AND nrdokumentu = @p1", mag, Number("FV", 7)));
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+            string print = File.ReadAllText(Path.Combine(Path.GetTempPath(), Number("FV", 7).Replace('/', '_') + ".txt"));
+            Assert.Contains("Kupiec Sp. z o.o.", print);
+            Assert.Contains("Nakrętka", print);
+            Assert.Equal(new[] { "PARAGON FISKALNY", "Śruba M6 10 x 0.62 = 6.15 23%", "Nakrętka 4 x 2.77 = 11.07 23%", "SUMA PLN 17.22" },
+                OICFiscalPrinterLib.OICFiscalPrinter.Journal.Select(l => l.Replace(',', '.')).ToArray());
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void DocumentWithoutSeriesOrRowsIsRefused()
+    {
+        int mag = Warehouse("DOC-NO");
+        try
+        {
+            string noRows = null, noSeries = null;
+            Menu("Faktura sprzedaży", form =>
+            {
+                Field<TextEdit>(form, "kontrahentEdit").EditValue = "Kupiec";
+                Field<ImageComboBoxEdit>(form, "magazynEdit").EditValue = mag;
+                Click(form, "Zapisz");
+                noRows = Field<LabelControl>(form, "statusLabel").Text;
+                Click(form, "Dodaj pozycję");
+                Click(form, "Zapisz");
+                noSeries = Field<LabelControl>(form, "statusLabel").Text;
+                form.Close();
+            }, Line("Śruba", 1, 1));
+            Assert.Equal("Dokument nie ma pozycji.", noRows);
+            Assert.StartsWith("Brak serii numeracji", noSeries);
+            Assert.Equal(0L, Scalar("SELECT count(*) FROM dokument WHERE mag = @p0", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void InvoiceIsFoundInTheListCorrectedAndPrinted()
+    {
+        int mag = Warehouse("DOC-KOR");
+        Series(1, mag, 1, 100);
+        try
+        {
+            Menu("Dokumenty", list =>
+            {
+                Click(list, "Nowa faktura");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "grid").MainView;
+                Assert.Equal(Number("FV", 1), view.GetFocusedDataRow()["NrDokumentu"]);
+                Click(list, "Korekta");
+                view.FocusedRowHandle = 0;
+                Click(list, "Drukuj");
+                list.Close();
+            }, Header(mag, "Odbiorca", "Dodaj pozycję", "Zapisz"), Line("Towar A", 3, 10),
+               form =>
+               {
+                   Field<TextEdit>(form, "przyczynaEdit").EditValue = "Zwrot";
+                   Click(form, "Dodaj pozycję");
+                   Click(form, "Zapisz");
+                   form.Close();
+               }, Line("Towar A", -1, 10));
+            Assert.Equal(-12.30m, Scalar("SELECT sumabrutto FROM dokument WHERE nrdokumentu = @p0 AND mag = @p1 AND id_korygowany IS NOT NULL", Number("KOR", 2), mag));
+            string print = File.ReadAllText(Path.Combine(Path.GetTempPath(), Number("KOR", 2).Replace('/', '_') + ".txt"));
+            Assert.Contains("Faktura VAT korygująca", print);
+            Assert.Contains("Odbiorca", print);
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void GoodsReceivedNoteIsNumberedFromThePZSeries()
+    {
+        int mag = Warehouse("DOC-PZ");
+        Series(111, mag, 40, 50);
+        try
+        {
+            Menu("Przyjęcie z zewnątrz (PZ)", Header(mag, "Dostawca", "Dodaj pozycję", "Zapisz"), Line("Blacha", 2, 100));
+            Assert.Equal(246.00m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 111 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("PZ", 40)));
+        }
+        finally { Clean(mag); }
+    }
+}
