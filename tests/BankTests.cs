@@ -181,7 +181,7 @@ public class BankTests
     public void SpreadsheetStatementImportsAndAWrongFileAddsNothing()
     {
         Clean("bk-xls");
-        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag.xlsx");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag-" + Guid.NewGuid().ToString("N") + ".xlsx");
         try
         {
             var book = new DevExpress.Spreadsheet.Workbook();

@@ -173,7 +173,13 @@ namespace TelriVik.UI
             if (value == null || value is string && ((string)value).Length == 0 && type != typeof(string))
                 value = DBNull.Value;
             else if (!type.IsInstanceOfType(value))
-                value = Convert.ChangeType(value, type);
+            {
+                // Text that is no value of the column yet (typed half-way, or wrong) is left to the rules at save.
+                try { value = Convert.ChangeType(value, type); }
+                catch (FormatException) { return; }
+                catch (InvalidCastException) { return; }
+                catch (OverflowException) { return; }
+            }
             if (!Equals(row[field], value))
                 row[field] = value;
         }
