@@ -158,7 +158,8 @@ public class BankTests
     public void SpreadsheetStatementImportsAndAWrongFileAddsNothing()
     {
         Clean("bk-xls");
-        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag.xlsx");
+        // A name of this run's own: other runs on the machine share the temporary folder.
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bk-wyciag-" + Guid.NewGuid().ToString("N") + ".xlsx");
         try
         {
             var book = new DevExpress.Spreadsheet.Workbook();
