@@ -26,6 +26,10 @@ namespace Tests.DB {
         public void Dispose() {
             db.RollbackTransaction();
             db.Dispose();
+            DropTable();
+        }
+
+        protected virtual void DropTable() {
             using (ADOClient c = Client("programjpk")) {
                 c.ExecuteQuery("DROP TABLE " + table);
             }
@@ -125,6 +129,19 @@ namespace Tests.DB {
         protected override ADOClient Client(string password) {
             // Unpooled: a pooled Firebird attachment keeps a table it updated "in use" for DROP TABLE.
             return new FbSql("DataSource=" + Host + ";Port=3050;Database=" + Database + ";User=SYSDBA;Pooling=false;Password=" + (password == "programjpk" ? "masterkey" : password));
+        }
+
+        // In a waiting transaction: after rows were deleted or rolled back, the server's garbage collector may still
+        // hold the table for a moment, and a no-wait DROP TABLE fails with "object is in use".
+        protected override void DropTable() {
+            using (FbConnection c = new FbConnection("DataSource=" + Host + ";Port=3050;Database=" + Database + ";User=SYSDBA;Pooling=false;Password=masterkey")) {
+                c.Open();
+                using (FbTransaction t = c.BeginTransaction(new FbTransactionOptions { TransactionBehavior = FbTransactionBehavior.Write | FbTransactionBehavior.ReadCommitted | FbTransactionBehavior.RecVersion | FbTransactionBehavior.Wait, WaitTimeout = TimeSpan.FromSeconds(30) }))
+                using (FbCommand drop = new FbCommand("DROP TABLE " + table, c, t)) {
+                    drop.ExecuteNonQuery();
+                    t.Commit();
+                }
+            }
         }
 
         [Fact]
