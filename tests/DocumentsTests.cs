@@ -35,6 +35,7 @@ public class DocumentsTests
 
     static void Accept(Form form) => form.AcceptButton.PerformClick();
 
+
     /// <summary>
     /// Clicks the item of the main window's menu; each step drives the next modal window that opens
     /// (one opened inside a step is driven by the following step while that step waits).
@@ -70,8 +71,11 @@ public class DocumentsTests
                             queue.Dequeue()(top);
                         }
                         catch (Exception ex) { error = error ?? ex; }
-                        if (error != null && top.Visible)
-                            top.Close();
+                        // A window left open (say, its save refused) goes to the next step again.
+                        if (error != null)
+                            top.DialogResult = DialogResult.Cancel;
+                        else
+                            seen.Remove(top);
                     };
                     timer.Start();
                 };
@@ -211,5 +215,101 @@ public class DocumentsTests
             Assert.Equal(246.00m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 111 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("PZ", 40)));
         }
         finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void NewSeriesIsSavedAndAddedWhileADuplicatePeriodIsRefused()
+    {
+        int mag = Warehouse("DOC-SER");
+        Action<Form> period(int month) => dialog =>
+        {
+            Field<SpinEdit>(dialog, "yearSpinEdit").EditValue = 2040;
+            Field<ImageComboBoxEdit>(dialog, "monthComboBox").SelectedIndex = month - 1;
+            Field<ImageComboBoxEdit>(dialog, "warehouseComboBox").EditValue = mag;
+            Field<ButtonEdit>(dialog, "fromNumberEdit").EditValue = 1;
+            Field<ButtonEdit>(dialog, "toNumberEdit").EditValue = 500;
+            Accept(dialog);
+        };
+        try
+        {
+            Menu("Nowa seria numeracji faktur", period(5));
+            bool refused = false;
+            Menu("Nowa seria numeracji faktur", period(5), dialog => { refused = dialog.Visible; dialog.Close(); });
+            Assert.True(refused);
+            Menu("Nowa seria numeracji faktur", dialog =>
+            {
+                Field<SpinEdit>(dialog, "yearSpinEdit").EditValue = 2040;
+                Field<ImageComboBoxEdit>(dialog, "monthComboBox").SelectedIndex = 5;
+                Field<ImageComboBoxEdit>(dialog, "warehouseComboBox").EditValue = mag;
+                Click(dialog, "Dodaj serię");
+            }, Accept);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM dict_nrfak WHERE magazyn = @p0 AND rok = 2040 AND miesiac = 5", mag));
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM dict_nrfak WHERE magazyn = @p0 AND rok = 2040 AND miesiac = 6 AND id_firma IS NOT NULL", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void ProductIsSavedAfterARefusedSave()
+    {
+        Scalar("DELETE FROM produkty WHERE symbol = 'DOC-TWR'");
+        try
+        {
+            bool refused = false;
+            Menu("Nowy towar", dialog =>
+            {
+                Field<TextEdit>(dialog, "textEdit1").EditValue = "DOC-TWR";
+                Field<CalcEdit>(dialog, "calcEdit1").EditValue = 3m;
+                Accept(dialog);
+            }, dialog =>
+            {
+                refused = dialog.Visible;
+                Field<TextEdit>(dialog, "textEdit2").EditValue = "Towar po poprawce";
+                Accept(dialog);
+            });
+            Assert.True(refused);
+            Assert.Equal("Towar po poprawce", Scalar("SELECT nazwa FROM produkty WHERE symbol = 'DOC-TWR'"));
+        }
+        finally { Scalar("DELETE FROM produkty WHERE symbol = 'DOC-TWR'"); }
+    }
+
+    [Fact]
+    public void ProductAndOrderAreChosenFromTheirLists()
+    {
+        int chosen = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-A', 'Wybrany towar') RETURNING produkt"));
+        Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-B', 'Inny towar')");
+        int order = Convert.ToInt32(Scalar("INSERT INTO zamowieni (stanrealizacji) VALUES (1) RETURNING id"));
+        Scalar("INSERT INTO zamowieni (stanrealizacji) VALUES (1)");
+        string info = null;
+        try
+        {
+            Menu("Informacje o towarze", list =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], chosen));
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "buttonItem1").PerformClick();
+                var dialog = Application.OpenForms.OfType<TelriVik.STD.Forms.ProductInfoDlg>().Single();
+                info = string.Join("|", All(dialog).OfType<LabelControl>().Select(l => l.Text));
+                dialog.Close();
+                list.Close();
+            });
+            Assert.Contains("Wybrany towar", info);
+            Menu("Status zamówienia", choose =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], order));
+                choose.DialogResult = DialogResult.OK;
+            }, status =>
+            {
+                Field<GridLookUpEdit>(status, "statusLookUp").EditValue = 3;
+                Field<SimpleButton>(status, "okButton").PerformClick();
+            });
+            Assert.Equal(3, Scalar("SELECT stanrealizacji FROM zamowieni WHERE id = @p0", order));
+        }
+        finally
+        {
+            Scalar("DELETE FROM produkty WHERE symbol IN ('DOC-A', 'DOC-B')");
+            Scalar("DELETE FROM zamowieni WHERE id >= @p0", order);
+        }
     }
 }

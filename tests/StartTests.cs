@@ -78,8 +78,8 @@ namespace Tests
                     var manager = Field<DevExpress.XtraBars.BarManager>(form, "barManager1");
                     var panel = Field<Control>(form, "panelMain");
                     // Items ending in "..." ask for a file first; the mail trash needs the user's mail profile and
-                    // its IMAP server, which CrmMailTests provide.
-                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty").ToList())
+                    // its IMAP server, which CrmMailTests provide; the order status asks for an order first (DocumentsTests).
+                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty" && i.Caption != "Status zamówienia").ToList())
                     {
                         Form opened = null;
                         var before = Application.OpenForms.Cast<Form>().ToList();

@@ -182,6 +182,10 @@ namespace TelriVik.UI
             LoadData();
         }
 
+        /// <summary>
+        /// OK saves the record (a refused save keeps the dialog open); Cancel leaves the record as it
+        /// was. A close another handler refused, and a repeated close with no result, change nothing.
+        /// </summary>
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.Cancel)
@@ -191,7 +195,7 @@ namespace TelriVik.UI
                 e.Cancel = true;
                 form.DialogResult = DialogResult.None;
             }
-            else if (form.DialogResult != DialogResult.OK && row != null)
+            else if (form.DialogResult == DialogResult.Cancel && row != null)
                 row.RejectChanges();
         }
 

@@ -45,6 +45,7 @@ namespace TelriVik.STD.Forms {
 			this.warehouseComboBox.Tag = "Magazyn";
 			this.spinEdit1.Name = "spinEdit1";
 			this.spinEdit1.Tag = "Dok_Rodzaj";
+			this.validationProvider.ValidationMode = DevExpress.XtraEditors.DXErrorProvider.ValidationMode.Manual;
 			this.validationProvider.SetValidationRule(this.spinEdit1, new InvoiceNumberValidation.InvoiceNumberValidationRule(this));
 			this.fromNumberEdit.Name = "fromNumberEdit";
 			this.fromNumberEdit.Tag = "NrFaKrajowaOd";
