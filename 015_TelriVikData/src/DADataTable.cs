@@ -182,7 +182,7 @@ namespace TelriVik.Data
             set { position = value; inserted = null; }
         }
 
-        // The row Insert added stays the current one until it is posted or another row is chosen, even where the
+        // The row Insert added takes SetValue's values until it is posted or another row is chosen, even where the
         // filter does not show it yet.
         private DataRow inserted;
 
@@ -193,8 +193,6 @@ namespace TelriVik.Data
         {
             get
             {
-                if (inserted != null && inserted.RowState == DataRowState.Added)
-                    return inserted;
                 return position >= 0 && position < rowSet.DefaultView.Count ? rowSet.DefaultView[position].Row : null;
             }
         }
@@ -389,7 +387,7 @@ namespace TelriVik.Data
 
         public void SetValue(string name, object value)
         {
-            DataRow row = CurrentRow ?? Insert();
+            DataRow row = (inserted != null && inserted.RowState == DataRowState.Added ? inserted : CurrentRow) ?? Insert();
             row[name] = value ?? DBNull.Value;
         }
 
