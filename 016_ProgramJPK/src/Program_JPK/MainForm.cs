@@ -266,21 +266,13 @@ namespace Program_JPK
         /// </summary>
         private void WyslijTowaryDoSklepow()
         {
-            var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
-            sklepy.Fill();
             var produkty = new TelriVik.Data.Produkty();
             produkty.Fill();
-            var wynik = new System.Text.StringBuilder();
-            foreach (DataRow sklep in sklepy.Rows)
+            ZKazdymSklepem("Towary w sklepach", sklep =>
             {
-                if (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null)
-                {
-                    wynik.AppendLine(sklep["tsx_nazwa"] + ": sklep odmówił logowania");
-                    continue;
-                }
                 int wyslane = 0;
                 var lista = new TelriVik.Data.Shoper.ProductList();
-                lista.OpenFilter(new System.Collections.Generic.Dictionary<string, object> { { "shop_id", sklep["id"] } });
+                lista.OpenFilter(new System.Collections.Generic.Dictionary<string, object> { { "shop_id", sklep } });
                 foreach (DataRow produkt in produkty.Rows.Cast<DataRow>().Where(p => p["symbol"] != DBNull.Value))
                 {
                     DataRow row = lista.Table.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["symbol"], produkt["symbol"]));
@@ -296,9 +288,8 @@ namespace Program_JPK
                     row["available"] = produkt["stan"];
                     wyslane++;
                 }
-                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (lista.Save() ? "wysłano towarów " + wyslane : "nie wszystkie towary zostały wysłane"));
-            }
-            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Towary w sklepach");
+                return lista.Save() ? "wysłano towarów " + wyslane : "nie wszystkie towary zostały wysłane";
+            });
         }
 
         /// <summary>
@@ -306,13 +297,20 @@ namespace Program_JPK
         /// </summary>
         private void PobierzZamowieniaZeSklepow()
         {
+            ZKazdymSklepem("Zamówienia ze sklepów", sklep => "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep));
+        }
+
+        /// <summary>
+        /// Runs the job for each shop of tsx_sklepy that accepts the login, and shows what each shop gave.
+        /// </summary>
+        private void ZKazdymSklepem(string caption, Func<object, string> job)
+        {
             var sklepy = new TelriVik.Data.DADataTable("tsx_sklepy");
             sklepy.Fill();
             var wynik = new System.Text.StringBuilder();
             foreach (DataRow sklep in sklepy.Rows)
-                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null ? "sklep odmówił logowania"
-                    : "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep["id"])));
-            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), "Zamówienia ze sklepów");
+                wynik.AppendLine(sklep["tsx_nazwa"] + ": " + (TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]) == null ? "sklep odmówił logowania" : job(sklep["id"])));
+            XtraMessageBox.Show(wynik.Length == 0 ? "Nie ma sklepów internetowych." : wynik.ToString(), caption);
         }
 
         /// <summary>
