@@ -194,6 +194,25 @@ namespace TelriVik.Data.Shoper
         }
 
         /// <summary>
+        /// The fields and values paired by index.
+        /// </summary>
+        internal static Dictionary<string, object> Conditions(string[] fields, object[] values)
+        {
+            return fields.Select((f, i) => new { f, v = values[i] }).ToDictionary(p => p.f, p => p.v);
+        }
+
+        /// <summary>
+        /// The conditions of a call; a shop_id condition names the shop instead and is not sent.
+        /// </summary>
+        internal static Dictionary<string, object> Conditions(Dictionary<string, object> conditions, ref object shopId)
+        {
+            object id;
+            if (conditions.TryGetValue("shop_id", out id))
+                shopId = id;
+            return conditions.Where(c => c.Key != "shop_id").ToDictionary(c => c.Key, c => c.Value);
+        }
+
+        /// <summary>
         /// Fills dt with the records a call of the shop's API answers, by column name.
         /// </summary>
         internal static void Fill(DataTable dt, object shopId, string method, params object[] args)

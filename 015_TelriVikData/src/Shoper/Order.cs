@@ -44,7 +44,7 @@ namespace TelriVik.Data.Shoper
         
         public void OpenFilter(string[] fields, object[] values)
         {
-            OpenFilter(fields.Select((f, i) => new { f, v = values[i] }).ToDictionary(p => p.f, p => p.v));
+            OpenFilter(ApiManager.Conditions(fields, values));
         }
         
         /// <summary>
@@ -52,10 +52,7 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         public void OpenFilter(Dictionary<string, object> conditions)
         {
-            object id;
-            if (conditions.TryGetValue("shop_id", out id))
-                shopId = id;
-            this.conditions = conditions.Where(c => c.Key != "shop_id").ToDictionary(c => c.Key, c => c.Value);
+            this.conditions = ApiManager.Conditions(conditions, ref shopId);
             Open(shopId);
         }
         
@@ -64,7 +61,7 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         public bool Save(object id, string[] fields, object[] values)
         {
-            var changes = fields.Select((f, i) => new { f, v = values[i] }).ToDictionary(p => p.f, p => p.v == DBNull.Value ? null : p.v);
+            var changes = ApiManager.Conditions(fields, values.Select(v => v == DBNull.Value ? null : v).ToArray());
             bool saved = (bool)ApiManager.GetApi(shopId).Api.Call("order.update", new[] { id, changes });
             DataRow row = Table.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Equals(r["ID"].ToString(), id.ToString()));
             if (saved && row != null)

@@ -29,7 +29,7 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         public void OpenFilter(string[] fields, object[] values)
         {
-            OpenFilter(fields.Select((f, i) => new { f, v = values[i] }).ToDictionary(p => p.f, p => p.v));
+            OpenFilter(ApiManager.Conditions(fields, values));
         }
         
         /// <summary>
@@ -37,10 +37,7 @@ namespace TelriVik.Data.Shoper
         /// </summary>
         public void OpenFilter(Dictionary<string, object> conditions)
         {
-            object id;
-            if (conditions.TryGetValue("shop_id", out id))
-                shopId = id;
-            this.conditions = conditions.Where(c => c.Key != "shop_id").ToDictionary(c => c.Key, c => c.Value);
+            this.conditions = ApiManager.Conditions(conditions, ref shopId);
             Open(shopId);
         }
 
