@@ -246,22 +246,10 @@ namespace TelriVik.Tools.JPK
 			jpk.Bramka = string.IsNullOrEmpty(Jpk2ApiSettings.Jpk2ApiSettings.AlphaUrl) ? Bramka.Dedykowany : Bramka.Alpha;
 			jpk.SetXmlFile((string)Row["Plik"]);
 			jpk.SetRow(Row);
-			try
+			if (!_repository.Send(jpk, Row, () => jpk.SetCertificate(GetTokenCertificate())))
 			{
-				jpk.SetCertificate(GetTokenCertificate());
-				_repository.EdekMessage = jpk.Send();
-			}
-			catch (Exception ex)
-			{
-				_repository.EdekMessage = ex.Message;
-				XtraMessageBox.Show(this, "Dokument nie został wysłany: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				XtraMessageBox.Show(this, "Dokument nie został wysłany: " + EdekMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
-			}
-			finally
-			{
-				_repository.ReferenceNumber = jpk.ReferenceNumber;
-				if (jpk.ReferenceNumber != null)
-					JpkRepository.Keep(Row);
 			}
 			completionWizardPage1.Text = "Numer referencyjny " + ReferenceNumber + ": " + Row["Status"];
 			syntaxEdit2.Text = Row["UPO"] as string ?? EdekMessage;

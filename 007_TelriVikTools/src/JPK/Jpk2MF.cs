@@ -111,21 +111,10 @@ namespace TelriVik.Tools.JPK
 			jpk.SetXmlFile((string)Row["Plik"]);
 			jpk.SetCertificate(GetCertificate());
 			jpk.SetRow(Row);
-			try
+			if (!_repository.Send(jpk, Row))
 			{
-				_repository.EdekMessage = jpk.Send();
-			}
-			catch (Exception ex)
-			{
-				_repository.EdekMessage = ex.Message;
-				XtraMessageBox.Show(this, "Dokument nie został przyjęty: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				XtraMessageBox.Show(this, "Dokument nie został przyjęty: " + EdekMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
-			}
-			finally
-			{
-				_repository.ReferenceNumber = jpk.ReferenceNumber;
-				if (jpk.ReferenceNumber != null)
-					JpkRepository.Keep(Row);
 			}
 			completionWizardPage1.Text = "Numer referencyjny " + ReferenceNumber + ": " + Row["Status"];
 			syntaxEdit2.Text = Row["UPO"] as string ?? EdekMessage;

@@ -55,6 +55,32 @@ namespace TelriVik.Tools.JPK
             return row;
         }
 
+        /// <summary>
+        /// Sends the row's file through the sender (after prepare, when given): the gateway's message, or the
+        /// error, becomes EdekMessage and its reference number ReferenceNumber; a send the gateway numbered is
+        /// kept. False when the send failed.
+        /// </summary>
+        internal bool Send(JpkSender jpk, DataRow row, Action prepare = null)
+        {
+            try
+            {
+                prepare?.Invoke();
+                EdekMessage = jpk.Send();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                EdekMessage = ex.Message;
+                return false;
+            }
+            finally
+            {
+                ReferenceNumber = jpk.ReferenceNumber;
+                if (jpk.ReferenceNumber != null)
+                    Keep(row);
+            }
+        }
+
         /// <summary>Keeps the row (adding it to the list if it is new) and the whole list.</summary>
         public static void Keep(DataRow row)
         {
