@@ -10,6 +10,7 @@ using DevExpress.XtraWizard;
 using TelriVik.Core.eBank;
 using TelriVik.Data;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -18,7 +19,6 @@ namespace Tests
 // the contractor change.
 public class BankTests
 {
-    static object Scalar(string sql, params object[] values) => EBankTests.Scalar(sql, values);
     static string Sample(string name) => EBankTests.Sample(name);
 
     static T Field<T>(object owner, string name) =>

@@ -6,22 +6,13 @@ using BranoMex.DataAbstract;
 using Npgsql;
 using TelriVik.Utils;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
 // Public calls of 004 (utilities), 012 (dictionaries) and 015 (records read by key) that other parts call.
 public class CorePublicCallsTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     [Fact]
     public void AmountsMonthsAndProvincesInWords()
     {

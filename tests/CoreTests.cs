@@ -11,6 +11,7 @@ using DevExpress.XtraScheduler;
 using Npgsql;
 using TelriVik.UI.Scheduler;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -18,16 +19,6 @@ namespace Tests
 // activation, vehicle register.
 public class CoreTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 

@@ -15,6 +15,7 @@ using Npgsql;
 using TelriVik.CRM;
 using TelriVik.CRM.Mail;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -23,16 +24,6 @@ namespace Tests
 public class CrmMenuTests
 {
     const string User = "programjpk", Password = "programjpk", Address = "programjpk@localhost";
-
-    internal static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
 
     internal static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

@@ -13,22 +13,13 @@ using TelriVik.CRM.Forms;
 using TelriVik.CRM.pl.inteliso;
 using TelriVik.Data;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
 // Jobs of the CRM (003_TelriVik): knowledge base, calendar widget, campaigns.
 public class CrmTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static int FreePort()
     {
         var l = new TcpListener(IPAddress.Loopback, 0);

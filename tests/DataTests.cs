@@ -6,21 +6,12 @@ using BranoMex.DataAbstract.Expressions;
 using Npgsql;
 using TelriVik.Data;
 using Xunit;
+using static Tests.Db;
 
 // Jobs of the data core (015_TelriVikData): records and tables load from and post back to the program's
 // PostgreSQL database (PROGRAMJPK_PG or the default), whose tables 015_TelriVikData/sql/schema.sql creates.
 public class DataTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static void Clean(string symbol) => Scalar("DELETE FROM kontrahenci WHERE symbol = @p0", symbol);
 
     static DADataTable Contractors(string symbol) => new DADataTable("kontrahenci")

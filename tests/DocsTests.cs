@@ -10,21 +10,12 @@ using Tests;
 using TelriVik.Data;
 using TelriVik.STD.Forms;
 using Xunit;
+using static Tests.Db;
 
 // Jobs of 013_Validation and 014_TelriVik (sales and warehouse module) on the program's PostgreSQL
 // database, whose tables 015_TelriVikData/sql/schema.sql and 014_TelriVik/sql/schema.sql create.
 public class DocsTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 

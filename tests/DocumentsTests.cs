@@ -8,22 +8,13 @@ using DevExpress.XtraEditors;
 using Npgsql;
 using Tests;
 using Xunit;
+using static Tests.Db;
 
 // Jobs of the documents (invoices, corrections, PZ, series, products, orders, inventory, prints and
 // fiscal receipts), each driven from the main window's "Sprzedaż i magazyn" menu on the program's
 // PostgreSQL database.
 public class DocumentsTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new BranoMex.DataAbstract.LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 

@@ -13,6 +13,7 @@ using TelriVik.Core.eBank;
 using TelriVik.Core.Forms;
 using TelriVik.Data;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -27,16 +28,6 @@ public class EBankTests
             if (File.Exists(Path.Combine(dir, "EBank", name)))
                 return Path.Combine(dir, "EBank", name);
         throw new FileNotFoundException(name);
-    }
-
-    internal static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
     }
 
     static List<TransactionBase> Read(ImportCSVBase importer, string file, string account = null)

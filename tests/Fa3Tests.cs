@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Tests;
 using Xunit;
 using static JpkFilesTests;
+using static Tests.Db;
 
 // JPK_FA(3) from 014's invoices, corrections and payments (dokument, dokument_poz, platnosci),
 // made from the main window's JPK menu for the year 2031.

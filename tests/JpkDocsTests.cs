@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Tests;
 using Xunit;
 using static JpkFilesTests;
+using static Tests.Db;
 
 // JPK files from the documents 014 keeps (dokument, dokument_poz; the document tables of
 // 014_TelriVik/sql/schema.sql), made from the main window's JPK menu for the year 2031.

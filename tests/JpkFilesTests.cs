@@ -7,6 +7,7 @@ using BranoMex.DataAbstract;
 using Npgsql;
 using Tests;
 using Xunit;
+using static Tests.Db;
 
 // JPK files made from the program's own data (009 sql/schema.sql, ke_parametry, dane_firmy) from
 // the main window's JPK menu, for the year 2031 that no other test uses.
@@ -15,16 +16,6 @@ public class JpkFilesTests : IDisposable
     public void Dispose() => Czysc();
 
     static readonly DateTime Od = new DateTime(2031, 11, 1), Do = new DateTime(2031, 11, 30);
-
-    internal static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
 
     internal static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
@@ -207,9 +198,9 @@ public class JpkExportViewTests : IDisposable
         JpkFilesTests.Firma();
         int rok = Program_JPK.NowyRok.GetCurrentYear();
         if (rok != 2031)
-            JpkFilesTests.Scalar("INSERT INTO ke_parametry (rok, nazwa, nip) VALUES (@p0, 'Firma Testowa', '5260250274') ON CONFLICT (rok) DO NOTHING", rok);
-        JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
-        JpkFilesTests.Scalar("INSERT INTO ke_kpir (k_2, k_3, k_7) VALUES (@p0, 'E/1', 70), (@p1, 'E/2', 30)", new DateTime(rok, 6, 1), new DateTime(rok, 6, 2));
+            Scalar("INSERT INTO ke_parametry (rok, nazwa, nip) VALUES (@p0, 'Firma Testowa', '5260250274') ON CONFLICT (rok) DO NOTHING", rok);
+        Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_7) VALUES (@p0, 'E/1', 70), (@p1, 'E/2', 30)", new DateTime(rok, 6, 1), new DateTime(rok, 6, 2));
         string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-export-test.xml");
         try
         {
@@ -243,9 +234,9 @@ public class JpkExportViewTests : IDisposable
         }
         finally
         {
-            JpkFilesTests.Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
+            Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0", (double)rok);
             if (rok != 2031)
-                JpkFilesTests.Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
+                Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
         }
     }
 }
@@ -264,17 +255,17 @@ public class DeclarationDataTests
             new XElement(ns + "Naglowek", new XElement(ns + "KodFormularza", new XAttribute("kodSystemowy", "PIT-11 (25)"), "PIT-11"),
                 new XElement(ns + "WariantFormularza", "25"), new XElement(ns + "Rok", "2031"), new XElement(ns + "Miesiac", "12")),
             new XElement(ns + "Podmiot1", new XElement(ns + "NIP", "5260250274"), new XElement(ns + "PelnaNazwa", "Płatnik")))).Save(file);
-        JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+        Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
         try
         {
-            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (13, '5260250274', 'Inny okres')");
+            Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (13, '5260250274', 'Inny okres')");
             var data = new JpkDeclarations.DeclarationData();
             data.Load(file);
             Assert.Equal(new object[] { 2031, 12, "PIT-11", "PIT-11 (25)", 25, "Płatnik", "5260250274", file },
                 new object[] { data.Rok, data.GetPeriod(), data.GetTitle(), data.GetCode(), data.Wariant, data.GetCompanyName(), data.GetTaxId(), data.BuildFileName() });
             Assert.True(data.IsValidCode("Slo_Jednostka"));
             Assert.False(data.IsComplete());
-            JpkFilesTests.Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (12, '5260250274', 'Grudzień')");
+            Scalar("INSERT INTO slo_jednostka (id, symbol, nazwa) VALUES (12, '5260250274', 'Grudzień')");
             Assert.True(data.IsValidCode("Slo_Jednostka"));
             Assert.True(data.IsComplete());
             using (var unzip = new System.IO.Compression.GZipStream(new System.IO.MemoryStream(data.GetCompressed()), System.IO.Compression.CompressionMode.Decompress))
@@ -282,7 +273,7 @@ public class DeclarationDataTests
         }
         finally
         {
-            JpkFilesTests.Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
+            Scalar("DELETE FROM slo_jednostka WHERE id IN (12, 13)");
             System.IO.File.Delete(file);
         }
     }
@@ -292,7 +283,7 @@ public class VatRegisterTests : IDisposable
 {
     public void Dispose()
     {
-        JpkFilesTests.Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu LIKE 'RV/%'");
+        Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu LIKE 'RV/%'");
     }
 
     // The VAT register screen: a record added in the record dialog is refused while its kind is
@@ -340,7 +331,7 @@ public class VatRegisterTests : IDisposable
                     JpkFilesTests.Field<DevExpress.XtraBars.BarStaticItem>(panel, "barStaticItem1").Caption);
             }
         });
-        Assert.Equal(100m, Convert.ToDecimal(JpkFilesTests.Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
+        Assert.Equal(100m, Convert.ToDecimal(Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'RV/1' AND rodzaj = 'S'")));
     }
 }
 
@@ -355,10 +346,10 @@ public class KrJournalTests : IDisposable
     {
         JpkFilesTests.Czysc();
         int rok = Program_JPK.NowyRok.GetCurrentYear();
-        JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'");
-        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/1', @p0) RETURNING id)
+        Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'");
+        Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/1', @p0) RETURNING id)
             INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 10 FROM d", new DateTime(rok, 2, 1));
-        JpkFilesTests.Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/2', @p0) RETURNING id)
+        Scalar(@"WITH d AS (INSERT INTO kr_dziennik (nr_zapisu, data_ksiegowania) VALUES ('JD/2', @p0) RETURNING id)
             INSERT INTO kr_zapisy (dziennik_id, konto_wn, kwota_wn, konto_ma, kwota_ma) SELECT id, '100', 10, '200', 7 FROM d", new DateTime(rok, 2, 2));
         try
         {
@@ -404,6 +395,6 @@ public class KrJournalTests : IDisposable
                 }
             });
         }
-        finally { JpkFilesTests.Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'"); }
+        finally { Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'"); }
     }
 }

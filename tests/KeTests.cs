@@ -12,6 +12,7 @@ using Npgsql;
 using Program_JPK;
 using TelriVik.KE.UserControls;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -20,16 +21,6 @@ namespace Tests
 // PostgreSQL database, whose tables 001_TelriVikKEUserControls/sql/schema.sql creates.
 public class KeTests
 {
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
-
     static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 

@@ -8,6 +8,7 @@ using Npgsql;
 using TelriVik.Data;
 using TelriVik.UI.Scheduler;
 using Xunit;
+using static Tests.Db;
 
 namespace Tests
 {
@@ -16,16 +17,6 @@ namespace Tests
 public class SchedulerTests
 {
     static readonly DateTime Day = new DateTime(2031, 3, 12, 9, 0, 0);
-
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
 
     static long NewTask(string name, DateTime start, object contractor = null, int status = 1) =>
         Convert.ToInt64(Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany, miara_czasu_ostatecznie, status, id_kontrahenci) VALUES (@p0, @p1, @p2, @p3, @p4) RETURNING id",

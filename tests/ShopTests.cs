@@ -9,22 +9,13 @@ using BranoMex.DataAbstract;
 using Newtonsoft.Json.Linq;
 using Npgsql;
 using Xunit;
+using static Tests.Db;
 
 // Online shops (015): the shop's API is the stand-in stubs/ShopApi on 127.0.0.1:8131 (started by .ci/servers);
 // the program's shops are rows of tsx_sklepy, its fetched orders rows of zamowienia and order_products.
 public class ShopTests
 {
     const string Shop = "http://127.0.0.1:8131";
-
-    static object Scalar(string sql, params object[] values)
-    {
-        using (NpgsqlConnection c = new LocalDataService().Open())
-        using (var cmd = new NpgsqlCommand(sql, c))
-        {
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-            return cmd.ExecuteScalar();
-        }
-    }
 
     // A call of the shop's own API, as the shop's customers and staff make them.
     static JToken ShopCall(string method, params JToken[] args)

@@ -1,11 +1,32 @@
 using System;
 using System.Threading;
+using BranoMex.DataAbstract;
+using Npgsql;
 
 // The tests share one database and one display, so they run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
+    /// <summary>
+    /// The program's PostgreSQL database as the tests read and prepare it.
+    /// </summary>
+    static class Db
+    {
+        /// <summary>
+        /// Runs the statement with the values as parameters @p0, @p1… and gives its first value.
+        /// </summary>
+        internal static object Scalar(string sql, params object[] values)
+        {
+            using (NpgsqlConnection c = new LocalDataService().Open())
+            using (var cmd = new NpgsqlCommand(sql, c))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+    }
+
     /// <summary>
     /// Runs a test body on a thread of its own in the single-threaded apartment, as WinForms wants.
     /// </summary>
