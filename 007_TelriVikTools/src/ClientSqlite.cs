@@ -406,35 +406,80 @@ namespace TelriVik.Tools
     }
   }
 
+  /// <summary>
+  /// Office documents for the PDF viewer: rich text and spreadsheets exported to PDF, old .xls workbooks to .xlsx.
+  /// </summary>
   public static class DXOffice
   {
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>The rich edit format of a file, by its extension (with or without the dot).</summary>
     static DevExpress.XtraRichEdit.DocumentFormat GetRichFormat(string fileName)
     {
-      return default(DevExpress.XtraRichEdit.DocumentFormat);
+      switch (Path.GetExtension("." + (fileName ?? "").TrimStart('.')).ToLowerInvariant())
+      {
+        case ".rtf": return DevExpress.XtraRichEdit.DocumentFormat.Rtf;
+        case ".doc": return DevExpress.XtraRichEdit.DocumentFormat.Doc;
+        case ".docx": return DevExpress.XtraRichEdit.DocumentFormat.OpenXml;
+        case ".htm": case ".html": return DevExpress.XtraRichEdit.DocumentFormat.Html;
+        case ".mht": return DevExpress.XtraRichEdit.DocumentFormat.Mht;
+        case ".odt": return DevExpress.XtraRichEdit.DocumentFormat.OpenDocument;
+        case ".txt": return DevExpress.XtraRichEdit.DocumentFormat.PlainText;
+        default: return DevExpress.XtraRichEdit.DocumentFormat.Undefined;
+      }
     }
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+
+    /// <summary>The rich text document (its extension ext) as a PDF.</summary>
     public static Stream GetRichEditPDF(Stream stream, string ext)
     {
-      return null;
+      using (var edit = new DevExpress.XtraRichEdit.RichEditControl())
+      {
+        edit.LoadDocument(stream, GetRichFormat(ext));
+        var pdf = new MemoryStream();
+        edit.ExportToPdf(pdf);
+        pdf.Position = 0;
+        return pdf;
+      }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>A PDF that holds only the given information (a document that can't be shown).</summary>
     public static Stream GetEmptyDocument(string info)
     {
-      return null;
+      using (var edit = new DevExpress.XtraRichEdit.RichEditControl { Text = info ?? "" })
+      {
+        var pdf = new MemoryStream();
+        edit.ExportToPdf(pdf);
+        pdf.Position = 0;
+        return pdf;
+      }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>The workbook (.xlsx, or .xls, told apart by its first bytes) as a PDF.</summary>
     public static Stream GetXlsPDF(Stream stream)
     {
-      return null;
+      var data = new MemoryStream();
+      stream.CopyTo(data);
+      byte[] blob = data.ToArray();
+      if (blob.Length > 3 && blob[0] == 0xD0 && blob[1] == 0xCF && blob[2] == 0x11 && blob[3] == 0xE0)
+        blob = Xls2Xlsx(blob);
+      using (var book = new DevExpress.Spreadsheet.Workbook())
+      {
+        book.LoadDocument(new MemoryStream(blob), DevExpress.Spreadsheet.DocumentFormat.Xlsx);
+        var pdf = new MemoryStream();
+        book.ExportToPdf(pdf);
+        pdf.Position = 0;
+        return pdf;
+      }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>An .xls workbook saved as .xlsx.</summary>
     public static byte[] Xls2Xlsx(byte[] blob)
     {
-      return null;
+      using (var book = new DevExpress.Spreadsheet.Workbook())
+      {
+        book.LoadDocument(new MemoryStream(blob), DevExpress.Spreadsheet.DocumentFormat.Xls);
+        var xlsx = new MemoryStream();
+        book.SaveDocument(xlsx, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
+        return xlsx.ToArray();
+      }
     }
   }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Spreadsheet: workbooks, worksheets and cell values in memory; files load and save through ClosedXML.
+// Stand-in for DevExpress Spreadsheet: workbooks, worksheets and cell values in memory; files load and save through ClosedXML (.xls through NPOI); export to PDF gives the cells' text as plain pages.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -42,6 +42,19 @@ namespace DevExpress.Spreadsheet
                 for (int r = 0; r < lines.Length; r++) { var f = lines[r].Split(sep); for (int c = 0; c < f.Length; c++) ws.Cells[r, c].Value = f[c].Trim('"'); }
                 return true;
             }
+            if (format == DocumentFormat.Xls)
+            {
+                var hs = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
+                for (int i = 0; i < hs.NumberOfSheets; i++)
+                {
+                    var sheet = hs.GetSheetAt(i); var ws = Worksheets.Add(sheet.SheetName);
+                    foreach (NPOI.SS.UserModel.IRow row in sheet)
+                        foreach (var c in row.Cells)
+                            ws.Cells[c.RowIndex, c.ColumnIndex].Value = CellValue.FromObject(c.CellType == NPOI.SS.UserModel.CellType.Numeric ? (object)c.NumericCellValue
+                                : c.CellType == NPOI.SS.UserModel.CellType.Boolean ? (object)c.BooleanCellValue : c.ToString());
+                }
+                return true;
+            }
             using (var xl = new XLWorkbook(stream))
                 foreach (var xs in xl.Worksheets)
                 {
@@ -58,6 +71,25 @@ namespace DevExpress.Spreadsheet
         }
         public void SaveDocument(Stream stream, DocumentFormat format)
         {
+            if (format == DocumentFormat.Xls)
+            {
+                var hs = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                foreach (var ws in Worksheets)
+                {
+                    var sheet = hs.CreateSheet(ws.Name);
+                    foreach (var c in ws.Cells.Used)
+                    {
+                        var cell = (sheet.GetRow(c.RowIndex) ?? sheet.CreateRow(c.RowIndex)).CreateCell(c.ColumnIndex);
+                        object v = c.Value.ToObject();
+                        if (v is double || v is int || v is decimal) cell.SetCellValue(Convert.ToDouble(v));
+                        else if (v is bool b) cell.SetCellValue(b);
+                        else cell.SetCellValue(Convert.ToString(v));
+                    }
+                }
+                if (Worksheets.Count == 0) hs.CreateSheet("Sheet1");
+                hs.Write(stream);
+                return;
+            }
             using (var xl = new XLWorkbook())
             {
                 foreach (var ws in Worksheets)
@@ -68,6 +100,18 @@ namespace DevExpress.Spreadsheet
                 if (Worksheets.Count == 0) xl.AddWorksheet("Sheet1");
                 xl.SaveAs(stream);
             }
+        }
+        /// <summary>Each sheet's used cells, row by row (tab between cells), as plain PDF pages.</summary>
+        public void ExportToPdf(Stream stream)
+        {
+            var lines = new List<string>();
+            foreach (var ws in Worksheets)
+            {
+                lines.Add(ws.Name);
+                foreach (var row in ws.Cells.Used.GroupBy(c => c.RowIndex).OrderBy(g => g.Key))
+                    lines.Add(string.Join("  ", row.OrderBy(c => c.ColumnIndex).Select(c => Convert.ToString(c.Value.ToObject(), System.Globalization.CultureInfo.CurrentCulture))));
+            }
+            XtraPrinting.PdfText.Write(stream, lines);
         }
         public void Dispose() { }
     }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress XtraPrinting: a link prints its component (a grid prints the rows of its data source) as text, under its window's title in the temporary folder; page areas are raised as events; no preview.
+// Documents exported to PDF are plain text pages (PdfText): Helvetica, 50 lines a page, characters outside WinAnsi (Windows-1252) as '?'.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -65,5 +66,63 @@ namespace DevExpress.XtraPrinting
             File.WriteAllText(FileName, text.ToString());
         }
         public event CreateAreaEventHandler CreateMarginalHeaderArea, CreateMarginalFooterArea, CreateReportHeaderArea;
+    }
+}
+
+namespace DevExpress.XtraPrinting
+{
+    /// <summary>Writes lines of text as a PDF of plain pages (the stand-ins' ExportToPdf).</summary>
+    internal static class PdfText
+    {
+        public static void Write(Stream stream, System.Collections.Generic.IEnumerable<string> lines)
+        {
+            var pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / 50, x => x.l).Select(g => g.ToList()).ToList();
+            if (pages.Count == 0) pages.Add(new System.Collections.Generic.List<string>());
+            var enc = System.Text.Encoding.GetEncoding(1252);
+            var objects = new System.Collections.Generic.List<byte[]>();
+            Func<string, byte[]> ascii = t => System.Text.Encoding.ASCII.GetBytes(t);
+            int font = 3 + 2 * pages.Count;
+            objects.Add(ascii("<< /Type /Catalog /Pages 2 0 R >>"));
+            objects.Add(ascii("<< /Type /Pages /Count " + pages.Count + " /Kids [" + string.Join(" ", pages.Select((p, i) => (3 + 2 * i) + " 0 R")) + "] >>"));
+            for (int i = 0; i < pages.Count; i++)
+            {
+                objects.Add(ascii("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 " + font + " 0 R >> >> /Contents " + (4 + 2 * i) + " 0 R >>"));
+                var content = new MemoryStream();
+                var head = ascii("BT /F1 10 Tf 14 TL 40 800 Td\n");
+                content.Write(head, 0, head.Length);
+                foreach (var line in pages[i])
+                {
+                    var text = enc.GetBytes(line ?? "");
+                    content.WriteByte((byte)'(');
+                    foreach (byte b in text)
+                    {
+                        if (b == '(' || b == ')' || b == '\\') content.WriteByte((byte)'\\');
+                        content.WriteByte(b < 32 ? (byte)' ' : b);
+                    }
+                    var end = ascii(") Tj T*\n");
+                    content.Write(end, 0, end.Length);
+                }
+                var et = ascii("ET");
+                content.Write(et, 0, et.Length);
+                var body = content.ToArray();
+                objects.Add(ascii("<< /Length " + body.Length + " >>\nstream\n").Concat(body).Concat(ascii("\nendstream")).ToArray());
+            }
+            objects.Add(ascii("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"));
+            var pdf = new MemoryStream();
+            Action<byte[]> put = b => pdf.Write(b, 0, b.Length);
+            put(ascii("%PDF-1.4\n"));
+            var offsets = new System.Collections.Generic.List<long>();
+            for (int i = 0; i < objects.Count; i++)
+            {
+                offsets.Add(pdf.Length);
+                put(ascii((i + 1) + " 0 obj\n"));
+                put(objects[i]);
+                put(ascii("\nendobj\n"));
+            }
+            long xref = pdf.Length;
+            put(ascii("xref\n0 " + (objects.Count + 1) + "\n0000000000 65535 f \n" + string.Concat(offsets.Select(o => o.ToString("D10") + " 00000 n \n"))));
+            put(ascii("trailer\n<< /Size " + (objects.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n"));
+            pdf.WriteTo(stream);
+        }
     }
 }

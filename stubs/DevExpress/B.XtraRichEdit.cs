@@ -1,7 +1,8 @@
-// Stand-in for DevExpress XtraRichEdit: a rich edit control over a RichTextBox that holds its text, HTML and RTF and saves them.
+// Stand-in for DevExpress XtraRichEdit: a rich edit control over a RichTextBox that holds its text, HTML and RTF, loads and saves them (.docx as paragraphs of text) and exports its text to PDF.
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -37,6 +38,12 @@ namespace DevExpress.XtraRichEdit
         public bool LoadDocument(string fileName, DocumentFormat format) { using (var s = File.OpenRead(fileName)) return LoadDocument(s, format); }
         public bool LoadDocument(Stream stream, DocumentFormat format)
         {
+            if (format == DocumentFormat.OpenXml)
+            {
+                using (var doc = global::DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(stream, false))
+                    Text = string.Join("\n", doc.MainDocumentPart.Document.Body.Elements<W.Paragraph>().Select(p => p.InnerText));
+                return true;
+            }
             var text = new StreamReader(stream, Encoding.UTF8, true).ReadToEnd();
             if (format == DocumentFormat.Rtf || text.StartsWith(@"{\rtf")) Rtf = text;
             else if (format == DocumentFormat.Html || format == DocumentFormat.Mht) HtmlText = text;
@@ -73,6 +80,8 @@ namespace DevExpress.XtraRichEdit
             }
         }
         public void Print() { }
+        /// <summary>The document's text as plain PDF pages.</summary>
+        public void ExportToPdf(Stream stream) => XtraPrinting.PdfText.Write(stream, Text.Replace("\r", "").Split('\n'));
     }
 }
 

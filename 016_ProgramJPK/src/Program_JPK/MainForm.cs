@@ -165,7 +165,8 @@ namespace Program_JPK
                 Item("Parametry programu", () => Open(new ParametryProgramuDlg(this))),
                 Item("Nowy rok obrachunkowy", () => Open(new NowyRok())),
                 Item("Połączenia z bazą danych", () => Open(new DataEditing.DataEditorForm())),
-                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, ActivationMode()))));
+                Item("Aktywacja", () => Open(new Activation.ActivationForm(this, ActivationMode()))),
+                Item("Podgląd dokumentu...", () => OpenFile(DocumentView, "Dokumenty (*.pdf;*.docx;*.rtf;*.txt;*.xls;*.xlsx;*.png;*.jpg)|*.pdf;*.docx;*.rtf;*.txt;*.xls;*.xlsx;*.png;*.jpg|Wszystkie pliki (*.*)|*.*")));
             AddMenu("JPK",
                 Item("Kreator wysyłki JPK...", () => OpenFile(file => new App.Forms.SetupWizard.SetupWizardForm(file))),
                 Item("Sprawdź strukturę XML...", () => OpenFile(file => { var report = new TaxReport.Export.JpkReportBuilder(); var checker = new App.Forms.Main.MainForm(report, report.Session, null); checker.LoadFile(file); return checker; })),
@@ -396,11 +397,34 @@ namespace Program_JPK
             Open(new TelriVik.STD.Forms.OrderStatus(Convert.ToInt32(order.Value), Convert.ToInt32(status.Rows[0][0])));
         }
 
-        private void OpenFile(Func<string, Form> dialog)
+        private void OpenFile(Func<string, Form> dialog, string filter = "JPK (*.xml)|*.xml")
         {
-            using (var open = new OpenFileDialog { Filter = "JPK (*.xml)|*.xml" })
+            using (var open = new OpenFileDialog { Filter = filter })
                 if (open.ShowDialog(this) == DialogResult.OK)
                     Open(dialog(open.FileName));
+        }
+
+        /// <summary>
+        /// The file in the viewer: an image in the image viewer, a PDF as it is, documents and workbooks
+        /// converted to PDF; any other file gives a page that says it can't be shown.
+        /// </summary>
+        private static Form DocumentView(string file)
+        {
+            string name = System.IO.Path.GetFileName(file), ext = System.IO.Path.GetExtension(file).ToLowerInvariant();
+            if (new[] { ".png", ".jpg", ".jpeg", ".bmp", ".gif", ".tif", ".tiff" }.Contains(ext))
+            {
+                var image = new TelriVik.Tools.ImageView();
+                image.LoadDocument(System.IO.File.ReadAllBytes(file), name);
+                return image;
+            }
+            var view = new TelriVik.Tools.PDFView();
+            using (var data = System.IO.File.OpenRead(file))
+                view.LoadDocument(ext == ".pdf" ? data
+                    : ext == ".xls" || ext == ".xlsx" ? TelriVik.Tools.DXOffice.GetXlsPDF(data)
+                    : new[] { ".docx", ".rtf", ".doc", ".txt", ".htm", ".html" }.Contains(ext) ? TelriVik.Tools.DXOffice.GetRichEditPDF(data, ext)
+                    : TelriVik.Tools.DXOffice.GetEmptyDocument("Nie można wyświetlić pliku " + name + "."),
+                    ext == ".pdf" ? name : System.IO.Path.ChangeExtension(name, ".pdf"), DevExpress.XtraPdfViewer.PdfNavigationPanePage.Default);
+            return view;
         }
 
         private static T Loaded<T>(T grid) where T : IGridHost
