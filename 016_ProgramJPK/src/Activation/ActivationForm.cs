@@ -30,6 +30,8 @@ namespace Activation
 
         private DevExpress.XtraEditors.SimpleButton buttonClose;
 
+        private DevExpress.XtraEditors.SimpleButton buttonOrder;
+
         private DevExpress.XtraEditors.LabelControl labelControl5;
 
         private DevExpress.XtraEditors.HyperlinkLabelControl hyperlinkLabelControl1;
@@ -112,6 +114,45 @@ namespace Activation
             }
         }
 
+        /// <summary>
+        /// Asks the licence server for the licence's modules and prices (the serial number's licence
+        /// update), lets the user order it anew or with more workstations, and sends the order to the
+        /// server, which alone takes it and makes no licence here.
+        /// </summary>
+        private void buttonOrder_Click(object sender, EventArgs e)
+        {
+            var server = TelriVik.Tools.Azure.CoCRMService.Create(new BranoMex.SDK.BinMessage(), new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = LicenseServerUrl });
+            string serial = textEditSerial.Text.Trim(), param1 = textEditNip.Text.Replace("-", "").Trim();
+            BranoMex.SDK.Types.Binary param2 = null;
+            try
+            {
+                server.CRMRequest(Environment.UserName, serial, "LicenseUpdate", ref param1, ref param2);
+                var order = new LicenseForms.LicenseOrderControl(Newtonsoft.Json.JsonConvert.DeserializeObject<TelriVik.Tools.Azure.LicenseUpdateDto>(param1)) { Dock = DockStyle.Fill };
+                using (var form = new DevExpress.XtraEditors.XtraForm { Text = "Zamówienie licencji", ClientSize = new System.Drawing.Size(420, 360), StartPosition = FormStartPosition.CenterParent })
+                {
+                    var send = new DevExpress.XtraEditors.SimpleButton { Text = "Zamów", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                    form.Controls.AddRange(new Control[] { order, send });
+                    if (form.ShowDialog(this) != DialogResult.OK)
+                        return;
+                }
+                string json = Newtonsoft.Json.JsonConvert.SerializeObject(order.GetLicenseOrder());
+                server.CRMRequest(Environment.UserName, serial, "LicenseOrder", ref json, ref param2);
+                labelControl5.Text = "Zamówienie licencji zostało wysłane.";
+            }
+            catch (BranoMex.SDK.RemoteServerException ex)
+            {
+                labelControl5.Text = "Serwer licencji odmówił: " + ex.Message;
+            }
+            catch (ArgumentException ex)
+            {
+                labelControl5.Text = ex.Message;
+            }
+            catch (Exception ex)
+            {
+                labelControl5.Text = "Brak połączenia z serwerem licencji: " + ex.Message;
+            }
+        }
+
         private void buttonClose_Click(object sender, EventArgs e)
         {
             Close();
@@ -142,6 +183,7 @@ namespace Activation
             this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
             this.buttonActivate = new DevExpress.XtraEditors.SimpleButton();
             this.buttonClose = new DevExpress.XtraEditors.SimpleButton();
+            this.buttonOrder = new DevExpress.XtraEditors.SimpleButton();
             this.hyperlinkLabelControl1 = new DevExpress.XtraEditors.HyperlinkLabelControl();
             this.SuspendLayout();
             this.labelControl1.Location = new System.Drawing.Point(16, 12);
@@ -175,6 +217,11 @@ namespace Activation
             this.buttonActivate.Size = new System.Drawing.Size(90, 24);
             this.buttonActivate.Text = "Aktywuj";
             this.buttonActivate.Click += new EventHandler(this.buttonActivate_Click);
+            this.buttonOrder.Location = new System.Drawing.Point(16, 244);
+            this.buttonOrder.Name = "buttonOrder";
+            this.buttonOrder.Size = new System.Drawing.Size(120, 24);
+            this.buttonOrder.Text = "Zamów licencję...";
+            this.buttonOrder.Click += new EventHandler(this.buttonOrder_Click);
             this.buttonClose.DialogResult = DialogResult.Cancel;
             this.buttonClose.Location = new System.Drawing.Point(346, 244);
             this.buttonClose.Name = "buttonClose";
@@ -184,7 +231,7 @@ namespace Activation
             this.CancelButton = this.buttonClose;
             this.ClientSize = new System.Drawing.Size(452, 280);
             this.Controls.AddRange(new Control[] { this.labelControl1, this.labelControl2, this.labelControl3, this.textEditSerial, this.labelControl4, this.textEditNip,
-                this.checkEdit1, this.labelControl5, this.hyperlinkLabelControl1, this.buttonActivate, this.buttonClose });
+                this.checkEdit1, this.labelControl5, this.hyperlinkLabelControl1, this.buttonOrder, this.buttonActivate, this.buttonClose });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
