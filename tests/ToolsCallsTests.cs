@@ -173,5 +173,22 @@ namespace Tests
             Assert.Equal(DAservice.TelriVikX, Services.EvlavexService(Tables.waluty));
             Assert.Throws<ArgumentException>(() => Services.Name2Table("brak_takiej_tabeli"));
         }
+
+        // Signing in to the application server's data service with a login of the program's database.
+        [Fact]
+        public void ClientSqliteSignsInToTheApplicationServer()
+        {
+            var client = new ClientSqlite(AppCfg.Current.Parameters["ServerUrl"], "", "JPK", 1, 2024, "", "", "");
+            Assert.False(client.DAlogin("programjpk", "złe hasło", 2025));
+            Assert.False(client.ClientLogged());
+            Assert.False(client.LoginToApplication());
+            Assert.True(client.DAlogin("programjpk", "programjpk", 2025));
+            Assert.True(client.ClientLogged());
+            Assert.Equal(2025, client.BiezacyRok);
+            Assert.True(client.LoginToApplication());
+            client.DAlogout();
+            Assert.False(client.ClientLogged());
+            Assert.False(client.LoginToApplication());
+        }
     }
 }

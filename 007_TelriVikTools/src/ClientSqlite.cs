@@ -169,9 +169,23 @@ namespace TelriVik.Tools
       return year >= 2000 && year <= DateTime.Today.Year + 1;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    /// <summary>
+    /// Signs the user in to the application server's data service and, for a valid year, works in
+    /// that year; the server's session is kept. A login the server refuses gives false.
+    /// </summary>
     public bool DAlogin(string aUser, string aPass, Int32 rok)
     {
+      try
+      {
+        SetROSession(Convert.ToString(new RoDaService_Proxy(binMessage, httpClientChannel).DALogin(aUser, aPass)));
+      }
+      catch (RemoteServerException)
+      {
+        _loggedin = false;
+        return false;
+      }
+      _loggedin = true;
+      ChangeYear(rok);
       return true;
     }
 
@@ -190,16 +204,27 @@ namespace TelriVik.Tools
 
     public bool ClientLogged()
     {
-      return true;
+      return _loggedin;
     }
 
+    /// <summary>Ends the session: the client is no longer signed in.</summary>
     public void DAlogout()
     {
+      _loggedin = false;
+      _rosessiontoken = null;
     }
 
+    /// <summary>
+    /// Registers the signed-in session with the server as this program on this computer, with the
+    /// program's version for each of its modules; false when not signed in or refused.
+    /// </summary>
     public bool LoginToApplication()
     {
-      return true;
+      if (!_loggedin)
+        return false;
+      Version v = typeof(ClientSqlite).Assembly.GetName().Version;
+      int ver = v.Major * 100 + v.Minor;
+      return new RoDaService_Proxy(binMessage, httpClientChannel).LoginToEvlavex(Convert.ToString(_rosessiontoken), _symbolProgramu, v.ToString(), Environment.MachineName, ver, ver, ver, ver, ver, ver, ver);
     }
 
     private void rda1_DataTableDelta(RemoteDataAdapter sender, BranoMex.DataAbstract.RemoteDataAdapterDataTableDeltaEventArgs e)

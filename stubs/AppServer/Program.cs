@@ -28,6 +28,7 @@ namespace AppServer
             LocalServices.Register("ITGSoftService", new TelriVikService());
             LocalServices.Register("PrintService", new PrintService());
             LocalServices.Register("CRMService", new CRMService());
+            LocalServices.Register("IRoDaService", new RoDaService());
 
             var http = new HttpListener();
             http.Prefixes.Add("http://127.0.0.1:" + port + "/");

@@ -149,6 +149,39 @@ namespace AppServer
         public Binary GetLicense(string id, string nip, string sn, string user) => throw new InvalidOperationException(Services.LicenceRefused);
     }
 
+    // IRoDaService: signing in to the data service. A login is one of the program's database: it is tried on the
+    // program's PostgreSQL database, and gets a session id.
+    public class RoDaService
+    {
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> Sessions = new System.Collections.Concurrent.ConcurrentDictionary<string, string>();
+
+        public object DALogin(string login, string pass)
+        {
+            var b = new NpgsqlConnectionStringBuilder(Program.ConnectionString) { Username = login, Password = pass };
+            try
+            {
+                using (var c = new NpgsqlConnection(b.ConnectionString))
+                    c.Open();
+            }
+            catch (Exception e) when (e is PostgresException || e is ArgumentException)
+            {
+                throw new UnauthorizedAccessException("Błędny login lub hasło.");
+            }
+            string id = Guid.NewGuid().ToString("N");
+            Sessions[id] = login;
+            return id;
+        }
+
+        // The program that works in the session; a session the server did not give is refused.
+        public bool LoginToEvlavex(string sessionID, string program_name, string program_ver, string pc, int telrivik_ver, int tgsoftx_ver, int kp_ver, int fk_ver, int gm_ver, int ke_ver, int st_ver)
+        {
+            if (!Sessions.ContainsKey(sessionID ?? ""))
+                return false;
+            Console.WriteLine("Sesja " + sessionID + ": " + Sessions[sessionID] + ", " + program_name + " " + program_ver + " na " + pc);
+            return true;
+        }
+    }
+
     // ITGSoftService.
     public class TelriVikService
     {
