@@ -28,6 +28,7 @@ namespace Tests
             Assert.True(DAutil.DeleteRecordFromTable(DAservice.TelriVikX, "pliki", "idp", id));
             Assert.Equal(count - 1, DAutil.TableRecordCount("pliki"));
             Assert.Throws<ArgumentException>(() => DAutil.GetTableFromSQL("SELECT 1; DELETE FROM pliki"));
+            Assert.Single(DAutil.GetTableFromSQL("SELECT " + DAutil.TopFirst() + " 1 * FROM (VALUES (1), (2)) AS t(n)").Rows);
         }
 
         // Records and procedures of the program's database, through the data stand-in.

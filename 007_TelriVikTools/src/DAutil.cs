@@ -339,11 +339,13 @@ namespace TelriVik.Tools
 
     /// <summary>
     /// Filter last top first Type
+    /// The keyword that takes the first rows in the SQL of the program's database: Firebird's FIRST
+    /// (the FullBusiness edition), else SQL Server's TOP.
     /// </summary>
     /// <returns></returns>
     public static string TopFirst()
     {
-      return null;
+      return Globals.IsFB ? "FIRST" : "TOP";
     }
   }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the application server's services (see Program.cs): the work the client's calls ask for, on the
-// program's PostgreSQL database and the server's folder.
+// program's PostgreSQL database and the server's folder. The client's SQL is Firebird's, run as the data stand-in runs it.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,7 +26,7 @@ namespace AppServer
         public static DataTable Query(string sql)
         {
             using (var c = Open())
-            using (var a = new NpgsqlDataAdapter(sql, c))
+            using (var a = new NpgsqlDataAdapter(BranoMex.DataAbstract.LocalDataService.Firebird(sql), c))
             {
                 var t = new DataTable("Table");
                 a.Fill(t);
@@ -140,7 +140,7 @@ namespace AppServer
         public object GetScalar(string sql)
         {
             using (var c = Services.Open())
-            using (var cmd = new NpgsqlCommand(sql, c))
+            using (var cmd = new NpgsqlCommand(BranoMex.DataAbstract.LocalDataService.Firebird(sql), c))
                 return cmd.ExecuteScalar();
         }
 

@@ -321,7 +321,7 @@ namespace BranoMex.DataAbstract
         static string FieldName(SchemaDataTable t, string name) => t?.Fields.FindItem(name)?.Name ?? name;
 
         // Firebird's dialect, run as its driver would: SELECT FIRST n … takes n rows, EXECUTE PROCEDURE p(…) reads p's result.
-        static string Firebird(string sql)
+        public static string Firebird(string sql)
         {
             Match m = Regex.Match(sql, @"^\s*SELECT\s+FIRST\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (m.Success) return "SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value;
