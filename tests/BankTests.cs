@@ -436,5 +436,62 @@ public class BankTests
             Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
         }
     }
+
+    // "Kreator zapytań": a query on the contractors that names no column of theirs is refused with the reason; the
+    // right one shows its rows on the example tab, is saved and its rows shown; its resource id is then refused.
+    [Fact]
+    public void QueryWizardBuildsSavesAndRunsAQuery()
+    {
+        string name = "qw-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        Clean("qw-a"); Clean("qw-b"); Clean("qw-c");
+        try
+        {
+            Scalar("INSERT INTO kontrahenci (symbol, ktr_miasto) VALUES ('qw-a', @p0), ('qw-b', @p0), ('qw-c', 'Inne')", name);
+            var seen = new List<string>();
+            Func<string, Action<Form>> build = formula => dlg =>
+            {
+                var wizard = Field<WizardControl>(dlg, "wizardControl");
+                var memo = Field<DevExpress.XtraEditors.MemoEdit>(dlg, "messagesMemo");
+                var edit = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit");
+                Next(wizard);
+                Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "resourceIdEdit").Text = name;
+                foreach (string text in new[] { formula.Replace("ktr_miasto", "miasto"), formula })
+                {
+                    edit.Text = text;
+                    Next(wizard);
+                    seen.Add(wizard.SelectedPage.Name + ": " + memo.Text);
+                }
+                if (wizard.SelectedPage.Name != "completionPage")
+                    return;
+                Field<DevExpress.XtraTab.XtraTabControl>(dlg, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(dlg, "constructorTabPage");
+                Field<DevExpress.XtraTab.XtraTabControl>(dlg, "tabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(dlg, "exampleTabPage");
+                seen.Add("example: " + ((DataTable)Field<DevExpress.XtraFilterEditor.FilterEditorControl>(dlg, "filterEditor").DataSource).Rows.Count);
+                Next(wizard);
+            };
+            var messages = new List<string>();
+            int shown = -1;
+            WithMainForm(form =>
+            {
+                Menu(form, "Kreator zapytań");
+                var grid = (DevExpress.XtraGrid.GridControl)Field<Control>(form, "panelMain").Controls[0];
+                shown = ((DataTable)grid.DataSource).Rows.Count;
+                Menu(form, "Kreator zapytań");
+            }, messages, new Queue<Action<Form>>(new[] { build("ktr_miasto = '" + name + "'"), build("ktr_miasto = '" + name + "' OR symbol = 'qw-c'") }));
+            Assert.Equal(5, seen.Count);
+            Assert.StartsWith("formulaPage: ", seen[0]);
+            Assert.Contains("miasto", seen[0]);
+            Assert.Equal("completionPage: ", seen[1]);
+            Assert.Equal("example: 2", seen[2]);
+            Assert.Equal(2, shown);
+            Assert.Equal("formulaPage: Zasób " + name + " już istnieje.", seen[4]);
+            Assert.Equal("ktr_miasto = '" + name + "'", Scalar("SELECT warunek FROM kwerendy WHERE nazwa = @p0 AND tabela = 'kontrahenci'", name));
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM kwerendy WHERE nazwa = @p0", name));
+        }
+        finally
+        {
+            Scalar("DELETE FROM kwerendy WHERE nazwa = @p0", name);
+            Clean("qw-a"); Clean("qw-b"); Clean("qw-c");
+        }
+    }
 }
 }

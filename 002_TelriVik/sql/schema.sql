@@ -63,3 +63,12 @@ CREATE TABLE IF NOT EXISTS wskazniki (
     nazwa varchar(100),
     wartosc numeric(15,4)
 );
+
+-- Queries built in the query wizard (QueryWizard.QueryWizardForm): its resource id, the table it reads and
+-- its condition on that table's columns.
+CREATE TABLE IF NOT EXISTS kwerendy (
+    id serial PRIMARY KEY,
+    nazwa varchar(100) NOT NULL,
+    tabela varchar(100) NOT NULL,
+    warunek text
+);

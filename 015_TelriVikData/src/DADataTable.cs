@@ -16,7 +16,7 @@ namespace TelriVik.Data
     /// the data adapter, it hands its rows to grids and editors (InternalRowSet) and posts inserts,
     /// updates and deletes back, raising its events around each step.
     /// </summary>
-    public class DADataTable : Component, IEnumerable<DADataTableRecord>
+    public class DADataTable : Component, IEnumerable<DADataTableRecord>, IListSource
     {
         private static BranoMex.DataAbstract.DataAdapter defaultAdapter;
         private readonly DADataRowSet rowSet = new DADataRowSet();
@@ -452,6 +452,13 @@ namespace TelriVik.Data
                 Fill();
             return CurrentRow == null ? null : new DADataTableRecord(rowSet.DefaultView[position]);
         }
+
+        /// <summary>
+        /// Editors bound to the table edit its visible rows.
+        /// </summary>
+        bool IListSource.ContainsListCollection { get { return false; } }
+
+        IList IListSource.GetList() { return rowSet.DefaultView; }
 
         public IEnumerator<DADataTableRecord> GetEnumerator()
         {

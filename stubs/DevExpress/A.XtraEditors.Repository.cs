@@ -266,6 +266,7 @@ namespace DevExpress.XtraEditors.Repository
             if (string.IsNullOrEmpty(member)) return row;
             if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(member) ? drv[member] : null;
             if (row is DataRow dr) return dr.Table.Columns.Contains(member) ? dr[member] : null;
+            if (row is IDictionary d) return d[member];
             return TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
         }
         internal int IndexOfKey(object key)

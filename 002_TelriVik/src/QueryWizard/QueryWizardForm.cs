@@ -13,6 +13,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraWizard;
 
+using QWhale.Editor;
+
 using TelriVik.Data;
 using TelriVik.Forms;
 using TelriVik.Repository;
@@ -81,17 +83,57 @@ namespace QueryWizard
             this.editedQuery = this.parentQuery.Datasource.CreateDataTable();
         }
 
+        // The query needs a resource id not yet saved for its table and a formula that is parsed and can be
+        // evaluated on the table's rows; what fails is listed in the messages.
         private bool ValidateRules()
         {
-            return true;
+            TelriVik.Core.Zasoby.SQLProperties properties = this.GetSqlProperties();
+            List<string> errors = new List<string>();
+            if (string.IsNullOrWhiteSpace(properties.Name))
+                errors.Add("Podaj identyfikator zasobu.");
+            else if (OperatorQuery.GetSavedQueries(properties.FullName).Select("nazwa = '" + properties.Name.Replace("'", "''") + "'").Length > 0)
+                errors.Add("Zasób " + properties.Name + " już istnieje.");
+            this.sqlParser.Validate(this.syntaxEdit, this.messagesMemo);
+            if (!this.sqlParser.Parsed)
+                errors.Add(this.messagesMemo.Text == string.Empty ? "Wpisz formułę." : this.messagesMemo.Text);
+            else
+            {
+                SimulationDataAdapter adapter = new SimulationDataAdapter();
+                adapter.CreateExpressionEvaluationTable(new TelriVik.Core.Zasoby.SQLProperties[] { properties });
+                if (adapter.Error != null)
+                    errors.Add(adapter.Error);
+            }
+            this.messagesMemo.Text = string.Join("\r\n", errors);
+            return errors.Count == 0;
         }
 
         private void WizardControl_PageChanging(object sender, WizardPageChangingEventArgs args)
         {
+            if (args.Page == this.formulaPage && this.GetSqlProperties() == null)
+            {
+                // The new query reads the parent's table; its row is the record the example evaluates.
+                this.SetSqlProperties(new TelriVik.Core.Zasoby.SQLProperties { FullName = this.editedQuery.TableName, DataType = typeof(bool), DialogType = SQLPropertiesDialogType.Typ });
+                this.editedQuery["CWgmyqrn2"] = this.editedQuery.CurrentRow;
+            }
+            else if (args.PrevPage == this.formulaPage && args.Direction == Direction.Forward)
+            {
+                this.GetSqlProperties().Name = this.resourceIdEdit.Text.Trim();
+                args.Cancel = !this.ValidateRules();
+            }
         }
 
         private void WizardControl_SelectedPageChanged(object sender, EventArgs args)
         {
+            if (this.wizardControl.SelectedPage != this.formulaPage)
+                return;
+            this.BindEnumerations();
+            this.BindColumns();
+            this.SetupPrefixes();
+            this.objectLabel.Text = "Obiekt :: " + this.GetSqlProperties().FullName;
+            this.syntaxEdit.ReadOnly = false;
+            this.constructorTabPage.PageVisible = true;
+            this.tabControl.SelectedTabPage = this.constructorTabPage;
+            this.UpdateRecordLabelVisibility();
         }
 
         private void WizardControl_FinishClick(object sender, System.ComponentModel.CancelEventArgs args)
@@ -165,14 +207,14 @@ namespace QueryWizard
                 {
                     case SQLPropertiesDialogType.Wyliczenie:
                         this.sqlParser.Language.SetKeywordColor(additionalPrefix, this.syntaxEdit.Language.SyntaxOptions.NumericColor);
-                        return "asda";
+                        return "Wyliczenie." + column.Name;
                     default:
                         this.sqlParser.Language.SetKeywordColor(additionalPrefix, this.syntaxEdit.Language.SyntaxOptions.IdentifierColor);
                         return "<" + this.GetOperatorMatch() + ">::" + column.FullName;
                 }
             }
             this.sqlParser.Language.SetKeywordColor(additionalPrefix, this.syntaxEdit.Language.SyntaxOptions.CommentColor);
-            return "sdasd";
+            return column.Name;
         }
 		
         private void SetupPrefixes()
@@ -307,6 +349,18 @@ namespace QueryWizard
 
         private void SyntaxEdit_EditChanged(object sender, EventArgs args)
         {
+            if (this.GetSqlProperties() != null)
+                this.GetSqlProperties().Sql = this.syntaxEdit.Text.Trim();
+        }
+
+        // The enumerations a query may name: the queries saved for its table.
+        private DataTable GetEnumerationTable()
+        {
+            DataTable enumerations = new DataTable();
+            enumerations.Columns.Add("HjTh4StE2LOpTFv7T", typeof(string));
+            foreach (DataRow query in OperatorQuery.GetSavedQueries(this.editedQuery.TableName).Rows)
+                enumerations.Rows.Add(query["nazwa"]);
+            return enumerations;
         }
 
         private void TabControl_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs args)
@@ -761,6 +815,7 @@ namespace QueryWizard
             this.columnLookUp.Properties.ValueMember = "JGO3lfuAiRAFLedHt";
             this.columnLookUp.Size = new System.Drawing.Size(257, 20);
             this.columnLookUp.TabIndex = 1;
+            this.columnLookUp.EditValueChanged += (s, a) => { if (this.columnLookUp.EditValue != null) this.syntaxEdit.SetSelectedText(this.BuildColumnReference()); };
             // 
             // valueTextEdit
             // 

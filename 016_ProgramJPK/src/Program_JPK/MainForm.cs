@@ -198,7 +198,8 @@ namespace Program_JPK
                 Item("Wskaźnik finansowy 2", () => Open(new TelriVik.Core.Forms.Wskazniki2Dlg(null))),
                 Item("Wskaźnik finansowy 3", () => Open(new TelriVik.Core.Forms.Wskazniki3Dlg(null))),
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
-                Item("Zmiana roku", ChangeYear));
+                Item("Zmiana roku", ChangeYear),
+                Item("Kreator zapytań", KreatorZapytan));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.Fill(); series.Insert()["Dok_Rodzaj"] = (int)TelriVik.STD.DocumentHelper.TDocType.FakturaVAT; Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
@@ -347,6 +348,22 @@ namespace Program_JPK
                 dlg.AddYearsToCombo();
                 if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Year > 0)
                     ConnectionConfig.ConnectionSettings.UseYear(dlg.Year);
+            }
+        }
+
+        /// <summary>
+        /// The query wizard on the contractors: the query the user builds is saved (kwerendy) and its rows shown.
+        /// </summary>
+        private void KreatorZapytan()
+        {
+            var kontrahenci = QueryWizard.OperatorQuery.GetQueryTable("kontrahenci");
+            using (var wizard = new QueryWizard.QueryWizardForm(kontrahenci.CurrentRow ?? kontrahenci.NewRow()))
+            {
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var query = wizard.GetSqlProperties();
+                QueryWizard.OperatorQuery.Save(query);
+                LoadControl(new DevExpress.XtraGrid.GridControl { DataSource = new QueryWizard.SimulationDataAdapter().CreateExpressionEvaluationTable(new[] { query }) }, "Kwerenda " + query.Name);
             }
         }
 
