@@ -493,5 +493,32 @@ public class BankTests
             Clean("qw-a"); Clean("qw-b"); Clean("qw-c");
         }
     }
+
+    // In the query wizard a constant is defined for the query; a second one under the same name is refused.
+    [Fact]
+    public void QueryWizardDefinesAConstantOnce()
+    {
+        var seen = new List<object>();
+        Action<Form> wizardStep = dlg =>
+        {
+            Next(Field<WizardControl>(dlg, "wizardControl"));
+            var resourceId = Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "resourceIdEdit");
+            resourceId.PerformClick(resourceId.Properties.Buttons[0]);
+            resourceId.PerformClick(resourceId.Properties.Buttons[0]);
+            seen.Add(Field<DADataTable>(dlg, "editedQuery")["KsWDkbIdQ"]?.ToString());
+        };
+        Action<Form> constant = dlg =>
+        {
+            var edits = dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().ToArray();
+            edits[0].Text = "stala";
+            edits[1].Text = "5";
+            dlg.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "OK").PerformClick();
+            seen.Add(dlg.DialogResult);
+        };
+        var messages = new List<string>();
+        WithMainForm(form => Menu(form, "Kreator zapytań"), messages, new Queue<Action<Form>>(new[] { wizardStep, constant, constant }));
+        Assert.Equal(new object[] { DialogResult.OK, DialogResult.None, "stala" }, seen);
+        Assert.Equal(new[] { "Zasób o nazwie stala już istnieje." }, messages);
+    }
 }
 }
