@@ -457,7 +457,11 @@ public class BankTests
                 Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "resourceIdEdit").Text = name;
                 foreach (string text in new[] { formula.Replace("ktr_miasto", "miasto"), formula })
                 {
-                    edit.Text = text;
+                    // the right formula's first column is chosen from the list of the table's columns
+                    edit.Text = text.Replace("ktr_miasto", "");
+                    edit.SetSelectedPosition(0);
+                    if (text == formula)
+                        Field<DevExpress.XtraEditors.LookUpEdit>(dlg, "columnLookUp").EditValue = "ktr_miasto";
                     Next(wizard);
                     seen.Add(wizard.SelectedPage.Name + ": " + memo.Text);
                 }
