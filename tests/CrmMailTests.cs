@@ -28,7 +28,8 @@ public class CrmMailTests
         foreach (string c in new[] { "smtp", "adres_email", "smtp_login", "smtp_login_password", "inny_port_od_tls", "smtphost", "email", "imap_host", "login", "pass" })
             row.Columns.Add(c);
         row.Columns.Add("imap_ssl", typeof(bool));
-        row.Rows.Add("127.0.0.1:" + port, "programjpk@localhost", "programjpk", "programjpk", "0", "127.0.0.1:" + port, "programjpk@localhost", "127.0.0.1", "programjpk", "programjpk", false);
+        string user = CrmMenuTests.User, address = CrmMenuTests.Address;
+        row.Rows.Add("127.0.0.1:" + port, address, user, user, "0", "127.0.0.1:" + port, address, "127.0.0.1", user, user, false);
         var account = new AccountController("jan", false, null, null, null, null, null, FbSql.FirebirdServerType.Default);
         account.ImportCustomers(row);
         return account;
@@ -45,7 +46,7 @@ public class CrmMailTests
             AccountController account = Account(25);
             var smtp = new SmtpController(account)
             {
-                ToAddress = "programjpk@localhost", Subject = subject, Body = "<p>W załączeniu</p>",
+                ToAddress = CrmMenuTests.Address, Subject = subject, Body = "<p>W załączeniu</p>",
                 Attachment1 = file, SendAsZip = true, ZipPass = "tajne"
             };
             Assert.True(smtp.SendMail());
@@ -56,7 +57,7 @@ public class CrmMailTests
                     imap.SelectInbox();
                     sent = imap.GetAll().Select(imap.GetMessageByUID).FirstOrDefault(m => m.Subject == subject);
                 }
-            Assert.Equal("programjpk@localhost", sent.From.Single().Address);
+            Assert.Equal(CrmMenuTests.Address, sent.From.Single().Address);
             MimeData zip = sent.Attachments.Single(a => a.FileName == "attachment4.rar");
             using (ZipFile archive = ZipFile.Read(new MemoryStream(zip.Data)))
             using (var content = new MemoryStream())

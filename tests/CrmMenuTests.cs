@@ -23,7 +23,8 @@ namespace Tests
 // user programjpk) and the SMS gateway stand-in (.ci/servers).
 public class CrmMenuTests
 {
-    const string User = "programjpk", Password = "programjpk", Address = "programjpk@localhost";
+    // The local mail user (password the same as the name); PROGRAMJPK_MAIL_USER names another one on a shared machine.
+    internal static readonly string User = Environment.GetEnvironmentVariable("PROGRAMJPK_MAIL_USER") ?? "programjpk", Password = User, Address = User + "@localhost";
 
     internal static T Field<T>(object owner, string name) =>
         (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

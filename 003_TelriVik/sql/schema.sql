@@ -101,3 +101,13 @@ CREATE TABLE IF NOT EXISTS crm_sprawy (
     opis text,
     id_sec_ref varchar(100)
 );
+
+-- The same mail accounts (konta_email) in the columns of the table m$Konta that KontoEmail reads (frm_id is the
+-- program user); no row is the firm's shared account, ports 0 are each protocol's own, messages stay on the server.
+CREATE OR REPLACE VIEW m$konta AS
+SELECT uzytkownik AS frm_id, email AS frm_nazwa, email AS frm_email,
+       smtphost AS frm_smtphost, 0 AS frm_smtpport, smtp_ssl AS frm_smtpssl, true AS frm_smtpcredentials,
+       COALESCE(smtp_login, login) AS frm_smtplogin, COALESCE(smtp_login_password, pass) AS frm_smtppass,
+       imap_host AS frm_pop3host, 0 AS frm_pop3port, imap_ssl AS frm_pop3ssl, login AS frm_pop3login, pass AS frm_pop3pass,
+       stopka AS frm_stopka, true AS frm_nieusuwaj, 0 AS frm_firmowe
+FROM konta_email;

@@ -62,7 +62,9 @@ namespace TelriVik.Data
         }
 
         /// <summary>
-        /// Loads and saves through an ADO.NET adapter of its own instead of the shared one.
+        /// Reads with the select command of another server's ADO.NET adapter (SQL Server's, which
+        /// no server serves here): its text and parameters run on the program's database, in that
+        /// server's dialect; the rows are saved to the table of its name.
         /// </summary>
         public DADataTable(string tableName, DbDataAdapter adapter) : this(tableName)
         {
@@ -221,7 +223,11 @@ namespace TelriVik.Data
             rowSet.Clear();
             rowSet.PrimaryKey = null;
             if (dbAdapter != null)
-                dbAdapter.Fill(rowSet);
+            {
+                foreach (System.Data.Common.DbParameter p in dbAdapter.SelectCommand.Parameters)
+                    commandParameters[p.ParameterName.TrimStart('@')].Value = p.Value;
+                Adapter.Fill(rowSet, new TableRequestInfoV6 { Sql = dbAdapter.SelectCommand.CommandText, Parameters = commandParameters.ToDataParameters() }, false);
+            }
             else if (Provider != null)
                 Provider.Fill(rowSet);
             else if (SelectCommand != null)
@@ -488,14 +494,9 @@ namespace TelriVik.Data
                 DataRow[] sent = changes.Rows.Cast<DataRow>().ToArray();
                 try
                 {
-                    if (dbAdapter != null)
-                        dbAdapter.Update(changes);
-                    else
-                    {
-                        changes.TableName = DataName;
-                        FindSchema();
-                        Adapter.Update(changes);
-                    }
+                    changes.TableName = DataName;
+                    FindSchema();
+                    Adapter.Update(changes);
                 }
                 catch (Exception ex)
                 {

@@ -326,7 +326,14 @@ namespace BranoMex.DataAbstract
             Match m = Regex.Match(sql, @"^\s*SELECT\s+FIRST\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (m.Success) return "SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value;
             m = Regex.Match(sql, @"^\s*EXECUTE\s+PROCEDURE\s+(\w+)\s*(?:\((.*)\))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : sql;
+            return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : SqlServer(sql);
+        }
+
+        // SQL Server's dialect, as its driver would run it: SELECT TOP n (or TOP(@n)) takes n rows, [name] is a name.
+        static string SqlServer(string sql)
+        {
+            Match m = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return m.Success ? Regex.Replace("SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value, @"\[([A-Za-z_][\w$]*)\]", "$1") : sql;
         }
 
         NpgsqlCommand SelectCommand(NpgsqlConnection conn, SchemaDataTable st, TableRequestInfo request, out string[] fields)

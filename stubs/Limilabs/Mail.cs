@@ -28,6 +28,7 @@ namespace Limilabs.Mail
         MimePriority Priority { get; }
         string GetBodyAsHtml();
         string GetBodyAsText();
+        byte[] Render();
     }
 
     public class MailBuilder
@@ -115,6 +116,16 @@ namespace Limilabs.Mail
         public string GetBodyAsText()
         {
             return m.TextBody ?? System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(m.HtmlBody ?? "", "<[^>]*>", ""));
+        }
+
+        // The message as its eml bytes.
+        public byte[] Render()
+        {
+            using (var s = new MemoryStream())
+            {
+                m.WriteTo(s);
+                return s.ToArray();
+            }
         }
 
         internal MimeMessage ToMime()

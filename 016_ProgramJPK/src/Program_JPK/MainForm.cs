@@ -225,6 +225,8 @@ namespace Program_JPK
                 Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
+                Item("E-mail do kontrahenta", NapiszDoKontrahenta),
+                Item("Odbierz pocztę (POP3)", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.eMail(new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E), "pop3").GetMessages()))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
         }
 
@@ -255,9 +257,47 @@ namespace Program_JPK
             {
                 job();
             }
-            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException)
+            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException || e is System.Net.Mail.SmtpException)
             {
                 TelriVik.CRM.Helpers.ShowError(e.Message);
+            }
+        }
+
+        /// <summary>
+        /// A mail written in the compose dialog to the current contractor (its address to begin with) goes from the
+        /// user's account (KontoEmail) and is kept among the CRM's messages with the file chosen.
+        /// </summary>
+        private void NapiszDoKontrahenta()
+        {
+            var konto = new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E);
+            using (var dlg = new TelriVik.CRM.Forms.EmailDlg { Id_kontrahenci = Kontrahent == 0 ? null : (object)Kontrahent })
+            {
+                var adres = new TelriVik.Data.DADataTable("SELECT ktr_email1 FROM kontrahenci WHERE id_auto = @id");
+                adres.CommandParameters["id"].Value = Kontrahent;
+                adres.Fill();
+                dlg.ToAddress = adres["ktr_email1"] as string;
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var mail = new TelriVik.CRM.eMail(konto, "email")
+                {
+                    SenderEmailAddres = konto.Email, ToEmailAddres = dlg.ToAddress, Subject = dlg.Subject, IdKontrahenta = dlg.Id_kontrahenci,
+                    IsBodyHtml = true, HtmlBody = dlg.HtmlBody, TextBody = dlg.TXT,
+                    Priority = dlg.PriorityHigh ? System.Net.Mail.MailPriority.High : dlg.PriorityLow ? System.Net.Mail.MailPriority.Low : System.Net.Mail.MailPriority.Normal
+                };
+                if (dlg.Attachment != null)
+                {
+                    mail.Attachments = new System.Data.DataTable();
+                    mail.Attachments.Columns.Add("Plik");
+                    mail.Attachments.Rows.Add(dlg.Attachment);
+                }
+                try
+                {
+                    Mail(() => { mail.Save(false); XtraMessageBox.Show(this, "Wiadomość wysłana."); });
+                }
+                catch (Exception e) when (e.GetType() == typeof(Exception))
+                {
+                    TelriVik.CRM.Helpers.ShowError(e.Message);
+                }
             }
         }
 

@@ -12,6 +12,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using TelriVik.Data;
 using TelriVik.Forms;
+using TelriVik.STD.XData;
 using TelriVik.UI;
 
 namespace TelriVik.CRM
@@ -318,8 +319,8 @@ namespace TelriVik.CRM
 
         /// <summary>
         /// Checks the sender address and the contractor before anything else; a sender made only of
-        /// whitespace counts as missing. The bufor flag is not read here, and the method returns
-        /// null.
+        /// whitespace counts as missing. A message for the buffer (bufor) is only kept, any other is
+        /// sent first; returns the id the CRM keeps it under.
         /// </summary>
         public object Save(bool bufor)
         {
@@ -330,26 +331,84 @@ namespace TelriVik.CRM
                 throw new Exception("Musisz podać adres nadawcy !");
             if (IdKontrahenta == null)
                 throw new Exception("Musisz podać kontrahenta !");
+            id = SaveCore(bufor);
             return id;
         }
 
+        /// <summary>
+        /// Takes the body from the knowledge base entry of that name (as HTML or as text); returns
+        /// the entry's id, or null when there is none.
+        /// </summary>
         internal object LoadTemplate(string template, bool html)
         {
-            return default(object);
+            DADataTable wpis = new DADataTable("SELECT id, ashtml, astext FROM crm_baza_wiedzy WHERE nazwa = @nazwa");
+            wpis.CommandParameters["nazwa"].Value = template;
+            wpis.Fill();
+            if (wpis.CurrentRow == null)
+                return null;
+            IsBodyHtml = html;
+            if (html)
+                HtmlBody = wpis["ashtml"] as string;
+            else
+                TextBody = wpis["astext"] as string;
+            return wpis["id"];
         }
 
+        /// <summary>
+        /// Sends the message through the account's SMTP server unless it is a draft, then keeps it
+        /// among the CRM's messages (wiadomosci: storage "sent" or "drafts") with its attachments.
+        /// </summary>
         private object SaveCore(bool draft)
         {
-            return default(object);
+            string guid = System.Guid.NewGuid().ToString("N") + "@" + SenderEmailAddres.Substring(SenderEmailAddres.IndexOf('@') + 1);
+            if (!draft)
+            {
+                using (MailMessage message = new MailMessage { From = new MailAddress(SenderEmailAddres), Subject = Subject, Priority = Priority, IsBodyHtml = IsBodyHtml, Body = IsBodyHtml ? HtmlBody : TextBody })
+                using (SmtpClient smtp = new SmtpClient(kontoEmail.SmtpHost, kontoEmail.SmtpPort > 0 ? kontoEmail.SmtpPort : 25) { EnableSsl = kontoEmail.SmtpSsl })
+                {
+                    AddAddresses(message.To, ToEmailAddres);
+                    AddAddresses(message.CC, CC);
+                    message.Headers["Message-ID"] = "<" + guid + ">";
+                    if (Notification)
+                        message.Headers["Disposition-Notification-To"] = SenderEmailAddres;
+                    foreach (DataRow row in Attachments?.Rows.Cast<DataRow>() ?? Enumerable.Empty<DataRow>())
+                        message.Attachments.Add(new Attachment((string)row["Plik"]));
+                    if (kontoEmail.SmtpCredentials)
+                        smtp.Credentials = new System.Net.NetworkCredential(kontoEmail.SmtpLogin, kontoEmail.SmtpPass);
+                    if (kontoEmail.SmtpSsl)
+                        System.Net.ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    smtp.Send(message);
+                }
+                SentOnDate = DateTime.Now;
+            }
+            DADataTable wiadomosci = new DADataTable("SELECT * FROM wiadomosci WHERE idwiadomosci IS NULL") { TableName = "wiadomosci" };
+            wiadomosci.Fill();
+            DataRow wiadomosc = wiadomosci.Insert();
+            wiadomosc["guid"] = guid;
+            wiadomosc["uzytkownik"] = kontoEmail.ID;
+            wiadomosc["nadawca"] = SenderEmailAddres;
+            wiadomosc["odbiorca"] = ToEmailAddres;
+            wiadomosc["temat"] = Subject;
+            wiadomosc["data"] = draft ? DateTime.Now : SentOnDate;
+            wiadomosc["tresc"] = IsBodyHtml ? HtmlBody : TextBody;
+            wiadomosc["status"] = "o";
+            wiadomosc["storage"] = draft ? "drafts" : "sent";
+            wiadomosc["id_kontrahenci"] = IdKontrahenta;
+            if (!wiadomosci.Save())
+                throw new DataException(wiadomosci.LastError);
+            IdWiadomosci = wiadomosc["idwiadomosci"];
+            SaveAttachments(Attachments);
+            isSaved = true;
+            return IdWiadomosci;
         }
 
-        private long GetAttachmentsSize(DataTable table)
-        {
-            return default(long);
-        }
-
+        /// <summary>
+        /// Keeps the files of the table (column Plik) with the message.
+        /// </summary>
         private void SaveAttachments(DataTable table)
         {
+            if (table != null)
+                Mail.MailController.ZapiszZalaczniki(IdWiadomosci, table.Rows.Cast<DataRow>().Select(r => Tuple.Create(System.IO.Path.GetFileName((string)r["Plik"]), System.IO.File.ReadAllBytes((string)r["Plik"]))));
         }
 
         /// <summary>
@@ -394,13 +453,48 @@ namespace TelriVik.CRM
             return sslPolicyErrors == SslPolicyErrors.None;
         }
 
+        /// <summary>
+        /// Hands each message on the server to AfterReceived, then keeps it in the CRM (once) and
+        /// deletes it from the server unless the handler or the account says otherwise.
+        /// </summary>
         private void ProcessMessages(Pop3 pop3)
         {
+            foreach (string uid in pop3.GetAll())
+            {
+                IMail mail = pop3.GetMessageByUID(uid);
+                byte[] raw = mail.Render();
+                eMailEventArgs e = new eMailEventArgs
+                {
+                    RawMessage = raw, From = mail.Sender?.Address, Subject = mail.Subject, Size = raw.Length, Uid = uid, DateSent = mail.Date ?? DateTime.Now,
+                    Priority = mail.Priority == MimePriority.Urgent ? MailPriority.High : mail.Priority == MimePriority.NonUrgent ? MailPriority.Low : MailPriority.Normal
+                };
+                OnAfterReceived(this, e);
+                if (!e.SkipSave)
+                    received += Mail.MailController.Zapisz(Convert.ToString(kontoEmail.ID), new[] { mail });
+                if (!e.SkipDelete && !kontoEmail.SkipDelete)
+                    pop3.DeleteMessageByUID(uid);
+            }
         }
 
+        private int received;
+
+        /// <summary>
+        /// Receives the account's mail from its POP3 server; returns how many messages the CRM kept.
+        /// </summary>
         public int GetMessages()
         {
-            return default(int);
+            received = 0;
+            using (Pop3 pop3 = new Pop3())
+            {
+                if (kontoEmail.Pop3Ssl)
+                    pop3.ConnectSSL(kontoEmail.Pop3Host, kontoEmail.Pop3Port > 0 ? kontoEmail.Pop3Port : 995);
+                else
+                    pop3.Connect(kontoEmail.Pop3Host, kontoEmail.Pop3Port > 0 ? kontoEmail.Pop3Port : 110);
+                pop3.UseBestLogin(kontoEmail.Pop3Login, kontoEmail.Pop3Pass);
+                ProcessMessages(pop3);
+                pop3.Close();
+            }
+            return received;
         }
 
         /// <summary>
@@ -428,9 +522,30 @@ namespace TelriVik.CRM
             }
         }
 
+        /// <summary>
+        /// Loads the CRM's message of that id with its attachments (Nazwa, Dane); false when there is none.
+        /// </summary>
         public bool Open(object id)
         {
-            return default(bool);
+            DADataTable wiadomosc = new DADataTable("SELECT * FROM wiadomosci WHERE idwiadomosci = @id");
+            wiadomosc.CommandParameters["id"].Value = id;
+            wiadomosc.Fill();
+            isOpened = wiadomosc.CurrentRow != null;
+            if (!isOpened)
+                return false;
+            IdWiadomosci = wiadomosc["idwiadomosci"];
+            SenderEmailAddres = wiadomosc["nadawca"] as string;
+            ToEmailAddres = wiadomosc["odbiorca"] as string;
+            Subject = wiadomosc["temat"] as string;
+            SentOnDate = wiadomosc["data"] as DateTime? ?? DateTime.MinValue;
+            HtmlBody = TextBody = wiadomosc["tresc"] as string;
+            IdKontrahenta = wiadomosc["id_kontrahenci"];
+            statusText = wiadomosc["status"] as string;
+            DADataTable zalaczniki = new DADataTable("SELECT nazwa AS \"Nazwa\", dane AS \"Dane\" FROM wiadomosci_zalaczniki WHERE idwiadomosci = @id ORDER BY id");
+            zalaczniki.CommandParameters["id"].Value = id;
+            zalaczniki.Fill();
+            Attachments = zalaczniki.InternalRowSet;
+            return true;
         }
     }
     /// <summary>

@@ -26,7 +26,7 @@ namespace TelriVik.CRM.Forms
         object _file;
         object _Foo;
         private TelriVik.UI.RTF.Editor editor;
-        private readonly SubjectEditor subjectEditor;
+        private SubjectEditor subjectEditor;
         readonly DataTable _dtTable;
         private SimpleButton headerButton;
         readonly KontoEmail AccountController;
@@ -57,6 +57,11 @@ namespace TelriVik.CRM.Forms
         public object Id_kontrahenci { get; set; }
         public object Id_wiadomosci { get; set; }
         public object ReplyForward { get; set; }
+
+        /// <summary>
+        /// The file chosen to go with the message (AddAttachment), or null.
+        /// </summary>
+        public object Attachment { get { return _file; } }
 
         #region "InitializeComponent"
         private void InitializeComponent()
@@ -237,8 +242,12 @@ namespace TelriVik.CRM.Forms
             this.ConfigureEditor();
         }
 
+        /// <summary>
+        /// The font a message is written in.
+        /// </summary>
         public void SetDefaultTxtFont()
         {
+            this.editor.RichEdit.Font = new Font("Tahoma", 10F);
         }
 
         /// <summary>
@@ -263,6 +272,10 @@ namespace TelriVik.CRM.Forms
             // checks.
             this.UpdatePriorityChecks();
             this.SetDefaultTxtFont();
+            this.subjectEditor.To = ToAddress;
+            this.subjectEditor.Subject = Subject;
+            if (!string.IsNullOrEmpty(HtmlBody))
+                this.editor.RichEdit.HtmlText = HtmlBody;
         }
 
         private void HeaderButtonClick(object sender, EventArgs e)
@@ -270,8 +283,12 @@ namespace TelriVik.CRM.Forms
             this.SetHeaderFocus();
         }
 
+        /// <summary>
+        /// Puts the cursor in the header's recipient.
+        /// </summary>
         public void SetHeaderFocus()
         {
+            this.subjectEditor.Controls.Find("to", true)[0].Focus();
         }
 
         private void SendButtonClick(object sender, ItemClickEventArgs e)
@@ -280,6 +297,10 @@ namespace TelriVik.CRM.Forms
             // properties once the dialog closes.
             PriorityHigh = this.priorityHighCheckItem.Checked;
             PriorityLow = this.priorityLowCheckItem.Checked;
+            ToAddress = this.subjectEditor.To;
+            Subject = this.subjectEditor.Subject;
+            TXT = this.editor.Text;
+            HtmlBody = this.editor.Document.Html(this.editor.Document.Range);
             this.DialogResult = DialogResult.OK;
         }
 
@@ -290,12 +311,22 @@ namespace TelriVik.CRM.Forms
                 this.AddAttachment(this.openFileDialog.FileName);
         }
 
+        /// <summary>
+        /// Writes the text where the cursor stands in the body.
+        /// </summary>
         public void InsertRow(string value)
         {
+            this.editor.RichEdit.SelectedText = value;
         }
 
+        /// <summary>
+        /// Puts the header (recipient, subject) above the body.
+        /// </summary>
         internal void ConfigureEditor()
         {
+            this.subjectEditor = new SubjectEditor { Dock = DockStyle.Top, Name = "subjectEditor" };
+            this.editorPanel.Controls.Add(this.subjectEditor);
+            this.editorPanel.Controls.SetChildIndex(this.subjectEditor, 1);
         }
 
         protected override void Dispose(bool disposing)

@@ -26,46 +26,65 @@ namespace TelriVik.CRM.Mail
         /// </summary>
         public int PobierzMaileZSerwera(bool wszystkie)
         {
-            DADataTable wiadomosci = new DADataTable("wiadomosci");
-            wiadomosci.Fill();
-            var stored = new System.Collections.Generic.List<Tuple<DataRow, IMail>>();
+            var mails = new System.Collections.Generic.List<IMail>();
             using (Imap imap = account.OpenImap())
             {
                 imap.SelectInbox();
                 var uids = wszystkie ? imap.GetAll() : imap.Search(DateTime.Today.AddDays(-account.DefaultDays), DateTime.Today);
                 foreach (long uid in uids)
-                {
-                    IMail mail = imap.GetMessageByUID(uid);
-                    string guid = Guid(mail);
-                    if (wiadomosci.Select("guid = '" + guid.Replace("'", "''") + "'").Length > 0)
-                        continue;
-                    DataRow row = wiadomosci.Insert();
-                    row["guid"] = guid;
-                    row["uzytkownik"] = account.UserName;
-                    row["nadawca"] = mail.Sender?.Address;
-                    row["odbiorca"] = string.Join("; ", mail.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address));
-                    row["temat"] = mail.Subject;
-                    row["data"] = (object)mail.Date ?? DBNull.Value;
-                    row["tresc"] = mail.IsHtml ? mail.GetBodyAsHtml() : mail.GetBodyAsText();
-                    row["status"] = "o";
-                    stored.Add(Tuple.Create(row, mail));
-                }
+                    mails.Add(imap.GetMessageByUID(uid));
+            }
+            return Zapisz(account.UserName, mails);
+        }
+
+        /// <summary>
+        /// Stores for the user each of the messages the CRM does not hold yet, with its attachments;
+        /// returns how many were stored.
+        /// </summary>
+        internal static int Zapisz(string userName, System.Collections.Generic.IEnumerable<IMail> mails)
+        {
+            DADataTable wiadomosci = new DADataTable("wiadomosci");
+            wiadomosci.Fill();
+            var stored = new System.Collections.Generic.List<Tuple<DataRow, IMail>>();
+            foreach (IMail mail in mails)
+            {
+                string guid = Guid(mail);
+                if (wiadomosci.Select("guid = '" + guid.Replace("'", "''") + "'").Length > 0)
+                    continue;
+                DataRow row = wiadomosci.Insert();
+                row["guid"] = guid;
+                row["uzytkownik"] = userName;
+                row["nadawca"] = mail.Sender?.Address;
+                row["odbiorca"] = string.Join("; ", mail.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address));
+                row["temat"] = mail.Subject;
+                row["data"] = (object)mail.Date ?? DBNull.Value;
+                row["tresc"] = mail.IsHtml ? mail.GetBodyAsHtml() : mail.GetBodyAsText();
+                row["status"] = "o";
+                stored.Add(Tuple.Create(row, mail));
             }
             if (stored.Count > 0 && !wiadomosci.Save())
                 throw new DataException(wiadomosci.LastError);
+            foreach (var message in stored)
+                ZapiszZalaczniki(message.Item1["idwiadomosci"], message.Item2.Attachments.Select(a => Tuple.Create(a.FileName, a.Data)));
+            return stored.Count;
+        }
+
+        /// <summary>
+        /// Stores the attachments (name, content) of the CRM's message.
+        /// </summary>
+        internal static void ZapiszZalaczniki(object idWiadomosci, System.Collections.Generic.IEnumerable<Tuple<string, byte[]>> attachments)
+        {
             DADataTable zalaczniki = new DADataTable("SELECT * FROM wiadomosci_zalaczniki WHERE id IS NULL") { TableName = "wiadomosci_zalaczniki" };
             zalaczniki.Fill();
-            foreach (var message in stored)
-                foreach (var attachment in message.Item2.Attachments)
-                {
-                    DataRow row = zalaczniki.Insert();
-                    row["idwiadomosci"] = message.Item1["idwiadomosci"];
-                    row["nazwa"] = attachment.FileName;
-                    row["dane"] = attachment.Data;
-                }
+            foreach (var attachment in attachments)
+            {
+                DataRow row = zalaczniki.Insert();
+                row["idwiadomosci"] = idWiadomosci;
+                row["nazwa"] = attachment.Item1;
+                row["dane"] = attachment.Item2;
+            }
             if (zalaczniki.Count > 0 && !zalaczniki.Save())
                 throw new DataException(zalaczniki.LastError);
-            return stored.Count;
         }
 
         /// <summary>

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using TelriVik.CRM;
+using Xunit;
+using static Tests.CrmMenuTests;
+using static Tests.Db;
+
+namespace Tests
+{
+// The CRM's mail of KontoEmail and eMail from the main window's CRM menu (issue 18): the compose dialog EmailDlg
+// sends to the current contractor through postfix, POP3 brings mail from dovecot into the CRM.
+public class CrmEmailTests
+{
+    // The main window's current contractor: one with the mail user's address.
+    static void Contractor(Program_JPK.MainForm form, bool chosen)
+    {
+        object id = chosen ? Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1, ktr_email1) VALUES ('CRM-EMAIL', 'Klient poczty', @p0) RETURNING id_auto", Address) : 0;
+        typeof(Program_JPK.MainForm).GetProperty("Kontrahent").SetValue(form, Convert.ToInt32(id));
+    }
+
+    // Writes the mail in EmailDlg opened from the menu and sends it; returns the forms seen and the recipient shown.
+    static List<string> Write(Program_JPK.MainForm form, string subject, string attachment, out string to)
+    {
+        string shown = null;
+        var seen = Menu(form, "E-mail do kontrahenta", d =>
+        {
+            shown = (string)((DevExpress.XtraEditors.BaseEdit)d.Controls.Find("to", true)[0]).EditValue;
+            Edit(d, "subject", subject);
+            d.Controls.Find("richEdit", true)[0].Text = "Treść " + subject;
+            if (attachment != null)
+                ((TelriVik.CRM.Forms.EmailDlg)d).AddAttachment(attachment);
+            d.BeginInvoke(new Action(() => Field<BarButtonItem>(d, "sendButton").PerformClick()));
+        });
+        to = shown;
+        return seen;
+    }
+
+    [Fact]
+    public void MailToTheContractorIsSentKeptAndMailIsReceivedOverPop3Once()
+    {
+        string subject = "Oferta POP3 " + Guid.NewGuid().ToString("N"), reply = "Zamówienie " + Guid.NewGuid().ToString("N");
+        string file = Path.Combine(Path.GetTempPath(), "cennik-crm.txt");
+        File.WriteAllText(file, "Cennik 3/2031");
+        var message = new MimeKit.MimeMessage { Subject = reply };
+        message.From.Add(new MimeKit.MailboxAddress("", "klient@odbiorca.test"));
+        message.To.Add(new MimeKit.MailboxAddress("", Address));
+        var body = new MimeKit.BodyBuilder { TextBody = "Proszę o 5 sztuk" };
+        body.Attachments.Add("zamowienie.txt", System.Text.Encoding.UTF8.GetBytes("5 szt."));
+        message.Body = body.ToMessageBody();
+        using (var smtp = new MailKit.Net.Smtp.SmtpClient())
+        {
+            smtp.Connect("127.0.0.1", 25, MailKit.Security.SecureSocketOptions.None);
+            smtp.Send(message);
+            smtp.Disconnect(true);
+        }
+        List<string> seen = null, received = new List<string>();
+        string to = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, Password);
+                Contractor(form, true);
+                seen = Write(form, subject, file, out to);
+                Delivered(subject);
+                Delivered(reply);
+                // The copy of the sent mail that comes back is the message the CRM keeps already (its Message-ID).
+                foreach (var i in new[] { 0, 1 })
+                    Menu(form, "Odbierz pocztę (POP3)", d => { received.Add(ToolsLookupTests.MessageText(d)); d.Close(); });
+            }
+        });
+        Assert.Equal(Address, to);
+        Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
+        Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
+        Assert.Equal("sent", Scalar("SELECT storage FROM wiadomosci WHERE temat = @p0", subject));
+        Assert.Equal(Scalar("SELECT max(id_auto) FROM kontrahenci WHERE symbol = 'CRM-EMAIL'"), Scalar("SELECT id_kontrahenci FROM wiadomosci WHERE temat = @p0", subject));
+        Assert.Equal("Cennik 3/2031", System.Text.Encoding.UTF8.GetString((byte[])Scalar(
+            "SELECT z.dane FROM wiadomosci_zalaczniki z JOIN wiadomosci w ON w.idwiadomosci = z.idwiadomosci WHERE w.temat = @p0 AND z.nazwa = 'cennik-crm.txt'", subject)));
+        Assert.Equal("Pobrano wiadomości: 0", received[1]);
+        Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", reply));
+        Assert.Equal("5 szt.", System.Text.Encoding.UTF8.GetString((byte[])Scalar(
+            "SELECT z.dane FROM wiadomosci_zalaczniki z JOIN wiadomosci w ON w.idwiadomosci = z.idwiadomosci WHERE w.temat = @p0 AND z.nazwa = 'zamowienie.txt'", reply)));
+    }
+
+    [Fact]
+    public void MailWithoutAContractorIsNeitherSentNorKept()
+    {
+        string subject = "Bez kontrahenta " + Guid.NewGuid().ToString("N");
+        List<string> seen = null, errors = new List<string>();
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, Password);
+                Contractor(form, false);
+                string to;
+                seen = Write(form, subject, null, out to);
+            }
+        });
+        Assert.Equal(new[] { "Wiadomość e-mail", "Błąd" }, seen);
+        Assert.Equal(0L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
+    }
+}
+}
