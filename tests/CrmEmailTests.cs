@@ -106,5 +106,32 @@ public class CrmEmailTests
         Assert.Equal(new[] { "Wiadomość e-mail", "Błąd" }, seen);
         Assert.Equal(0L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
     }
+
+    [Fact]
+    public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()
+    {
+        string nazwa = "Procedura " + Guid.NewGuid().ToString("N");
+        Scalar("INSERT INTO crm_baza_wiedzy (typ, nazwa, ashtml, astext) VALUES (1, @p0, '<p>Stara treść</p>', 'Stara treść')", nazwa);
+        string title = null, shown = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Baza wiedzy - edytor treści", d =>
+                {
+                    title = d.Text;
+                    var edit = d.Controls.Find("richEdit", true)[0];
+                    shown = edit.Text;
+                    edit.Text = "Nowa treść procedury";
+                    ((DevExpress.XtraEditors.SimpleButton)d.Controls.Find("zapisz", true)[0]).PerformClick();
+                });
+            }
+        });
+        Assert.Equal(nazwa, title);
+        Assert.Equal("Stara treść", shown);
+        Assert.Equal("Nowa treść procedury", Scalar("SELECT astext FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa));
+        Assert.Contains("Nowa treść procedury", System.Net.WebUtility.HtmlDecode((string)Scalar("SELECT ashtml FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa)));
+    }
 }
 }

@@ -217,6 +217,7 @@ namespace Program_JPK
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
+                Item("Baza wiedzy - edytor treści", EdytujBazeWiedzy),
                 Item("Konto e-mail", () => Open(new TelriVik.CRM.Forms.KontoPocztyDlg(TelriVik.CRM.PodajUzytkownikaProgramu.E))),
                 Item("Nowa wiadomość e-mail", () => Open(new TelriVik.CRM.Mail.MailDlg(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)))),
                 Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
@@ -261,6 +262,20 @@ namespace Program_JPK
             {
                 TelriVik.CRM.Helpers.ShowError(e.Message);
             }
+        }
+
+        /// <summary>
+        /// The content of the knowledge base's latest entry, edited in the rich text editor.
+        /// </summary>
+        private void EdytujBazeWiedzy()
+        {
+            var wpis = new TelriVik.Data.DADataTable("SELECT id, nazwa, ashtml FROM crm_baza_wiedzy ORDER BY id DESC LIMIT 1");
+            wpis.Fill();
+            if (wpis.CurrentRow == null)
+                return;
+            var editor = new TelriVik.CRM.Code.BazaWiedzyEditorController { ID = wpis["id"], Html = wpis["ashtml"] as string };
+            editor.Config.Title = wpis["nazwa"] as string ?? "Baza wiedzy";
+            editor.Edit(this);
         }
 
         /// <summary>
