@@ -219,6 +219,7 @@ namespace Program_JPK
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
+                Item("Baza wiedzy - edytor treści", EdytujBazeWiedzy),
                 Item("Konto e-mail", () => Open(new TelriVik.CRM.Forms.KontoPocztyDlg(TelriVik.CRM.PodajUzytkownikaProgramu.E))),
                 Item("Nowa wiadomość e-mail", () => Open(new TelriVik.CRM.Mail.MailDlg(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)))),
                 Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
@@ -227,6 +228,8 @@ namespace Program_JPK
                 Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
+                Item("E-mail do kontrahenta", NapiszDoKontrahenta),
+                Item("Odbierz pocztę (POP3)", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.eMail(new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E), "pop3").GetMessages()))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
         }
 
@@ -257,9 +260,61 @@ namespace Program_JPK
             {
                 job();
             }
-            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException)
+            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException || e is System.Net.Mail.SmtpException)
             {
                 TelriVik.CRM.Helpers.ShowError(e.Message);
+            }
+        }
+
+        /// <summary>
+        /// The content of the knowledge base's latest entry, edited in the rich text editor.
+        /// </summary>
+        private void EdytujBazeWiedzy()
+        {
+            var wpis = new TelriVik.Data.DADataTable("SELECT id, nazwa, ashtml FROM crm_baza_wiedzy ORDER BY id DESC LIMIT 1");
+            wpis.Fill();
+            if (wpis.CurrentRow == null)
+                return;
+            var editor = new TelriVik.CRM.Code.BazaWiedzyEditorController { ID = wpis["id"], Html = wpis["ashtml"] as string };
+            editor.Config.Title = wpis["nazwa"] as string ?? "Baza wiedzy";
+            editor.Edit(this);
+        }
+
+        /// <summary>
+        /// A mail written in the compose dialog to the current contractor (its address to begin with) goes from the
+        /// user's account (KontoEmail) and is kept among the CRM's messages with the file chosen.
+        /// </summary>
+        private void NapiszDoKontrahenta()
+        {
+            var konto = new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E);
+            using (var dlg = new TelriVik.CRM.Forms.EmailDlg { Id_kontrahenci = Kontrahent == 0 ? null : (object)Kontrahent })
+            {
+                var adres = new TelriVik.Data.DADataTable("SELECT ktr_email1 FROM kontrahenci WHERE id_auto = @id");
+                adres.CommandParameters["id"].Value = Kontrahent;
+                adres.Fill();
+                dlg.ToAddress = adres["ktr_email1"] as string;
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var mail = new TelriVik.CRM.eMail(konto, "email")
+                {
+                    SenderEmailAddres = konto.Email, ToEmailAddres = dlg.ToAddress, Subject = dlg.Subject, IdKontrahenta = dlg.Id_kontrahenci,
+                    IsBodyHtml = true, HtmlBody = dlg.HtmlBody, TextBody = dlg.TXT,
+                    Priority = dlg.PriorityHigh ? System.Net.Mail.MailPriority.High : dlg.PriorityLow ? System.Net.Mail.MailPriority.Low : System.Net.Mail.MailPriority.Normal
+                };
+                if (dlg.Attachment != null)
+                {
+                    mail.Attachments = new System.Data.DataTable();
+                    mail.Attachments.Columns.Add("Plik");
+                    mail.Attachments.Rows.Add(dlg.Attachment);
+                }
+                try
+                {
+                    Mail(() => { mail.Save(false); XtraMessageBox.Show(this, "Wiadomość wysłana."); });
+                }
+                catch (Exception e) when (e.GetType() == typeof(Exception))
+                {
+                    TelriVik.CRM.Helpers.ShowError(e.Message);
+                }
             }
         }
 
