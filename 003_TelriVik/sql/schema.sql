@@ -25,6 +25,8 @@ CREATE TABLE IF NOT EXISTS profile_uzytkownikow (
     defaultfirebirdsqlusername varchar(100),
     defaultfirebirdsqluserpassword varchar(100)
 );
+-- The device the user works at (PracownicyW.GetDeviceId).
+ALTER TABLE profile_uzytkownikow ADD COLUMN IF NOT EXISTS id_urzadzenia varchar(20);
 
 -- Messages brought in from the mail server (MailController).
 CREATE TABLE IF NOT EXISTS wiadomosci (

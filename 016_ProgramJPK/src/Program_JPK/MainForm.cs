@@ -209,6 +209,7 @@ namespace Program_JPK
                 Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Nowy sklep internetowy", () => { var sklepy = new TelriVik.Data.DADataTable("SELECT * FROM tsx_sklepy WHERE id IS NULL") { TableName = "tsx_sklepy" }; sklepy.Fill(); sklepy.Insert(); Open(new TelriVik.CRM.Forms.SklepyDlg(this, sklepy)); }),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()

@@ -81,7 +81,7 @@ namespace TelriVik.CRM.Forms
             InitValidationRules();
             // The two image combo boxes are visible only when the current user's device id equals
             // "16807"; for everyone else they stay hidden.
-            string device = PracownicyW.GetDeviceId(TelriVik.CRM.OfficeController.User);
+            string device = PracownicyW.GetDeviceId(OfficeController.User);
             imageComboBoxEdit1.Visible = imageComboBoxEdit2.Visible = device == "16807";
         }
 
