@@ -61,4 +61,36 @@ public class ShopIssue20Tests
         int shop = (int)Scalar("SELECT id FROM tsx_sklepy WHERE tsx_nazwa = 'Sklep użytkownika'");
         Assert.NotNull(TelriVik.Data.Shoper.ApiManager.GetApi(shop));
     }
+
+    // PIT-36L from the tax ledger: the year's revenue, costs and income as its positions, the firm as
+    // its subject, the office of the year's parameters; a firm whose NIP fails its check gets no file.
+    [Fact]
+    public void PitDeclarationIsMadeFromTheLedgerAndRefusesAWrongNip()
+    {
+        Scalar("DELETE FROM ke_parametry WHERE rok = 2031; DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031; DELETE FROM dane_firmy");
+        Scalar("INSERT INTO ke_parametry (rok, nazwa, nip, kod_us) VALUES (2031, 'Firma Testowa', '526-025-02-74', '1471')");
+        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
+        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_4, k_7, k_8, k_10, k_12, k_13) VALUES ('2031-03-01', 'S/1', 'Klient', 1000.50, 20, 0, 0, 0), ('2031-04-01', 'Z/1', 'Dostawca', 0, 0, 300, 100, 20.25)");
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        Assert.Equal(2031, rok);
+        string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", "PIT-36L_2031.xml");
+        System.IO.File.Delete(plik);
+        try
+        {
+            ClickMenu("PIT - utwórz plik XML");
+            var xml = System.Xml.Linq.XDocument.Load(plik).Root;
+            string V(string name) => xml.Descendants(name).Single().Value;
+            Assert.Equal(new[] { "PIT-36L", "2031", "1471", "5260250274", "Firma Testowa", "Warszawa" }, new[] { "KodFormularza", "Rok", "KodUrzedu", "NIP", "PelnaNazwa", "Miejscowosc" }.Select(V));
+            Assert.Equal(new[] { "1020.50", "420.25", "600.25" }, new[] { "P_1", "P_2", "P_3" }.Select(V));
+
+            System.IO.File.Delete(plik);
+            Scalar("UPDATE dane_firmy SET nip = '526-025-02-75'");
+            ClickMenu("PIT - utwórz plik XML");
+            Assert.False(System.IO.File.Exists(plik));
+        }
+        finally
+        {
+            Scalar("DELETE FROM ke_parametry WHERE rok = 2031; DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031; DELETE FROM dane_firmy");
+        }
+    }
 }

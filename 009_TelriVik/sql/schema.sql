@@ -83,3 +83,18 @@ CREATE TABLE IF NOT EXISTS slo_jednostka (
     symbol varchar(20) NOT NULL,
     nazwa varchar(100)
 );
+
+-- PIT-36L from the tax ledger, one row a year (id: the year): revenue (K_7 + K_8), costs (K_10 to K_13), income, and
+-- the tax office of the year's parameters; its form and positions in 015's int_raporty_kanal (XmlController).
+CREATE OR REPLACE VIEW pit_kpir AS
+SELECT r.rok AS id, r.rok, 'PIT'::varchar AS symbolprogramu, p.kod_us, r.przychod, r.koszty, r.przychod - r.koszty AS dochod
+FROM (SELECT extract(year FROM k_2)::integer AS rok, sum(coalesce(k_7, 0) + coalesce(k_8, 0)) AS przychod,
+             sum(coalesce(k_10, 0) + coalesce(k_11, 0) + coalesce(k_12, 0) + coalesce(k_13, 0)) AS koszty
+      FROM ke_kpir GROUP BY 1) r
+LEFT JOIN ke_parametry p ON p.rok = r.rok;
+INSERT INTO int_raporty_kanal (symbolprogramu, symbolraportu, nazwaraportu, tablename, colscount)
+SELECT 'PIT', 'PIT-36L', 'Zeznanie o wysokości osiągniętego dochodu (poniesionej straty) - podatek liniowy', 'pit_kpir', 3
+WHERE NOT EXISTS (SELECT 1 FROM int_raporty_kanal WHERE symbolprogramu = 'PIT');
+INSERT INTO int_raporty_kanal_kolumny (int_raporty_kanal_id, kolejnosc, internalcolname)
+SELECT r.id, k.kolejnosc, k.nazwa FROM int_raporty_kanal r, (VALUES (1, 'przychod'), (2, 'koszty'), (3, 'dochod')) k (kolejnosc, nazwa)
+WHERE r.symbolprogramu = 'PIT' AND NOT EXISTS (SELECT 1 FROM int_raporty_kanal_kolumny c WHERE c.int_raporty_kanal_id = r.id);

@@ -101,3 +101,19 @@ ALTER TABLE order_products ADD COLUMN IF NOT EXISTS order_product_id integer, AD
     ADD COLUMN IF NOT EXISTS tax_value integer, ADD COLUMN IF NOT EXISTS unit varchar(20), ADD COLUMN IF NOT EXISTS option varchar(100),
     ADD COLUMN IF NOT EXISTS option2 varchar(100);
 CREATE TABLE IF NOT EXISTS sklepy (id serial PRIMARY KEY, id_produkty integer, nazwa varchar(100), dostepny boolean DEFAULT false);
+
+-- Declarations made as XML (TelriVik.Data.PITy.XmlController): each form's definition for a program symbol
+-- (int_raporty_kanal: form code, name, the table or view holding its declarations, the positions before its
+-- own), and its positions in order (int_raporty_kanal_kolumny: the column each position P_n reads).
+CREATE TABLE IF NOT EXISTS int_raporty_kanal (
+    id serial PRIMARY KEY, symbolprogramu varchar(20), symbolraportu varchar(20), nazwaraportu varchar(200),
+    isblokadaktualizacji boolean DEFAULT false, isblokadaktualizacjiparametrow boolean DEFAULT false, tablename varchar(60),
+    scalesymbol varchar(20), colscount integer, headerscount integer DEFAULT 0, footerscount integer DEFAULT 0, colsname text,
+    colscontrol text, colscontrolparam text, colstype text, colsvalueod text, colsvaluedo text, colsformat text, colsdecimal text,
+    colsfiltered text, colsgrouped text, colsgroupedclass text
+);
+CREATE TABLE IF NOT EXISTS int_raporty_kanal_kolumny (
+    id serial PRIMARY KEY, int_raporty_kanal_id integer, kolejnosc integer, internalcolname varchar(60), pit_el_pit_period varchar(20),
+    kod_us_vat varchar(4), kod_us_pit_bank varchar(4), kod_us_pit varchar(4), kod_us_cit varchar(4), kod_us_dmuw varchar(4),
+    kod_us_jpkraportvat varchar(4)
+);

@@ -1,5 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -45,14 +48,30 @@ namespace TelriVik.Data.PITy
         /// </summary>
         protected XmlDocument doc;
 
+        /// <summary>
+        /// Amounts are written with this many decimal digits (0: whole amounts).
+        /// </summary>
+        private int decimalDigits;
+
+        /// <summary>
+        /// The declaration's values: the row of the report's table (TABLENAME) with the controller's id.
+        /// </summary>
+        private DataRow dane;
+
+        /// <summary>
+        /// The controller for a declaration row: one that names its program symbol (SYMBOLPROGRAMU)
+        /// and its id (ID) in the report's table.
+        /// </summary>
         public static XmlController GetXmlController(DataRow row, int decimalDigits = 0)
         {
-            return null;
+            return new XmlController(row["SYMBOLPROGRAMU"].ToString(), Convert.ToInt32(row["ID"])) { decimalDigits = decimalDigits };
         }
         #region IDisposable Members
 
         public void Dispose()
         {
+            doc = null;
+            dane = null;
         }
 
         #endregion
@@ -119,6 +138,14 @@ namespace TelriVik.Data.PITy
                     "LEFT JOIN INT_RAPORTY_KANAL_KOLUMNY c on c.INT_RAPORTY_KANAL_ID=r.ID " +
                     "WHERE r.SYMBOLPROGRAMU='" + Tools.ChangeQuotationMarks(symbolProgramu) + "' " +
                     "ORDER BY c.KOLEJNOSC");
+            if (dtRaporty1.Rows.Count == 0)
+                return;
+            DataRow raport = dtRaporty1.Rows[0];
+            this.documentName = raport["SYMBOLRAPORTU"].ToString();
+            this.offset = raport["HEADERSCOUNT"] is DBNull ? 0 : Convert.ToInt32(raport["HEADERSCOUNT"]);
+            // The values of the declaration: the row of the report's table with this id.
+            dtRaporty2 = DataModule.GetSqlData("SELECT * FROM " + raport["TABLENAME"], "ID = @id", new System.Collections.Generic.Dictionary<string, object> { { "id", id } });
+            dane = dtRaporty2.Rows.Count == 0 ? null : dtRaporty2.Rows[0];
         }
         /// <summary>
         /// Konstruktor XmlController
@@ -138,100 +165,160 @@ namespace TelriVik.Data.PITy
             this.doc = masterController.doc;
             this.dtRaporty1 = masterController.dtRaporty1;
             this.dtRaporty2 = masterController.dtRaporty2;
+            this.dane = masterController.dane;
+            this.decimalDigits = masterController.decimalDigits;
         }
         public string DocumentPrefix
         {
-            get { return null; }
-            set { }
+            get { return documentPrefix; }
+            set { documentPrefix = value; }
         }
         public string NamespaceUri
         {
-            get { return null; }
-            set { }
+            get { return namespaceUri; }
+            set { namespaceUri = value; }
         }
 
+        /// <summary>
+        /// The number of the section's first position less one: its positions follow it.
+        /// </summary>
         internal int GetSectionOffset()
         {
-            return 0;
+            return offset;
         }
 
         internal string GetSectionName()
         {
-            return null;
+            return documentName;
         }
 
+        /// <summary>
+        /// The report definition of the section within the program symbol's reports.
+        /// </summary>
         internal int GetSectionIndex()
         {
-            return 0;
+            return dtRaporty1.Rows.Cast<DataRow>().Select(r => r["SYMBOLRAPORTU"].ToString()).Distinct().ToList().IndexOf(documentName);
         }
 
+        /// <summary>
+        /// The firm's data (dane_firmy): name, NIP and address of the declaration's subject.
+        /// </summary>
         protected DataRow DaneFirmy
         {
             get
             {
-                return null;
+                DataTable firma = Tools.CustomSelect("SELECT * FROM dane_firmy ORDER BY id");
+                return firma.Rows.Count == 0 ? null : firma.Rows[0];
             }
         }
         public bool IsError
         {
-            get { return true; }
-            set { }
+            get { return isError; }
+            set { isError = value; }
         }
         public string LastError
         {
-            get { return null; }
-            set { }
+            get { return lastError; }
+            set { lastError = value; }
         }
         protected string DocumentName
         {
-            get { return null; }
-            set { }
+            get { return documentName; }
+            set { documentName = value; }
         }
         protected int Offset
         {
-            get { return 0; }
-            set { }
+            get { return offset; }
+            set { offset = value; }
         }
-        protected int pozycja_RodzajPodatnika
-        {
-            get { return 0; }
-            set { }
-        }
+        protected int pozycja_RodzajPodatnika { get; set; }
 
         public System.Xml.Linq.XDocument GetXDocument()
         {
-            return null;
+            return doc == null ? null : System.Xml.Linq.XDocument.Parse(doc.OuterXml);
         }
         public string GetString()
         {
-            return null;
+            return doc == null ? null : doc.InnerXml;
         }
         public string GetXml()
         {
-            return null;
+            return doc == null ? null : doc.OuterXml;
         }
         public XmlElement GetElement()
         {
-            return null;
+            return doc == null ? null : doc.DocumentElement;
         }
+
+        /// <summary>
+        /// The general form of a declaration: its header (form code, year, tax office), the subject
+        /// (the firm), each position of the report in order as P_n with its value, and the warning.
+        /// </summary>
         protected virtual void CreateXml()
         {
+            if (dane == null)
+                throw new InvalidOperationException("Brak danych deklaracji " + documentName + " o numerze " + id + ".");
+            XmlNode root = doc.AppendChild(doc.CreateElement(documentPrefix, "Deklaracja", namespaceUri));
+            XmlNode naglowek = GetHeader(documentName, new[] { "kodSystemowy", documentName + " (1)", "wersjaSchemy", "1-0E" }, documentName, 1);
+            AddString(naglowek, "Rok", FormatValue(GetParameter("ROK")));
+            AddString(naglowek, "KodUrzedu", KodUSPit(GetParameter("KOD_US"), 0));
+            root.AppendChild(naglowek);
+            TestZgodnosciNIPpodmiotu("Podmiot1");
+            CreatePodmiotNode(root, "Podatnik", adresSiedziby: true);
+            XmlNode pozycje = root.AppendChild(doc.CreateElement(documentPrefix, "PozycjeSzczegolowe", namespaceUri));
+            int[] kody = Enumerable.Range(offset + 1, dtRaporty1.Rows.Cast<DataRow>().Count(r => r["INTERNALCOLNAME"] != DBNull.Value)).ToArray();
+            AddValues(pozycje, kody, kody.Select(k => true).ToArray());
+            AddString(root, "Pouczenia", OpisDeklaracji());
         }
+
+        /// <summary>
+        /// Builds the document; false when it could not be made, with the reason in LastError.
+        /// </summary>
         public bool Execute()
         {
-            return true;
+            doc = new XmlDocument();
+            doc.AppendChild(doc.CreateXmlDeclaration("1.0", "UTF-8", null));
+            try
+            {
+                CreateXml();
+                isError = false;
+                lastError = null;
+            }
+            catch (Exception e) when (e is InvalidOperationException || e is FormatException || e is ArgumentException)
+            {
+                isError = true;
+                lastError = e.Message;
+            }
+            return !isError;
         }
+
+        /// <summary>
+        /// A value of the declaration's row by its column name; null where the row has no such column.
+        /// </summary>
         protected object GetParameter(string name)
         {
-            return null;
+            return dane != null && dane.Table.Columns.Contains(name) ? dane[name] : null;
         }
+
+        /// <summary>
+        /// The tax office for VAT named by the report's columns.
+        /// </summary>
         protected string KodUSVat()
         {
-            return null;
+            DataRow kolumna = dtRaporty1.Rows.Cast<DataRow>().FirstOrDefault(r => r["KOD_US_VAT"] != DBNull.Value);
+            return kolumna == null ? null : KodUSPit(kolumna["KOD_US_VAT"], 0);
         }
+
+        /// <summary>
+        /// The four digits of a tax office's code at the start of the value ("1471 Warszawa-Mokotów");
+        /// a value without them is refused, naming its position.
+        /// </summary>
         protected static string KodUSPit(object value, int pozycja)
         {
-            return null;
+            Match kod = Regex.Match(Convert.ToString(value) ?? "", @"^\s*(\d{4})\b");
+            if (!kod.Success)
+                throw new FormatException("Pozycja " + pozycja + ": brak kodu urzędu skarbowego (" + value + ").");
+            return kod.Groups[1].Value;
         }
         protected int GetJednostkaOsoby()
         {
@@ -245,60 +332,29 @@ namespace TelriVik.Data.PITy
         {
             return true;
         }
+        /// <summary>
+        /// The header: the form's code with its attributes (name, value in pairs) and its variant.
+        /// </summary>
         protected XmlNode GetHeader(string name, string[] attributes, string text, int variantNr)
         {
-            return null;
+            XmlElement naglowek = doc.CreateElement(documentPrefix, "Naglowek", namespaceUri);
+            XmlElement kod = doc.CreateElement(documentPrefix, "KodFormularza", namespaceUri);
+            SetAtributes(kod, attributes.Where((a, i) => i % 2 == 0).ToArray(), attributes.Where((a, i) => i % 2 == 1).ToArray());
+            kod.InnerText = text ?? name;
+            naglowek.AppendChild(kod);
+            AddString(naglowek, "WariantFormularza", variantNr.ToString(CultureInfo.InvariantCulture));
+            return naglowek;
         }
-        protected int siedziba_Kraj
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Wojewodztwo
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Powiat
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Gmina
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Ulica
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Nr_Domu
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Nr_Lokalu
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Miejscowosc
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Kod_Pocztowy
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int siedziba_Poczta
-        {
-            get { return 0; }
-            set { }
-        }
+        protected int siedziba_Kraj { get; set; }
+        protected int siedziba_Wojewodztwo { get; set; }
+        protected int siedziba_Powiat { get; set; }
+        protected int siedziba_Gmina { get; set; }
+        protected int siedziba_Ulica { get; set; }
+        protected int siedziba_Nr_Domu { get; set; }
+        protected int siedziba_Nr_Lokalu { get; set; }
+        protected int siedziba_Miejscowosc { get; set; }
+        protected int siedziba_Kod_Pocztowy { get; set; }
+        protected int siedziba_Poczta { get; set; }
 
         /// <summary>
         /// Optional flags default to false and jednostka to -1, so callers pass only the options
@@ -308,114 +364,71 @@ namespace TelriVik.Data.PITy
             bool adresZamieszkaniaSiedziby=false, bool adresSiedziby=false, bool pustyPrefixSekcjiOsobaX=false, 
             bool pustyPrefixDanychOsobaX=false, bool pustyPrefixSekcjiAdresuSiedziby=false)
         {
+            DataRow firma = DaneFirmy;
+            XmlElement podmiot = doc.CreateElement(pustyPrefixSekcjiOsobaX ? "" : documentPrefix, "Podmiot1", namespaceUri);
+            podmiot.SetAttribute("rola", rola);
+            root.AppendChild(podmiot);
+            XmlElement osoba = doc.CreateElement(pustyPrefixDanychOsobaX ? "" : documentPrefix, "OsobaNiefizyczna", namespaceUri);
+            podmiot.AppendChild(osoba);
+            AddString(osoba, "NIP", Regex.Replace(firma["nip"].ToString(), @"\D", ""));
+            AddString(osoba, "PelnaNazwa", firma["nazwa"].ToString());
+            if (!adresSiedziby && !adresZamieszkaniaSiedziby)
+                return;
+            XmlElement adres = doc.CreateElement(pustyPrefixSekcjiAdresuSiedziby ? "" : documentPrefix, "AdresSiedziby", namespaceUri);
+            adres.SetAttribute("rodzajAdresu", "RAD");
+            podmiot.AppendChild(adres);
+            XmlNode pol = adres.AppendChild(doc.CreateElement(documentPrefix, "AdresPol", namespaceUri));
+            AddString(pol, "KodKraju", "PL");
+            AddString(pol, "Ulica", firma["ulica"].ToString());
+            AddString(pol, "Miejscowosc", firma["miasto"].ToString());
+            AddString(pol, "KodPocztowy", firma["kod_pocztowy"].ToString());
         }
+
+        /// <summary>
+        /// A value as the declaration writes it: amounts and numbers with a dot, dates as yyyy-MM-dd.
+        /// </summary>
         internal static string FormatValue(object value)
         {
-            return null;
+            if (value is DateTime)
+                return ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            if (value is bool)
+                return (bool)value ? "1" : "2";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// The subject's NIP must be a valid NIP (ten digits, the last a check digit).
+        /// </summary>
         protected void TestZgodnosciNIPpodmiotu(string nazwaPodmiotu)
         {
+            DataRow firma = DaneFirmy;
+            if (firma == null)
+                throw new InvalidOperationException(nazwaPodmiotu + ": brak danych firmy.");
+            string nip = Regex.Replace(firma["nip"].ToString(), @"\D", "");
+            int[] wagi = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
+            if (nip.Length != 10 || wagi.Select((w, i) => w * (nip[i] - '0')).Sum() % 11 != nip[9] - '0')
+                throw new InvalidOperationException(nazwaPodmiotu + ": NIP " + firma["nip"] + " jest nieprawidłowy.");
         }
-        protected int pozycja_Pesel_lub_NIP
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Nazwisko
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Imie
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_DataUrodzenia
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_MiejsceUrodzenia
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_ImieOjca
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_ImieMatki
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Kraj
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Wojewodztwo
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Powiat
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Gmina
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Ulica
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Nr_Domu
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Nr_Lokalu
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Miejscowosc
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Kod_Pocztowy
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_Poczta
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_NumerZagrDokTozs
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_RodzajZagrDokTozs
-        {
-            get { return 0; }
-            set { }
-        }
-        protected int pozycja_KrajWydZagrDokTozs
-        {
-            get { return 0; }
-            set { }
-        }
+        protected int pozycja_Pesel_lub_NIP { get; set; }
+        protected int pozycja_Nazwisko { get; set; }
+        protected int pozycja_Imie { get; set; }
+        protected int pozycja_DataUrodzenia { get; set; }
+        protected int pozycja_MiejsceUrodzenia { get; set; }
+        protected int pozycja_ImieOjca { get; set; }
+        protected int pozycja_ImieMatki { get; set; }
+        protected int pozycja_Kraj { get; set; }
+        protected int pozycja_Wojewodztwo { get; set; }
+        protected int pozycja_Powiat { get; set; }
+        protected int pozycja_Gmina { get; set; }
+        protected int pozycja_Ulica { get; set; }
+        protected int pozycja_Nr_Domu { get; set; }
+        protected int pozycja_Nr_Lokalu { get; set; }
+        protected int pozycja_Miejscowosc { get; set; }
+        protected int pozycja_Kod_Pocztowy { get; set; }
+        protected int pozycja_Poczta { get; set; }
+        protected int pozycja_NumerZagrDokTozs { get; set; }
+        protected int pozycja_RodzajZagrDokTozs { get; set; }
+        protected int pozycja_KrajWydZagrDokTozs { get; set; }
         /// <summary>
         /// The four prefix flags control the sections independently: the person section, its
         /// identification data, the address section and the address data.
@@ -446,9 +459,18 @@ namespace TelriVik.Data.PITy
             bool pustyPrefixDanychOsobaX = false)
         {
         }
+        /// <summary>
+        /// The value of position kod: the column of the declaration's row that the report's
+        /// (kod - Offset)-th column names; a required position without a value is refused.
+        /// </summary>
         protected object GetValue(int kod, bool required = false)
         {
-            return null;
+            DataRow[] kolumny = dtRaporty1.Rows.Cast<DataRow>().Where(r => r["INTERNALCOLNAME"] != DBNull.Value).ToArray();
+            int i = kod - offset - 1;
+            object value = i >= 0 && i < kolumny.Length ? GetParameter(kolumny[i]["INTERNALCOLNAME"].ToString()) : null;
+            if (required && !IsValue(value))
+                throw new InvalidOperationException(documentName + ": pozycja P_" + kod + " nie ma wartości.");
+            return IsValue(value) ? value : null;
         }
         protected object GetIntValue(int kod, int[] iArray)
         {
@@ -457,12 +479,18 @@ namespace TelriVik.Data.PITy
         protected void AddElement(XmlNode node, int kod, bool required = false)
         {
         }
+        /// <summary>
+        /// The declaration's warning: the payer's for a PIT declaration, else the taxpayer's.
+        /// </summary>
         protected string OpisDeklaracji()
         {
-            return null;
+            return (documentName ?? "").StartsWith("PIT") ? PouczeniePIT : PouczenieVAT;
         }
         protected void AddString(XmlNode node, string name, string text)
         {
+            XmlElement el = doc.CreateElement(documentPrefix, name, namespaceUri);
+            el.InnerText = text ?? "";
+            node.AppendChild(el);
         }
         protected void AddPrefixString(XmlNode node, string name, string text)
         {
@@ -472,16 +500,31 @@ namespace TelriVik.Data.PITy
         }
         protected void SetAtributes(XmlElement el, string[] names, string[] values)
         {
+            for (int i = 0; i < names.Length; i++)
+                el.SetAttribute(names[i], values[i]);
         }
         protected static bool IsValue(object value)
         {
-            return true;
+            return value != null && !(value is DBNull) && Convert.ToString(value).Trim().Length > 0;
         }
         protected void AddDouble(XmlNode node, string name, double x, bool validate = true)
         {
         }
+        /// <summary>
+        /// Position kod as P_kod; an amount is rounded to the controller's decimal digits. A position
+        /// without a value is left out (a required one is refused).
+        /// </summary>
         protected void AddValue(XmlNode node, int kod, object value, bool required = false)
         {
+            if (!IsValue(value))
+            {
+                if (required)
+                    throw new InvalidOperationException(documentName + ": pozycja P_" + kod + " nie ma wartości.");
+                return;
+            }
+            if (value is decimal || value is double)
+                value = Math.Round(Convert.ToDecimal(value), decimalDigits, MidpointRounding.AwayFromZero);
+            AddString(node, "P_" + kod, FormatValue(value));
         }
         protected void AddValueKwotaC(XmlNode node, int kod, object value, bool required = false)
         {
@@ -507,6 +550,8 @@ namespace TelriVik.Data.PITy
         /// </summary>
         protected void AddValues(XmlNode node, int[] kody, bool[] required, int pozycja = -1)
         {
+            for (int i = 0; i < kody.Length; i++)
+                AddValue(node, kody[i], GetValue(kody[i], required[i]), required[i]);
         }
         protected void AddValues(XmlNode node, int[] kody, ValueType[] types, bool[] required, bool defaultBool = false, bool defaultBoolSegment = false)
         {

@@ -188,7 +188,8 @@ namespace Program_JPK
                 Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
                 Item("JPK_FA(3) - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA(3)", TelriVik.JPK.Util.JpkDane.Fa3))),
                 Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
-                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))),
+                Item("PIT - utwórz plik XML", PitXml));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
@@ -245,6 +246,39 @@ namespace Program_JPK
                 XtraMessageBox.Show(this, e.Message, "JPK_MAG");
                 return new TelriVik.JPK.MAG.Ver1.JPK();
             }
+        }
+
+        /// <summary>
+        /// Makes the current year's PIT declarations from the program's data (each form of
+        /// int_raporty_kanal through XmlController) and saves them in the user's ProgramJPK/PIT folder;
+        /// what keeps one from being made is shown instead.
+        /// </summary>
+        private void PitXml()
+        {
+            int rok = NowyRok.GetCurrentYear();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow raport in TelriVik.Data.DataModule.GetSqlData("SELECT symbolraportu, tablename FROM int_raporty_kanal", "symbolprogramu = 'PIT'").Rows)
+            {
+                DataTable deklaracje = TelriVik.Data.DataModule.GetSqlData("SELECT * FROM " + raport["tablename"], "id = @rok", new System.Collections.Generic.Dictionary<string, object> { { "rok", rok } });
+                if (deklaracje.Rows.Count == 0)
+                {
+                    wynik.AppendLine(raport["symbolraportu"] + ": brak danych za rok " + rok + ".");
+                    continue;
+                }
+                using (var pit = TelriVik.Data.PITy.XmlController.GetXmlController(deklaracje.Rows[0], 2))
+                {
+                    if (!pit.Execute())
+                    {
+                        wynik.AppendLine(raport["symbolraportu"] + ": " + pit.LastError);
+                        continue;
+                    }
+                    string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", raport["symbolraportu"] + "_" + rok + ".xml");
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(plik));
+                    pit.GetXDocument().Save(plik);
+                    wynik.AppendLine(raport["symbolraportu"] + ": zapisano " + plik);
+                }
+            }
+            XtraMessageBox.Show(this, wynik.Length == 0 ? "Nie ma deklaracji PIT." : wynik.ToString(), "PIT");
         }
 
         /// <summary>
