@@ -93,4 +93,28 @@ public class ShopIssue20Tests
             Scalar("DELETE FROM ke_parametry WHERE rok = 2031; DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031; DELETE FROM dane_firmy");
         }
     }
+
+    // Products go to the application server's product-number service with their EAN: a product whose EAN
+    // is not 13 digits long stays behind, as does one the server refuses for its check digit.
+    [Fact]
+    public void ProductNumbersAreExportedToTheApplicationServer()
+    {
+        string url = Environment.GetEnvironmentVariable("PROGRAMJPK_APPSERVER");
+        if (url != null)
+            TelriVik.Tools.AppCfg.Current.Parameters["ServerUrl"] = url;
+        string store = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "programjpk-appserver", "produkty.tsv");
+        Scalar("DELETE FROM produkty WHERE symbol LIKE 'EAN-%'");
+        Scalar("INSERT INTO produkty (symbol, nazwa, opis, ean, cenazbytu) VALUES ('EAN-1', 'Kubek', 'Kubek biały', '5901234123457', 12.5), ('EAN-2', 'Talerz', '', '590123', 8), ('EAN-3', 'Miska', '', '5901234123458', 9)");
+        try
+        {
+            ClickMenu("Eksport numerów EAN towarów");
+            string kubek = System.IO.File.ReadAllLines(store).Single(l => l.StartsWith("5901234123457\t"));
+            Assert.Equal(new[] { "Kubek", "Kubek biały", "12.50" }, kubek.Split('\t').Skip(2).Take(3));
+            Assert.DoesNotContain(System.IO.File.ReadAllLines(store), l => l.StartsWith("5901234123458") || l.StartsWith("590123\t"));
+        }
+        finally
+        {
+            Scalar("DELETE FROM produkty WHERE symbol LIKE 'EAN-%'");
+        }
+    }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the program's application server: serves, on 127.0.0.1:<port>, the services that the SDK channel calls
-// (the TelriVikX file and data calls, the print service, the licence cloud), doing their work on the program's
+// (the TelriVikX file and data calls, the print service, the product-number service, the licence cloud), doing their work on the program's
 // PostgreSQL database (PROGRAMJPK_PG) and in its folder of files. Licence and activation calls are always refused.
 using System;
 using System.IO;
@@ -28,6 +28,7 @@ namespace AppServer
             LocalServices.Register("ITGSoftService", new TelriVikService());
             LocalServices.Register("PrintService", new PrintService());
             LocalServices.Register("CRMService", new CRMService());
+            LocalServices.Register("ProductService", new ProductService());
 
             var http = new HttpListener();
             http.Prefixes.Add("http://127.0.0.1:" + port + "/");

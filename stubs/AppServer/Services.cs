@@ -230,3 +230,44 @@ namespace AppServer
         }
     }
 }
+
+namespace AppServer
+{
+    // The product-number service: the products a client exports, kept by their number (EAN) in the server's folder
+    // (produkty.tsv: number, symbol, name, description, price, client); a number whose check digit is wrong is refused.
+    public class ProductService
+    {
+        static readonly object Lock = new object();
+        static string Store => Path.Combine(Program.Folder, "produkty.tsv");
+
+        // How many of the products were taken.
+        public int ExportProducts(string clientInfo, Dictionary<string, object>[] products)
+        {
+            lock (Lock)
+            {
+                var kept = (File.Exists(Store) ? File.ReadAllLines(Store, Encoding.UTF8) : new string[0]).ToDictionary(l => l.Split('\t')[0]);
+                int taken = 0;
+                foreach (var p in products ?? new Dictionary<string, object>[0])
+                {
+                    string ean = Convert.ToString(p["Ean"]);
+                    if (!CheckDigit(ean))
+                        continue;
+                    kept[ean] = string.Join("\t", new[] { ean, p["Symbol"], p["Nazwa"], p["Opis"], p["Cena"], clientInfo }
+                        .Select(v => Convert.ToString(v, CultureInfo.InvariantCulture).Replace('\t', ' ').Replace('\n', ' ')));
+                    taken++;
+                }
+                File.WriteAllLines(Store, kept.Values, Encoding.UTF8);
+                return taken;
+            }
+        }
+
+        // GS1: the digits weighted 3 and 1 from the right, the last one making the sum a multiple of 10.
+        static bool CheckDigit(string ean)
+        {
+            if (ean.Length < 8 || !ean.All(char.IsDigit))
+                return false;
+            int sum = ean.Reverse().Select((c, i) => (c - '0') * (i % 2 == 0 ? 1 : 3)).Sum();
+            return sum % 10 == 0;
+        }
+    }
+}

@@ -44,6 +44,7 @@ namespace TelriVik.Data.Evlavex
 
         public ZamowieniaOnline(int sklep)
         {
+            Sklep = sklep;
         }
         
         /// <summary>
@@ -159,10 +160,10 @@ namespace TelriVik.Data.Evlavex
         /// </summary>
         /// <param name="id">ID rekordu</param>
         /// <param name="status">ID statusu</param>
-        /// <returns>SELECT</returns>
+        /// <returns>UPDATE whose {0} is the record's id and {1} the status, given as the command's values</returns>
         public virtual string GetSqlUpdateStatus(int id, int status)
         {
-            return "SELECT 1";
+            return "UPDATE DATA.DBO.DATA_PLATNOSCI SET DP_STATUS_ID = {1} WHERE DP_ID = {0}";
         }
 
         /// <summary>

@@ -212,7 +212,8 @@ namespace Program_JPK
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
                 Item("Nowy sklep internetowy", () => { var sklepy = new TelriVik.Data.DADataTable("SELECT * FROM tsx_sklepy WHERE id IS NULL") { TableName = "tsx_sklepy" }; sklepy.Fill(); sklepy.Insert(); Open(new TelriVik.CRM.Forms.SklepyDlg(this, sklepy)); }),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
-                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
+                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow),
+                Item("Eksport numerów EAN towarów", EksportTowarow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
                 .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
             AddMenu("CRM",
@@ -333,6 +334,25 @@ namespace Program_JPK
         private void PobierzZamowieniaZeSklepow()
         {
             ZKazdymSklepem("Zamówienia ze sklepów", sklep => "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep));
+        }
+
+        /// <summary>
+        /// Exports the products with their numbers (EAN) to the product-number service of the
+        /// application server, and says which were left out.
+        /// </summary>
+        private void EksportTowarow()
+        {
+            var produkty = new TelriVik.Data.DADataTable("produkty");
+            produkty.Fill();
+            using (var client = new App.Sales.Export.ProductSyncClient(produkty.InternalRowSet, null, 0, 0))
+            {
+                if (!client.Connect())
+                    XtraMessageBox.Show(this, "Serwer aplikacji nie odpowiada.", "Eksport towarów");
+                else if (client.ExportProducts())
+                    XtraMessageBox.Show(this, "Wysłano wszystkie towary.", "Eksport towarów");
+                else
+                    XtraMessageBox.Show(this, string.Join(Environment.NewLine, client.Result.Rows.Cast<DataRow>().Select(r => r["symbol"] + ": " + r["uwagi"])), "Eksport towarów");
+            }
         }
 
         /// <summary>

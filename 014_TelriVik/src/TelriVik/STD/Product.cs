@@ -5,5 +5,10 @@ namespace TelriVik.STD
     /// </summary>
     public class Product
     {
+        public string Ean { get; set; }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+        public string Opis { get; set; }
+        public decimal Cena { get; set; }
     }
 }
