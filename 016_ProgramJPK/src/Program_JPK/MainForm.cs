@@ -189,7 +189,8 @@ namespace Program_JPK
                 Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
                 Item("JPK_FA(3) - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA(3)", TelriVik.JPK.Util.JpkDane.Fa3))),
                 Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
-                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))),
+                Item("PIT - utwórz plik XML", PitXml));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
@@ -211,8 +212,10 @@ namespace Program_JPK
                 Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Nowy sklep internetowy", () => { var sklepy = new TelriVik.Data.DADataTable("SELECT * FROM tsx_sklepy WHERE id IS NULL") { TableName = "tsx_sklepy" }; sklepy.Fill(); sklepy.Insert(); Open(new TelriVik.CRM.Forms.SklepyDlg(this, sklepy)); }),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
-                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
+                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow),
+                Item("Eksport numerów EAN towarów", EksportTowarow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
                 .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
             AddMenu("CRM",
@@ -249,6 +252,39 @@ namespace Program_JPK
                 XtraMessageBox.Show(this, e.Message, "JPK_MAG");
                 return new TelriVik.JPK.MAG.Ver1.JPK();
             }
+        }
+
+        /// <summary>
+        /// Makes the current year's PIT declarations from the program's data (each form of
+        /// int_raporty_kanal through XmlController) and saves them in the user's ProgramJPK/PIT folder;
+        /// what keeps one from being made is shown instead.
+        /// </summary>
+        private void PitXml()
+        {
+            int rok = NowyRok.GetCurrentYear();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow raport in TelriVik.Data.DataModule.GetSqlData("SELECT symbolraportu, tablename FROM int_raporty_kanal", "symbolprogramu = 'PIT'").Rows)
+            {
+                DataTable deklaracje = TelriVik.Data.DataModule.GetSqlData("SELECT * FROM " + raport["tablename"], "id = @rok", new System.Collections.Generic.Dictionary<string, object> { { "rok", rok } });
+                if (deklaracje.Rows.Count == 0)
+                {
+                    wynik.AppendLine(raport["symbolraportu"] + ": brak danych za rok " + rok + ".");
+                    continue;
+                }
+                using (var pit = TelriVik.Data.PITy.XmlController.GetXmlController(deklaracje.Rows[0], 2))
+                {
+                    if (!pit.Execute())
+                    {
+                        wynik.AppendLine(raport["symbolraportu"] + ": " + pit.LastError);
+                        continue;
+                    }
+                    string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", raport["symbolraportu"] + "_" + rok + ".xml");
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(plik));
+                    pit.GetXDocument().Save(plik);
+                    wynik.AppendLine(raport["symbolraportu"] + ": zapisano " + plik);
+                }
+            }
+            XtraMessageBox.Show(this, wynik.Length == 0 ? "Nie ma deklaracji PIT." : wynik.ToString(), "PIT");
         }
 
         /// <summary>
@@ -355,6 +391,25 @@ namespace Program_JPK
         private void PobierzZamowieniaZeSklepow()
         {
             ZKazdymSklepem("Zamówienia ze sklepów", sklep => "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep));
+        }
+
+        /// <summary>
+        /// Exports the products with their numbers (EAN) to the product-number service of the
+        /// application server, and says which were left out.
+        /// </summary>
+        private void EksportTowarow()
+        {
+            var produkty = new TelriVik.Data.DADataTable("produkty");
+            produkty.Fill();
+            using (var client = new App.Sales.Export.ProductSyncClient(produkty.InternalRowSet, null, 0, 0))
+            {
+                if (!client.Connect())
+                    XtraMessageBox.Show(this, "Serwer aplikacji nie odpowiada.", "Eksport towarów");
+                else if (client.ExportProducts())
+                    XtraMessageBox.Show(this, "Wysłano wszystkie towary.", "Eksport towarów");
+                else
+                    XtraMessageBox.Show(this, string.Join(Environment.NewLine, client.Result.Rows.Cast<DataRow>().Select(r => r["symbol"] + ": " + r["uwagi"])), "Eksport towarów");
+            }
         }
 
         /// <summary>
