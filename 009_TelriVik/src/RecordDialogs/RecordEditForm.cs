@@ -101,7 +101,7 @@ namespace RecordDialogs
 		/// <summary>
 		/// The record's editors, each bound through its Tag to a column of the register, in two
 		/// groups (document, contractor) and the amounts; the kind must be S or Z, the date and
-		/// number are required.
+		/// number are required, the amounts in whole grosze.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -135,6 +135,8 @@ namespace RecordDialogs
 			validationProvider.SetValidationRule(textEdit1, kind);
 			validationProvider.SetValidationRule(dateEdit1, new ValidationExtra.ControlValidationRule());
 			validationProvider.SetValidationRule(textEdit2, new ValidationExtra.ControlValidationRule());
+			validationProvider.SetValidationRule(calcEdit1, new Validation.Amount.AmountValidationRule(this));
+			validationProvider.SetValidationRule(calcEdit2, new Validation.Amount.AmountValidationRule(this));
 			// Zapisz closes the dialog (and so saves the record) only once the rules pass.
 			var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
 			var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };

@@ -4,8 +4,8 @@ using Dialogs.Ingredients;
 namespace ckhvsfCBTgrMf0rtI1
 {
     /// <summary>
-    /// Validation rule for an IngredientEditDialog; every control and value passes, null and empty
-    /// included.
+    /// Validation rule for an IngredientEditDialog's fixed amount: empty (entered on the list for each
+    /// employee) or an amount not below zero, in whole grosze.
     /// </summary>
     class IngredientValidationRule : ValidationRule
     {
@@ -16,12 +16,16 @@ namespace ckhvsfCBTgrMf0rtI1
         {
             // Owner is captured once and cannot be changed after construction.
             this.Parent = owner;
+            ErrorText = "Kwota składnika nie może być ujemna i ma najwyżej dwa miejsca po przecinku.";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            decimal amount;
+            if (value == null || value is System.DBNull || System.Convert.ToString(value).Trim().Length == 0)
+                return true;
+            return decimal.TryParse(System.Convert.ToString(value), out amount) && amount >= 0 && decimal.Round(amount, 2) == amount;
         }
     }
 }

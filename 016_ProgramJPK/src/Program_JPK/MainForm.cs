@@ -212,7 +212,12 @@ namespace Program_JPK
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
-                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
+                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false))))
+                .Concat(new[] {
+                    Item("Nowy pracownik", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM kp_pracownicy WHERE id IS NULL") { TableName = "kp_pracownicy" }; t.Fill(); Open(new Dialogs.Employee.EmployeeEditDialog(t)); }),
+                    Item("Stanowisko pracownika", () => Open(new PersonRecordForms.PersonRecordForm())),
+                    Item("Nowy składnik płacy", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM kp_skladniki WHERE id IS NULL") { TableName = "kp_skladniki" }; t.Fill(); Open(new Dialogs.Ingredients.IngredientEditDialog(t)); }),
+                    Item("Lista płac", ListaPlac) }).ToArray());
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
@@ -226,6 +231,22 @@ namespace Program_JPK
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The user enters the month (any day of it) and works on its payroll list in the workbook window.
+        /// </summary>
+        private void ListaPlac()
+        {
+            DateTime miesiac;
+            using (var okres = new EntryDialogs.DateRangeEditForm("Lista płac - miesiąc", new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1)))
+            {
+                if (okres.ShowDialog(this) != DialogResult.OK)
+                    return;
+                miesiac = okres.DataOd;
+            }
+            using (var lista = new PayrollWorkbookController(miesiac.Year, miesiac.Month))
+                Open(new TelriVik.UI.XLS.XlsForm(lista, "Lista płac"));
         }
 
         /// <summary>

@@ -30,22 +30,57 @@ namespace Data.Loaders
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public TableLoader(PayrollWorkbookController controller)
+            : this(controller.Rok * 100 + controller.Miesiac, true)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public TableLoader(int number, bool flag)
         {
+            // number is the month as yyyyMM; flag takes the working copies of the list too.
+            this.number = number;
+            this.flag = flag;
         }
+
+        /// <summary>
+        /// The employees, by name.
+        /// </summary>
+        public DataTable Pracownicy { get { return table1; } }
+
+        /// <summary>
+        /// The pay components, by code.
+        /// </summary>
+        public DataTable Skladniki { get { return table2; } }
+
+        /// <summary>
+        /// The month's saved entries of the payroll list.
+        /// </summary>
+        public DataTable Lista { get { return table3; } }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Dispose()
         {
+            // The tables stay with whoever took them; the loader lets go of them.
+            table1 = table2 = table3 = null;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Load()
         {
+            table1 = Read("SELECT id, nazwisko, imie, pesel, stanowisko FROM kp_pracownicy ORDER BY nazwisko, imie, id");
+            table2 = Read("SELECT id, kod, nazwa, kwota FROM kp_skladniki ORDER BY kod, id");
+            table3 = Read("SELECT pracownik, skladnik, kwota, robocza FROM kp_listy_plac WHERE rok = @rok AND miesiac = @miesiac" + (flag ? "" : " AND NOT robocza"),
+                number / 100, number % 100);
+        }
+
+        private static DataTable Read(string sql, params object[] values)
+        {
+            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable(sql);
+            string[] names = { "rok", "miesiac" };
+            for (int i = 0; i < values.Length; i++)
+                table.CommandParameters.Params[names[i]].Value = values[i];
+            table.Fill();
+            return table.InternalRowSet;
         }
     }
 }

@@ -4,8 +4,8 @@ using RecordDialogs;
 namespace Validation.Amount
 {
     /// <summary>
-    /// Validation rule for a RecordEditForm; all values pass, including null and zero, so no error
-    /// marker is shown.
+    /// Validation rule for a RecordEditForm's amounts: an empty amount or a number of whole grosze (at most two
+    /// decimals).
     /// </summary>
     class AmountValidationRule : ValidationRule
     {
@@ -16,12 +16,16 @@ namespace Validation.Amount
         {
             // Owner is stored once at construction; the field is readonly.
             this.Parent = owner;
+            ErrorText = "Kwota to liczba z najwyżej dwoma miejscami po przecinku.";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            decimal amount;
+            if (value == null || value is System.DBNull || System.Convert.ToString(value).Trim().Length == 0)
+                return true;
+            return decimal.TryParse(System.Convert.ToString(value), out amount) && decimal.Round(amount, 2) == amount;
         }
     }
 }

@@ -1,11 +1,12 @@
+using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Dialogs.Dictionaries;
 
 namespace Validation.Code
 {
     /// <summary>
-    /// Validation rule for a DictionaryEditForm; every value is accepted, empty and null included,
-    /// so no error is raised.
+    /// Validation rule for a DictionaryEditForm's code: a whole number above zero that no other entry of the
+    /// dictionary has.
     /// </summary>
     class CodeValidationRule : ValidationRule
     {
@@ -16,12 +17,16 @@ namespace Validation.Code
         {
             // Owner is set only in the constructor; the field is readonly.
             this.Parent = owner;
+            ErrorText = "Kod to liczba całkowita większa od zera, inna niż kody pozostałych pozycji słownika.";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            int code;
+            if (!int.TryParse(System.Convert.ToString(value), out code) || code <= 0)
+                return false;
+            return !Parent.Entries.Any(row => row != Parent.Entry && !(row["numer_konta"] is System.DBNull) && System.Convert.ToInt32(row["numer_konta"]) == code);
         }
     }
 }

@@ -4,8 +4,8 @@ using Dialogs.Dictionaries;
 namespace Validation.Control
 {
     /// <summary>
-    /// Validation rule attached to a DictionaryEditForm; it accepts every control and value, so it
-    /// never raises an error marker.
+    /// Validation rule for a DictionaryEditForm's colour controls: empty, or a colour as an RGB number (0 to
+    /// 0xFFFFFF).
     /// </summary>
     class ControlValidationRule : ValidationRule
     {
@@ -16,12 +16,16 @@ namespace Validation.Control
         {
             // The owner dialog is fixed at construction and cannot be swapped afterwards.
             this.Parent = owner;
+            ErrorText = "Kolor to liczba od 0 do 16777215 (RGB).";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            int colour;
+            if (value == null || value is System.DBNull || System.Convert.ToString(value).Trim().Length == 0)
+                return true;
+            return int.TryParse(System.Convert.ToString(value), out colour) && colour >= 0 && colour <= 0xFFFFFF;
         }
     }
 }

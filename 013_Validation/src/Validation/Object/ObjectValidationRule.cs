@@ -4,8 +4,8 @@ using PersonRecordForms;
 namespace Validation.Object
 {
     /// <summary>
-    /// Validation rule for a PersonRecordForm; it accepts any value, including null, and never
-    /// flags the control.
+    /// Validation rule for a PersonRecordForm's choices: an object (employee, position) chosen from the
+    /// list of its editor.
     /// </summary>
     class ObjectValidationRule : ValidationRule
     {
@@ -16,12 +16,14 @@ namespace Validation.Object
         {
             // The owning form is set only here; the field is readonly.
             this.Parent = owner;
+            ErrorText = "Wybierz pozycję z listy.";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            DevExpress.XtraEditors.LookUpEdit lookup = control as DevExpress.XtraEditors.LookUpEdit;
+            return value != null && !(value is System.DBNull) && lookup != null && lookup.Properties.GetDataSourceRowByKeyValue(value) != null;
         }
     }
 }

@@ -1,11 +1,12 @@
+using System.Linq;
 using DVE = DevExpress.XtraEditors.DXErrorProvider;
 using Dialogs.Employee;
 
 namespace Validation.Text
 {
     /// <summary>
-    /// Validation rule for an EmployeeEditDialog; it returns true for any input, so the dialog
-    /// never shows an error from it.
+    /// Validation rule for an EmployeeEditDialog's names: filled, of letters, with spaces, hyphens or
+    /// apostrophes between them.
     /// </summary>
     class TextValidationRule : DVE.ValidationRule
     {
@@ -20,12 +21,14 @@ namespace Validation.Text
         {
             // The owning dialog is assigned only here and stays fixed.
             this.Parent = owner;
+            ErrorText = "Podaj nazwę z liter (dozwolone spacje, łączniki i apostrofy).";
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
-            return true;
+            string text = System.Convert.ToString(value).Trim();
+            return text.Length > 0 && char.IsLetter(text[0]) && text.All(c => char.IsLetter(c) || c == ' ' || c == '-' || c == '\'');
         }
     }
 }

@@ -23,6 +23,11 @@ namespace TelriVik.UI.XLS
 
         public WsTableCollection Worksheets { get; private set; }
 
+        /// <summary>
+        /// The cell the user works on, set by the window that shows the workbook.
+        /// </summary>
+        public Cell ActiveCell { get; set; }
+
         public virtual bool LoadDocument(string fileName)
         {
             FileName = fileName;

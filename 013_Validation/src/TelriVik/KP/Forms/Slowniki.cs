@@ -84,6 +84,18 @@ namespace TelriVik.KP.Forms
         /// </summary>
         private static readonly string[] Tabele = { null, "kp_grupy", "kp_komorki", "kp_stanowiska", "kp_cecha1", "kp_cecha2" };
 
+        /// <summary>
+        /// Opens the entry in its edit form; a new entry left unsaved goes away.
+        /// </summary>
+        private void Edytuj(System.Data.DataRow entry)
+        {
+            if (entry == null)
+                return;
+            using (var dialog = new Dialogs.Dictionaries.DictionaryEditForm(Text, slowniki, entry))
+                dialog.ShowDialog(this);
+            grid1.RefreshDataSource();
+        }
+
         private object Wybrany(string pole)
         {
             System.Data.DataRow row = view1.GetFocusedDataRow();
@@ -106,6 +118,8 @@ namespace TelriVik.KP.Forms
         protected DevExpress.XtraGrid.Columns.GridColumn view1kolor1;
         protected DevExpress.XtraGrid.Columns.GridColumn view1kolor2;
         private BarButtonItem barButtonWybierz;
+        private BarButtonItem barButtonDodaj;
+        private BarButtonItem barButtonPopraw;
 
         private void InitializeComponent()
         {
@@ -113,6 +127,8 @@ namespace TelriVik.KP.Forms
             this.barManager1 = new BarManager(this.components);
             this.bar1 = new Bar();
             this.barButtonWybierz = new BarButtonItem();
+            this.barButtonDodaj = new BarButtonItem();
+            this.barButtonPopraw = new BarButtonItem();
             this.barDockControlTop = new BarDockControl();
             this.barDockControlBottom = new BarDockControl();
             this.barDockControlLeft = new BarDockControl();
@@ -130,12 +146,16 @@ namespace TelriVik.KP.Forms
             this.barManager1.DockControls.Add(this.barDockControlLeft);
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.Form = this;
-            this.barManager1.Items.AddRange(new BarItem[] { this.barButtonWybierz });
+            this.barManager1.Items.AddRange(new BarItem[] { this.barButtonWybierz, this.barButtonDodaj, this.barButtonPopraw });
             this.bar1.BarName = "Słownik";
             this.bar1.Text = "Słownik";
-            this.bar1.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barButtonWybierz) });
+            this.bar1.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.barButtonWybierz), new LinkPersistInfo(this.barButtonDodaj), new LinkPersistInfo(this.barButtonPopraw) });
             this.barButtonWybierz.Caption = "Wybierz";
             this.barButtonWybierz.ItemClick += (s, e) => { DialogResult = System.Windows.Forms.DialogResult.OK; Close(); };
+            this.barButtonDodaj.Caption = "Dodaj";
+            this.barButtonDodaj.ItemClick += (s, e) => Edytuj(slowniki.Insert());
+            this.barButtonPopraw.Caption = "Popraw";
+            this.barButtonPopraw.ItemClick += (s, e) => Edytuj(view1.GetFocusedDataRow());
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlTop.Manager = this.barManager1;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
