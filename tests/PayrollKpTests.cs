@@ -86,5 +86,141 @@ public class PayrollKpTests : IDisposable
         // The month, the workbook, the report and the refusal of the second save.
         Assert.Equal(new[] { "Lista płac - miesiąc", "Lista płac", "Lista płac", "Lista płac" }, seen);
     }
+    // Zapisz of a record dialog; true when the dialog refused it and stays open.
+    static bool Refused(Form dialog)
+    {
+        ((SimpleButton)dialog.AcceptButton).PerformClick();
+        return dialog.Visible && dialog.DialogResult != DialogResult.OK;
+    }
+
+    [Fact]
+    public void EmployeeIsSavedOnceItsNamesAreWordsThenGivenAPositionFromTheList()
+    {
+        Scalar("INSERT INTO kp_stanowiska (numer_konta, nazwa) VALUES (20, 'Magazynier')");
+        bool[] refused = new bool[3];
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Nowy pracownik", d =>
+                {
+                    Edit(d, "te_nazwisko", "Kowalska1");
+                    Edit(d, "te_imie", "Ewa");
+                    refused[0] = Refused(d);
+                    Edit(d, "te_nazwisko", "Kowalska-Nowak");
+                    Edit(d, "te_imie", " ");
+                    refused[1] = Refused(d);
+                    Edit(d, "te_imie", "Ewa");
+                    Refused(d);
+                });
+                Menu(form, "Stanowisko pracownika", d =>
+                {
+                    Edit(d, "lu_pracownik", Convert.ToInt32(Scalar("SELECT id FROM kp_pracownicy")));
+                    Edit(d, "lu_stanowisko", 30);
+                    Button(d, "Zapisz").PerformClick();
+                    refused[2] = d.Visible && d.DialogResult != DialogResult.OK;
+                    Edit(d, "lu_stanowisko", 20);
+                    Button(d, "Zapisz").PerformClick();
+                });
+            }
+        });
+        Assert.Equal(new[] { true, true, true }, refused);
+        Assert.Equal("Kowalska-Nowak Ewa 20", Scalar("SELECT nazwisko || ' ' || imie || ' ' || stanowisko FROM kp_pracownicy"));
+    }
+
+    [Fact]
+    public void PayComponentRefusesANegativeFixedAmount()
+    {
+        bool refused = false;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Nowy składnik płacy", d =>
+                {
+                    Edit(d, "te_kod", "1");
+                    Edit(d, "te_nazwa", "Płaca zasadnicza");
+                    Edit(d, "ce_kwota", -3000m);
+                    refused = Refused(d);
+                    Edit(d, "ce_kwota", 3000m);
+                    Refused(d);
+                });
+            }
+        });
+        Assert.True(refused);
+        Assert.Equal(3000m, Convert.ToDecimal(Scalar("SELECT kwota FROM kp_skladniki WHERE nazwa = 'Płaca zasadnicza'")));
+    }
+
+    [Fact]
+    public void DictionaryEntryIsRefusedForATakenCodeOrNameOrAColourThatIsNoRgb()
+    {
+        Scalar("INSERT INTO kp_grupy (numer_konta, nazwa) VALUES (10, 'Administracja')");
+        bool[] refused = new bool[4];
+        Exception error = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Słownik: Grupa", Later(d => { Click(d, "Dodaj"); d.Close(); }, e => error = e), d =>
+                {
+                    Edit(d, "te_numer_konta", "10");
+                    Edit(d, "te_nazwa", "Produkcja");
+                    refused[0] = Refused(d);
+                    Edit(d, "te_numer_konta", "0");
+                    refused[1] = Refused(d);
+                    Edit(d, "te_numer_konta", "11");
+                    Edit(d, "te_nazwa", "administracja");
+                    refused[2] = Refused(d);
+                    Edit(d, "te_nazwa", "Produkcja");
+                    Edit(d, "te_kolor1", "16777216");
+                    refused[3] = Refused(d);
+                    Edit(d, "te_kolor1", "255");
+                    Refused(d);
+                });
+            }
+        });
+        if (error != null)
+            throw error;
+        Assert.Equal(new[] { true, true, true, true }, refused);
+        Assert.Equal("11 Produkcja 255", Scalar("SELECT numer_konta || ' ' || nazwa || ' ' || kolor1 FROM kp_grupy WHERE nazwa = 'Produkcja'"));
+    }
+
+    // The VAT register's record dialog (JPK menu) refuses an amount in parts of a grosz.
+    [Fact]
+    public void VatRecordRefusesAnAmountInPartsOfAGrosz()
+    {
+        Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu = 'KP/1'");
+        int rok = Program_JPK.NowyRok.GetCurrentYear();
+        bool refused = false;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Click(form, "Rejestr VAT");
+                var panel = Field<Control>(form, "panelMain").Controls.OfType<TelriVik.JPK.Panels.RecordGridPanel>().Single();
+                CrmMenuTests.Dialogs(() => Field<BarButtonItem>(panel, "barButtonItem1").PerformClick(), d =>
+                {
+                    Field<TextEdit>(d, "textEdit1").Text = "S";
+                    Field<DateEdit>(d, "dateEdit1").DateTime = new DateTime(rok, 4, 2);
+                    Field<TextEdit>(d, "textEdit2").Text = "KP/1";
+                    Field<CalcEdit>(d, "calcEdit1").Value = 100.555m;
+                    Field<CalcEdit>(d, "calcEdit2").Value = 23m;
+                    refused = Refused(d);
+                    Field<CalcEdit>(d, "calcEdit1").Value = 100.55m;
+                    Refused(d);
+                });
+            }
+        });
+        try
+        {
+            Assert.True(refused);
+            Assert.Equal(100.55m, Convert.ToDecimal(Scalar("SELECT netto FROM jpk_rejestr_vat WHERE nr_dowodu = 'KP/1'")));
+        }
+        finally { Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu = 'KP/1'"); }
+    }
 }
 }
