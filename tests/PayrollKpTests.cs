@@ -222,5 +222,59 @@ public class PayrollKpTests : IDisposable
         }
         finally { Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu = 'KP/1'"); }
     }
+    // The workbook's commands on the employee focused in the grid: a sick leave entered for the row, the pay card of
+    // the year's saved lists, the row removed from the list.
+    [Fact]
+    public void WorkbookCommandsActOnTheFocusedEmployee()
+    {
+        Scalar("INSERT INTO kp_skladniki (kod, nazwa, kwota) VALUES (1, 'Płaca zasadnicza', 3000)");
+        Scalar("INSERT INTO kp_pracownicy (nazwisko, imie) VALUES ('Nowak', 'Anna'), ('Kowalski', 'Jan')");
+        Scalar("INSERT INTO kp_listy_plac (rok, miesiac, pracownik, skladnik, kwota, robocza) SELECT 2031, m, p.id, s.id, 2900 + m, false " +
+            "FROM kp_pracownicy p, kp_skladniki s, generate_series(1, 2) m WHERE p.nazwisko = 'Kowalski'");
+        Exception error = null;
+        object[] kowalski = null, card = null, left = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Lista płac", d =>
+                {
+                    Edit(d, "de_od", new DateTime(2031, 3, 1));
+                    Edit(d, "de_do", new DateTime(2031, 3, 31));
+                    Button(d, "OK").PerformClick();
+                }, Later(d =>
+                {
+                    var xls = (TelriVik.UI.XLS.XlsForm)d;
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "view1");
+                    Click(d, "Składniki stałe");
+                    view.FocusedRowHandle = 2;
+                    view.FocusedColumn = view.Columns[1];
+                    Click(d, "Zapisz zwolnienie");
+                    kowalski = Enumerable.Range(2, 5).Select(c => xls.Sheet[2, c].Value.ToObject()).ToArray();
+                    Click(d, "Kartoteka wynagrodzeń");
+                    card = Enumerable.Range(2, 3).Select(r => xls.Sheet[r, 2].Value.ToObject()).Concat(new[] { xls.Sheet[4, 1].Value.ToObject() }).ToArray();
+                    Edit(d, "cb_arkusz", "Lista płac");
+                    view.FocusedRowHandle = 2;
+                    Click(d, "Kasowanie pracownika");
+                    left = Enumerable.Range(2, 2).Select(r => xls.Sheet[r, 1].Value.ToObject()).ToArray();
+                    d.Close();
+                }, e => error = e), d =>
+                {
+                    Assert.Equal("Zwolnienie: Kowalski Jan", d.Text);
+                    Edit(d, "de_od", new DateTime(2031, 3, 10));
+                    Edit(d, "de_do", new DateTime(2031, 3, 12));
+                    Button(d, "OK").PerformClick();
+                });
+            }
+        });
+        if (error != null)
+            throw error;
+        Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM kp_zwolnienia WHERE data_od = DATE '2031-03-10' AND data_do = DATE '2031-03-12'")));
+        // Three sick days: 300 less, 240 sick pay.
+        Assert.Equal(new object[] { 3000d, null, 3d, 240d, 2940d }, kowalski);
+        Assert.Equal(new object[] { 2901d, 2902d, 5803d, "Razem (2 pozycji)" }, card);
+        Assert.Equal(new object[] { "Nowak Anna", "Razem" }, left);
+    }
 }
 }

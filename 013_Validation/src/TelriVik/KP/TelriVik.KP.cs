@@ -96,9 +96,7 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 		reports[ReportBuilder.ReportType.Skladniki] = new ReportBuilder(ReportBuilder.ReportType.Skladniki);
 		Zwolnienia();
 		FillRange(GetFirstDataRow(), GetColumnIndex(0), GetLastDataRow(), GetColumnIndex(skladniki.Rows.Count - 1));
-		for (int row = GetFirstDataRow(); row <= GetLastDataRow(); row++)
-			ProcessEmployee(GetEmployeeId(row));
-		RecalculateTotals();
+		RefreshSheet();
 		UpdateTemplateTags();
 		ReportBuilder s = reports[ReportBuilder.ReportType.Skladniki], z = reports[ReportBuilder.ReportType.Zwolnienia];
 		raport = string.Format("Lista płac {0:D4}-{1:D2}: składników {2} ({3}), zwolnień {4} ({5}), razem {6:N2}",
@@ -214,11 +212,15 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	private void SetCellDate(global::System.DateTime value, int column)
 	{
+		sheet[ActiveCell.RowIndex, column].Value = value;
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	private void RefreshSheet()
 	{
+		for (int row = GetFirstDataRow(); row <= GetLastDataRow(); row++)
+			ProcessEmployee(GetEmployeeId(row));
+		RecalculateTotals();
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -390,13 +392,10 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 	public void SkladnikiStale()
 	{
 		for (int row = GetFirstDataRow(); row <= GetLastDataRow(); row++)
-		{
 			for (int i = 0; i < skladniki.Rows.Count; i++)
 				if (sheet[row, GetColumnIndex(i)].Value.IsEmpty && skladniki.Rows[i]["kwota"] != System.DBNull.Value)
 					sheet[row, GetColumnIndex(i)].Value = System.Convert.ToDouble(skladniki.Rows[i]["kwota"]);
-			ProcessEmployee(GetEmployeeId(row));
-		}
-		RecalculateTotals();
+		RefreshSheet();
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
