@@ -129,21 +129,31 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
     void OnRowItemClick(object sender, ItemClickEventArgs e)
     {
         System.Data.DataRow row = this.bandedGridView.GetFocusedDataRow();
-        if (row == null)
-            return;
+        if (row != null && EditEntry(this, row["id"], row["nr_zapisu"], this.document.Dane, TelriVik.JPK.Util.JpkDane.Dziennik))
+        {
+            this.gridController.RefreshDataSource();
+            this.OnEditValueChanged(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Opens the journal entry with its postings in the record form; when it is saved, the
+    /// screen's rows are read again for their period (DataOd/DataDo) by read.
+    /// </summary>
+    internal static bool EditEntry(IWin32Window owner, object id, object number, System.Data.DataTable rows, Func<DateTime, DateTime, System.Data.DataTable> read)
+    {
         var entry = new DADataTable("SELECT * FROM kr_dziennik WHERE id = @p0") { TableName = "kr_dziennik" };
-        entry.CommandParameters.Params["p0"].Value = row["id"];
+        entry.CommandParameters.Params["p0"].Value = id;
         entry.Fill();
-        using (var form = new TelriVik.JPK.Forms2.RecordEditForm("Zapis dziennika " + row["nr_zapisu"], entry))
-            if (form.ShowDialog(this) == DialogResult.OK)
-            {
-                var period = this.document.Dane.ExtendedProperties;
-                var fresh = TelriVik.JPK.Util.JpkDane.Dziennik((DateTime)period["DataOd"], (DateTime)period["DataDo"]);
-                this.document.Dane.Clear();
-                this.document.Dane.Merge(fresh);
-                this.gridController.RefreshDataSource();
-                this.OnEditValueChanged(this, EventArgs.Empty);
-            }
+        using (var form = new TelriVik.JPK.Forms2.RecordEditForm("Zapis dziennika " + number, entry))
+        {
+            if (form.ShowDialog(owner) != DialogResult.OK)
+                return false;
+            var fresh = read((DateTime)rows.ExtendedProperties["DataOd"], (DateTime)rows.ExtendedProperties["DataDo"]);
+            rows.Clear();
+            rows.Merge(fresh);
+            return true;
+        }
     }
 
     void OnRefreshItemClick(object sender, ItemClickEventArgs e)

@@ -86,13 +86,20 @@ internal partial class ComboBandedDataView : XtraUserControl, IGridHost
         // Focuses row handle 0 before the rebind.
         this.gridController.SetFocusedRowHandle(0);
 
+        this.gridControl.DataSource = this.GetJournalTable();
         this.gridController.RefreshDataSource();
 
         return true;
     }
 
+    /// <summary>
+    /// Opens the focused line's journal entry with its postings; what is saved there is shown again.
+    /// </summary>
     void OnRowItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+        DataRow row = this.bandedGridView.GetFocusedDataRow();
+        if (row != null && !row.IsNull("dziennik_id") && BandedDataView.EditEntry(this, row["dziennik_id"], row["nr_zapisu"], this.GetJournalTable(), TelriVik.JPK.Util.JpkDane.UproszczonyDziennik))
+            this.gridController.RefreshDataSource();
     }
 
     private void OnClearItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -129,7 +136,7 @@ internal partial class ComboBandedDataView : XtraUserControl, IGridHost
 
     private DataTable GetJournalTable()
     {
-        return new DataTable();
+        return this.document.Dane;
     }
 
     void OnRefreshItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

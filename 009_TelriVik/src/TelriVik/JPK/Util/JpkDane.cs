@@ -129,6 +129,20 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
+        /// The simplified journal: the postings of the entries booked in the period, one line
+        /// each, numbered from 1 (LPCol), with their entry's number, document, dates and operation.
+        /// </summary>
+        public static DataTable UproszczonyDziennik(DateTime dataOd, DateTime dataDo)
+        {
+            var dziennik = Read(@"SELECT (row_number() OVER (ORDER BY d.data_ksiegowania, d.id, z.id))::int AS ""LPCol"", z.dziennik_id, d.nr_zapisu, d.opis_dziennika,
+                d.nr_dowodu, d.rodzaj_dowodu, d.data_operacji, d.data_dowodu, d.data_ksiegowania, d.kod_operatora, d.opis_operacji, z.konto_wn, z.kwota_wn, z.konto_ma, z.kwota_ma
+                FROM kr_zapisy z JOIN kr_dziennik d ON d.id = z.dziennik_id WHERE d.data_ksiegowania BETWEEN @p0 AND @p1 ORDER BY 1", dataOd, dataDo);
+            dziennik.ExtendedProperties["DataOd"] = dataOd;
+            dziennik.ExtendedProperties["DataDo"] = dataDo;
+            return dziennik;
+        }
+
+        /// <summary>
         /// JPK_KR: the journal entries booked in the period with their postings, and each account's
         /// opening balance, turnover in the period and from the start of the year, and closing balance.
         /// </summary>
