@@ -65,4 +65,36 @@ public class JpkJournalTests : IDisposable
         }, messages);
         Assert.Contains(messages, m => m.Contains("Uproszczonym dzienniku"));
     }
+
+    // An account added to a list and given a number takes the totals of the accounts grouped
+    // under that number (a liability that is no number counts as 0 and is told), its code OT
+    // for more than one; Zapisz keeps it.
+    [Fact]
+    public void AccountListTotalsTheAccountsUnderANewAccount()
+    {
+        Scalar(@"DELETE FROM jpk_listy_kont WHERE ""FrgYU7g10m"" LIKE 'TL%'");
+        Scalar(@"INSERT INTO jpk_listy_kont (""DeyMinfS5"", ""GvqJ2UBK"", ""FrgYU7g10m"", ""numerKonta"", ""UngyMvxpA62"", ""SgnEQEiMt7pU"") VALUES
+            (1, 'Lista TL', 'TLG', 'TL-1', NULL, NULL), (1, NULL, 'TL-2', 'TL-2a', '10.50', '3'), (1, NULL, 'TL-2', 'TL-2b', '4', 'abc')");
+        var messages = new List<string>();
+        try
+        {
+            OnScreen<AccountSelectionForm>("Listy kont", view =>
+            {
+                var grid = JpkFilesTests.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(view, "bandedGridView");
+                grid.FocusedRowHandle = grid.LocateByValue("numerKonta", "TL-1");
+                int count = grid.RowCount;
+                JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barButtonItem2").PerformClick();
+                Assert.Equal(count + 1, grid.RowCount);
+                int added = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "FrgYU7g10m") == "TLG" && grid.GetRowCellValue(i, "numerKonta") == null);
+                grid.SetRowCellValue(added, "numerKonta", "TL-2");
+                Assert.Equal(14.50m, grid.GetRowCellValue(added, "wtwJ4D9St6Y"));
+                Assert.Equal(3m, grid.GetRowCellValue(added, "U6jNcsyKo3v"));
+                Assert.Equal("OT", grid.GetRowCellValue(added, "xedxNbT"));
+                JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(view, "barManager").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Zapisz").PerformClick();
+            }, messages);
+            Assert.Contains(messages, m => m.Contains("zobowiązania") && m.Contains("TL-2b"));
+            Assert.Equal("14.50 3.00 OT", Scalar(@"SELECT ""wtwJ4D9St6Y"" || ' ' || ""U6jNcsyKo3v"" || ' ' || ""xedxNbT"" FROM jpk_listy_kont WHERE ""FrgYU7g10m"" = 'TLG' AND ""numerKonta"" = 'TL-2'"));
+        }
+        finally { Scalar(@"DELETE FROM jpk_listy_kont WHERE ""FrgYU7g10m"" LIKE 'TL%'"); }
+    }
 }

@@ -83,3 +83,22 @@ CREATE TABLE IF NOT EXISTS slo_jednostka (
     symbol varchar(20) NOT NULL,
     nazwa varchar(100)
 );
+
+-- Account lists (AccountSelectionForm): each row an account of a list (its number "DeyMinfS5"),
+-- grouped under "FrgYU7g10m"; its receivable and liability as entered, and the totals and codes
+-- the screen works out from the accounts grouped under its number. Columns under the names the
+-- screen's code gives them.
+CREATE TABLE IF NOT EXISTS jpk_listy_kont (
+    id serial PRIMARY KEY,
+    "DeyMinfS5" integer,
+    "FrgYU7g10m" varchar(30),
+    "numerKonta" varchar(30),
+    "GvqJ2UBK" varchar(100),
+    "UngyMvxpA62" varchar(30),
+    "SgnEQEiMt7pU" varchar(30),
+    "wtwJ4D9St6Y" numeric(14,2),
+    "U6jNcsyKo3v" numeric(14,2),
+    "xedxNbT" varchar(10),
+    "jorJmW7" varchar(10),
+    "xedVasp" varchar(30)
+);

@@ -66,8 +66,8 @@ internal partial class AccountSelectionForm : XtraUserControl
     }
 
     /// <summary>
-    /// Configures the view, binds it to the rows whose DeyMinfS5 equals listId, and focuses the
-    /// first row. It always returns true.
+    /// Configures the view, binds it to the document's account lists (new rows take listId in
+    /// DeyMinfS5), and focuses the first row. It always returns true.
     /// </summary>
     internal bool IsValid()
     {
@@ -76,6 +76,9 @@ internal partial class AccountSelectionForm : XtraUserControl
         this.gridController.DataGridView.OptionsView.EnableAppearanceOddRow = true;
 
         this.gridController.SetForeignKey("DeyMinfS5", this.listId);
+
+        this.accountsTable = this.document.Dane;
+        this.gridController.Inicjalize(null, (DADataTable)this.accountsTable, null, false);
 
         this.gridController.SetFocusedRowHandle(0);
 

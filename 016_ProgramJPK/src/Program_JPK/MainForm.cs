@@ -175,6 +175,7 @@ namespace Program_JPK
                 Item("Rejestr VAT", () => LoadControl(Loaded(new TelriVik.JPK.Panels.RecordGridPanel(new Controllers.JpkDocument("JPK_VAT", TelriVik.JPK.Util.JpkDane.RejestrVat(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)).InternalRowSet), false)), "Rejestr VAT")),
                 Item("Dziennik (JPK_KR)", () => LoadControl(Loaded(new BandedDataView(new Controllers.JpkDocument("JPK_KR", TelriVik.JPK.Util.JpkDane.Dziennik(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "Dziennik")),
                 Item("Uproszczony dziennik", () => LoadControl(Loaded(new ComboBandedDataView(new Controllers.JpkDocument("JPK_KR", TelriVik.JPK.Util.JpkDane.UproszczonyDziennik(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "Uproszczony dziennik")),
+                Item("Listy kont", OpenAccountLists),
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "JPK_FA")),
                 Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
@@ -227,6 +228,18 @@ namespace Program_JPK
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The account lists (jpk_listy_kont) on the main window, the first list focused.
+        /// </summary>
+        private void OpenAccountLists()
+        {
+            var lists = new TelriVik.Data.DADataTable("SELECT * FROM jpk_listy_kont ORDER BY id") { TableName = "jpk_listy_kont" };
+            lists.Fill();
+            var screen = new AccountSelectionForm(new Controllers.JpkDocument("Listy kont", lists.InternalRowSet), "1");
+            screen.IsValid();
+            LoadControl(screen, "Listy kont");
         }
 
         /// <summary>
