@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Tests;
 using Xunit;
 using static Tests.Db;
@@ -97,4 +98,107 @@ public class JpkJournalTests : IDisposable
         }
         finally { Scalar(@"DELETE FROM jpk_listy_kont WHERE ""FrgYU7g10m"" LIKE 'TL%'"); }
     }
+}
+
+// The JPK_FA(2) wizard (StdJpkFA) from the JPK menu: the period's invoices from 014's documents.
+public class JpkFaWizardTests : IDisposable
+{
+    public void Dispose()
+    {
+        JpkFilesTests.Czysc();
+        Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu LIKE 'KF/%')");
+        Scalar("DELETE FROM dokument WHERE nrdokumentu LIKE 'KF/%'");
+    }
+
+    static void Faktura(string numer, DateTime data, decimal netto, decimal stawka)
+    {
+        int id = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, datawystawienia, datasprzedazy, kontrahent, nip, sumabrutto) VALUES (1, @p0, @p1, @p1, 'Nabywca', '1112223344', @p2) RETURNING id", numer, data, netto + netto * stawka / 100));
+        Scalar("INSERT INTO dokument_poz (id_dokument, lp, nazwa, jm, ilosc, cena, stawkavat, wartoscnetto, wartoscvat, wartoscbrutto) VALUES (@p0, 1, 'Towar', 'szt', 1, @p1, @p2, @p1, @p3, @p4)",
+            id, netto, stawka, netto * stawka / 100, netto + netto * stawka / 100);
+    }
+
+    // A period that ends before it starts is told and leaves nothing to save; the period's
+    // invoices are listed, shown as XML and saved as the file chosen on Finish.
+    [Fact]
+    public void WizardSavesTheInvoicesOfThePeriod()
+    {
+        Dispose();
+        JpkFilesTests.Firma();
+        Faktura("KF/1", new DateTime(2031, 11, 3), 1000m, 23m);
+        Faktura("KF/2", new DateTime(2031, 11, 20), 100m, 8m);
+        Faktura("KF/0", new DateTime(2031, 10, 20), 50m, 23m);
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-fa-kreator-" + Guid.NewGuid().ToString("N") + ".xml");
+        var messages = new List<string>();
+        string invoicesTitle = null, xml = null;
+        bool stayedOpen = false;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                bool driven = false;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        messages.Add(JpkFilesTests.Field<string>(box, "msgbox_text"));
+                        box.Close();
+                    }
+                    var fileForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                    if (fileForm != null)
+                    {
+                        var dialog = JpkFilesTests.Field<FileDialog>(fileForm, "owner");
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Text = file;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                        return;
+                    }
+                    var wizard = Application.OpenForms.OfType<TelriVik.STD.Forms.StdJpkFA>().FirstOrDefault(f => f.Visible);
+                    if (wizard == null || driven)
+                        return;
+                    driven = true;
+                    wizard.BeginInvoke(new Action(() =>
+                    {
+                        var control = JpkFilesTests.Field<DevExpress.XtraWizard.WizardControl>(wizard, "wizardControl");
+                        var finish = AllControls(control).OfType<Button>().Single(b => b.Text == control.FinishText || b.Text == control.NextText);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateFromEdit").DateTime = new DateTime(2031, 11, 30);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateToEdit").DateTime = new DateTime(2031, 11, 1);
+                        control.Next();
+                        control.Next();
+                        control.Next();
+                        finish.PerformClick();
+                        stayedOpen = wizard.Visible && !System.IO.File.Exists(file);
+                        control.Previous();
+                        control.Previous();
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateFromEdit").DateTime = new DateTime(2031, 11, 1);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateToEdit").DateTime = new DateTime(2031, 11, 30);
+                        control.Next();
+                        invoicesTitle = control.SelectedPage.Text;
+                        control.Next();
+                        xml = JpkFilesTests.Field<QWhale.Editor.SyntaxEdit>(wizard, "xmlEditor").Text;
+                        finish.PerformClick();
+                    }));
+                };
+                timer.Start();
+                form.Show();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "JPK_FA - kreator").PerformClick();
+            }
+        });
+        try
+        {
+            Assert.Contains(messages, m => m.Contains("wcześniejsza"));
+            Assert.True(stayedOpen);
+            Assert.Equal("Fakturacja: 2 faktur, brutto " + 1338m.ToString("N2"), invoicesTitle);
+            Assert.Contains("KF/1", xml);
+            XNamespace ns;
+            var root = JpkFilesTests.Load(file, out ns);
+            Assert.Equal(new[] { "KF/1", "KF/2" }, root.Elements(ns + "Faktura").Select(f => f.Element(ns + "P_2A").Value));
+            Assert.Equal(new[] { "2", "1338" }, root.Element(ns + "FakturaCtrl").Elements().Select(JpkFilesTests.V));
+            Assert.Equal(new[] { "23", "8" }, root.Elements(ns + "FakturaWiersz").Select(w => w.Element(ns + "P_12").Value));
+            Assert.Equal(new[] { "2", "1100" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(JpkFilesTests.V));
+        }
+        finally { System.IO.File.Delete(file); }
+    }
+
+    static IEnumerable<Control> AllControls(Control parent) =>
+        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 }

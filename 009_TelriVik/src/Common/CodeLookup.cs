@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Controllers;
 using BranoMex.DataAbstract.Expressions;
 using TelriVik.DB;
@@ -139,7 +140,7 @@ namespace Common
 				table.Rows.Add(CodeNames[(int)LookupKind.KodUrzedu], CodeOf(code), GetStateName(code));
 			foreach (TKodKraju code in Enum.GetValues(typeof(TKodKraju)))
 				table.Rows.Add(CodeNames[(int)LookupKind.KodKraju], code.ToString(), code.ToString());
-			foreach (TStawkaVAT code in Enum.GetValues(typeof(TStawkaVAT)))
+			foreach (TStawkaVAT code in Enum.GetValues(typeof(TStawkaVAT)).Cast<TStawkaVAT>().Distinct())
 				table.Rows.Add(CodeNames[(int)LookupKind.StawkaVAT], CodeOf(code), CodeOf(code));
 			return table;
 		}

@@ -181,6 +181,7 @@ namespace Program_JPK
                 Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
                 Item("JPK_FA - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_FA")),
                 Item("JPK_FA - eksport faktur", () => Open(new JpkExport.JpkExportForm())),
+                Item("JPK_FA - kreator", () => Open(new TelriVik.STD.Forms.StdJpkFA())),
                 Item("Dokumenty magazynowe (JPK_MAG)", () => LoadControl(Loaded(new BandedGridForms.BandedGridControl(TelriVik.JPK.Util.JpkDane.DokumentyMagazynowe(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Dokumenty magazynowe")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
                 Item("Wyszukaj firmę w GUS", FindInGus),

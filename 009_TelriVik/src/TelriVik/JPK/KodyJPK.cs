@@ -17,7 +17,13 @@ namespace TelriVik.JPK
         [XmlEnum("0")] Item0,
         [XmlEnum("zw")] zwolniona,
         [XmlEnum("oo")] oo,
-        [XmlEnum("np")] np
+        [XmlEnum("np")] np,
+        // The rate sets the JPK_FA(2) wizard (StdJpkFA) hands its file, under the names its code
+        // gives them: a row without a rate of its own takes the set's basic rate, and the JPK's
+        // rates are Poland's.
+        [XmlEnum("23")] jVhFLVrRPf = Item23,
+        [XmlEnum("23")] fyXwwhlDRr = Item23,
+        [XmlEnum("23")] Podstawowa20PlnieEUR = Item23
     }
 
     /// <summary>

@@ -256,10 +256,11 @@ namespace TelriVik.JPK.Util
         /// <summary>
         /// JPK_FA(2): the invoices given (the screen's chosen rows) or those of the period, with
         /// their rows; the net and tax amounts summed by rate (P_13_x/P_14_x) and P_15 the gross.
+        /// The document given (the wizard's) is filled, else a new one.
         /// </summary>
-        public static FA.Ver2.Xml Fa(DateTime dataOd, DateTime dataDo, DataTable faktury = null)
+        public static FA.Ver2.Xml Fa(DateTime dataOd, DateTime dataDo, DataTable faktury = null, FA.Ver2.Xml dokument = null)
         {
-            var xml = Podmiot(new FA.Ver2.Xml(), dataOd, dataDo);
+            var xml = Podmiot(dokument ?? new FA.Ver2.Xml(), dataOd, dataDo);
             foreach (DataRow d in (faktury ?? Faktury(dataOd, dataDo)).Rows)
             {
                 if (d.RowState == DataRowState.Deleted || d.Table.Columns.Contains("Wybrana") && !d.IsNull("Wybrana") && !(bool)d["Wybrana"])

@@ -117,7 +117,7 @@ namespace TelriVik.STD.Forms {
 			if (Core.Company.Country == BelnezaCountryService.Countries.Pl) {
 				return TelriVik.JPK.TStawkaVAT.jVhFLVrRPf;
 			}
-			return Core.Configurator.TableIniFile.ReadBoolDef("Inne", BelnezaConfig.USE_UNION_EU_VAT_RATES, false) ? new TelriVik.JPK.TStawkaVAT(TelriVik.JPK.TStawkaVAT.fyXwwhlDRr) : new TelriVik.JPK.TStawkaVAT(TelriVik.JPK.TStawkaVAT.Podstawowa20PlnieEUR);
+			return Core.Configurator.TableIniFile.ReadBoolDef("Inne", BelnezaConfig.USE_UNION_EU_VAT_RATES, false) ? TelriVik.JPK.TStawkaVAT.fyXwwhlDRr : TelriVik.JPK.TStawkaVAT.Podstawowa20PlnieEUR;
 		}
 
 		private void ShowInvoiceFrame(int index, TelriVik.JPK.FA.Ver2.Faktura invoice, int count) {
@@ -161,6 +161,7 @@ namespace TelriVik.STD.Forms {
 			// empty.
 			try {
 				jpkXml = new Xml(GetVatRates(0), saveFileDialog.FileName);
+				TelriVik.JPK.Util.JpkDane.Fa(dateFromEdit.DateTime.Date, dateToEdit.DateTime.Date, null, jpkXml);
 
 				QWhale.Editor.SyntaxEdit editor = xmlEditor;
 				editor.Document.Lines.Clear();
@@ -174,13 +175,20 @@ namespace TelriVik.STD.Forms {
 			catch (Exception ex) {
 				Utils.ExceptionsReporter(ex);
 				xmlEditor.Clear();
+				jpkXml = null;
 			}
 		}
 
 		private void OnNextClick(object sender, System.ComponentModel.CancelEventArgs e) {
-			// The save dialog opens only when Next is pressed on the completion page, and the
-			// saved file is then loaded into the editor.
+			// The save dialog opens only when Next is pressed on the completion page; the XML is
+			// saved there and the saved file is then loaded into the editor. Without an XML the
+			// wizard stays open.
+			if (wizardControl.SelectedPage == completionPage && !IsXmlCreated()) {
+				e.Cancel = true;
+				return;
+			}
 			if (wizardControl.SelectedPage == completionPage && saveFileDialog.ShowDialog() == WinForms.DialogResult.OK) {
+				jpkXml.Zapisz(saveFileDialog.FileName);
 				LoadFileIntoEditor();
 			}
 		}

@@ -33,6 +33,26 @@ namespace TelriVik.JPK.FA.Ver2
 		{
 		}
 
+		/// <summary>
+		/// A file to be saved as fileName, whose rows without a rate of their own take the rate
+		/// of the set given.
+		/// </summary>
+		public Xml(TStawkaVAT stawki, string fileName)
+		{
+			defaultRate = stawki;
+			FileName = fileName;
+		}
+
+		private TStawkaVAT? defaultRate;
+
+		/// <summary>
+		/// The document's XML as it stands now.
+		/// </summary>
+		public string TDCXUdOyHs()
+		{
+			return GetXml();
+		}
+
 		private JPKFaktura[] GetInvoiceArray()
 		{
 			return invoiceArray;
@@ -81,6 +101,7 @@ namespace TelriVik.JPK.FA.Ver2
 		/// </summary>
 		public override string GetXml()
 		{
+			PrepareRows();
 			JPKFaktura[] array = new JPKFaktura[invoices.Count];
 			for (int i = 0; i < invoices.Count; i++)
 			{
@@ -255,8 +276,19 @@ namespace TelriVik.JPK.FA.Ver2
 			return result;
 		}
 
+		/// <summary>
+		/// A row without a rate of its own takes the file's rate, when it has one.
+		/// </summary>
 		private void PrepareRows()
 		{
+			if (defaultRate == null)
+				return;
+			foreach (JPKFakturaWiersz row in invoiceRows)
+				if (!row.P_12Specified)
+				{
+					row.TaxRate = ParseTaxRate("JPKFakturaWierszP_12_" + Common.CodeLookup.CodeOf(defaultRate.Value));
+					row.P_12Specified = true;
+				}
 		}
 
 		/// <summary>
