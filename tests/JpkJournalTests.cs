@@ -202,3 +202,40 @@ public class JpkFaWizardTests : IDisposable
     static IEnumerable<Control> AllControls(Control parent) =>
         parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 }
+
+public class JpkCheckerSendTests
+{
+    // The checker's Wyślij opens the send window on the file it checks.
+    [Fact]
+    public void CheckerSendsItsFileThroughTheSendWindow()
+    {
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-checker-send-" + Guid.NewGuid().ToString("N") + ".xml");
+        new XDocument(new XElement("JPK", new XElement("Naglowek", new XElement("DataOd", "2031-01-01"), new XElement("DataDo", "2031-01-31")))).Save(file);
+        object sent = null;
+        try
+        {
+            Ui.Run(() =>
+            {
+                var report = new TaxReport.Export.JpkReportBuilder();
+                using (var checker = new App.Forms.Main.MainForm(report, report.Session, null))
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    checker.LoadFile(file);
+                    checker.Show();
+                    timer.Tick += (s, e) =>
+                    {
+                        var window = Application.OpenForms.OfType<TelriVik.Tools.JPK.Jpk2MF>().FirstOrDefault(f => f.Visible);
+                        if (window == null)
+                            return;
+                        sent = window.Row["Plik"];
+                        window.Close();
+                    };
+                    timer.Start();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(checker, "sendButton").PerformClick();
+                }
+            });
+            Assert.Equal(file, sent);
+        }
+        finally { System.IO.File.Delete(file); }
+    }
+}

@@ -205,7 +205,15 @@ namespace App.Forms.Main {
     private void treeList_CustomRowFilter(object sender, CustomRowFilterEventArgs e) {            
     }
 
+    /// <summary>
+    /// Sends the file opened here to the Ministry of Finance through the send window, as it
+    /// stands on disk (edits count once confirmed and saved).
+    /// </summary>
     private void sendButton_ItemClick(object sender, ItemClickEventArgs e) {
+      if (fileName == null)
+        return;
+      using (var send = new TelriVik.Tools.JPK.Jpk2MF(System.IO.File.ReadAllText(fileName)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(fileName) })
+        send.ShowDialog(this);
     }
 
     private void treeList_CustomDrawNodeCell(object sender, CustomDrawNodeCellEventArgs e) {      
