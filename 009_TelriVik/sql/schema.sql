@@ -98,3 +98,21 @@ WHERE NOT EXISTS (SELECT 1 FROM int_raporty_kanal WHERE symbolprogramu = 'PIT');
 INSERT INTO int_raporty_kanal_kolumny (int_raporty_kanal_id, kolejnosc, internalcolname)
 SELECT r.id, k.kolejnosc, k.nazwa FROM int_raporty_kanal r, (VALUES (1, 'przychod'), (2, 'koszty'), (3, 'dochod')) k (kolejnosc, nazwa)
 WHERE r.symbolprogramu = 'PIT' AND NOT EXISTS (SELECT 1 FROM int_raporty_kanal_kolumny c WHERE c.int_raporty_kanal_id = r.id);
+-- Account lists (AccountSelectionForm): each row an account of a list (its number "DeyMinfS5"),
+-- grouped under "FrgYU7g10m"; its receivable and liability as entered, and the totals and codes
+-- the screen works out from the accounts grouped under its number. Columns under the names the
+-- screen's code gives them.
+CREATE TABLE IF NOT EXISTS jpk_listy_kont (
+    id serial PRIMARY KEY,
+    "DeyMinfS5" integer,
+    "FrgYU7g10m" varchar(30),
+    "numerKonta" varchar(30),
+    "GvqJ2UBK" varchar(100),
+    "UngyMvxpA62" varchar(30),
+    "SgnEQEiMt7pU" varchar(30),
+    "wtwJ4D9St6Y" numeric(14,2),
+    "U6jNcsyKo3v" numeric(14,2),
+    "xedxNbT" varchar(10),
+    "jorJmW7" varchar(10),
+    "xedVasp" varchar(30)
+);
