@@ -303,4 +303,54 @@ public class DocumentsTests
             Scalar("DELETE FROM zamowieni WHERE id >= @p0", order);
         }
     }
+
+    [Fact]
+    public void InventorySheetWhoseCountsDifferIsSavedAsADocument()
+    {
+        int year = DateTime.Today.Year;
+        int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (977, 'DOC-INW') RETURNING id"));
+        int a = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-A', 'Deska') RETURNING id"));
+        int b = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-B', 'Gwóźdź') RETURNING id"));
+        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 8), (@p1, 977, @p2, 5, 5)", a, b, year);
+        Scalar("DELETE FROM parametry WHERE nazwa = 'SthRok'");
+        Scalar("INSERT INTO parametry (nazwa, wartosc) VALUES ('SthRok', @p0)", year.ToString());
+        try
+        {
+            Menu("Arkusz spisowy", list =>
+            {
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "saveButton").PerformClick();
+                list.Close();
+            }, save =>
+            {
+                Field<TextEdit>(save, "approverEdit").EditValue = "Jan Kowalski";
+                Field<MemoEdit>(save, "notesEdit").EditValue = "Spis z natury";
+                Field<DateEdit>(save, "dateEdit").DateTime = new DateTime(year, 12, 31);
+                Click(save, "Zapisz");
+            }, numbers =>
+            {
+                Field<SpinEdit>(numbers, "yearSpinEdit").EditValue = 2041;
+                Field<ImageComboBoxEdit>(numbers, "monthComboBox").SelectedIndex = 11;
+                Field<ImageComboBoxEdit>(numbers, "warehouseComboBox").EditValue = mag;
+                Field<ButtonEdit>(numbers, "fromNumberEdit").EditValue = 12;
+                Field<ButtonEdit>(numbers, "toNumberEdit").EditValue = 20;
+                Accept(numbers);
+                Assert.True(numbers.Visible);
+                Field<SpinEdit>(numbers, "spinEdit1").EditValue = (int)TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy;
+                Accept(numbers);
+            });
+            int doc = Convert.ToInt32(Scalar("SELECT id FROM dokument WHERE nrdokumentu = @p0", "INW 12/" + year));
+            Assert.Equal(-2m, Scalar("SELECT ilosc FROM dokument_poz WHERE id_dokument = @p0 AND id_produkt = @p1", doc, a));
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM dokument_poz WHERE id_dokument = @p0", doc));
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM twr_arkusz WHERE mag = 977 AND numer = 12 AND zatwierdzajacynazwa = 'Jan Kowalski'"));
+        }
+        finally
+        {
+            Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu = @p0)", "INW 12/" + year);
+            Scalar("DELETE FROM dokument WHERE nrdokumentu = @p0", "INW 12/" + year);
+            Scalar("DELETE FROM twr_arkusz WHERE mag = 977");
+            Scalar("DELETE FROM twr WHERE id IN (@p0, @p1)", a, b);
+            Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
+            Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
+        }
+    }
 }

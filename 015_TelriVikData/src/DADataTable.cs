@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using DbDataAdapter = System.Data.Common.DbDataAdapter;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace TelriVik.Data
 {
@@ -493,6 +494,8 @@ namespace TelriVik.Data
                     else
                     {
                         changes.TableName = DataName;
+                        if (changes.TableName.Length == 0)
+                            changes.TableName = TableName = SingleTable();
                         FindSchema();
                         Adapter.Update(changes);
                     }
@@ -521,6 +524,16 @@ namespace TelriVik.Data
             }
             OnAfterPost(new DADataTableEventArgs());
             return true;
+        }
+
+        /// <summary>
+        /// The table a statement reads when it reads one table only (SELECT ... FROM t [WHERE|ORDER BY ...]),
+        /// where its rows are posted; else empty.
+        /// </summary>
+        private string SingleTable()
+        {
+            Match m = Regex.Match(SelectStatement ?? "", @"^\s*SELECT\s.*?\sFROM\s+\[?(\w+)\]?\s*(WHERE\s.*|ORDER\s+BY\s.*)?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return m.Success && !Regex.IsMatch(m.Groups[2].Value, @"\b(JOIN|FROM)\b", RegexOptions.IgnoreCase) ? m.Groups[1].Value : "";
         }
 
         public void EngineBeginTransaction(TransactionParams tp, TransactionConfigParams tcp)

@@ -18,11 +18,12 @@ internal class InvoiceNumberValidationRule : ValidationRule
     }
 
     /// <summary>
-    /// Refused when another stored series of the same kind already numbers the dialog's year and
-    /// month; the series the dialog edits is no duplicate of itself.
+    /// Refused when the series has no kind of document, or when another stored series of the same
+    /// kind already numbers the dialog's year and month; the series the dialog edits is no duplicate
+    /// of itself.
     /// </summary>
     public override bool Validate(Control control, object value)
     {
-        return !dialog.IsValidNumber() || dialog.IsOwnRecordFound;
+        return value != null && (!dialog.IsValidNumber() || dialog.IsOwnRecordFound);
     }
 }

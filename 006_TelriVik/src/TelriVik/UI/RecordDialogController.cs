@@ -111,8 +111,12 @@ namespace TelriVik.UI
         public void LoadData()
         {
             DataTable rows = table.InternalRowSet;
-            row = row ?? table.CurrentRow;
-            if (row == null)
+            // A table given with nothing read yet is read, and the dialog adds a new record to it.
+            bool unread = !table.Active && rows.Columns.Count == 0;
+            if (unread)
+                table.Fill();
+            row = row ?? (unread ? null : table.CurrentRow);
+            if (row == null && !unread)
             {
                 foreach (DataRow r in rows.Rows)
                     if (r.RowState != DataRowState.Deleted)
@@ -122,10 +126,7 @@ namespace TelriVik.UI
                     }
             }
             if (row == null)
-            {
-                row = rows.NewRow();
-                rows.Rows.Add(row);
-            }
+                row = table.Insert();
             foreach (BaseEdit edit in Editors(form))
             {
                 string field = FieldOf(edit);
