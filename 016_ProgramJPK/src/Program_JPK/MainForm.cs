@@ -258,6 +258,9 @@ namespace Program_JPK
             }
             using (var lista = new PayrollWorkbookController(miesiac.Year, miesiac.Month))
                 Open(new TelriVik.UI.XLS.XlsForm(lista, "Lista płac"));
+        }
+
+        /// <summary>
         /// The account lists (jpk_listy_kont) on the main window, the first list focused.
         /// </summary>
         private void OpenAccountLists()
