@@ -67,20 +67,21 @@ public class ShopIssue20Tests
     [Fact]
     public void PitDeclarationIsMadeFromTheLedgerAndRefusesAWrongNip()
     {
-        Scalar("DELETE FROM ke_parametry WHERE rok = 2031; DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031; DELETE FROM dane_firmy");
-        Scalar("INSERT INTO ke_parametry (rok, nazwa, nip, kod_us) VALUES (2031, 'Firma Testowa', '526-025-02-74', '1471')");
-        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
-        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_4, k_7, k_8, k_10, k_12, k_13) VALUES ('2031-03-01', 'S/1', 'Klient', 1000.50, 20, 0, 0, 0), ('2031-04-01', 'Z/1', 'Dostawca', 0, 0, 300, 100, 20.25)");
         int rok = Program_JPK.NowyRok.GetCurrentYear();
-        Assert.Equal(2031, rok);
-        string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", "PIT-36L_2031.xml");
+        object urzad = Scalar("SELECT coalesce(kod_us, '') FROM ke_parametry WHERE rok = @p0", rok);
+        Scalar(urzad == null ? "INSERT INTO ke_parametry (rok, kod_us) VALUES (@p0, '1471')" : "UPDATE ke_parametry SET kod_us = '1471' WHERE rok = @p0", rok);
+        Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0; DELETE FROM dane_firmy", (double)rok);
+        Scalar("INSERT INTO dane_firmy (nazwa, nip, ulica, kod_pocztowy, miasto) VALUES ('Firma Testowa', '526-025-02-74', 'Prosta 1', '00-001', 'Warszawa')");
+        Scalar("INSERT INTO ke_kpir (k_2, k_3, k_4, k_7, k_8, k_10, k_12, k_13) VALUES (@p0, 'S/1', 'Klient', 1000.50, 20, 0, 0, 0), (@p1, 'Z/1', 'Dostawca', 0, 0, 300, 100, 20.25)",
+            new DateTime(rok, 3, 1), new DateTime(rok, 4, 1));
+        string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", "PIT-36L_" + rok + ".xml");
         System.IO.File.Delete(plik);
         try
         {
             ClickMenu("PIT - utwórz plik XML");
             var xml = System.Xml.Linq.XDocument.Load(plik).Root;
             string V(string name) => xml.Descendants(name).Single().Value;
-            Assert.Equal(new[] { "PIT-36L", "2031", "1471", "5260250274", "Firma Testowa", "Warszawa" }, new[] { "KodFormularza", "Rok", "KodUrzedu", "NIP", "PelnaNazwa", "Miejscowosc" }.Select(V));
+            Assert.Equal(new[] { "PIT-36L", rok.ToString(), "1471", "5260250274", "Firma Testowa", "Warszawa" }, new[] { "KodFormularza", "Rok", "KodUrzedu", "NIP", "PelnaNazwa", "Miejscowosc" }.Select(V));
             Assert.Equal(new[] { "1020.50", "420.25", "600.25" }, new[] { "P_1", "P_2", "P_3" }.Select(V));
 
             System.IO.File.Delete(plik);
@@ -90,7 +91,8 @@ public class ShopIssue20Tests
         }
         finally
         {
-            Scalar("DELETE FROM ke_parametry WHERE rok = 2031; DELETE FROM ke_kpir WHERE extract(year FROM k_2) = 2031; DELETE FROM dane_firmy");
+            Scalar("DELETE FROM ke_kpir WHERE extract(year FROM k_2) = @p0; DELETE FROM dane_firmy", (double)rok);
+            Scalar(urzad == null ? "DELETE FROM ke_parametry WHERE rok = @p0" : "UPDATE ke_parametry SET kod_us = nullif(@p1, '') WHERE rok = @p0", rok, urzad ?? "");
         }
     }
 
