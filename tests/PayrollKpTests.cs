@@ -252,7 +252,13 @@ public class PayrollKpTests : IDisposable
                     view.FocusedColumn = view.Columns[1];
                     Click(d, "Zapisz zwolnienie");
                     kowalski = Enumerable.Range(2, 5).Select(c => xls.Sheet[2, c].Value.ToObject()).ToArray();
-                    Click(d, "Kartoteka wynagrodzeń");
+                    // The pay card made again comes up again over its own sheet.
+                    for (int i = 0; i < 2; i++)
+                    {
+                        Edit(d, "cb_arkusz", "Lista płac");
+                        view.FocusedRowHandle = 2;
+                        Click(d, "Kartoteka wynagrodzeń");
+                    }
                     card = Enumerable.Range(2, 3).Select(r => xls.Sheet[r, 2].Value.ToObject()).Concat(new[] { xls.Sheet[4, 1].Value.ToObject() }).ToArray();
                     Edit(d, "cb_arkusz", "Lista płac");
                     view.FocusedRowHandle = 2;

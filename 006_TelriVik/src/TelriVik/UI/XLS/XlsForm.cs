@@ -82,17 +82,19 @@ namespace TelriVik.UI.XLS
         }
 
         /// <summary>
-        /// Shows the chosen sheet (a sheet added since is listed), with a free row and column past its cells.
+        /// Shows the chosen sheet, with a free row and column past its cells; a sheet added since is listed, and with
+        /// none chosen (a command that made a sheet) the last sheet is shown.
         /// </summary>
         private void Pokaz()
         {
             foreach (Worksheet sheet in controller.Workbook.Worksheets)
                 if (!cb_arkusz.Properties.Items.Contains(sheet.Name))
-                {
                     cb_arkusz.Properties.Items.Add(sheet.Name);
-                    if (cb_arkusz.EditValue == null)
-                        cb_arkusz.EditValue = sheet.Name;
-                }
+            if (cb_arkusz.EditValue == null)
+            {
+                cb_arkusz.EditValue = controller.Workbook.Worksheets[controller.Workbook.Worksheets.Count - 1].Name;
+                return;
+            }
             Worksheet shown = Sheet;
             int rows = shown.Cells.Select(c => c.RowIndex + 2).DefaultIfEmpty(1).Max();
             int columns = shown.Cells.Select(c => c.ColumnIndex + 2).DefaultIfEmpty(1).Max();
