@@ -118,7 +118,8 @@ public class JpkFaWizardTests : IDisposable
     }
 
     // A period that ends before it starts is told and leaves nothing to save; the period's
-    // invoices are listed, shown as XML and saved as the file chosen on Finish.
+    // invoices are listed, shown as XML and saved on Finish as the file chosen (the one named
+    // on the settings page offered).
     [Fact]
     public void WizardSavesTheInvoicesOfThePeriod()
     {
@@ -129,7 +130,7 @@ public class JpkFaWizardTests : IDisposable
         Faktura("KF/0", new DateTime(2031, 10, 20), 50m, 23m);
         string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-fa-kreator-" + Guid.NewGuid().ToString("N") + ".xml");
         var messages = new List<string>();
-        string invoicesTitle = null, xml = null;
+        string invoicesTitle = null, xml = null, offered = null;
         bool stayedOpen = false;
         Ui.Run(() =>
         {
@@ -148,6 +149,7 @@ public class JpkFaWizardTests : IDisposable
                     if (fileForm != null)
                     {
                         var dialog = JpkFilesTests.Field<FileDialog>(fileForm, "owner");
+                        offered = dialog.FileName;
                         ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Text = file;
                         typeof(FileDialog).GetMethod("OnClickOpenSaveButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
                         return;
@@ -171,6 +173,7 @@ public class JpkFaWizardTests : IDisposable
                         control.Previous();
                         JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateFromEdit").DateTime = new DateTime(2031, 11, 1);
                         JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(wizard, "dateToEdit").DateTime = new DateTime(2031, 11, 30);
+                        JpkFilesTests.Field<DevExpress.XtraEditors.ButtonEdit>(wizard, "fileButtonEdit").Text = file;
                         control.Next();
                         invoicesTitle = control.SelectedPage.Text;
                         control.Next();
@@ -189,6 +192,7 @@ public class JpkFaWizardTests : IDisposable
             Assert.True(stayedOpen);
             Assert.Equal("Fakturacja: 2 faktur, brutto " + 1338m.ToString("N2"), invoicesTitle);
             Assert.Contains("KF/1", xml);
+            Assert.Equal(file, offered);
             XNamespace ns;
             var root = JpkFilesTests.Load(file, out ns);
             Assert.Equal(new[] { "KF/1", "KF/2" }, root.Elements(ns + "Faktura").Select(f => f.Element(ns + "P_2A").Value));

@@ -52,6 +52,7 @@ namespace TelriVik.STD.Forms {
 			this.saveFileDialog.FileName = "JPK_FA.xml";
 			this.fileButtonEdit.Text = this.saveFileDialog.FileName;
 			this.fileButtonEdit.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnFileButtonPressed);
+			this.fileButtonEdit.EditValueChanged += new EventHandler(this.OnEditValueChanged);
 			this.completionPage.PageInit += (s, e) => this.OnFileButtonPressed(s, null);
 			this.wizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.OnNextClick);
 			this.wizardControl.Pages.AddRange(new BaseWizardPage[] { this.welcomePage, this.settingsPage, this.completionPage });

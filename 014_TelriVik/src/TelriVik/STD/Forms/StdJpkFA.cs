@@ -193,7 +193,11 @@ namespace TelriVik.STD.Forms {
 			}
 		}
 
+		/// <summary>
+		/// The file named on the settings page is the one the save dialog offers.
+		/// </summary>
 		private void OnEditValueChanged(object sender, EventArgs e) {
+			saveFileDialog.FileName = fileButtonEdit.Text;
 		}
 		#endregion
 	}
