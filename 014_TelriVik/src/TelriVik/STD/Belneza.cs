@@ -46,15 +46,18 @@ namespace TelriVik.STD
             return description == null ? value.ToString() : description.Description;
         }
     }
+}
 
+namespace TelriVik.STD.Forms
+{
     /// <summary>
     /// Errors the forms of the documents caught and went on after.
     /// </summary>
     public static class Utils
     {
-        public static void ExceptionsReporter(Exception e)
+        public static void ExceptionsReporter(System.Exception e)
         {
-            Tools.Coding.ExceptionsReporter(e);
+            TelriVik.Tools.Coding.ExceptionsReporter(e);
         }
     }
 }
