@@ -42,7 +42,7 @@ public class JpkJournalTests : IDisposable
     }
 
     // The simplified journal lists the year's postings one a line, numbered; a new line takes the
-    // next number; Wyczyść, answered Yes, empties it.
+    // next number; Wyczyść, answered Yes, empties it, and a new line then starts at 1.
     [Fact]
     public void SimplifiedJournalNumbersPostingsAddsAndClears()
     {
@@ -63,6 +63,8 @@ public class JpkJournalTests : IDisposable
             Assert.Equal(last + 1, (int)grid.GetRowCellValue(grid.FocusedRowHandle, "LPCol"));
             JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barButtonItem4").PerformClick();
             Assert.Equal(0, grid.RowCount);
+            JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(view, "barButtonItem3").PerformClick();
+            Assert.Equal(1, (int)grid.GetRowCellValue(grid.FocusedRowHandle, "LPCol"));
         }, messages);
         Assert.Contains(messages, m => m.Contains("Uproszczonym dzienniku"));
     }

@@ -218,8 +218,9 @@ internal partial class AccountSelectionForm : XtraUserControl
         if (rowHandle >= 0)
         {
             // Names the new list with a number one above the current maximum DeyMinfS5 in
-            // accountsTable. For example, a maximum of 3 gives "Lista kont 4".
-            this.bandedGridView.SetRowCellValue(rowHandle, this.bandedGridColumn1, "Lista kont " + ((int)this.accountsTable.Compute("Max(DeyMinfS5)", "") + 1));
+            // accountsTable. For example, a maximum of 3 gives "Lista kont 4"; with no list yet,
+            // "Lista kont 1".
+            this.bandedGridView.SetRowCellValue(rowHandle, this.bandedGridColumn1, "Lista kont " + ((this.accountsTable.Compute("Max(DeyMinfS5)", "") as int? ?? 0) + 1));
             this.listRow = bandedGridView.GetFocusedDataRow();
             this.listRow.SetField("xedVasp", "MZWL5KiQrquzAQ8v0Zo");
             this.gridController.RefreshDataSource();

@@ -125,8 +125,8 @@ internal partial class ComboBandedDataView : XtraUserControl, IGridHost
         if (rH >= 0)
         {
             // The new LP is one above the current maximum of LPCol. For example, a maximum of 7
-            // gives 8.
-            this.bandedGridView.SetRowCellValue(rH, this.bandedGridColumn1, (int)this.GetJournalTable().Compute("Max(LPCol)", "") + 1);
+            // gives 8; an empty journal starts at 1.
+            this.bandedGridView.SetRowCellValue(rH, this.bandedGridColumn1, (this.GetJournalTable().Compute("Max(LPCol)", "") as int? ?? 0) + 1);
             this.gridController.RefreshDataSource();
             this.gridController.RefreshData(true);
             // The first column is hidden only after a row has been added and numbered.
