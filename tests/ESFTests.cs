@@ -29,6 +29,13 @@ namespace Tests
             address["C2"].Value = "mazowieckie"; address["C4"].Value = "00-001"; address["C8"].Value = "Warszawa"; address["L37"].Value = true;
             var period = book.Worksheets[4];
             period["E1"].Value = "2024-03-15"; period["G2"].Value = "2023-01-01"; period["G3"].Value = "2023-12-31";
+            // The income-tax note from row 8: A symbol, B name, I current year, K previous; a symbol's
+            // further row is its detail.
+            foreach (var t in new (int row, string symbol, string name, decimal a, decimal b)[] {
+                (8, "P_ID_1", "Podatek", 19m, 15m), (9, "P_ID_2", "Przychody", 100m, 80m), (10, "P_ID_2", "Dywidendy", 60m, 50m), (11, "P_ID_10", "Odroczony", 5m, 3m) })
+            {
+                period[t.row, 0].Value = t.symbol; period[t.row, 1].Value = t.name; period[t.row, 8].Value = t.a; period[t.row, 10].Value = t.b;
+            }
             var info = book.Worksheets[5];
             info[4, 4].Value = "Zasady rachunkowości"; info[4, 6].Value = "Amortyzacja liniowa";
             var rows = new (int row, string symbol, decimal a, decimal b)[] {
@@ -89,6 +96,26 @@ namespace Tests
             return root.Controls.Cast<Control>().Select(c => c.Text == text ? c : Find(c, text)).FirstOrDefault(c => c != null);
         }
 
+        // The wizard reads the file and opens the item tree.
+        static Type OpenTree(Form wizard, string file)
+        {
+            Field<DevExpress.XtraEditors.HyperLinkEdit>(wizard, "hyperLinkEdit").Text = file;
+            var control = Field<DevExpress.XtraWizard.WizardControl>(wizard, "wizardControl1");
+            control.Next();
+            Assert.Same(Field<object>(wizard, "wizardPageData"), control.SelectedPage);
+            wizard.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(wizard, "simpleButtonCheck").PerformClick()));
+            return typeof(TreeBrowser.TreeBrowserForm);
+        }
+
+        // The tree opens the editor of the (first) item of the symbol.
+        static Type EditItem(Form browser, string symbol)
+        {
+            var tree = Field<DevExpress.XtraTreeList.TreeList>(browser, "treeList");
+            tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == symbol);
+            browser.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(browser, "barButtonItem1").PerformClick()));
+            return typeof(ValueEditor.ValueEditorForm);
+        }
+
         static string[] Amounts(XDocument doc, params string[] path)
         {
             XElement e = doc.Root;
@@ -110,17 +137,9 @@ namespace Tests
                 switch (step++)
                 {
                     case 0:
-                        Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
-                        var wizard = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
-                        wizard.Next();
-                        Assert.Same(Field<object>(top, "wizardPageData"), wizard.SelectedPage);
-                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonCheck").PerformClick()));
-                        return typeof(TreeBrowser.TreeBrowserForm);
+                        return OpenTree(top, file);
                     case 1:
-                        var tree = Field<DevExpress.XtraTreeList.TreeList>(top, "treeList");
-                        tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == "Aktywa_A_I");
-                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem1").PerformClick()));
-                        return typeof(ValueEditor.ValueEditorForm);
+                        return EditItem(top, "Aktywa_A_I");
                     case 2:
                         Assert.Equal("Aktywa_A: ", Field<DevExpress.XtraEditors.TextEdit>(top, "textEditPrefEwidencji").Text);
                         Assert.Equal(300m, Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value);
@@ -169,12 +188,71 @@ namespace Tests
             Assert.Equal("Amortyzacja liniowa", all.First(e => e.Name.LocalName == "DodatkoweInformacjeIObjasnienia").Elements().Last().Value);
         }
 
+        // The income-tax note: a position corrected in the tree shows in the note's view, the corrected
+        // items are written back into the spreadsheet (the template's controller), and the note with
+        // its detail reaches the statement XML.
+        [Fact]
+        public void TaxNoteIsShownSavedToSpreadsheetAndXml()
+        {
+            var file = Template();
+            string shown = null;
+            int step = 0;
+            Ui.Run(() => FromMenu(top =>
+            {
+                switch (step++)
+                {
+                    case 0:
+                        return OpenTree(top, file);
+                    case 1:
+                        return EditItem(top, "P_ID_2");
+                    case 2:
+                        Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value = 120m;
+                        Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonOk").PerformClick();
+                        return typeof(TreeBrowser.TreeBrowserForm);
+                    case 3:
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem6").PerformClick()));
+                        return typeof(TelriVik.JPK.SF.PodatekViewDlg);
+                    case 4:
+                        Assert.Equal(new object[] { 19m, 15m, 120m, DBNull.Value, 5m, 3m }, new[] { 1, 2, 3, 4, 11, 12 }.Select(i => Field<DevExpress.XtraEditors.TextEdit>(top, "textEdit" + i).EditValue).ToArray());
+                        top.Close();
+                        return typeof(TreeBrowser.TreeBrowserForm);
+                    case 5:
+                        top.Close();
+                        return typeof(ExportWizard.ExportWizardForm);
+                    default:
+                        Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonSaveSheet").PerformClick();
+                        Assert.StartsWith("Zapisano arkusz", Field<Control>(top, "labelControlStatus").Text);
+                        var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                        w.Next();
+                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
+                        top.Close();
+                        return null;
+                }
+            }, typeof(ExportWizard.ExportWizardForm)));
+
+            Assert.Equal(7, step);
+            var doc = XDocument.Parse(shown);
+            Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));
+            Assert.Equal(new[] { "120", "80" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2"));
+            Assert.Equal(new[] { "60", "50" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2", "PozycjaUszczegolawiajaca"));
+            Assert.Equal(new[] { "5", "3" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_10"));
+            var book = new Workbook();
+            book.LoadDocument(file);
+            var tax = book.Worksheets[4];
+            Assert.Equal(new object[] { "P_ID_2", 120d, 80d, "P_ID_2", 60d }, new object[] { tax[9, 0].Value.ToObject(), tax[9, 8].Value.ToObject(), tax[9, 10].Value.ToObject(), tax[10, 0].Value.ToObject(), tax[10, 8].Value.ToObject() });
+            var positions = book.Worksheets[2];
+            var row = Enumerable.Range(139, 261).Single(r => positions[r, 3].DisplayText == "Aktywa_A_I");
+            Assert.Equal(new object[] { 300d, 250d }, new[] { positions[row, 4].Value.ToObject(), positions[row, 5].Value.ToObject() });
+            Assert.Equal(800d, positions[Enumerable.Range(400, 286).Single(r => positions[r, 3].DisplayText == "Pasywa_A"), 4].Value.ToObject());
+        }
+
         // A workbook that is no statement template, and one whose amount is no number, are refused on the
         // first page with the reason; nothing is saved.
         [Fact]
         public void SpreadsheetThatIsNoStatementIsRefused()
         {
             var bad = Template(book => book.Worksheets[2][687, 4].Value = "48OO,00");
+            var badTax = Template(book => book.Worksheets[4][10, 8].Value = "6O");
             var plain = new Workbook();
             plain.Worksheets.Add("Arkusz1")["A1"].Value = "Aktywa";
             var other = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -183,7 +261,7 @@ namespace Tests
             Ui.Run(() => FromMenu(top =>
             {
                 var wizard = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
-                foreach (var file in new[] { bad, other })
+                foreach (var file in new[] { bad, other, badTax })
                 {
                     Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
                     wizard.Next();
@@ -195,6 +273,7 @@ namespace Tests
             }, typeof(ExportWizard.ExportWizardForm)));
             Assert.Contains("Pozycja A_I (wiersz 688): kwota \"48OO,00\" nie jest liczbą", messages[0]);
             Assert.Contains("nie jest szablonem sprawozdania finansowego", messages[1]);
+            Assert.Contains("Pozycja P_ID_2 (wiersz 11): kwota \"6O\" nie jest liczbą", messages[2]);
             Assert.False(File.Exists(Path.ChangeExtension(bad, ".xml")));
         }
     }

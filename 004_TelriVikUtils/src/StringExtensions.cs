@@ -7,6 +7,14 @@ namespace TelriVik.Utils
 {
     public static class StringExtensions
     {
+        /// <summary>
+        /// The text with every match of the pattern taken out.
+        /// </summary>
+        public static string RemoveRegex(this string input, string pattern)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(input ?? "", pattern, "");
+        }
+
         static readonly byte[] Sole = Encoding.Default.GetBytes("šx$wz@ąqcż🚘$ . gr−");
         static readonly Rfc2898DeriveBytes deriveBytes = new Rfc2898DeriveBytes("ssdģrss#️⃣❤️‍🔥frr4564$kj✡️ąefųbnmkmrkąfc9848*3in#", Sole);
         static readonly byte[] KEY = deriveBytes.GetBytes(16);

@@ -897,6 +897,41 @@ namespace TelriVik.Utils
       DateTime d;
       return !Sys.IsNull(input) && DateTime.TryParse(input.ToString(), out d) ? d : default(DateTime);
     }
+
+    /// <summary>
+    /// The value converted to the type (to the type under a nullable one); null stays null.
+    /// </summary>
+    public static object Cast(this Type type, object value)
+    {
+      if (Sys.IsNull(value))
+        return null;
+      return System.Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// The record's method by name, called with a field and a value: record.func("SetValue")["Pole"] = 1.
+    /// </summary>
+    public static FieldMethod func(this object record, string method)
+    {
+      return new FieldMethod(record, method);
+    }
+  }
+
+  public class FieldMethod
+  {
+    private readonly object record;
+    private readonly string method;
+
+    public FieldMethod(object record, string method)
+    {
+      this.record = record;
+      this.method = method;
+    }
+
+    public object this[string field]
+    {
+      set { record.GetType().GetMethod(method, new[] { typeof(string), typeof(object) }).Invoke(record, new[] { field, value }); }
+    }
   }
   
   

@@ -54,6 +54,7 @@ namespace ExportWizard
 		HyperLinkEdit hyperLinkEdit;
 		LabelControl labelControlLink;
 		SimpleButton simpleButtonCheck;
+		SimpleButton simpleButtonSaveSheet;
 		LabelControl labelControlStep1;
 		LabelControl labelControlStep2;
 		LabelControl labelControlStep3;
@@ -184,6 +185,53 @@ namespace ExportWizard
 			gridControl.RefreshDataSource();
 		}
 
+		/// <summary>
+		/// Writes the items as they now stand (the entity, each part's positions, the income-tax
+		/// note's positions) back into the statement spreadsheet through the template's controller
+		/// and saves it.
+		/// </summary>
+		void simpleButtonSaveSheet_Click(object sender, EventArgs e) {
+			try {
+				var sheet = new XlsController();
+				sheet.LoadDocument(hyperLinkEdit.Text);
+				sheet.XLS = new XlsForm(sheet);
+				sheet.BeginUpdateESF();
+				foreach (DataRow row in report.Items.Rows) {
+					DataRow part = row;
+					while ((int)part["ParentID"] != 0)
+						part = report.Items.Select("ID = " + part["ParentID"])[0];
+					string symbol = (string)row["Symbol"];
+					decimal a = (decimal)row["KwotaA"], b = (decimal)row["KwotaB"], b1 = (decimal)row["KwotaB1"];
+					switch (part == row ? "" : (string)part["Symbol"]) {
+						case "": 
+							if (symbol == "Podmiot") {
+								sheet.NazwaFirmy = row["SekcjaINazwaSkrocona"] as string;
+								sheet.IDNip = row["SekcjaINip"] as string;
+							}
+							break;
+						case "Bilans":
+							if (symbol.StartsWith("Pasywa")) sheet.SetPasywa(symbol, a, b, b1);
+							else sheet.SetAktywa(symbol, a, b, b1);
+							break;
+						case "RZiS": sheet.SetRZiS(symbol, a, b, b1); break;
+						case "ZestZmianWKapitale": sheet.SetZmiany(symbol, a, b, b1); break;
+						case "RachPrzeplywow": sheet.SetPrzeplywy(symbol, a, b, b1); break;
+						case WorkbookExporterBase.TaxPart:
+							if ((int)row["ParentID"] != (int)part["ID"])
+								break;
+							if (Enum.IsDefined(typeof(Podatek1Typ), symbol)) sheet.SetPodatekRB(symbol, a, b, b1);
+							else sheet.SetPodatekRP(symbol, a, b, b1);
+							break;
+					}
+				}
+				sheet.EndUpdateESF();
+				sheet.SaveDocument(hyperLinkEdit.Text);
+				labelControlStatus.Text = "Zapisano arkusz " + hyperLinkEdit.Text;
+			} catch (Exception ex) {
+				labelControlStatus.Text = "Nie można zapisać arkusza: " + ex.Message;
+			}
+		}
+
 		void wizardControl1_FinishClick(object sender, System.ComponentModel.CancelEventArgs e) {
 			System.IO.File.WriteAllText(XmlFile(), xml, new System.Text.UTF8Encoding(false));
 			labelControlStatus.Text = "Zapisano " + XmlFile();
@@ -222,7 +270,9 @@ namespace ExportWizard
 			gridControl.MainView = advBandedGridView;
 			simpleButtonCheck = new SimpleButton { Text = "Przeglądaj i popraw pozycje...", Dock = System.Windows.Forms.DockStyle.Bottom };
 			simpleButtonCheck.Click += simpleButtonCheck_Click;
-			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck });
+			simpleButtonSaveSheet = new SimpleButton { Text = "Zapisz pozycje w arkuszu", Dock = System.Windows.Forms.DockStyle.Bottom };
+			simpleButtonSaveSheet.Click += simpleButtonSaveSheet_Click;
+			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck, simpleButtonSaveSheet });
 			syntaxEditXml = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true };
 			wizardPageSend.Controls.Add(syntaxEditXml);
 			labelControlStatus = new LabelControl { Dock = System.Windows.Forms.DockStyle.Bottom, Text = "" };
@@ -436,7 +486,23 @@ namespace TreeBrowser {
 				dialog.ShowDialog(this);
 		}
 
+		/// <summary>
+		/// Shows the income-tax note as the tree now holds it: the amounts of each position
+		/// (P_ID_n_KwotaA, P_ID_n_KwotaB), in whole złoty and grosze.
+		/// </summary>
 		void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e) {
+			var note = new DataTable("Podatek");
+			var values = new List<object>();
+			var part = _reportBuilder.Items.Select("ParentID = 0 AND Symbol = '" + WorkbookExporterBase.TaxPart + "'").FirstOrDefault();
+			foreach (string symbol in Enum.GetNames(typeof(Podatek1Typ)).Concat(Enum.GetNames(typeof(Podatek2Typ))))
+				foreach (string amount in new[] { "KwotaA", "KwotaB" }) {
+					note.Columns.Add(symbol + "_" + amount, typeof(decimal));
+					var row = part == null ? null : _reportBuilder.Items.Select("ParentID = " + part["ID"] + " AND Symbol = '" + symbol + "'").FirstOrDefault();
+					values.Add(row == null ? (object)DBNull.Value : row[amount]);
+				}
+			note.Rows.Add(values.ToArray());
+			using (var dialog = new PodatekViewDlg(new TelriVik.Data.TDataTable(note), "n2"))
+				dialog.ShowDialog(this);
 		}
 
 		/// <summary>
@@ -465,11 +531,13 @@ namespace TreeBrowser {
 			barButtonItem4 = new BarButtonItem(barManager, "Rozwiń");
 			barButtonItem5 = new BarButtonItem(barManager, "Dane podmiotu");
 			barButtonItem5.ItemClick += barButtonItem5_ItemClick;
+			barButtonItem6 = new BarButtonItem(barManager, "Podatek dochodowy");
+			barButtonItem6.ItemClick += barButtonItem6_ItemClick;
 			barButtonItem1.ItemClick += barButtonItem1_ItemClick;
 			barButtonItem2.ItemClick += barButtonItem2_ItemClick;
 			barButtonItem3.ItemClick += barButtonItem3_ItemClick;
 			barButtonItem4.ItemClick += barButtonItem4_ItemClick;
-			barTools.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem4), new LinkPersistInfo(barButtonItem5) });
+			barTools.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3), new LinkPersistInfo(barButtonItem4), new LinkPersistInfo(barButtonItem5), new LinkPersistInfo(barButtonItem6) });
 			treeList = new TreeList { Dock = System.Windows.Forms.DockStyle.Fill };
 			treeListColumn1 = new TreeListColumn { FieldName = "Symbol", Caption = "Symbol", Visible = true };
 			treeListColumn2 = new TreeListColumn { FieldName = "NazwaPozycji", Caption = "Nazwa", Visible = true };
@@ -615,6 +683,10 @@ namespace JpkXmlBuilding {
 
 		internal List<ReportItem> adjustmentItems;
 		internal List<TelriVik.Tools.SF.TInformacjaDodatkowa> additionalInfos;
+		/// <summary>
+		/// The income-tax note, made by AddTaxType1/AddTaxType2/AddTax2Detail (null until one is added).
+		/// </summary>
+		internal TelriVik.Tools.SF.TInformacjaDodatkowaDotyczacaPodatkuDochodowego taxInfo;
 		internal AdditionalTaxInfoForm taxpayerInfo;
 		private JpkReportBuilder _document;
 
@@ -645,6 +717,7 @@ namespace JpkXmlBuilding {
 				case "RZiS": return salesItems;
 				case "ZestZmianWKapitale": return reserveItems;
 				case "RachPrzeplywow": return adjustmentItems;
+				case WorkbookExporterBase.TaxPart: return taxItems;
 				default: throw new ArgumentException("Nieznana część sprawozdania: " + part);
 			}
 		}
@@ -711,6 +784,7 @@ namespace JpkXmlBuilding {
 			reserveItems.Clear();
 			adjustmentItems.Clear();
 			additionalInfos.Clear();
+			taxInfo = null;
 		}
 
 		public void AddDateInfo(DateTime date, string codeName) {
@@ -796,36 +870,83 @@ namespace JpkXmlBuilding {
 		}
 
 		TelriVik.Tools.SF.TKwotaOkres CreatePeriodAmount(decimal a, decimal b) {
-			return null;
+			return new TelriVik.Tools.SF.TKwotaOkres { KwotaA = a, KwotaB = b };
 		}
 
 		TelriVik.Tools.SF.TKwotaInformacjiDodatkowej CreateAdditionalAmount(decimal kwotaA, decimal kwotaB, decimal kwotaB1) {
-			return null;
+			return new TelriVik.Tools.SF.TKwotaInformacjiDodatkowej { KwotaA = kwotaA, KwotaB = kwotaB, KwotaB1 = kwotaB1, KwotaB1Specified = kwotaB1 != 0m };
 		}
 
+		/// <summary>
+		/// The position's totals (current year, previous year, the other amount) with, where its
+		/// amounts are not all zero, one detail (PozycjaUszczegolawiajaca) in place of any before.
+		/// </summary>
 		TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej FillAdditionalItem(TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej pozycja, decimal netto, decimal vat, decimal kwotaB1, decimal nettoCalkowite, decimal vatCalkowity, decimal kwotaDodatkowa) {
-			return null;
+			pozycja.PozycjaUszczegolawiajaca = null;
+			return FillAdditionalItemDetail(pozycja, netto, vat, kwotaB1, nettoCalkowite, vatCalkowity, kwotaDodatkowa);
 		}
 
+		/// <summary>
+		/// As FillAdditionalItem, the detail added after the position's details.
+		/// </summary>
 		TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej FillAdditionalItemDetail(TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej pozycja, decimal netto, decimal vat, decimal kwotaB1, decimal nettoCalkowite, decimal vatCalkowity, decimal kwotaDodatkowa) {
-			return null;
+			pozycja.KwotaA = nettoCalkowite;
+			pozycja.KwotaB = vatCalkowity;
+			pozycja.KwotaB1 = kwotaDodatkowa;
+			pozycja.KwotaB1Specified = kwotaDodatkowa != 0m;
+			if (netto != 0m || vat != 0m || kwotaB1 != 0m)
+				pozycja.PozycjaUszczegolawiajaca = (pozycja.PozycjaUszczegolawiajaca ?? new TelriVik.Tools.SF.TKwotaInformacjiDodatkowej[0]).Concat(new[] { CreateAdditionalAmount(netto, vat, kwotaB1) }).ToArray();
+			return pozycja;
+		}
+
+		/// <summary>
+		/// The note's element named by the tax symbol.
+		/// </summary>
+		System.Reflection.PropertyInfo TaxElement(object typ) {
+			if (taxInfo == null)
+				taxInfo = new TelriVik.Tools.SF.TInformacjaDodatkowaDotyczacaPodatkuDochodowego();
+			return taxInfo.GetType().GetProperty(typ.ToString());
 		}
 
 		/// <summary>
 		/// rokPoprzedni defaults to zero when it is left out.
 		/// </summary>
 		public void AddTaxType1(Podatek1Typ typ, decimal vAT, decimal rokPoprzedni = default(decimal)) {
+			TaxElement(typ).SetValue(taxInfo, CreatePeriodAmount(vAT, rokPoprzedni), null);
 		}
 		/// <summary>
 		/// Takes the item amounts together with the totals (NettoCalkowite, VatCalkowity) and one
 		/// more extra amount.
 		/// </summary>
 		public void AddTaxType2(Podatek2Typ typ, decimal netto, decimal vat, decimal kwotaB1, decimal NettoCalkowite, decimal VatCalkowity, decimal kwotaDodatkowa) {
+			var element = TaxElement(typ);
+			element.SetValue(taxInfo, FillAdditionalItem((TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej)Activator.CreateInstance(element.PropertyType), netto, vat, kwotaB1, NettoCalkowite, VatCalkowity, kwotaDodatkowa), null);
 		}
 		/// <summary>
 		/// Has the same parameters as AddTaxType2 and adds the detail-level entry.
 		/// </summary>
 		public void AddTax2Detail(Podatek2Typ typ, decimal netto, decimal vat, decimal kwotaB1, decimal NettoCalkowite, decimal VatCalkowity, decimal kwotaDodatkowa) {
+			var element = TaxElement(typ);
+			var pozycja = (TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej)element.GetValue(taxInfo, null) ?? (TelriVik.Tools.SF.TPozycjaInformacjiDodatkowej)Activator.CreateInstance(element.PropertyType);
+			element.SetValue(taxInfo, FillAdditionalItemDetail(pozycja, netto, vat, kwotaB1, NettoCalkowite, VatCalkowity, kwotaDodatkowa), null);
+		}
+
+		/// <summary>
+		/// The income-tax note from its items: a period amount for P_ID_1, P_ID_10 and P_ID_11, a
+		/// position with its sub-items as details for the others.
+		/// </summary>
+		protected void AddTaxItems() {
+			foreach (var item in taxItems) {
+				Podatek1Typ typ1;
+				Podatek2Typ typ2;
+				if (Enum.TryParse(item.Symbol, out typ1))
+					AddTaxType1(typ1, item.KwotaA, item.KwotaB);
+				else if (Enum.TryParse(item.Symbol, out typ2)) {
+					AddTaxType2(typ2, 0m, 0m, 0m, item.KwotaA, item.KwotaB, item.KwotaB1);
+					foreach (var detail in item.Podpozycja ?? new ReportItem[0])
+						AddTax2Detail(typ2, detail.KwotaA, detail.KwotaB, detail.KwotaB1, item.KwotaA, item.KwotaB, item.KwotaB1);
+				}
+			}
 		}
 
 		internal string FormatValue(object node, string fieldName) {

@@ -289,11 +289,12 @@ namespace XmlExport {
         }
         
         /// <summary>
-        /// The additional information and explanations.
+        /// The additional information and explanations, with the income-tax note.
         /// </summary>
         private void FinishUnit() {
-            if (additionalInfos.Count > 0)
-                unit.DodatkoweInformacjeIObjasnieniaJednstkaInna = new JednostkaInnaDodatkoweInformacjeIObjasnieniaJednstkaInna { DodatkoweInformacjeIObjasnienia = additionalInfos.ToArray() };
+            AddTaxItems();
+            if (additionalInfos.Count > 0 || taxInfo != null)
+                unit.DodatkoweInformacjeIObjasnieniaJednstkaInna = new JednostkaInnaDodatkoweInformacjeIObjasnieniaJednstkaInna { DodatkoweInformacjeIObjasnienia = additionalInfos.ToArray(), InformacjaDodatkowaDotyczacaPodatkuDochodowego = taxInfo };
         }
         
         public override string GetXml() {

@@ -113,6 +113,37 @@ namespace WorkbookExport
             }
             if (dataRowCount == 0)
                 ReportError("Arkusz nie zawiera pozycji sprawozdania (kolumna D arkusza pozycji jest pusta).");
+            LoadTaxItems(items);
+        }
+
+        /// <summary>
+        /// The part of the income-tax note and the sheet of its positions (from row 8, as the
+        /// template controller writes them: A the symbol P_ID_n, B the name, I the current year,
+        /// K the previous one, J the other amount); the further rows of a symbol are its details.
+        /// </summary>
+        internal const string TaxPart = "InformacjaDodatkowaDotyczacaPodatkuDochodowego";
+
+        internal const int TaxSheet = 4, FirstTaxRow = 8;
+
+        void LoadTaxItems(System.Data.DataTable items)
+        {
+            var sheet = workbook.Worksheets[TaxSheet];
+            var positions = new System.Collections.Generic.Dictionary<string, int>();
+            int part = 0;
+            for (int r = FirstTaxRow; r < FirstTaxRow + 200; r++)
+            {
+                string symbol = sheet[r, 0].DisplayText.Trim();
+                if (!Enum.IsDefined(typeof(TelriVik.JPK.SF.Podatek1Typ), symbol) && !Enum.IsDefined(typeof(TelriVik.JPK.SF.Podatek2Typ), symbol))
+                    continue;
+                if (part == 0)
+                    part = AddItem(items, 0, TaxPart, 0m, 0m, 0m);
+                int position;
+                int id = AddItem(items, positions.TryGetValue(symbol, out position) ? position : part, symbol, Amount(sheet, r, 8, 0), Amount(sheet, r, 10, 0), Amount(sheet, r, 9, 0));
+                if (position == 0)
+                    positions[symbol] = id;
+                else
+                    items.Rows[id - 1]["NazwaPozycji"] = sheet[r, 1].DisplayText;
+            }
         }
 
         static int AddItem(System.Data.DataTable items, int parent, string symbol, decimal a, decimal b, decimal b1)
@@ -122,7 +153,7 @@ namespace WorkbookExport
             return id;
         }
 
-        decimal Amount(Worksheet sheet, int row, int column)
+        decimal Amount(Worksheet sheet, int row, int column, int label = 3)
         {
             var value = sheet[row, column].Value;
             if (value.IsEmpty)
@@ -131,7 +162,7 @@ namespace WorkbookExport
                 return (decimal)value.NumericValue;
             decimal amount;
             if (!decimal.TryParse(value.TextValue.Replace(" ", "").Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out amount))
-                ReportError("Pozycja " + sheet[row, 3].DisplayText + " (wiersz " + (row + 1) + "): kwota \"" + value.TextValue + "\" nie jest liczbą.");
+                ReportError("Pozycja " + sheet[row, label].DisplayText + " (wiersz " + (row + 1) + "): kwota \"" + value.TextValue + "\" nie jest liczbą.");
             return amount;
         }
 

@@ -49,18 +49,34 @@ namespace TelriVik.JPK.SF {
     private LayoutControlItem layoutControlItem13;
     private LayoutControlItem layoutControlItem14;
 
+    private readonly TDataTable myTable;
+
     /// <summary>
-    /// Only the designer layout is built here: fourteen text edits arranged in layout groups.
+    /// The income-tax note of the table's record: fourteen text edits, each showing the field its
+    /// Tag names, in the mask given.
     /// </summary>
     public PodatekViewDlg(TDataTable table, string nMask) {
       InitializeComponent();
+      myTable = table;
+      myMask = nMask;
+      LoadData();
     }
 
     private void LoadData() {
+      foreach (var edit in Edits) {
+        ApplyMask(edit);
+        edit.EditValue = myTable.FieldByName((string)edit.Tag);
+      }
+      UpdateView();
     }
 
     private void ApplyMask(TextEdit edit) {
+      edit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+      edit.Properties.Mask.EditMask = myMask;
+      edit.Properties.Mask.UseMaskAsDisplayFormat = true;
     }
+
+    private TextEdit[] Edits => new[] { textEdit1, textEdit2, textEdit3, textEdit4, textEdit5, textEdit6, textEdit7, textEdit8, textEdit9, textEdit10, textEdit11, textEdit12, textEdit13, textEdit14 };
 
     /// <summary>
     /// The container is released only when disposing is true and it exists; base cleanup always
@@ -73,7 +89,12 @@ namespace TelriVik.JPK.SF {
       base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// The view is read-only.
+    /// </summary>
     private void UpdateView() {
+      foreach (var edit in Edits)
+        edit.Properties.ReadOnly = true;
     }
   }
 }

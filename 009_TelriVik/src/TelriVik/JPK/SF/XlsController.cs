@@ -7,7 +7,6 @@ using TelriVik.Utils;
 using TelriVik.Core.Contracts.Database;
 using TelriVik.JPK.Util;
 using System.Linq;
-using TelriVik.Core.Contracts.Language;
 
 namespace TelriVik.JPK.SF {
     /// <summary>
