@@ -96,15 +96,16 @@ namespace Tests
             return root.Controls.Cast<Control>().Select(c => c.Text == text ? c : Find(c, text)).FirstOrDefault(c => c != null);
         }
 
-        // The wizard reads the file and opens the item tree.
-        static Type OpenTree(Form wizard, string file)
+        // The wizard reads the file and opens the item tree (or the window of another button of its
+        // items' page).
+        static Type OpenTree(Form wizard, string file, string button = "simpleButtonCheck", Type window = null)
         {
             Field<DevExpress.XtraEditors.HyperLinkEdit>(wizard, "hyperLinkEdit").Text = file;
             var control = Field<DevExpress.XtraWizard.WizardControl>(wizard, "wizardControl1");
             control.Next();
             Assert.Same(Field<object>(wizard, "wizardPageData"), control.SelectedPage);
-            wizard.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(wizard, "simpleButtonCheck").PerformClick()));
-            return typeof(TreeBrowser.TreeBrowserForm);
+            wizard.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(wizard, button).PerformClick()));
+            return window ?? typeof(TreeBrowser.TreeBrowserForm);
         }
 
         // The tree opens the editor of the (first) item of the symbol.
@@ -244,6 +245,41 @@ namespace Tests
             var row = Enumerable.Range(139, 261).Single(r => positions[r, 3].DisplayText == "Aktywa_A_I");
             Assert.Equal(new object[] { 300d, 250d }, new[] { positions[row, 4].Value.ToObject(), positions[row, 5].Value.ToObject() });
             Assert.Equal(800d, positions[Enumerable.Range(400, 286).Single(r => positions[r, 3].DisplayText == "Pasywa_A"), 4].Value.ToObject());
+        }
+
+        // The statement view of the spreadsheet: an amount corrected in its list and saved reaches the
+        // statement XML; after saving the list is closed to edits.
+        [Fact]
+        public void StatementViewEditReachesXml()
+        {
+            var file = Template();
+            string shown = null;
+            int step = 0;
+            Ui.Run(() => FromMenu(top =>
+            {
+                switch (step++)
+                {
+                    case 0:
+                        return OpenTree(top, file, "simpleButtonView", typeof(App.Forms.ExcelImport.ExcelViewForm));
+                    case 1:
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(top, "gridView");
+                        int row = Enumerable.Range(0, view.RowCount).Single(r => (string)view.GetRowCellValue(r, "Symbol") == "Pasywa_A");
+                        view.SetRowCellValue(row, "KwotaA", 850m);
+                        var save = Field<DevExpress.XtraBars.BarButtonItem>(top, "saveButton");
+                        save.PerformClick();
+                        Assert.False(save.Enabled);
+                        Assert.False(Field<Control>(top, "panel").Enabled);
+                        top.Close();
+                        return typeof(ExportWizard.ExportWizardForm);
+                    default:
+                        Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1").Next();
+                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
+                        top.Close();
+                        return null;
+                }
+            }, typeof(ExportWizard.ExportWizardForm)));
+            Assert.Equal(3, step);
+            Assert.Equal(new[] { "850", "700" }, Amounts(XDocument.Parse(shown), "Bilans", "Pasywa", "Pasywa_A"));
         }
 
         // A workbook that is no statement template, and one whose amount is no number, are refused on the

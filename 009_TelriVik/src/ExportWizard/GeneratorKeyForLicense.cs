@@ -55,6 +55,7 @@ namespace ExportWizard
 		LabelControl labelControlLink;
 		SimpleButton simpleButtonCheck;
 		SimpleButton simpleButtonSaveSheet;
+		SimpleButton simpleButtonView;
 		LabelControl labelControlStep1;
 		LabelControl labelControlStep2;
 		LabelControl labelControlStep3;
@@ -232,6 +233,15 @@ namespace ExportWizard
 			}
 		}
 
+		/// <summary>
+		/// Opens the statement view of the spreadsheet: its items in a list to correct.
+		/// </summary>
+		void simpleButtonView_Click(object sender, EventArgs e) {
+			using (var view = new App.Forms.ExcelImport.ExcelViewForm(new XlsForm(book) { Report = report }))
+				view.ShowDialog(this);
+			gridControl.RefreshDataSource();
+		}
+
 		void wizardControl1_FinishClick(object sender, System.ComponentModel.CancelEventArgs e) {
 			System.IO.File.WriteAllText(XmlFile(), xml, new System.Text.UTF8Encoding(false));
 			labelControlStatus.Text = "Zapisano " + XmlFile();
@@ -272,7 +282,9 @@ namespace ExportWizard
 			simpleButtonCheck.Click += simpleButtonCheck_Click;
 			simpleButtonSaveSheet = new SimpleButton { Text = "Zapisz pozycje w arkuszu", Dock = System.Windows.Forms.DockStyle.Bottom };
 			simpleButtonSaveSheet.Click += simpleButtonSaveSheet_Click;
-			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck, simpleButtonSaveSheet });
+			simpleButtonView = new SimpleButton { Text = "Zestawienie pozycji...", Dock = System.Windows.Forms.DockStyle.Bottom };
+			simpleButtonView.Click += simpleButtonView_Click;
+			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck, simpleButtonView, simpleButtonSaveSheet });
 			syntaxEditXml = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true };
 			wizardPageSend.Controls.Add(syntaxEditXml);
 			labelControlStatus = new LabelControl { Dock = System.Windows.Forms.DockStyle.Bottom, Text = "" };

@@ -66,11 +66,19 @@ namespace App.Forms.ExcelImport {
     private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand8;
     private DevExpress.XtraBars.BarButtonItem barButtonItem3;
 
+    /// <summary>
+    /// The items of the spreadsheet's report, edited in a session of their own under the report's.
+    /// </summary>
     public ExcelViewForm(TelriVik.JPK.SF.XlsForm xlsForm) {
       InitializeComponent();
+      myJPKModule = xlsForm.Report;
+      myTaxInfoForm = new AdditionalTaxInfo.AdditionalTaxInfoForm(myJPKModule.SessionControl.HandleSeparateContext(myJPKModule.Session).ChildSession);
+      myViewController = new GridController(gridControl, null, gridView);
+      Text = "Zestawienie pozycji - " + xlsForm.Text;
     }
 
     private void form_Load(object sender, EventArgs e) {
+      LoadData();
     }
 
     /// <summary>
@@ -90,27 +98,56 @@ namespace App.Forms.ExcelImport {
       myViewController.ReloadData();
     }
 
+    /// <summary>
+    /// Odśwież: the items as the report now holds them.
+    /// </summary>
     private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-
+      RefreshView();
     }
 
+    /// <summary>
+    /// An amount of zero shows empty.
+    /// </summary>
     private void gridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e) {
+      if (e.Value is decimal && (decimal)e.Value == 0m)
+        e.DisplayText = "";
     }
 
     private void gridControl_Click(object sender, EventArgs e) {
     }
 
+    /// <summary>
+    /// Tylko niezerowe: the items with an amount.
+    /// </summary>
     private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      gridView.ActiveFilterString = Items + " AND (KwotaA <> 0 OR KwotaB <> 0 OR KwotaB1 <> 0)";
     }
 
     private void RefreshView() {
+      myViewController.RefreshDataSource();
+      foreach (var column in new[] { column3, column4, column5 })
+        UpdateColumn(column);
     }
 
+    /// <summary>
+    /// An amount column shows złoty and grosze.
+    /// </summary>
     private void UpdateColumn(DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn column) {
+      column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+      column.DisplayFormat.FormatString = "n2";
     }
 
+    /// <summary>
+    /// Wszystkie: every item again.
+    /// </summary>
     private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      gridView.ActiveFilterString = Items;
     }
+
+    /// <summary>
+    /// The statement's items, without the parts and the entity above them.
+    /// </summary>
+    private const string Items = "ParentID <> 0";
 
     #region IDispose
 
@@ -126,6 +163,9 @@ namespace App.Forms.ExcelImport {
     #endregion // IDispose
 
     private void LoadData() {
+      gridControl.DataSource = new System.Data.DataView(myJPKModule.Items);
+      gridView.ActiveFilterString = Items;
+      RefreshView();
     }
   }
 }

@@ -13,5 +13,10 @@ namespace TelriVik.JPK.SF {
         }
 
         public SSController Cells { get; private set; }
+
+        /// <summary>
+        /// The report read from the workbook (its items), which the statement view edits.
+        /// </summary>
+        public TaxReport.Export.JpkReportBuilder Report { get; set; }
     }
 }
