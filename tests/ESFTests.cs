@@ -282,6 +282,54 @@ namespace Tests
             Assert.Equal(new[] { "850", "700" }, Amounts(XDocument.Parse(shown), "Bilans", "Pasywa", "Pasywa_A"));
         }
 
+        // The statement XML checked against its schema: an amount corrected by hand into no number is
+        // listed as an error and the XML is not saved; corrected again, it is saved as edited.
+        [Fact]
+        public void HandEditedXmlIsCheckedAgainstSchema()
+        {
+            var file = Template();
+            var messages = new System.Collections.Generic.List<string>();
+            int step = 0;
+            Ui.Run(() => FromMenu(top =>
+            {
+                var panel = top is ExportWizard.ExportWizardForm ? Field<UserControls.BandedGridPanel>(top, "checkPanel") : null;
+                var w = panel == null ? null : Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                switch (step++)
+                {
+                    case 0:
+                        Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
+                        w.Next();
+                        w.Next();
+                        Assert.Equal(0, panel.ErrorCount);
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(panel, "barButtonItem2").PerformClick()));
+                        return typeof(Jpk.Views.XmlEditorForm);
+                    case 1:
+                    case 3:
+                        var editor = (Jpk.Views.XmlEditorForm)top;
+                        editor.XmlText = step == 2 ? new System.Text.RegularExpressions.Regex(">1500<").Replace(editor.XmlText, ">15OO<", 1) : editor.XmlText.Replace(">15OO<", ">1600<");
+                        ((Button)Find(top, "OK")).PerformClick();
+                        return typeof(ExportWizard.ExportWizardForm);
+                    case 2:
+                        Assert.Equal(1, panel.ErrorCount);
+                        messages.Add((string)Field<System.Data.DataTable>(panel, "dataTable").Rows[0]["Blad"]);
+                        w.Next();
+                        messages.Add(Field<Control>(top, "labelControlStatus").Text);
+                        Assert.Same(Field<object>(top, "wizardPageSend"), w.SelectedPage);
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(panel, "barButtonItem2").PerformClick()));
+                        return typeof(Jpk.Views.XmlEditorForm);
+                    default:
+                        Assert.Equal(0, panel.ErrorCount);
+                        w.Next();
+                        ((Button)Find(w, "Zakończ")).PerformClick();
+                        return null;
+                }
+            }, typeof(ExportWizard.ExportWizardForm)));
+            Assert.Equal(5, step);
+            Assert.Contains("15OO", messages[0]);
+            Assert.Contains("nie jest zgodne ze schematem (błędów: 1)", messages[1]);
+            Assert.Equal(new[] { "1600", "1200" }, Amounts(XDocument.Load(Path.ChangeExtension(file, ".xml")), "Bilans", "Aktywa"));
+        }
+
         // A workbook that is no statement template, and one whose amount is no number, are refused on the
         // first page with the reason; nothing is saved.
         [Fact]

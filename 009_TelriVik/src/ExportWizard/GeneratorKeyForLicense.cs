@@ -56,6 +56,7 @@ namespace ExportWizard
 		SimpleButton simpleButtonCheck;
 		SimpleButton simpleButtonSaveSheet;
 		SimpleButton simpleButtonView;
+		UserControls.BandedGridPanel checkPanel;
 		LabelControl labelControlStep1;
 		LabelControl labelControlStep2;
 		LabelControl labelControlStep3;
@@ -139,11 +140,22 @@ namespace ExportWizard
 				return false;
 			}
 			syntaxEditXml.Text = xml;
+			checkPanel.LoadSource(xml);
 			SetLabelState(labelControlStep2, true);
 			return true;
 		}
 
+		/// <summary>
+		/// The XML as the check panel holds it (corrected by hand or not) is saved; one with schema
+		/// errors is refused.
+		/// </summary>
 		bool ValidateThirdStep() {
+			xml = checkPanel.SourceText;
+			syntaxEditXml.Text = xml;
+			if (checkPanel.ErrorCount > 0) {
+				labelControlStatus.Text = "Sprawozdanie XML nie jest zgodne ze schematem (błędów: " + checkPanel.ErrorCount + ").";
+				return false;
+			}
 			completionWizardPage1.FinishText = "Sprawozdanie zostanie zapisane w pliku " + XmlFile();
 			SetLabelState(labelControlStep3, true);
 			return !string.IsNullOrEmpty(xml);
@@ -286,7 +298,8 @@ namespace ExportWizard
 			simpleButtonView.Click += simpleButtonView_Click;
 			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck, simpleButtonView, simpleButtonSaveSheet });
 			syntaxEditXml = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true };
-			wizardPageSend.Controls.Add(syntaxEditXml);
+			checkPanel = new UserControls.BandedGridPanel(report) { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 160 };
+			wizardPageSend.Controls.AddRange(new System.Windows.Forms.Control[] { syntaxEditXml, checkPanel });
 			labelControlStatus = new LabelControl { Dock = System.Windows.Forms.DockStyle.Bottom, Text = "" };
 			wizardControl1.Pages.AddRange(new BaseWizardPage[] { welcomeWizardPage1, wizardPageData, wizardPageSend, completionWizardPage1 });
 			wizardControl1.SelectedPageChanging += wizardControl1_SelectedPageChanging;
