@@ -247,8 +247,8 @@ namespace Tests
             Assert.Equal(800d, positions[Enumerable.Range(400, 286).Single(r => positions[r, 3].DisplayText == "Pasywa_A"), 4].Value.ToObject());
         }
 
-        // The statement view of the spreadsheet: an amount corrected in its list and saved reaches the
-        // statement XML; after saving the list is closed to edits.
+        // The spreadsheet's window shows its sheets; its statement view lists the items: an amount
+        // corrected there and saved reaches the statement XML; after saving the list is closed to edits.
         [Fact]
         public void StatementViewEditReachesXml()
         {
@@ -260,8 +260,15 @@ namespace Tests
                 switch (step++)
                 {
                     case 0:
-                        return OpenTree(top, file, "simpleButtonView", typeof(App.Forms.ExcelImport.ExcelViewForm));
+                        return OpenTree(top, file, "simpleButtonView", typeof(TelriVik.JPK.SF.XlsForm));
                     case 1:
+                        var tabs = Field<DevExpress.XtraTab.XtraTabControl>(top, "tabs");
+                        Assert.Equal(6, tabs.TabPages.Count);
+                        var cells = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)tabs.TabPages[2].Controls[0]).DataSource;
+                        Assert.Equal("300", cells.Select("Wiersz = 142")[0]["E"]);
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraEditors.SimpleButton>(top, "viewButton").PerformClick()));
+                        return typeof(App.Forms.ExcelImport.ExcelViewForm);
+                    case 2:
                         var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(top, "gridView");
                         int row = Enumerable.Range(0, view.RowCount).Single(r => (string)view.GetRowCellValue(r, "Symbol") == "Pasywa_A");
                         view.SetRowCellValue(row, "KwotaA", 850m);
@@ -269,6 +276,9 @@ namespace Tests
                         save.PerformClick();
                         Assert.False(save.Enabled);
                         Assert.False(Field<Control>(top, "panel").Enabled);
+                        top.Close();
+                        return typeof(TelriVik.JPK.SF.XlsForm);
+                    case 3:
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
@@ -278,7 +288,7 @@ namespace Tests
                         return null;
                 }
             }, typeof(ExportWizard.ExportWizardForm)));
-            Assert.Equal(3, step);
+            Assert.Equal(5, step);
             Assert.Equal(new[] { "850", "700" }, Amounts(XDocument.Parse(shown), "Bilans", "Pasywa", "Pasywa_A"));
         }
 

@@ -246,11 +246,11 @@ namespace ExportWizard
 		}
 
 		/// <summary>
-		/// Opens the statement view of the spreadsheet: its items in a list to correct.
+		/// Opens the spreadsheet's window, from which its items are listed to correct.
 		/// </summary>
 		void simpleButtonView_Click(object sender, EventArgs e) {
-			using (var view = new App.Forms.ExcelImport.ExcelViewForm(new XlsForm(book) { Report = report }))
-				view.ShowDialog(this);
+			using (var sheet = new XlsForm(book) { Report = report })
+				sheet.ShowDialog(this);
 			gridControl.RefreshDataSource();
 		}
 
@@ -294,7 +294,7 @@ namespace ExportWizard
 			simpleButtonCheck.Click += simpleButtonCheck_Click;
 			simpleButtonSaveSheet = new SimpleButton { Text = "Zapisz pozycje w arkuszu", Dock = System.Windows.Forms.DockStyle.Bottom };
 			simpleButtonSaveSheet.Click += simpleButtonSaveSheet_Click;
-			simpleButtonView = new SimpleButton { Text = "Zestawienie pozycji...", Dock = System.Windows.Forms.DockStyle.Bottom };
+			simpleButtonView = new SimpleButton { Text = "Arkusz sprawozdania...", Dock = System.Windows.Forms.DockStyle.Bottom };
 			simpleButtonView.Click += simpleButtonView_Click;
 			wizardPageData.Controls.AddRange(new System.Windows.Forms.Control[] { gridControl, simpleButtonCheck, simpleButtonView, simpleButtonSaveSheet });
 			syntaxEditXml = new QWhale.Editor.SyntaxEdit { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true };

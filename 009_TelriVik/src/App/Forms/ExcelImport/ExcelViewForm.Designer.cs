@@ -18,7 +18,6 @@ namespace App.Forms.ExcelImport {
       mainBar.LinksPersistInfo.AddRange(new[] { new LinkPersistInfo(saveButton), new LinkPersistInfo(barButtonItem1), new LinkPersistInfo(barButtonItem2), new LinkPersistInfo(barButtonItem3) });
       panel = new DevExpress.XtraEditors.PanelControl { Dock = System.Windows.Forms.DockStyle.Fill };
       gridControl = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
-      gridControl.Click += gridControl_Click;
       gridView = new AdvBandedGridView(gridControl);
       gridView.CustomColumnDisplayText += gridView_CustomColumnDisplayText;
       gridBand1 = new GridBand { Caption = "Pozycja" };
