@@ -216,7 +216,7 @@ namespace ExportWizard
 					string symbol = (string)row["Symbol"];
 					decimal a = (decimal)row["KwotaA"], b = (decimal)row["KwotaB"], b1 = (decimal)row["KwotaB1"];
 					switch (part == row ? "" : (string)part["Symbol"]) {
-						case "": 
+						case "":
 							if (symbol == "Podmiot") {
 								sheet.NazwaFirmy = row["SekcjaINazwaSkrocona"] as string;
 								sheet.IDNip = row["SekcjaINip"] as string;
