@@ -191,5 +191,36 @@ namespace Tests
             Assert.False(client.ClientLogged());
             Assert.False(client.LoginToApplication());
         }
+
+        // Statement entries settled with their matched settlement on the application server, then withdrawn.
+        [Fact]
+        public void StatementEntriesAreSettledAndWithdrawnOnTheApplicationServer()
+        {
+            int rap = 990000 + new Random().Next(9999);
+            int item = Convert.ToInt32(Db.Scalar("INSERT INTO rozrachunki (nr_dok, kwota) VALUES ('FV/TOOLS', 1000) RETURNING id"));
+            var entries = new DataTable();
+            entries.Columns.Add("id", typeof(int));
+            foreach (var kwota in new[] { 300m, 200m })
+                entries.Rows.Add(Convert.ToInt32(Db.Scalar("INSERT INTO ewyciagi (idrap, data, kwota, id_rozrachunki) VALUES (@p0, '2026-03-02', @p1, @p2) RETURNING id", rap, kwota, item)));
+            Func<string> state = () => Db.Scalar("SELECT rozliczono || ' ' || COALESCE(to_char(data_rozliczenia, 'YYYY-MM-DD'), '-') FROM rozrachunki WHERE id = @p0", item)
+                + " " + Db.Scalar("SELECT string_agg(status::text, '' ORDER BY id) FROM ewyciagi WHERE idrap = @p0", rap);
+            try
+            {
+                Assert.False(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap + 1));
+                Assert.True(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap));
+                Assert.Equal("500.00 2026-03-02 11", state());
+                Assert.False(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap));
+                Assert.True(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku((int)entries.Rows[0]["id"], 1));
+                Assert.Equal("200.00 2026-03-02 01", state());
+                Assert.True(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
+                Assert.Equal("0.00 - 00", state());
+                Assert.False(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM ewyciagi WHERE idrap = @p0", rap);
+                Db.Scalar("DELETE FROM rozrachunki WHERE id = @p0", item);
+            }
+        }
     }
 }

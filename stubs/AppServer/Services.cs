@@ -147,6 +147,42 @@ namespace AppServer
         public int GetNewXID(string aName) => Services.NextId(aName);
 
         public Binary GetLicense(string id, string nip, string sn, string user) => throw new InvalidOperationException(Services.LicenceRefused);
+
+        // The bank report's new statement entries settled with the settlement each was matched to: its amount adds to
+        // what is settled, on the entry's date, and the entry is accepted. All or none.
+        public bool Wyciagi2Rozrachunki(object[] idArr, int id_raportykb, int user)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                var entries = new DataTable();
+                using (var a = new NpgsqlDataAdapter("UPDATE ewyciagi SET status = 1 WHERE id = ANY(@ids) AND idrap = @rap AND status = 0 AND id_rozrachunki IS NOT NULL RETURNING id_rozrachunki, kwota, data", c))
+                {
+                    a.SelectCommand.Transaction = t;
+                    a.SelectCommand.Parameters.AddWithValue("ids", idArr.Select(Convert.ToInt32).ToArray());
+                    a.SelectCommand.Parameters.AddWithValue("rap", id_raportykb);
+                    a.Fill(entries);
+                }
+                if (entries.Rows.Count != idArr.Length)
+                    return false;
+                foreach (DataRow e in entries.Rows)
+                    Settle(c, t, (int)e["id_rozrachunki"], (decimal)e["kwota"], e["data"]);
+                t.Commit();
+                return true;
+            }
+        }
+
+        // What is settled of an item changes by the amount; the date of settlement is the last one, none when nothing is left.
+        public static void Settle(NpgsqlConnection c, NpgsqlTransaction t, int id, decimal kwota, object data)
+        {
+            using (var cmd = new NpgsqlCommand("UPDATE rozrachunki SET rozliczono = rozliczono + @k, data_rozliczenia = CASE WHEN rozliczono + @k = 0 THEN NULL ELSE COALESCE(@d, data_rozliczenia) END WHERE id = @id", c, t))
+            {
+                cmd.Parameters.AddWithValue("k", kwota);
+                cmd.Parameters.AddWithValue("d", data ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("id", id);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 
     // IRoDaService: signing in to the data service. A login is one of the program's database: it is tried on the
@@ -179,6 +215,32 @@ namespace AppServer
                 return false;
             Console.WriteLine("Sesja " + sessionID + ": " + Sessions[sessionID] + ", " + program_name + " " + program_ver + " na " + pc);
             return true;
+        }
+    }
+
+    // ITGSoftLiteService.
+    public class TelriVikLiteService
+    {
+        // Settlements made from statements withdrawn: tryb 0 those of the settlement item id, otherwise that of the
+        // statement entry id; the entries are new again and no longer matched.
+        public bool WycofajRozliczeniaRozrachunku(int id, int tryb, int user)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                var entries = new DataTable();
+                using (var a = new NpgsqlDataAdapter("UPDATE ewyciagi e SET status = 0, id_rozrachunki = NULL FROM ewyciagi o WHERE e.id = o.id AND e.status = 1 AND e.id_rozrachunki IS NOT NULL AND "
+                    + (tryb == 0 ? "e.id_rozrachunki = @id" : "e.id = @id") + " RETURNING o.id_rozrachunki, o.kwota", c))
+                {
+                    a.SelectCommand.Transaction = t;
+                    a.SelectCommand.Parameters.AddWithValue("id", id);
+                    a.Fill(entries);
+                }
+                foreach (DataRow e in entries.Rows)
+                    TelriVikXService.Settle(c, t, (int)e["id_rozrachunki"], -(decimal)e["kwota"], null);
+                t.Commit();
+                return entries.Rows.Count > 0;
+            }
         }
     }
 

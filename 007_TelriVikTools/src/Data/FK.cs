@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using BranoMex.DataAbstract.Server;
 
 namespace TelriVik.Tools.Data
@@ -254,11 +255,13 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Returns true for any table and report id, including null.
+        /// Settles, on the application server, the statement entries of the table (their "id") of the bank
+        /// report with the settlements they were matched to; false, and nothing settled, when one can't be.
         /// </summary>
         public static bool Wyciagi2Rozrachunki(DataTable dt, object id_raportykb)
         {
-            return true;
+            object[] ids = dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["id"]).ToArray();
+            return new TelriVik.Tools.TelriVikXService().Wyciagi2Rozrachunki(ids, Convert.ToInt32(id_raportykb), Globals.currentUser);
         }
 
         public static object TEST1()
@@ -280,11 +283,13 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Returns true whatever the id and mode.
+        /// Withdraws settlements made from bank statements, on the application server: tryb 0 all those of
+        /// the settlement item id, otherwise the one of the statement entry id. False when there was none.
         /// </summary>
         public static bool WycofajRozliczeniaRozrachunku(int id, int tryb)
         {
-            return true;
+            var lite = new TelriVik.Tools.TelriVikLiteService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+            return lite.WycofajRozliczeniaRozrachunku(id, tryb, Globals.currentUser);
         }
     }
 
