@@ -215,12 +215,43 @@ namespace Tests
                 Assert.True(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
                 Assert.Equal("0.00 - 00", state());
                 Assert.False(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
+
+                // One entry taken into the report with its text and settled; a second time finds no new entry.
+                Assert.Equal(entries.Rows[1]["id"], TelriVik.Tools.Data.XService.Ewyciag2RaportBankowy(entries.Rows[1]["id"], rap, "Zapłata FV/TOOLS", item));
+                Assert.Equal("200.00 2026-03-02 01", state());
+                Assert.Null(TelriVik.Tools.Data.XService.Ewyciag2RaportBankowy(entries.Rows[1]["id"], rap, "Zapłata", item));
+
+                // The account's history: an entry already held (same hash) is left, a new one added.
+                var history = new DataTable("ewyciagi");
+                history.Columns.Add("data", typeof(DateTime));
+                history.Columns.Add("kwota", typeof(decimal));
+                history.Columns.Add("hash", typeof(string));
+                history.Rows.Add(new DateTime(2026, 3, 5), 40m, "tools-h1");
+                TelriVik.Tools.Data.XService.SaveBankHistory(history, rap);
+                history.Rows.Add(new DateTime(2026, 3, 6), -15m, "tools-h2");
+                TelriVik.Tools.Data.XService.SaveBankHistory(history, rap);
+                Assert.Equal("40.00 tools-h1;-15.00 tools-h2", Db.Scalar("SELECT string_agg(kwota || ' ' || hash, ';' ORDER BY id) FROM ewyciagi WHERE idrap = @p0 AND hash IS NOT NULL", rap));
             }
             finally
             {
                 Db.Scalar("DELETE FROM ewyciagi WHERE idrap = @p0", rap);
                 Db.Scalar("DELETE FROM rozrachunki WHERE id = @p0", item);
             }
+        }
+
+        // The sales register of a period: invoices and receipts issued in it, not stock documents or other days.
+        [Fact]
+        public void SalesRegisterHoldsTheInvoicesAndReceiptsOfThePeriod()
+        {
+            string marker = "tools-rs-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            try
+            {
+                foreach (var (typ, nr, data) in new[] { (1, "FV/1", "2026-02-01"), (101, "WZ/1", "2026-02-02"), (3, "PAR/1", "2026-02-28"), (1, "FV/2", "2026-03-01") })
+                    Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, datawystawienia) VALUES (@p0, @p1, @p2, @p3::date)", typ, nr, marker, data);
+                var register = TelriVik.Tools.Data.GM.GetTable_RejestrySprzedazy(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), 0, "kontrahent = '" + marker + "'");
+                Assert.Equal("FV/1 PAR/1", string.Join(" ", register.Rows.Cast<DataRow>().Select(r => r["nrdokumentu"])));
+            }
+            finally { Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker); }
         }
     }
 }

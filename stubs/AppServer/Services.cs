@@ -172,6 +172,58 @@ namespace AppServer
             }
         }
 
+        // One new statement entry of the report taken into it with its text, settled with the settlement given (if any).
+        public object Ewyciag2RaportBankowy(int id_ewyciagi, int id_raportykb, string tresc, int user, object id_rozrachunki)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            using (var cmd = new NpgsqlCommand("UPDATE ewyciagi SET status = 1, uwagi = @t, id_rozrachunki = @r WHERE id = @id AND idrap = @rap AND status = 0 RETURNING kwota, data", c, t))
+            {
+                cmd.Parameters.AddWithValue("t", (object)tresc ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("r", id_rozrachunki == null || id_rozrachunki is DBNull ? (object)DBNull.Value : Convert.ToInt32(id_rozrachunki));
+                cmd.Parameters.AddWithValue("id", id_ewyciagi);
+                cmd.Parameters.AddWithValue("rap", id_raportykb);
+                decimal kwota;
+                object data;
+                using (var r = cmd.ExecuteReader())
+                {
+                    if (!r.Read())
+                        return null;
+                    kwota = r.GetDecimal(0);
+                    data = r.GetValue(1);
+                }
+                if (id_rozrachunki != null && !(id_rozrachunki is DBNull))
+                    Settle(c, t, Convert.ToInt32(id_rozrachunki), kwota, data);
+                t.Commit();
+                return id_ewyciagi;
+            }
+        }
+
+        // The account's statement history (a DataSet of ewyciagi rows): the entries it does not hold yet (by hash) are added.
+        public object SaveBankHistory(int idRachunku, Binary historia, int user)
+        {
+            var ds = new DataSet();
+            ds.ReadXml(new MemoryStream(historia.ToArray()), XmlReadMode.ReadSchema);
+            string[] columns = { "lp", "data", "data_waluty", "typ", "opis", "kontrahent", "rachunek", "kwota", "saldo", "nr_ref", "hash" };
+            int added = 0;
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                foreach (DataRow row in ds.Tables[0].Rows)
+                    using (var cmd = new NpgsqlCommand("INSERT INTO ewyciagi (idrap, " + string.Join(", ", columns) + ") SELECT @idrap, " + string.Join(", ", columns.Select(n => "@" + n))
+                        + " WHERE NOT EXISTS (SELECT 1 FROM ewyciagi WHERE idrap = @idrap AND hash = @hash)", c, t))
+                    {
+                        cmd.Parameters.AddWithValue("idrap", idRachunku);
+                        foreach (string n in columns)
+                            cmd.Parameters.Add(new NpgsqlParameter(n, n.StartsWith("data") ? NpgsqlTypes.NpgsqlDbType.Timestamp : n == "kwota" || n == "saldo" ? NpgsqlTypes.NpgsqlDbType.Numeric : NpgsqlTypes.NpgsqlDbType.Varchar)
+                                { Value = row.Table.Columns.Contains(n) ? row[n] : DBNull.Value });
+                        added += cmd.ExecuteNonQuery();
+                    }
+                t.Commit();
+            }
+            return added;
+        }
+
         // What is settled of an item changes by the amount; the date of settlement is the last one, none when nothing is left.
         public static void Settle(NpgsqlConnection c, NpgsqlTransaction t, int id, decimal kwota, object data)
         {

@@ -185,9 +185,16 @@ namespace TelriVik.Tools.Data
 
     public static class GM
     {
+        /// <summary>
+        /// The sales register: invoices and receipts issued from data1 to data2 (whole days), in their order
+        /// of issue; the user's filter (a where condition, empty for all) narrows it.
+        /// </summary>
         public static DataTable GetTable_RejestrySprzedazy(DateTime data1, DateTime data2, int user, string userFilter)
         {
-            return null;
+            string sales = string.Join(", ", new[] { STD.DocumentHelper.TDocType.FakturaVAT, STD.DocumentHelper.TDocType.Paragon, STD.DocumentHelper.TDocType.FakturaExp,
+                STD.DocumentHelper.TDocType.FakturaUE, STD.DocumentHelper.TDocType.FakturaOO }.Select(t => ((int)t).ToString()));
+            return DAutil.GetSQLTable("SELECT * FROM dokument", "typ IN (" + sales + ") AND datawystawienia BETWEEN :p0 AND :p1"
+                + (string.IsNullOrWhiteSpace(userFilter) ? "" : " AND (" + userFilter + ")") + " ORDER BY datawystawienia, id", new object[] { data1.Date, data2.Date });
         }
     }
     
@@ -224,8 +231,17 @@ namespace TelriVik.Tools.Data
 
     public static class XService
     {
+        /// <summary>
+        /// Keeps the account's statement history (rows of ewyciagi) on the application server; entries it
+        /// already holds (the same hash) are left.
+        /// </summary>
         public static void SaveBankHistory(DataTable table, int id_raportykb_nazwy)
         {
+            var ds = new DataSet();
+            ds.Tables.Add(table.Copy());
+            var xml = new System.IO.MemoryStream();
+            ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+            new TelriVik.Tools.TelriVikXService().SaveBankHistory(id_raportykb_nazwy, new BranoMex.SDK.Types.Binary(xml.ToArray()), Globals.currentUser);
         }
 
         public static object SzukajNaglowekKomunikatu(int typ, string tabela, int idRekordu, int user)
@@ -249,9 +265,14 @@ namespace TelriVik.Tools.Data
             return new TelriVik.Tools.TelriVikXService().GetNewXID(tableName);
         }
 
+        /// <summary>
+        /// Takes one new statement entry of the bank report into it with the text given, settled with the
+        /// settlement id_rozrachunki when one is given (null: the entry is taken unsettled); gives the entry's id,
+        /// null when the report holds no such new entry.
+        /// </summary>
         public static object Ewyciag2RaportBankowy(object id_ewyciagi, object id_raportykb, string tresc, object id_rozrachunki)
         {
-            return null;
+            return new TelriVik.Tools.TelriVikXService().Ewyciag2RaportBankowy(Convert.ToInt32(id_ewyciagi), Convert.ToInt32(id_raportykb), tresc, Globals.currentUser, id_rozrachunki);
         }
 
         /// <summary>
