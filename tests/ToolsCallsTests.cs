@@ -253,5 +253,28 @@ namespace Tests
             }
             finally { Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker); }
         }
+
+        // The stock card of a product: receipts and issues of its stock documents in the year, with the stock after each.
+        [Fact]
+        public void StockCardListsTheProductsReceiptsAndIssues()
+        {
+            string marker = "tools-km-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int product = 900000 + new Random().Next(99999);
+            try
+            {
+                foreach (var (typ, nr, data, ilosc) in new[] { (111, "PZ/1", "2026-01-10", 10m), (1, "FV/9", "2026-01-11", 4m), (101, "WZ/1", "2026-01-12", 4m), (111, "PZ/2", "2025-12-30", 7m) })
+                {
+                    object doc = Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, dataoperacji) VALUES (@p0, @p1, @p2, @p3::date) RETURNING id", typ, nr, marker, data);
+                    Db.Scalar("INSERT INTO dokument_poz (id_dokument, id_produkt, ilosc, cena) VALUES (@p0, @p1, @p2, 5)", doc, product, ilosc);
+                }
+                var card = TelriVik.Tools.Data.GMService.KartotekaMaterialowa(product, null, null, 2026);
+                Assert.Equal("PZ/1 10 0 10;WZ/1 0 4 6", string.Join(";", card.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["nrdokumentu"], Convert.ToDecimal(r["przychod"]).ToString("0"), Convert.ToDecimal(r["rozchod"]).ToString("0"), Convert.ToDecimal(r["stan"]).ToString("0")))));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM dokument_poz WHERE id_produkt = @p0", product);
+                Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker);
+            }
+        }
     }
 }

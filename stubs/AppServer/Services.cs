@@ -296,6 +296,32 @@ namespace AppServer
         }
     }
 
+    // IGMService: the warehouse (014's stock documents).
+    public class GMService
+    {
+        // The stock card of a product in the year: each stock document's receipt (111-114) or issue (101-103) of it, in
+        // date order, with the stock after it. The program keeps no detail cards, batches or orders, so idMaterSz, numer
+        // and idZlecenia narrow nothing.
+        public Binary KartotekaMaterialowa(object idMater, object idMaterSz, object numer, object idZlecenia, int rok)
+        {
+            var t = new DataTable("KartotekaMaterialowa");
+            using (var c = Services.Open())
+            using (var a = new NpgsqlDataAdapter("SELECT d.dataoperacji AS data, d.nrdokumentu, d.typ, CASE WHEN d.typ BETWEEN 111 AND 114 THEN p.ilosc ELSE 0 END AS przychod,"
+                + " CASE WHEN d.typ BETWEEN 101 AND 103 THEN p.ilosc ELSE 0 END AS rozchod, p.cena,"
+                + " SUM(CASE WHEN d.typ BETWEEN 111 AND 114 THEN p.ilosc ELSE -p.ilosc END) OVER (ORDER BY d.dataoperacji, d.id, p.id) AS stan"
+                + " FROM dokument d JOIN dokument_poz p ON p.id_dokument = d.id WHERE p.id_produkt = @id AND (d.typ BETWEEN 101 AND 103 OR d.typ BETWEEN 111 AND 114)"
+                + " AND EXTRACT(YEAR FROM d.dataoperacji) = @rok ORDER BY d.dataoperacji, d.id, p.id", c))
+            {
+                a.SelectCommand.Parameters.AddWithValue("id", Convert.ToInt32(idMater));
+                a.SelectCommand.Parameters.AddWithValue("rok", rok);
+                a.Fill(t);
+            }
+            var ds = new DataSet();
+            ds.Tables.Add(t);
+            return Services.ToBinary(ds);
+        }
+    }
+
     // ITGSoftService.
     public class TelriVikService
     {

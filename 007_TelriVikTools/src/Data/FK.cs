@@ -28,11 +28,13 @@ namespace TelriVik.Tools.Data
     public class GMService
     {
         /// <summary>
-        /// Returns null, so callers must check before binding or reading rows.
+        /// The material's stock card of the year, from the application server: its receipts and issues by
+        /// stock document, in date order, with the stock after each.
         /// </summary>
         public static DataTable KartotekaMaterialowa(object idMater, object idMaterSz, object numer, int rok)
         {
-            return null;
+            var gm = new TelriVik.Tools.GMService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+            return DAutil.GetTableFromBinary(gm.KartotekaMaterialowa(idMater, idMaterSz, numer, null, rok), "KartotekaMaterialowa");
         }
 
         /// <summary>
