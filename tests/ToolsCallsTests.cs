@@ -239,17 +239,27 @@ namespace Tests
             }
         }
 
-        // The sales register of a period: invoices and receipts issued in it, not stock documents or other days.
+        // "Sprzedaż i magazyn" → "Rejestr sprzedaży": the current year's invoices and receipts, not stock documents or other years.
         [Fact]
-        public void SalesRegisterHoldsTheInvoicesAndReceiptsOfThePeriod()
+        public void SalesRegisterHoldsTheInvoicesAndReceiptsOfTheYear()
         {
             string marker = "tools-rs-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int rok = Program_JPK.NowyRok.GetCurrentYear();
             try
             {
-                foreach (var (typ, nr, data) in new[] { (1, "FV/1", "2026-02-01"), (101, "WZ/1", "2026-02-02"), (3, "PAR/1", "2026-02-28"), (1, "FV/2", "2026-03-01") })
-                    Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, datawystawienia) VALUES (@p0, @p1, @p2, @p3::date)", typ, nr, marker, data);
-                var register = TelriVik.Tools.Data.GM.GetTable_RejestrySprzedazy(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), 0, "kontrahent = '" + marker + "'");
-                Assert.Equal("FV/1 PAR/1", string.Join(" ", register.Rows.Cast<DataRow>().Select(r => r["nrdokumentu"])));
+                foreach (var (typ, nr, data) in new[] { (1, "FV/1", new DateTime(rok, 2, 1)), (101, "WZ/1", new DateTime(rok, 2, 2)), (3, "PAR/1", new DateTime(rok, 2, 28)), (1, "FV/2", new DateTime(rok + 1, 1, 2)) })
+                    Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, datawystawienia) VALUES (@p0, @p1, @p2, @p3)", typ, nr, marker, data);
+                Ui.Run(() =>
+                {
+                    using (var form = new Program_JPK.MainForm())
+                    {
+                        form.Show();
+                        ToolsLookupTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr sprzedaży").PerformClick();
+                        var list = ToolsLookupTests.Field<System.Windows.Forms.Control>(form, "panelMain").Controls.OfType<BandedGridForms.BandedGridControl>().Single();
+                        var rows = ((DataTable)ToolsLookupTests.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<DataRow>();
+                        Assert.Equal("FV/1 PAR/1", string.Join(" ", rows.Where(r => (string)r["kontrahent"] == marker).Select(r => r["nrdokumentu"])));
+                    }
+                });
             }
             finally { Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker); }
         }

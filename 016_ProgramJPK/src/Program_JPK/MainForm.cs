@@ -208,6 +208,7 @@ namespace Program_JPK
                 Item("Faktura sprzedaży", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.FakturaVAT))),
                 Item("Przyjęcie z zewnątrz (PZ)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.Dokument_PZ))),
                 Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
+                Item("Rejestr sprzedaży", () => LoadControl(Loaded(new BandedGridForms.BandedGridControl(TelriVik.Tools.Data.GM.GetTable_RejestrySprzedazy(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31), TelriVik.Tools.Globals.currentUser, ""))), "Rejestr sprzedaży")),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
