@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using DbDataAdapter = System.Data.Common.DbDataAdapter;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace TelriVik.Data
 {
@@ -16,7 +17,7 @@ namespace TelriVik.Data
     /// the data adapter, it hands its rows to grids and editors (InternalRowSet) and posts inserts,
     /// updates and deletes back, raising its events around each step.
     /// </summary>
-    public class DADataTable : Component, IEnumerable<DADataTableRecord>
+    public class DADataTable : Component, IEnumerable<DADataTableRecord>, IListSource
     {
         private static BranoMex.DataAbstract.DataAdapter defaultAdapter;
         private readonly DADataRowSet rowSet = new DADataRowSet();
@@ -62,7 +63,9 @@ namespace TelriVik.Data
         }
 
         /// <summary>
-        /// Loads and saves through an ADO.NET adapter of its own instead of the shared one.
+        /// Reads with the select command of another server's ADO.NET adapter (SQL Server's, which
+        /// no server serves here): its text and parameters run on the program's database, in that
+        /// server's dialect; the rows are saved to the table of its name.
         /// </summary>
         public DADataTable(string tableName, DbDataAdapter adapter) : this(tableName)
         {
@@ -221,7 +224,11 @@ namespace TelriVik.Data
             rowSet.Clear();
             rowSet.PrimaryKey = null;
             if (dbAdapter != null)
-                dbAdapter.Fill(rowSet);
+            {
+                foreach (System.Data.Common.DbParameter p in dbAdapter.SelectCommand.Parameters)
+                    commandParameters[p.ParameterName.TrimStart('@')].Value = p.Value;
+                Adapter.Fill(rowSet, new TableRequestInfoV6 { Sql = dbAdapter.SelectCommand.CommandText, Parameters = commandParameters.ToDataParameters() }, false);
+            }
             else if (Provider != null)
                 Provider.Fill(rowSet);
             else if (SelectCommand != null)
@@ -453,6 +460,13 @@ namespace TelriVik.Data
             return CurrentRow == null ? null : new DADataTableRecord(rowSet.DefaultView[position]);
         }
 
+        /// <summary>
+        /// Editors bound to the table edit its visible rows.
+        /// </summary>
+        bool IListSource.ContainsListCollection { get { return false; } }
+
+        IList IListSource.GetList() { return rowSet.DefaultView; }
+
         public IEnumerator<DADataTableRecord> GetEnumerator()
         {
             foreach (DataRowView row in rowSet.DefaultView.Cast<DataRowView>().ToArray())
@@ -488,14 +502,11 @@ namespace TelriVik.Data
                 DataRow[] sent = changes.Rows.Cast<DataRow>().ToArray();
                 try
                 {
-                    if (dbAdapter != null)
-                        dbAdapter.Update(changes);
-                    else
-                    {
-                        changes.TableName = DataName;
-                        FindSchema();
-                        Adapter.Update(changes);
-                    }
+                    changes.TableName = DataName;
+                    if (changes.TableName.Length == 0)
+                        changes.TableName = TableName = SingleTable();
+                    FindSchema();
+                    Adapter.Update(changes);
                 }
                 catch (Exception ex)
                 {
@@ -521,6 +532,16 @@ namespace TelriVik.Data
             }
             OnAfterPost(new DADataTableEventArgs());
             return true;
+        }
+
+        /// <summary>
+        /// The table a statement reads when it reads one table only (SELECT ... FROM t [WHERE|ORDER BY ...]),
+        /// where its rows are posted; else empty.
+        /// </summary>
+        private string SingleTable()
+        {
+            Match m = Regex.Match(SelectStatement ?? "", @"^\s*SELECT\s.*?\sFROM\s+\[?(\w+)\]?\s*(WHERE\s.*|ORDER\s+BY\s.*)?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return m.Success && !Regex.IsMatch(m.Groups[2].Value, @"\b(JOIN|FROM)\b", RegexOptions.IgnoreCase) ? m.Groups[1].Value : "";
         }
 
         public void EngineBeginTransaction(TransactionParams tp, TransactionConfigParams tcp)

@@ -175,11 +175,14 @@ namespace Program_JPK
                 Item("Wysyłka JPK przez ePUAP...", () => OpenFile(file => new TelriVik.Tools.JPK.Jpk2EPuap(System.IO.File.ReadAllText(file)) { Row = TelriVik.Tools.JPK.JpkRepository.NewRow(file) })),
                 Item("Rejestr VAT", () => LoadControl(Loaded(new TelriVik.JPK.Panels.RecordGridPanel(new Controllers.JpkDocument("JPK_VAT", TelriVik.JPK.Util.JpkDane.RejestrVat(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)).InternalRowSet), false)), "Rejestr VAT")),
                 Item("Dziennik (JPK_KR)", () => LoadControl(Loaded(new BandedDataView(new Controllers.JpkDocument("JPK_KR", TelriVik.JPK.Util.JpkDane.Dziennik(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "Dziennik")),
+                Item("Uproszczony dziennik", () => LoadControl(Loaded(new ComboBandedDataView(new Controllers.JpkDocument("JPK_KR", TelriVik.JPK.Util.JpkDane.UproszczonyDziennik(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "Uproszczony dziennik")),
+                Item("Listy kont", OpenAccountLists),
                 Item("JPK_PKPIR", () => LoadControl(Loaded(new TelriVik.JPK.PKPIR.Ver2.JpkViewPKPiR(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))))), "JPK_PKPIR")),
                 Item("JPK_FA", () => LoadControl(Loaded(new InvoiceListControl(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31))), false)), "JPK_FA")),
                 Item("JPK_PKPIR - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_PKPIR", TelriVik.JPK.Util.JpkDane.KsiegaPodatkowa(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_PKPIR")),
                 Item("JPK_FA - eksport", () => LoadControl(new Jpk.Views.JpkExportView(new Controllers.JpkDocument("JPK_FA", TelriVik.JPK.Util.JpkDane.Faktury(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Eksport JPK_FA")),
                 Item("JPK_FA - eksport faktur", () => Open(new JpkExport.JpkExportForm())),
+                Item("JPK_FA - kreator", () => Open(new TelriVik.STD.Forms.StdJpkFA())),
                 Item("Dokumenty magazynowe (JPK_MAG)", () => LoadControl(Loaded(new BandedGridForms.BandedGridControl(TelriVik.JPK.Util.JpkDane.DokumentyMagazynowe(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31)))), "Dokumenty magazynowe")),
                 Item("JPK_MAG - podgląd", () => Open(new DocumentEditing.DocumentEditForm(MagazynRoku()))),
                 Item("Wyszukaj firmę w GUS", FindInGus),
@@ -189,7 +192,8 @@ namespace Program_JPK
                 Item("JPK_FA - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA", (od, @do) => TelriVik.JPK.Util.JpkDane.Fa(od, @do)))),
                 Item("JPK_FA(3) - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_FA(3)", TelriVik.JPK.Util.JpkDane.Fa3))),
                 Item("JPK_MAG - utwórz plik", () => Open(new TelriVik.JPK.Util.JpkPlikDlg("JPK_MAG", (od, @do) => TelriVik.JPK.Util.JpkDane.Mag(od, @do)))),
-                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))));
+                Item("e-Sprawozdanie finansowe", () => Open(new ExportWizard.ExportWizardForm(Licensing.LicenseInfo.GetInstance().NIP))),
+                Item("PIT - utwórz plik XML", PitXml));
             AddMenu("Kontrahenci i bank",
                 Item("Wyciągi bankowe", () => LoadControl(new TelriVik.Core.eBank.eWyciagi(true, true), "Wyciągi bankowe")),
                 Item("Nowy kontrahent", () => Open(new TelriVik.Core.Forms.KontrahentDlg(null))),
@@ -199,7 +203,8 @@ namespace Program_JPK
                 Item("Wskaźnik finansowy 2", () => Open(new TelriVik.Core.Forms.Wskazniki2Dlg(null))),
                 Item("Wskaźnik finansowy 3", () => Open(new TelriVik.Core.Forms.Wskazniki3Dlg(null))),
                 Item("Dane firmy", () => Open(new TelriVik.Core.Forms.ListaFirmDlg(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MIN(id) FROM dane_firmy")))),
-                Item("Zmiana roku", ChangeYear));
+                Item("Zmiana roku", ChangeYear),
+                Item("Kreator zapytań", KreatorZapytan));
             AddMenu("Sprzedaż i magazyn",
                 Item("Nowa seria numeracji faktur", () => { var series = new TelriVik.Data.DADataTable("Dict_NrFak"); series.Fill(); series.Insert()["Dok_Rodzaj"] = (int)TelriVik.STD.DocumentHelper.TDocType.FakturaVAT; Open(new TelriVik.STD.Forms.NumeryFakturDlg(series)); }),
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
@@ -211,14 +216,22 @@ namespace Program_JPK
                 Item("Rejestr sprzedaży", () => LoadControl(Loaded(new BandedGridForms.BandedGridControl(TelriVik.Tools.Data.GM.GetTable_RejestrySprzedazy(new DateTime(NowyRok.GetCurrentYear(), 1, 1), new DateTime(NowyRok.GetCurrentYear(), 12, 31), TelriVik.Tools.Globals.currentUser, ""))), "Rejestr sprzedaży")),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
+                Item("Nowy sklep internetowy", () => { var sklepy = new TelriVik.Data.DADataTable("SELECT * FROM tsx_sklepy WHERE id IS NULL") { TableName = "tsx_sklepy" }; sklepy.Fill(); sklepy.Insert(); Open(new TelriVik.CRM.Forms.SklepyDlg(this, sklepy)); }),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
-                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow));
+                Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow),
+                Item("Eksport numerów EAN towarów", EksportTowarow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
-                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false)))).ToArray());
+                .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false))))
+                .Concat(new[] {
+                    Item("Nowy pracownik", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM kp_pracownicy WHERE id IS NULL") { TableName = "kp_pracownicy" }; t.Fill(); Open(new Dialogs.Employee.EmployeeEditDialog(t)); }),
+                    Item("Stanowisko pracownika", () => Open(new PersonRecordForms.PersonRecordForm())),
+                    Item("Nowy składnik płacy", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM kp_skladniki WHERE id IS NULL") { TableName = "kp_skladniki" }; t.Fill(); Open(new Dialogs.Ingredients.IngredientEditDialog(t)); }),
+                    Item("Lista płac", ListaPlac) }).ToArray());
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
+                Item("Baza wiedzy - edytor treści", EdytujBazeWiedzy),
                 Item("Konto e-mail", () => Open(new TelriVik.CRM.Forms.KontoPocztyDlg(TelriVik.CRM.PodajUzytkownikaProgramu.E))),
                 Item("Nowa wiadomość e-mail", () => Open(new TelriVik.CRM.Mail.MailDlg(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)))),
                 Item("Odbierz pocztę", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.Mail.MailController(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)).PobierzMaileZSerwera(false)))),
@@ -227,7 +240,37 @@ namespace Program_JPK
                 Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
+                Item("E-mail do kontrahenta", NapiszDoKontrahenta),
+                Item("Odbierz pocztę (POP3)", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.eMail(new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E), "pop3").GetMessages()))),
                 Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+        }
+
+        /// <summary>
+        /// The user enters the month (any day of it) and works on its payroll list in the workbook window.
+        /// </summary>
+        private void ListaPlac()
+        {
+            DateTime miesiac;
+            using (var okres = new EntryDialogs.DateRangeEditForm("Lista płac - miesiąc", new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1)))
+            {
+                if (okres.ShowDialog(this) != DialogResult.OK)
+                    return;
+                miesiac = okres.DataOd;
+            }
+            using (var lista = new PayrollWorkbookController(miesiac.Year, miesiac.Month))
+                Open(new TelriVik.UI.XLS.XlsForm(lista, "Lista płac"));
+        }
+
+        /// <summary>
+        /// The account lists (jpk_listy_kont) on the main window, the first list focused.
+        /// </summary>
+        private void OpenAccountLists()
+        {
+            var lists = new TelriVik.Data.DADataTable("SELECT * FROM jpk_listy_kont ORDER BY id") { TableName = "jpk_listy_kont" };
+            lists.Fill();
+            var screen = new AccountSelectionForm(new Controllers.JpkDocument("Listy kont", lists.InternalRowSet), "1");
+            screen.IsValid();
+            LoadControl(screen, "Listy kont");
         }
 
         /// <summary>
@@ -249,6 +292,39 @@ namespace Program_JPK
         }
 
         /// <summary>
+        /// Makes the current year's PIT declarations from the program's data (each form of
+        /// int_raporty_kanal through XmlController) and saves them in the user's ProgramJPK/PIT folder;
+        /// what keeps one from being made is shown instead.
+        /// </summary>
+        private void PitXml()
+        {
+            int rok = NowyRok.GetCurrentYear();
+            var wynik = new System.Text.StringBuilder();
+            foreach (DataRow raport in TelriVik.Data.DataModule.GetSqlData("SELECT symbolraportu, tablename FROM int_raporty_kanal", "symbolprogramu = 'PIT'").Rows)
+            {
+                DataTable deklaracje = TelriVik.Data.DataModule.GetSqlData("SELECT * FROM " + raport["tablename"], "id = @rok", new System.Collections.Generic.Dictionary<string, object> { { "rok", rok } });
+                if (deklaracje.Rows.Count == 0)
+                {
+                    wynik.AppendLine(raport["symbolraportu"] + ": brak danych za rok " + rok + ".");
+                    continue;
+                }
+                using (var pit = TelriVik.Data.PITy.XmlController.GetXmlController(deklaracje.Rows[0], 2))
+                {
+                    if (!pit.Execute())
+                    {
+                        wynik.AppendLine(raport["symbolraportu"] + ": " + pit.LastError);
+                        continue;
+                    }
+                    string plik = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ProgramJPK", "PIT", raport["symbolraportu"] + "_" + rok + ".xml");
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(plik));
+                    pit.GetXDocument().Save(plik);
+                    wynik.AppendLine(raport["symbolraportu"] + ": zapisano " + plik);
+                }
+            }
+            XtraMessageBox.Show(this, wynik.Length == 0 ? "Nie ma deklaracji PIT." : wynik.ToString(), "PIT");
+        }
+
+        /// <summary>
         /// Runs a job on the mail servers; a server that refuses or can't be reached is shown to the user.
         /// </summary>
         private static void Mail(Action job)
@@ -257,9 +333,61 @@ namespace Program_JPK
             {
                 job();
             }
-            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException)
+            catch (Exception e) when (e is System.Net.Sockets.SocketException || e is Limilabs.Client.CommandException || e is System.Net.Mail.SmtpException)
             {
                 TelriVik.CRM.Helpers.ShowError(e.Message);
+            }
+        }
+
+        /// <summary>
+        /// The content of the knowledge base's latest entry, edited in the rich text editor.
+        /// </summary>
+        private void EdytujBazeWiedzy()
+        {
+            var wpis = new TelriVik.Data.DADataTable("SELECT id, nazwa, ashtml FROM crm_baza_wiedzy ORDER BY id DESC LIMIT 1");
+            wpis.Fill();
+            if (wpis.CurrentRow == null)
+                return;
+            var editor = new TelriVik.CRM.Code.BazaWiedzyEditorController { ID = wpis["id"], Html = wpis["ashtml"] as string };
+            editor.Config.Title = wpis["nazwa"] as string ?? "Baza wiedzy";
+            editor.Edit(this);
+        }
+
+        /// <summary>
+        /// A mail written in the compose dialog to the current contractor (its address to begin with) goes from the
+        /// user's account (KontoEmail) and is kept among the CRM's messages with the file chosen.
+        /// </summary>
+        private void NapiszDoKontrahenta()
+        {
+            var konto = new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E);
+            using (var dlg = new TelriVik.CRM.Forms.EmailDlg { Id_kontrahenci = Kontrahent == 0 ? null : (object)Kontrahent })
+            {
+                var adres = new TelriVik.Data.DADataTable("SELECT ktr_email1 FROM kontrahenci WHERE id_auto = @id");
+                adres.CommandParameters["id"].Value = Kontrahent;
+                adres.Fill();
+                dlg.ToAddress = adres["ktr_email1"] as string;
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var mail = new TelriVik.CRM.eMail(konto, "email")
+                {
+                    SenderEmailAddres = konto.Email, ToEmailAddres = dlg.ToAddress, Subject = dlg.Subject, IdKontrahenta = dlg.Id_kontrahenci,
+                    IsBodyHtml = true, HtmlBody = dlg.HtmlBody, TextBody = dlg.TXT,
+                    Priority = dlg.PriorityHigh ? System.Net.Mail.MailPriority.High : dlg.PriorityLow ? System.Net.Mail.MailPriority.Low : System.Net.Mail.MailPriority.Normal
+                };
+                if (dlg.Attachment != null)
+                {
+                    mail.Attachments = new System.Data.DataTable();
+                    mail.Attachments.Columns.Add("Plik");
+                    mail.Attachments.Rows.Add(dlg.Attachment);
+                }
+                try
+                {
+                    Mail(() => { mail.Save(false); XtraMessageBox.Show(this, "Wiadomość wysłana."); });
+                }
+                catch (Exception e) when (e.GetType() == typeof(Exception))
+                {
+                    TelriVik.CRM.Helpers.ShowError(e.Message);
+                }
             }
         }
 
@@ -300,6 +428,25 @@ namespace Program_JPK
         private void PobierzZamowieniaZeSklepow()
         {
             ZKazdymSklepem("Zamówienia ze sklepów", sklep => "nowych zamówień " + TelriVik.Data.Shoper.Order.Import(sklep));
+        }
+
+        /// <summary>
+        /// Exports the products with their numbers (EAN) to the product-number service of the
+        /// application server, and says which were left out.
+        /// </summary>
+        private void EksportTowarow()
+        {
+            var produkty = new TelriVik.Data.DADataTable("produkty");
+            produkty.Fill();
+            using (var client = new App.Sales.Export.ProductSyncClient(produkty.InternalRowSet, null, 0, 0))
+            {
+                if (!client.Connect())
+                    XtraMessageBox.Show(this, "Serwer aplikacji nie odpowiada.", "Eksport towarów");
+                else if (client.ExportProducts())
+                    XtraMessageBox.Show(this, "Wysłano wszystkie towary.", "Eksport towarów");
+                else
+                    XtraMessageBox.Show(this, string.Join(Environment.NewLine, client.Result.Rows.Cast<DataRow>().Select(r => r["symbol"] + ": " + r["uwagi"])), "Eksport towarów");
+            }
         }
 
         /// <summary>
@@ -349,6 +496,22 @@ namespace Program_JPK
                 dlg.AddYearsToCombo();
                 if (dlg.ShowDialog(this) == DialogResult.OK && dlg.Year > 0)
                     ConnectionConfig.ConnectionSettings.UseYear(dlg.Year);
+            }
+        }
+
+        /// <summary>
+        /// The query wizard on the contractors: the query the user builds is saved (kwerendy) and its rows shown.
+        /// </summary>
+        private void KreatorZapytan()
+        {
+            var kontrahenci = QueryWizard.OperatorQuery.GetQueryTable("kontrahenci");
+            using (var wizard = new QueryWizard.QueryWizardForm(kontrahenci.CurrentRow ?? kontrahenci.NewRow()))
+            {
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var query = wizard.GetSqlProperties();
+                QueryWizard.OperatorQuery.Save(query);
+                LoadControl(new DevExpress.XtraGrid.GridControl { DataSource = new QueryWizard.SimulationDataAdapter().CreateExpressionEvaluationTable(new[] { query }) }, "Kwerenda " + query.Name);
             }
         }
 
