@@ -191,5 +191,100 @@ namespace Tests
             Assert.False(client.ClientLogged());
             Assert.False(client.LoginToApplication());
         }
+
+        // Statement entries settled with their matched settlement on the application server, then withdrawn.
+        [Fact]
+        public void StatementEntriesAreSettledAndWithdrawnOnTheApplicationServer()
+        {
+            int rap = 990000 + new Random().Next(9999);
+            int item = Convert.ToInt32(Db.Scalar("INSERT INTO rozrachunki (nr_dok, kwota) VALUES ('FV/TOOLS', 1000) RETURNING id"));
+            var entries = new DataTable();
+            entries.Columns.Add("id", typeof(int));
+            foreach (var kwota in new[] { 300m, 200m })
+                entries.Rows.Add(Convert.ToInt32(Db.Scalar("INSERT INTO ewyciagi (idrap, data, kwota, id_rozrachunki) VALUES (@p0, '2026-03-02', @p1, @p2) RETURNING id", rap, kwota, item)));
+            Func<string> state = () => Db.Scalar("SELECT rozliczono || ' ' || COALESCE(to_char(data_rozliczenia, 'YYYY-MM-DD'), '-') FROM rozrachunki WHERE id = @p0", item)
+                + " " + Db.Scalar("SELECT string_agg(status::text, '' ORDER BY id) FROM ewyciagi WHERE idrap = @p0", rap);
+            try
+            {
+                Assert.False(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap + 1));
+                Assert.True(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap));
+                Assert.Equal("500.00 2026-03-02 11", state());
+                Assert.False(TelriVik.Tools.Data.XService.Wyciagi2Rozrachunki(entries, rap));
+                Assert.True(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku((int)entries.Rows[0]["id"], 1));
+                Assert.Equal("200.00 2026-03-02 01", state());
+                Assert.True(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
+                Assert.Equal("0.00 - 00", state());
+                Assert.False(TelriVik.Tools.Data.XService.WycofajRozliczeniaRozrachunku(item, 0));
+
+                // One entry taken into the report with its text and settled; a second time finds no new entry.
+                Assert.Equal(entries.Rows[1]["id"], TelriVik.Tools.Data.XService.Ewyciag2RaportBankowy(entries.Rows[1]["id"], rap, "Zapłata FV/TOOLS", item));
+                Assert.Equal("200.00 2026-03-02 01", state());
+                Assert.Null(TelriVik.Tools.Data.XService.Ewyciag2RaportBankowy(entries.Rows[1]["id"], rap, "Zapłata", item));
+
+                // The account's history: an entry already held (same hash) is left, a new one added.
+                var history = new DataTable("ewyciagi");
+                history.Columns.Add("data", typeof(DateTime));
+                history.Columns.Add("kwota", typeof(decimal));
+                history.Columns.Add("hash", typeof(string));
+                history.Rows.Add(new DateTime(2026, 3, 5), 40m, "tools-h1");
+                TelriVik.Tools.Data.XService.SaveBankHistory(history, rap);
+                history.Rows.Add(new DateTime(2026, 3, 6), -15m, "tools-h2");
+                TelriVik.Tools.Data.XService.SaveBankHistory(history, rap);
+                Assert.Equal("40.00 tools-h1;-15.00 tools-h2", Db.Scalar("SELECT string_agg(kwota || ' ' || hash, ';' ORDER BY id) FROM ewyciagi WHERE idrap = @p0 AND hash IS NOT NULL", rap));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM ewyciagi WHERE idrap = @p0", rap);
+                Db.Scalar("DELETE FROM rozrachunki WHERE id = @p0", item);
+            }
+        }
+
+        // "Sprzedaż i magazyn" → "Rejestr sprzedaży": the current year's invoices and receipts, not stock documents or other years.
+        [Fact]
+        public void SalesRegisterHoldsTheInvoicesAndReceiptsOfTheYear()
+        {
+            string marker = "tools-rs-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int rok = Program_JPK.NowyRok.GetCurrentYear();
+            try
+            {
+                foreach (var (typ, nr, data) in new[] { (1, "FV/1", new DateTime(rok, 2, 1)), (101, "WZ/1", new DateTime(rok, 2, 2)), (3, "PAR/1", new DateTime(rok, 2, 28)), (1, "FV/2", new DateTime(rok + 1, 1, 2)) })
+                    Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, datawystawienia) VALUES (@p0, @p1, @p2, @p3)", typ, nr, marker, data);
+                Ui.Run(() =>
+                {
+                    using (var form = new Program_JPK.MainForm())
+                    {
+                        form.Show();
+                        ToolsLookupTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr sprzedaży").PerformClick();
+                        var list = ToolsLookupTests.Field<System.Windows.Forms.Control>(form, "panelMain").Controls.OfType<BandedGridForms.BandedGridControl>().Single();
+                        var rows = ((DataTable)ToolsLookupTests.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<DataRow>();
+                        Assert.Equal("FV/1 PAR/1", string.Join(" ", rows.Where(r => (string)r["kontrahent"] == marker).Select(r => r["nrdokumentu"])));
+                    }
+                });
+            }
+            finally { Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker); }
+        }
+
+        // The stock card of a product: receipts and issues of its stock documents in the year, with the stock after each.
+        [Fact]
+        public void StockCardListsTheProductsReceiptsAndIssues()
+        {
+            string marker = "tools-km-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int product = 900000 + new Random().Next(99999);
+            try
+            {
+                foreach (var (typ, nr, data, ilosc) in new[] { (111, "PZ/1", "2026-01-10", 10m), (1, "FV/9", "2026-01-11", 4m), (101, "WZ/1", "2026-01-12", 4m), (111, "PZ/2", "2025-12-30", 7m) })
+                {
+                    object doc = Db.Scalar("INSERT INTO dokument (typ, nrdokumentu, kontrahent, dataoperacji) VALUES (@p0, @p1, @p2, @p3::date) RETURNING id", typ, nr, marker, data);
+                    Db.Scalar("INSERT INTO dokument_poz (id_dokument, id_produkt, ilosc, cena) VALUES (@p0, @p1, @p2, 5)", doc, product, ilosc);
+                }
+                var card = TelriVik.Tools.Data.GMService.KartotekaMaterialowa(product, null, null, 2026);
+                Assert.Equal("PZ/1 10 0 10;WZ/1 0 4 6", string.Join(";", card.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["nrdokumentu"], Convert.ToDecimal(r["przychod"]).ToString("0"), Convert.ToDecimal(r["rozchod"]).ToString("0"), Convert.ToDecimal(r["stan"]).ToString("0")))));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM dokument_poz WHERE id_produkt = @p0", product);
+                Db.Scalar("DELETE FROM dokument WHERE kontrahent = @p0", marker);
+            }
+        }
     }
 }

@@ -147,6 +147,94 @@ namespace AppServer
         public int GetNewXID(string aName) => Services.NextId(aName);
 
         public Binary GetLicense(string id, string nip, string sn, string user) => throw new InvalidOperationException(Services.LicenceRefused);
+
+        // The bank report's new statement entries settled with the settlement each was matched to: its amount adds to
+        // what is settled, on the entry's date, and the entry is accepted. All or none.
+        public bool Wyciagi2Rozrachunki(object[] idArr, int id_raportykb, int user)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                var entries = new DataTable();
+                using (var a = new NpgsqlDataAdapter("UPDATE ewyciagi SET status = 1 WHERE id = ANY(@ids) AND idrap = @rap AND status = 0 AND id_rozrachunki IS NOT NULL RETURNING id_rozrachunki, kwota, data", c))
+                {
+                    a.SelectCommand.Transaction = t;
+                    a.SelectCommand.Parameters.AddWithValue("ids", idArr.Select(Convert.ToInt32).ToArray());
+                    a.SelectCommand.Parameters.AddWithValue("rap", id_raportykb);
+                    a.Fill(entries);
+                }
+                if (entries.Rows.Count != idArr.Length)
+                    return false;
+                foreach (DataRow e in entries.Rows)
+                    Settle(c, t, (int)e["id_rozrachunki"], (decimal)e["kwota"], e["data"]);
+                t.Commit();
+                return true;
+            }
+        }
+
+        // One new statement entry of the report taken into it with its text, settled with the settlement given (if any).
+        public object Ewyciag2RaportBankowy(int id_ewyciagi, int id_raportykb, string tresc, int user, object id_rozrachunki)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            using (var cmd = new NpgsqlCommand("UPDATE ewyciagi SET status = 1, uwagi = @t, id_rozrachunki = @r WHERE id = @id AND idrap = @rap AND status = 0 RETURNING kwota, data", c, t))
+            {
+                cmd.Parameters.AddWithValue("t", (object)tresc ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("r", id_rozrachunki == null || id_rozrachunki is DBNull ? (object)DBNull.Value : Convert.ToInt32(id_rozrachunki));
+                cmd.Parameters.AddWithValue("id", id_ewyciagi);
+                cmd.Parameters.AddWithValue("rap", id_raportykb);
+                decimal kwota;
+                object data;
+                using (var r = cmd.ExecuteReader())
+                {
+                    if (!r.Read())
+                        return null;
+                    kwota = r.GetDecimal(0);
+                    data = r.GetValue(1);
+                }
+                if (id_rozrachunki != null && !(id_rozrachunki is DBNull))
+                    Settle(c, t, Convert.ToInt32(id_rozrachunki), kwota, data);
+                t.Commit();
+                return id_ewyciagi;
+            }
+        }
+
+        // The account's statement history (a DataSet of ewyciagi rows): the entries it does not hold yet (by hash) are added.
+        public object SaveBankHistory(int idRachunku, Binary historia, int user)
+        {
+            var ds = new DataSet();
+            ds.ReadXml(new MemoryStream(historia.ToArray()), XmlReadMode.ReadSchema);
+            string[] columns = { "lp", "data", "data_waluty", "typ", "opis", "kontrahent", "rachunek", "kwota", "saldo", "nr_ref", "hash" };
+            int added = 0;
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                foreach (DataRow row in ds.Tables[0].Rows)
+                    using (var cmd = new NpgsqlCommand("INSERT INTO ewyciagi (idrap, " + string.Join(", ", columns) + ") SELECT @idrap, " + string.Join(", ", columns.Select(n => "@" + n))
+                        + " WHERE NOT EXISTS (SELECT 1 FROM ewyciagi WHERE idrap = @idrap AND hash = @hash)", c, t))
+                    {
+                        cmd.Parameters.AddWithValue("idrap", idRachunku);
+                        foreach (string n in columns)
+                            cmd.Parameters.Add(new NpgsqlParameter(n, n.StartsWith("data") ? NpgsqlTypes.NpgsqlDbType.Timestamp : n == "kwota" || n == "saldo" ? NpgsqlTypes.NpgsqlDbType.Numeric : NpgsqlTypes.NpgsqlDbType.Varchar)
+                                { Value = row.Table.Columns.Contains(n) ? row[n] : DBNull.Value });
+                        added += cmd.ExecuteNonQuery();
+                    }
+                t.Commit();
+            }
+            return added;
+        }
+
+        // What is settled of an item changes by the amount; the date of settlement is the last one, none when nothing is left.
+        public static void Settle(NpgsqlConnection c, NpgsqlTransaction t, int id, decimal kwota, object data)
+        {
+            using (var cmd = new NpgsqlCommand("UPDATE rozrachunki SET rozliczono = rozliczono + @k, data_rozliczenia = CASE WHEN rozliczono + @k = 0 THEN NULL ELSE COALESCE(@d, data_rozliczenia) END WHERE id = @id", c, t))
+            {
+                cmd.Parameters.AddWithValue("k", kwota);
+                cmd.Parameters.AddWithValue("d", data ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("id", id);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 
     // IRoDaService: signing in to the data service. A login is one of the program's database: it is tried on the
@@ -179,6 +267,58 @@ namespace AppServer
                 return false;
             Console.WriteLine("Sesja " + sessionID + ": " + Sessions[sessionID] + ", " + program_name + " " + program_ver + " na " + pc);
             return true;
+        }
+    }
+
+    // ITGSoftLiteService.
+    public class TelriVikLiteService
+    {
+        // Settlements made from statements withdrawn: tryb 0 those of the settlement item id, otherwise that of the
+        // statement entry id; the entries are new again and no longer matched.
+        public bool WycofajRozliczeniaRozrachunku(int id, int tryb, int user)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                var entries = new DataTable();
+                using (var a = new NpgsqlDataAdapter("UPDATE ewyciagi e SET status = 0, id_rozrachunki = NULL FROM ewyciagi o WHERE e.id = o.id AND e.status = 1 AND e.id_rozrachunki IS NOT NULL AND "
+                    + (tryb == 0 ? "e.id_rozrachunki = @id" : "e.id = @id") + " RETURNING o.id_rozrachunki, o.kwota", c))
+                {
+                    a.SelectCommand.Transaction = t;
+                    a.SelectCommand.Parameters.AddWithValue("id", id);
+                    a.Fill(entries);
+                }
+                foreach (DataRow e in entries.Rows)
+                    TelriVikXService.Settle(c, t, (int)e["id_rozrachunki"], -(decimal)e["kwota"], null);
+                t.Commit();
+                return entries.Rows.Count > 0;
+            }
+        }
+    }
+
+    // IGMService: the warehouse (014's stock documents).
+    public class GMService
+    {
+        // The stock card of a product in the year: each stock document's receipt (111-114) or issue (101-103) of it, in
+        // date order, with the stock after it. The program keeps no detail cards, batches or orders, so idMaterSz, numer
+        // and idZlecenia narrow nothing.
+        public Binary KartotekaMaterialowa(object idMater, object idMaterSz, object numer, object idZlecenia, int rok)
+        {
+            var t = new DataTable("KartotekaMaterialowa");
+            using (var c = Services.Open())
+            using (var a = new NpgsqlDataAdapter("SELECT d.dataoperacji AS data, d.nrdokumentu, d.typ, CASE WHEN d.typ BETWEEN 111 AND 114 THEN p.ilosc ELSE 0 END AS przychod,"
+                + " CASE WHEN d.typ BETWEEN 101 AND 103 THEN p.ilosc ELSE 0 END AS rozchod, p.cena,"
+                + " SUM(CASE WHEN d.typ BETWEEN 111 AND 114 THEN p.ilosc ELSE -p.ilosc END) OVER (ORDER BY d.dataoperacji, d.id, p.id) AS stan"
+                + " FROM dokument d JOIN dokument_poz p ON p.id_dokument = d.id WHERE p.id_produkt = @id AND (d.typ BETWEEN 101 AND 103 OR d.typ BETWEEN 111 AND 114)"
+                + " AND EXTRACT(YEAR FROM d.dataoperacji) = @rok ORDER BY d.dataoperacji, d.id, p.id", c))
+            {
+                a.SelectCommand.Parameters.AddWithValue("id", Convert.ToInt32(idMater));
+                a.SelectCommand.Parameters.AddWithValue("rok", rok);
+                a.Fill(t);
+            }
+            var ds = new DataSet();
+            ds.Tables.Add(t);
+            return Services.ToBinary(ds);
         }
     }
 

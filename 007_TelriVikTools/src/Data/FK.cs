@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using BranoMex.DataAbstract.Server;
 
 namespace TelriVik.Tools.Data
@@ -27,11 +28,13 @@ namespace TelriVik.Tools.Data
     public class GMService
     {
         /// <summary>
-        /// Returns null, so callers must check before binding or reading rows.
+        /// The material's stock card of the year, from the application server: its receipts and issues by
+        /// stock document, in date order, with the stock after each.
         /// </summary>
         public static DataTable KartotekaMaterialowa(object idMater, object idMaterSz, object numer, int rok)
         {
-            return null;
+            var gm = new TelriVik.Tools.GMService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+            return DAutil.GetTableFromBinary(gm.KartotekaMaterialowa(idMater, idMaterSz, numer, null, rok), "KartotekaMaterialowa");
         }
 
         /// <summary>
@@ -184,9 +187,16 @@ namespace TelriVik.Tools.Data
 
     public static class GM
     {
+        /// <summary>
+        /// The sales register: invoices and receipts issued from data1 to data2 (whole days), in their order
+        /// of issue; the user's filter (a where condition, empty for all) narrows it.
+        /// </summary>
         public static DataTable GetTable_RejestrySprzedazy(DateTime data1, DateTime data2, int user, string userFilter)
         {
-            return null;
+            string sales = string.Join(", ", new[] { STD.DocumentHelper.TDocType.FakturaVAT, STD.DocumentHelper.TDocType.Paragon, STD.DocumentHelper.TDocType.FakturaExp,
+                STD.DocumentHelper.TDocType.FakturaUE, STD.DocumentHelper.TDocType.FakturaOO }.Select(t => ((int)t).ToString()));
+            return DAutil.GetSQLTable("SELECT * FROM dokument", "typ IN (" + sales + ") AND datawystawienia BETWEEN :p0 AND :p1"
+                + (string.IsNullOrWhiteSpace(userFilter) ? "" : " AND (" + userFilter + ")") + " ORDER BY datawystawienia, id", new object[] { data1.Date, data2.Date });
         }
     }
     
@@ -223,8 +233,17 @@ namespace TelriVik.Tools.Data
 
     public static class XService
     {
+        /// <summary>
+        /// Keeps the account's statement history (rows of ewyciagi) on the application server; entries it
+        /// already holds (the same hash) are left.
+        /// </summary>
         public static void SaveBankHistory(DataTable table, int id_raportykb_nazwy)
         {
+            var ds = new DataSet();
+            ds.Tables.Add(table.Copy());
+            var xml = new System.IO.MemoryStream();
+            ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+            new TelriVik.Tools.TelriVikXService().SaveBankHistory(id_raportykb_nazwy, new BranoMex.SDK.Types.Binary(xml.ToArray()), Globals.currentUser);
         }
 
         public static object SzukajNaglowekKomunikatu(int typ, string tabela, int idRekordu, int user)
@@ -248,17 +267,24 @@ namespace TelriVik.Tools.Data
             return new TelriVik.Tools.TelriVikXService().GetNewXID(tableName);
         }
 
+        /// <summary>
+        /// Takes one new statement entry of the bank report into it with the text given, settled with the
+        /// settlement id_rozrachunki when one is given (null: the entry is taken unsettled); gives the entry's id,
+        /// null when the report holds no such new entry.
+        /// </summary>
         public static object Ewyciag2RaportBankowy(object id_ewyciagi, object id_raportykb, string tresc, object id_rozrachunki)
         {
-            return null;
+            return new TelriVik.Tools.TelriVikXService().Ewyciag2RaportBankowy(Convert.ToInt32(id_ewyciagi), Convert.ToInt32(id_raportykb), tresc, Globals.currentUser, id_rozrachunki);
         }
 
         /// <summary>
-        /// Returns true for any table and report id, including null.
+        /// Settles, on the application server, the statement entries of the table (their "id") of the bank
+        /// report with the settlements they were matched to; false, and nothing settled, when one can't be.
         /// </summary>
         public static bool Wyciagi2Rozrachunki(DataTable dt, object id_raportykb)
         {
-            return true;
+            object[] ids = dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["id"]).ToArray();
+            return new TelriVik.Tools.TelriVikXService().Wyciagi2Rozrachunki(ids, Convert.ToInt32(id_raportykb), Globals.currentUser);
         }
 
         public static object TEST1()
@@ -280,11 +306,13 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Returns true whatever the id and mode.
+        /// Withdraws settlements made from bank statements, on the application server: tryb 0 all those of
+        /// the settlement item id, otherwise the one of the statement entry id. False when there was none.
         /// </summary>
         public static bool WycofajRozliczeniaRozrachunku(int id, int tryb)
         {
-            return true;
+            var lite = new TelriVik.Tools.TelriVikLiteService_Proxy { __channel = new BranoMex.SDK.WinInetHttpClientChannel { TargetUrl = AppCfg.Current.Parameters["ServerUrl"] } };
+            return lite.WycofajRozliczeniaRozrachunku(id, tryb, Globals.currentUser);
         }
     }
 
