@@ -133,5 +133,49 @@ public class CrmEmailTests
         Assert.Equal("Nowa treść procedury", Scalar("SELECT astext FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa));
         Assert.Contains("Nowa treść procedury", System.Net.WebUtility.HtmlDecode((string)Scalar("SELECT ashtml FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa)));
     }
+
+    [Fact]
+    public void CustomerMailWidgetListsContractorsMailUnreadAndOpensIt()
+    {
+        string subject = "Prośba " + Guid.NewGuid().ToString("N"), other = "Bez klienta " + Guid.NewGuid().ToString("N");
+        object kontrahent = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1, ktr_email1) VALUES ('CRM-WIDGET', 'Klient widżetu', 'klient@odbiorca.test') RETURNING id_auto");
+        foreach (var m in new[] { Tuple.Create(subject, kontrahent), Tuple.Create(other, (object)DBNull.Value) })
+            Scalar("INSERT INTO wiadomosci (guid, uzytkownik, nadawca, odbiorca, temat, data, tresc, status, id_kontrahenci) VALUES (@p0, 'root', 'klient@odbiorca.test', @p1, @p0, now(), '<p>Proszę o ofertę</p>', 'o', @p2)", m.Item1, Address, m.Item2);
+        var listed = new List<string>();
+        object before = null, after = null, name = null;
+        string title = null, shown = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Poczta klientów");
+                var widget = Field<Control>(form, "panelMain").Controls[0];
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "bandedGridView1");
+                Func<int> row = () => Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dok_temat"] == subject);
+                listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dok_temat"]));
+                before = view.GetDataRow(row())["dok_status"];
+                name = view.GetDataRow(row())["kn_nazwa"];
+                view.FocusedRowHandle = row();
+                var grid = AllControls(widget).OfType<DataGridView>().First();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+                var window = Application.OpenForms.Cast<Form>().Single(f => f.Text == subject);
+                title = window.Text;
+                shown = window.Controls.Find("body", true)[0].Text;
+                window.Close();
+                after = view.GetDataRow(row())["dok_status"];
+            }
+        });
+        Assert.Contains(subject, listed);
+        Assert.DoesNotContain(other, listed);
+        Assert.Equal("Klient widżetu", name);
+        Assert.Equal(0, before);
+        Assert.Equal(subject, title);
+        Assert.Equal("Proszę o ofertę", shown);
+        Assert.Equal(1, after);
+        Assert.Equal(true, Scalar("SELECT przeczytana FROM wiadomosci WHERE temat = @p0", subject));
+    }
+
+    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }

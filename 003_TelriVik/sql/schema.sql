@@ -104,10 +104,30 @@ CREATE TABLE IF NOT EXISTS crm_sprawy (
 
 -- The same mail accounts (konta_email) in the columns of the table m$Konta that KontoEmail reads (frm_id is the
 -- program user); no row is the firm's shared account, ports 0 are each protocol's own, messages stay on the server.
-CREATE OR REPLACE VIEW m$konta AS
-SELECT uzytkownik AS frm_id, email AS frm_nazwa, email AS frm_email,
-       smtphost AS frm_smtphost, 0 AS frm_smtpport, smtp_ssl AS frm_smtpssl, true AS frm_smtpcredentials,
-       COALESCE(smtp_login, login) AS frm_smtplogin, COALESCE(smtp_login_password, pass) AS frm_smtppass,
-       imap_host AS frm_pop3host, 0 AS frm_pop3port, imap_ssl AS frm_pop3ssl, login AS frm_pop3login, pass AS frm_pop3pass,
-       stopka AS frm_stopka, true AS frm_nieusuwaj, 0 AS frm_firmowe
+DROP VIEW IF EXISTS m$konta;
+CREATE VIEW m$konta AS
+SELECT uzytkownik AS frm_id, COALESCE(email, '') AS frm_nazwa, COALESCE(email, '') AS frm_email,
+       COALESCE(smtphost, '') AS frm_smtphost, 0 AS frm_smtpport, smtp_ssl AS frm_smtpssl, true AS frm_smtpcredentials,
+       COALESCE(smtp_login, login, '') AS frm_smtplogin, COALESCE(smtp_login_password, pass, '') AS frm_smtppass,
+       COALESCE(imap_host, '') AS frm_pop3host, 0 AS frm_pop3port, imap_ssl AS frm_pop3ssl, COALESCE(login, '') AS frm_pop3login,
+       COALESCE(pass, '') AS frm_pop3pass, stopka AS frm_stopka, true AS frm_nieusuwaj, 0 AS frm_firmowe
 FROM konta_email;
+
+-- A message is read once it was opened (dlgEmail).
+ALTER TABLE wiadomosci ADD COLUMN IF NOT EXISTS przeczytana boolean NOT NULL DEFAULT false;
+
+-- The CRM's messages and the contractors in the columns of the tables m$Dokumenty and kh$Kontrahenci that the mail
+-- widget reads (dok_relcl 0: the message belongs to a contractor; dok_status 0: unread).
+DROP VIEW IF EXISTS m$dokumenty;
+CREATE VIEW m$dokumenty AS
+SELECT idwiadomosci AS dok_id, temat AS dok_temat, data AS dok_data, CASE WHEN przeczytana THEN 1 ELSE 0 END AS dok_status,
+       nadawca AS dok_nadawca, odbiorca AS dok_odbiorca, id_kontrahenci AS dok_relid,
+       CASE WHEN id_kontrahenci IS NULL THEN NULL ELSE 0 END::smallint AS dok_relcl,
+       nadawca AS dok_mailfrom, odbiorca AS dok_mailto, NULL::text AS dok_mailcc
+FROM wiadomosci;
+
+DROP VIEW IF EXISTS kh$kontrahenci;
+CREATE VIEW kh$kontrahenci AS
+SELECT id_auto AS kn_id, ktr_nazwa1 AS kn_nazwa, ktr_nip AS kn_nip, ktr_ulica AS kn_ulica, ktr_miasto AS kn_miasto,
+       NULL::varchar AS kn_kraj, symbol AS kn_symbol
+FROM kontrahenci;

@@ -16,7 +16,7 @@ namespace TelriVik.Data
     /// the data adapter, it hands its rows to grids and editors (InternalRowSet) and posts inserts,
     /// updates and deletes back, raising its events around each step.
     /// </summary>
-    public class DADataTable : Component, IEnumerable<DADataTableRecord>
+    public class DADataTable : Component, IEnumerable<DADataTableRecord>, IListSource
     {
         private static BranoMex.DataAbstract.DataAdapter defaultAdapter;
         private readonly DADataRowSet rowSet = new DADataRowSet();
@@ -470,6 +470,19 @@ namespace TelriVik.Data
             return GetEnumerator();
         }
 
+        /// <summary>
+        /// A grid bound to the table shows its visible rows, as they are read again.
+        /// </summary>
+        IList IListSource.GetList()
+        {
+            return rowSet.DefaultView;
+        }
+
+        bool IListSource.ContainsListCollection
+        {
+            get { return false; }
+        }
+
         public bool Save() { return Post(); }
         public bool ApplyChanges() { return Post(); }
         public bool Update() { return Post(); }
@@ -586,6 +599,33 @@ namespace TelriVik.Data
         protected override DataTable CreateInstance()
         {
             return new DADataRowSet();
+        }
+
+        private DataRowBuilder builder;
+
+        // A builder of a new row of this table, for a row class of its own (DADataTableRow).
+        internal DataRowBuilder Builder()
+        {
+            NewRow();
+            return builder;
+        }
+
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+        {
+            this.builder = builder;
+            return base.NewRowFromBuilder(builder);
+        }
+    }
+
+    /// <summary>
+    /// A copy of the table's current row, apart from the table (a record handed on to a dialog).
+    /// </summary>
+    public class DADataTableRow : DataRow
+    {
+        public DADataTableRow(DADataTable table) : base(table.InternalRowSet.Builder())
+        {
+            if (table.CurrentRow != null)
+                ItemArray = table.CurrentRow.ItemArray;
         }
     }
 

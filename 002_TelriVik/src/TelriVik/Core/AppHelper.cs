@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Drawing;
 using BranoMex.DataAbstract;
 using Npgsql;
 
@@ -21,6 +22,25 @@ namespace TelriVik.Core
                 NpgsqlConnectionStringBuilder db = new NpgsqlConnectionStringBuilder(LocalDataService.DefaultConnectionString);
                 return new SqlConnectionStringBuilder { DataSource = db.Host + "," + db.Port, InitialCatalog = db.Database, UserID = db.Username, Password = db.Password }.ConnectionString;
             }
+        }
+
+        /// <summary>
+        /// The look of the program's forms.
+        /// </summary>
+        public static class DefaultForm
+        {
+            public static Font DefaultFont
+            {
+                get { return System.Windows.Forms.Control.DefaultFont; }
+            }
+        }
+
+        /// <summary>
+        /// The font in bold.
+        /// </summary>
+        public static Font GetBold(this Font font)
+        {
+            return new Font(font, FontStyle.Bold);
         }
 
         /// <summary>

@@ -21,6 +21,14 @@ namespace TelriVik.CRM.Widgets
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Reads the list again, so that it shows what the message opened changed.
+        /// </summary>
+        private void Sync()
+        {
+            this.Reload();
+        }
+
         #region Component Designer generated code
 
         private void InitializeComponent()

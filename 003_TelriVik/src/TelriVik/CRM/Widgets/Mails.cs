@@ -31,7 +31,7 @@ namespace TelriVik.CRM.Widgets
 SELECT TOP(@dok_top) dok_id, dok_temat, dok_data, dok_status, dok_nadawca, dok_odbiorca, dok_relid, kn_nazwa, kn_nip, kn_ulica, kn_miasto, kn_kraj, kn_symbol, dok_mailfrom, dok_mailto, dok_mailcc FROM m$Dokumenty 
 LEFT JOIN kh$Kontrahenci ON dok_relid = kn_id 
 WHERE dok_relcl=@relcl AND dok_data >= @dok_data ORDER BY dok_data DESC", 
-                AppHelper.ConnectionString, new IDataParameter[] { new SqlParameter("@relcl", (short)Util.CRMtypID.Kontrahent), new SqlParameter("@dok_top", Properties.Settings.Default.priv_MaileTop), new SqlParameter("@dok_data", DateTime.Today.Date.AddMonths(-1)) })
+                AppHelper.ConnectionString, new IDataParameter[] { new SqlParameter("@relcl", (object)(short)Util.CRMtypID.Kontrahent), new SqlParameter("@dok_top", Properties.Settings.Default.priv_MaileTop), new SqlParameter("@dok_data", DateTime.Today.Date.AddMonths(-1)) })
             , 0) { GetDefaultRecord = false };
 
         public Mails()
@@ -100,7 +100,7 @@ WHERE dok_relcl=@relcl AND dok_data >= @dok_data ORDER BY dok_data DESC",
                 if (row != null && row["dok_id"] is int dok_id)
                 {
                     DataRow row_dok = new DADataTableRow(this.emails);
-                    MailEventArgs args = new MailEventArgs { Row = row_dok, Mail = new eMail(1, 0) };
+                    MailEventArgs args = new MailEventArgs { Row = row_dok, Mail = new eMail(new KontoEmail((object)PodajUzytkownikaProgramu.E), "0") };
 
                     dlgEmail dlg = new dlgEmail();
                     dlg.Editable = false;
