@@ -176,6 +176,43 @@ public class CrmEmailTests
         Assert.Equal(true, Scalar("SELECT przeczytana FROM wiadomosci WHERE temat = @p0", subject));
     }
 
+    [Fact]
+    public void TaskWidgetListsTasksAndOpensATaskWithItsContractor()
+    {
+        string task = "Telefon do klienta " + Guid.NewGuid().ToString("N"), other = "Porządki " + Guid.NewGuid().ToString("N");
+        object kontrahent = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('CRM-ZADANIE', 'Klient zadania') RETURNING id_auto");
+        Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, opis, miara_czasu_planowany) VALUES (@p0, @p1, 'Omówić ofertę', now() + interval '1 day')", kontrahent, task);
+        Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany) VALUES (@p0, now() + interval '2 days')", other);
+        var listed = new List<string>();
+        string title = null, opis = null, contractor = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Zadania CRM");
+                var widget = Field<Control>(form, "panelMain").Controls[0];
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "gridView1");
+                listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dza_tresc"]));
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == task);
+                var grid = AllControls(widget).OfType<DataGridView>().First();
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                var window = Application.OpenForms.Cast<Form>().Single(f => f.Text == task);
+                title = window.Text;
+                opis = window.Controls.Find("opis", true)[0].Text;
+                var dialog = window.OwnedForms.Single();
+                contractor = AllControls(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(e => e.EditValue as string).FirstOrDefault(v => v == "Klient zadania");
+                dialog.Close();
+                window.Close();
+            }
+        });
+        Assert.Contains(task, listed);
+        Assert.Contains(other, listed);
+        Assert.Equal(task, title);
+        Assert.Equal("Omówić ofertę", opis);
+        Assert.Equal("Klient zadania", contractor);
+    }
+
     static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }

@@ -131,3 +131,16 @@ CREATE VIEW kh$kontrahenci AS
 SELECT id_auto AS kn_id, ktr_nazwa1 AS kn_nazwa, ktr_nip AS kn_nip, ktr_ulica AS kn_ulica, ktr_miasto AS kn_miasto,
        NULL::varchar AS kn_kraj, symbol AS kn_symbol
 FROM kontrahenci;
+
+-- The CRM's tasks (zadania, the program's task lists) in the columns of m$zadania that the task widget reads: a task
+-- of a contractor is linked to it (dza_crmtypid 0, dza_refid); dza_typid is the task's kind as text (frame kinds:
+-- AppData.TasksFrameIds). Teams (m$grupy) and their leaders (op$uzytkownicy) of the CRM.
+DROP VIEW IF EXISTS m$zadania;
+CREATE VIEW m$zadania AS
+SELECT id::int AS dza_id, nazwa AS dza_tresc, miara_czasu_planowany AS dza_termindo, NULL::timestamp AS dza_datautworzenia,
+       status AS dza_statut, opis AS dza_opis, NULL::int AS dza_zdarzenienadrzednecrm, NULL::int AS dza_zlctsk,
+       CASE WHEN id_kontrahenci IS NULL THEN NULL ELSE 0 END AS dza_crmtypid, id_kontrahenci::int AS dza_refid,
+       resourceid AS dza_teamid, COALESCE(rodzaj, 0)::text AS dza_typid
+FROM zadania;
+CREATE TABLE IF NOT EXISTS m$grupy (grp_id serial PRIMARY KEY, grp_nazwa varchar(100), grp_liderid integer);
+CREATE TABLE IF NOT EXISTS op$uzytkownicy (usr_id serial PRIMARY KEY, usr_nazwa varchar(100));

@@ -216,6 +216,7 @@ namespace Program_JPK
             AddMenu("CRM",
                 Item("Kalendarz CRM", () => LoadControl(new TelriVik.CRM.Widgets.Calendar(), "Kalendarz CRM")),
                 Item("Zegar", () => LoadControl(new TelriVik.CRM.Widgets.Clock(), "Zegar")),
+                Item("Zadania CRM", () => { var zadania = new TelriVik.CRM.Widgets.Tasks(); LoadControl(zadania, "Zadania CRM"); zadania.Reload(); }),
                 Item("Poczta klientów", () => { var maile = new TelriVik.CRM.Widgets.Mails(); LoadControl(maile, "Poczta klientów"); maile.Reload(); }),
                 Item("Baza wiedzy - nowy wpis", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_baza_wiedzy WHERE id IS NULL") { TableName = "crm_baza_wiedzy" }; t.Fill(); Open(new TelriVik.CRM.Forms.BazaWiedzyDlg(t)); }),
                 Item("Baza wiedzy - edytor treści", EdytujBazeWiedzy),

@@ -21,6 +21,14 @@ namespace TelriVik.CRM.Widgets
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Reads the list again, so that it shows what the forms opened changed.
+        /// </summary>
+        private void Sync()
+        {
+            this.reloadDataTable();
+        }
+
         #region Component Designer generated code
 
         private void InitializeComponent()

@@ -1,13 +1,15 @@
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
 using BranoMex.DataAbstract;
 using Npgsql;
 
-namespace TelriVik.Core
+namespace TelriVik.CRM
 {
     /// <summary>
-    /// What the CRM's SQL Server code asks of the application: the connection it reads through and
-    /// the stored form of the account passwords.
+    /// What the CRM's code asks of the application: the connection its SQL Server queries read
+    /// through, the stored form of the account passwords, the look of its forms and its windows.
     /// </summary>
     public static class AppHelper
     {
@@ -31,7 +33,7 @@ namespace TelriVik.Core
         {
             public static Font DefaultFont
             {
-                get { return System.Windows.Forms.Control.DefaultFont; }
+                get { return Control.DefaultFont; }
             }
         }
 
@@ -41,6 +43,17 @@ namespace TelriVik.Core
         public static Font GetBold(this Font font)
         {
             return new Font(font, FontStyle.Bold);
+        }
+
+        /// <summary>
+        /// True when a window already shows a control of this kind for the same record (Tag); that
+        /// window is brought to the front.
+        /// </summary>
+        public static bool IsMyMdiChild(Control control)
+        {
+            Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.Cast<Control>().Any(c => c != control && c.GetType() == control.GetType() && Equals(c.Tag, control.Tag)));
+            open?.BringToFront();
+            return open != null;
         }
 
         /// <summary>
