@@ -213,6 +213,54 @@ public class CrmEmailTests
         Assert.Equal("Klient zadania", contractor);
     }
 
+    [Fact]
+    public void ContractorsResourcesShowItsRecordsAndNeedAContractor()
+    {
+        object k = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1, ktr_email1) VALUES ('CRM-ZASOBY', 'Klient zasobów', 'zasoby@odbiorca.test') RETURNING id_auto");
+        Scalar("INSERT INTO dokument (typ, nrdokumentu, id_kontrahent, datawystawienia, sumabrutto) VALUES (1, 'FV 1/CRM', @p0, now(), 123), (7, 'PRO 1/CRM', @p0, now(), 50), (1, 'FV 2/CRM', @p0, now(), 7)", k);
+        Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota, rozliczono) VALUES (@p0, 'FV 1/CRM', 123, 23)", k);
+        Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, miara_czasu_planowany) VALUES (@p0, 'Oddzwonić', now())", k);
+        Scalar("INSERT INTO wiadomosci (guid, temat, data, status, id_kontrahenci) VALUES (@p1, 'Reklamacja', now(), 'o', @p0)", k, Guid.NewGuid().ToString());
+        Scalar("INSERT INTO crm_sprawy (temat, id_kontrahenci) VALUES ('Reklamacja 5/2031', @p0)", k);
+        var counts = new Dictionary<string, object>();
+        string name = null, tab = null, email = null;
+        List<string> refused = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Contractor(form, false);
+                refused = Menu(form, "Zasoby kontrahenta");
+                typeof(Program_JPK.MainForm).GetProperty("Kontrahent").SetValue(form, Convert.ToInt32(k));
+                Menu(form, "Zasoby kontrahenta", d =>
+                {
+                    name = d.Controls.Find("labelControl1", true)[0].Text;
+                    var tree = (DevExpress.XtraTreeList.TreeList)d.Controls.Find("treeList1", true)[0];
+                    foreach (var node in tree.Nodes)
+                        counts[(string)node.GetValue("zasob")] = node.GetValue("liczba");
+                    tree.FocusedNode = tree.Nodes.Single(n => (string)n.GetValue("zasob") == "Zadania");
+                    tab = ((DevExpress.XtraTab.XtraTabControl)d.Controls.Find("xtraTabControl1", true)[0]).SelectedTabPage.Text;
+                    var edit = (DevExpress.XtraEditors.BaseEdit)d.Controls.Find("email", true)[0];
+                    edit.EditValue = "";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(edit, new object[] { new KeyEventArgs(Keys.F9) });
+                    email = edit.EditValue as string;
+                    d.Close();
+                });
+            }
+        });
+        Assert.Single(refused);
+        Assert.Equal("Klient zasobów", name);
+        Assert.Equal(2, counts["Faktury"]);
+        Assert.Equal(1, counts["Proformy"]);
+        Assert.Equal(1, counts["Rozrachunki"]);
+        Assert.Equal(2, counts["Zdarzenia"]);
+        Assert.Equal(1, counts["Sprawy"]);
+        Assert.Equal(1, counts["Zadania"]);
+        Assert.Equal("Zadania", tab);
+        Assert.Equal("zasoby@odbiorca.test", email);
+    }
+
     static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }

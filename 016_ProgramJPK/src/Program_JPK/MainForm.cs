@@ -226,6 +226,7 @@ namespace Program_JPK
                 Item("SMS", () => LoadControl(new TelriVik.CRM.UserControls.SMSy(), "SMS")),
                 Item("Nowa kampania (biuletyn)", () => { var t = new TelriVik.Data.DADataTable("SELECT * FROM crm_kampanie WHERE id IS NULL") { TableName = "crm_kampanie" }; t.Fill(); Open(new TelriVik.CRM.Forms.BiuletynDlg(null, t)); }),
                 Item("Wiadomości e-mail", () => LoadControl(new TelriVik.CRM.UserControls.Wiadomosci(new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E)), "Wiadomości e-mail")),
+                Item("Zasoby kontrahenta", () => { if (Kontrahent == 0) XtraMessageBox.Show(this, "Wybierz kontrahenta (Zmiana kontrahenta)."); else Open(new TelriVik.CRM.Forms.ZasobyKontrahenta(Kontrahent)); }),
                 Item("Nowa sprawa", () => Open(new TelriVik.CRM.Forms.SprawaDlg(0))),
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("E-mail do kontrahenta", NapiszDoKontrahenta),

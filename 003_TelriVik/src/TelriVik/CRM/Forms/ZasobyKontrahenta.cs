@@ -8,6 +8,7 @@ using TelriVik.Data;
 using TelriVik.Core;
 using TelriVik.CRM.Tools;
 using TelriVik.CRM.UserControls;
+using DevExpress.XtraTab;
 using ImageCollection = DevExpress.Utils.ImageCollection;
 
 namespace TelriVik.CRM.Forms
@@ -93,8 +94,40 @@ namespace TelriVik.CRM.Forms
             image = objBitmap;
         }
 
+        /// <summary>
+        /// Shows the contractor's name, a node for each of its resources (with how many records
+        /// each holds) and the first resource.
+        /// </summary>
+        void ZasobyKontrahenta_Load(object sender, EventArgs e)
+        {
+            labelControl1.Text = kontrahent.FieldByName("ktr_nazwa1") as string;
+            email.Tag = id_kontrahenci;
+            email.EditValue = kontrahent.FieldByName("ktr_email1");
+            foreach (XtraTabPage page in xtraTabControl1.TabPages)
+            {
+                Wczytaj(page);
+                object liczba = (page.Controls[0] as ListaKontrahenta)?.Table.Count;
+                treeList1.AppendNode(new object[] { page.Text, liczba }, null, page);
+            }
+        }
+
+        /// <summary>
+        /// Reads the page's resource of the contractor again.
+        /// </summary>
+        void Wczytaj(XtraTabPage page)
+        {
+            Control control = page?.Controls.Count > 0 ? page.Controls[0] : null;
+            if (control is ListaKontrahenta lista)
+                lista.LoadData(id_kontrahenci);
+            else if (control is Wiadomosci messages)
+                messages.LoadData(id_kontrahenci);
+        }
+
         void treeList1_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
+            // Each node stands for a tab of the contractor's resources.
+            if (e.Node?.Tag is XtraTabPage page)
+                xtraTabControl1.SelectedTabPage = page;
         }
 
         void UstawKolumnyKontakty()
@@ -143,6 +176,7 @@ namespace TelriVik.CRM.Forms
 
         void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
+            Wczytaj(e.Page);
         }
 
         void treeList1_GetCustomNodeCellStyle(object sender, DevExpress.XtraTreeList.GetCustomNodeCellStyleEventArgs e)

@@ -34,7 +34,7 @@ namespace TelriVik.CRM.Tools
     /// <summary>
     /// The program's configuration as the CRM reads it: the user it runs for.
     /// </summary>
-    public static class Configuration
+    public static partial class Configuration
     {
         public static ProgramUser User
         {

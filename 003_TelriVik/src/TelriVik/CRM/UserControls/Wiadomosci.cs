@@ -26,8 +26,21 @@ namespace TelriVik.CRM.UserControls
             grid.MainView = view;
             Controls.Add(grid);
             view.DoubleClick += (s, e) => Open(view.GetFocusedRowCellValue("idwiadomosci"));
-            DADataTable table = new DADataTable("SELECT idwiadomosci, nadawca, temat, data, status FROM wiadomosci WHERE uzytkownik = @uzytkownik ORDER BY data DESC");
-            table.CommandParameters["uzytkownik"].Value = account.UserName;
+            Fill("uzytkownik", account.UserName);
+        }
+
+        /// <summary>
+        /// Lists the contractor's messages instead of the user's.
+        /// </summary>
+        public void LoadData(object idKontrahenta)
+        {
+            Fill("id_kontrahenci", idKontrahenta);
+        }
+
+        private void Fill(string field, object value)
+        {
+            DADataTable table = new DADataTable("SELECT idwiadomosci, nadawca, temat, data, status FROM wiadomosci WHERE " + field + " = @value ORDER BY data DESC");
+            table.CommandParameters["value"].Value = value;
             table.Fill();
             grid.DataSource = table.InternalRowSet;
         }
