@@ -108,6 +108,25 @@ public class CrmEmailTests
     }
 
     [Fact]
+    public void RefusedPop3LoginIsShownAndNothingIsStored()
+    {
+        long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
+        List<string> seen = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, "zle-haslo");
+                seen = Menu(form, "Odbierz pocztę (POP3)");
+                SetUpAccount(form, Password);
+            }
+        });
+        Assert.Equal(new[] { "Błąd" }, seen);
+        Assert.Equal(before, (long)Scalar("SELECT count(*) FROM wiadomosci"));
+    }
+
+    [Fact]
     public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()
     {
         string nazwa = "Procedura " + Guid.NewGuid().ToString("N");
