@@ -402,6 +402,11 @@ namespace TelriVik.CRM
             return IdWiadomosci;
         }
 
+        private long GetAttachmentsSize(DataTable table)
+        {
+            return default(long);
+        }
+
         /// <summary>
         /// Keeps the files of the table (column Plik) with the message.
         /// </summary>
@@ -454,11 +459,14 @@ namespace TelriVik.CRM
         }
 
         /// <summary>
-        /// Hands each message on the server to AfterReceived, then keeps it in the CRM (once) and
-        /// deletes it from the server unless the handler or the account says otherwise.
+        /// Hands each message on the server to AfterReceived, then keeps the messages in the CRM
+        /// (each once) and deletes them from the server, unless the handler or the account says
+        /// otherwise.
         /// </summary>
         private void ProcessMessages(Pop3 pop3)
         {
+            var keep = new System.Collections.Generic.List<IMail>();
+            var delete = new System.Collections.Generic.List<string>();
             foreach (string uid in pop3.GetAll())
             {
                 IMail mail = pop3.GetMessageByUID(uid);
@@ -470,10 +478,13 @@ namespace TelriVik.CRM
                 };
                 OnAfterReceived(this, e);
                 if (!e.SkipSave)
-                    received += Mail.MailController.Zapisz(Convert.ToString(kontoEmail.ID), new[] { mail });
+                    keep.Add(mail);
                 if (!e.SkipDelete && !kontoEmail.SkipDelete)
-                    pop3.DeleteMessageByUID(uid);
+                    delete.Add(uid);
             }
+            received = Mail.MailController.Zapisz(Convert.ToString(kontoEmail.ID), keep);
+            foreach (string uid in delete)
+                pop3.DeleteMessageByUID(uid);
         }
 
         private int received;
@@ -483,7 +494,6 @@ namespace TelriVik.CRM
         /// </summary>
         public int GetMessages()
         {
-            received = 0;
             using (Pop3 pop3 = new Pop3())
             {
                 if (kontoEmail.Pop3Ssl)
