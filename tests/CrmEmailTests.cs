@@ -108,6 +108,25 @@ public class CrmEmailTests
     }
 
     [Fact]
+    public void RefusedPop3LoginIsShownAndNothingIsStored()
+    {
+        long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
+        List<string> seen = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                SetUpAccount(form, "zle-haslo");
+                seen = Menu(form, "Odbierz pocztę (POP3)");
+                SetUpAccount(form, Password);
+            }
+        });
+        Assert.Equal(new[] { "Błąd" }, seen);
+        Assert.Equal(before, (long)Scalar("SELECT count(*) FROM wiadomosci"));
+    }
+
+    [Fact]
     public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()
     {
         string nazwa = "Procedura " + Guid.NewGuid().ToString("N");
@@ -133,5 +152,134 @@ public class CrmEmailTests
         Assert.Equal("Nowa treść procedury", Scalar("SELECT astext FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa));
         Assert.Contains("Nowa treść procedury", System.Net.WebUtility.HtmlDecode((string)Scalar("SELECT ashtml FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa)));
     }
+
+    [Fact]
+    public void CustomerMailWidgetListsContractorsMailUnreadAndOpensIt()
+    {
+        string subject = "Prośba " + Guid.NewGuid().ToString("N"), other = "Bez klienta " + Guid.NewGuid().ToString("N");
+        object kontrahent = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1, ktr_email1) VALUES ('CRM-WIDGET', 'Klient widżetu', 'klient@odbiorca.test') RETURNING id_auto");
+        foreach (var m in new[] { Tuple.Create(subject, kontrahent), Tuple.Create(other, (object)DBNull.Value) })
+            Scalar("INSERT INTO wiadomosci (guid, uzytkownik, nadawca, odbiorca, temat, data, tresc, status, id_kontrahenci) VALUES (@p0, 'root', 'klient@odbiorca.test', @p1, @p0, now(), '<p>Proszę o ofertę</p>', 'o', @p2)", m.Item1, Address, m.Item2);
+        var listed = new List<string>();
+        object before = null, after = null, name = null;
+        string title = null, shown = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Poczta klientów");
+                var widget = Field<Control>(form, "panelMain").Controls[0];
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "bandedGridView1");
+                Func<int> row = () => Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dok_temat"] == subject);
+                listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dok_temat"]));
+                before = view.GetDataRow(row())["dok_status"];
+                name = view.GetDataRow(row())["kn_nazwa"];
+                view.FocusedRowHandle = row();
+                var grid = AllControls(widget).OfType<DataGridView>().First();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+                var window = Application.OpenForms.Cast<Form>().Single(f => f.Text == subject);
+                title = window.Text;
+                shown = window.Controls.Find("body", true)[0].Text;
+                window.Close();
+                after = view.GetDataRow(row())["dok_status"];
+            }
+        });
+        Assert.Contains(subject, listed);
+        Assert.DoesNotContain(other, listed);
+        Assert.Equal("Klient widżetu", name);
+        Assert.Equal(0, before);
+        Assert.Equal(subject, title);
+        Assert.Equal("Proszę o ofertę", shown);
+        Assert.Equal(1, after);
+        Assert.Equal(true, Scalar("SELECT przeczytana FROM wiadomosci WHERE temat = @p0", subject));
+    }
+
+    [Fact]
+    public void TaskWidgetListsTasksAndOpensATaskWithItsContractor()
+    {
+        string task = "Telefon do klienta " + Guid.NewGuid().ToString("N"), other = "Porządki " + Guid.NewGuid().ToString("N");
+        object kontrahent = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('CRM-ZADANIE', 'Klient zadania') RETURNING id_auto");
+        Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, opis, miara_czasu_planowany) VALUES (@p0, @p1, 'Omówić ofertę', now() + interval '1 day')", kontrahent, task);
+        Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany) VALUES (@p0, now() + interval '2 days')", other);
+        var listed = new List<string>();
+        string title = null, opis = null, contractor = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Zadania CRM");
+                var widget = Field<Control>(form, "panelMain").Controls[0];
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "gridView1");
+                listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dza_tresc"]));
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == task);
+                var grid = AllControls(widget).OfType<DataGridView>().First();
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                var window = Application.OpenForms.Cast<Form>().Single(f => f.Text == task);
+                title = window.Text;
+                opis = window.Controls.Find("opis", true)[0].Text;
+                var dialog = window.OwnedForms.Single();
+                contractor = AllControls(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(e => e.EditValue as string).FirstOrDefault(v => v == "Klient zadania");
+                dialog.Close();
+                window.Close();
+            }
+        });
+        Assert.Contains(task, listed);
+        Assert.Contains(other, listed);
+        Assert.Equal(task, title);
+        Assert.Equal("Omówić ofertę", opis);
+        Assert.Equal("Klient zadania", contractor);
+    }
+
+    [Fact]
+    public void ContractorsResourcesShowItsRecordsAndNeedAContractor()
+    {
+        object k = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1, ktr_email1) VALUES ('CRM-ZASOBY', 'Klient zasobów', 'zasoby@odbiorca.test') RETURNING id_auto");
+        Scalar("INSERT INTO dokument (typ, nrdokumentu, id_kontrahent, datawystawienia, sumabrutto) VALUES (1, 'FV 1/CRM', @p0, now(), 123), (7, 'PRO 1/CRM', @p0, now(), 50), (1, 'FV 2/CRM', @p0, now(), 7)", k);
+        Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota, rozliczono) VALUES (@p0, 'FV 1/CRM', 123, 23)", k);
+        Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, miara_czasu_planowany) VALUES (@p0, 'Oddzwonić', now())", k);
+        Scalar("INSERT INTO wiadomosci (guid, temat, data, status, id_kontrahenci) VALUES (@p1, 'Reklamacja', now(), 'o', @p0)", k, Guid.NewGuid().ToString());
+        Scalar("INSERT INTO crm_sprawy (temat, id_kontrahenci) VALUES ('Reklamacja 5/2031', @p0)", k);
+        var counts = new Dictionary<string, object>();
+        string name = null, tab = null, email = null;
+        List<string> refused = null;
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Contractor(form, false);
+                refused = Menu(form, "Zasoby kontrahenta");
+                typeof(Program_JPK.MainForm).GetProperty("Kontrahent").SetValue(form, Convert.ToInt32(k));
+                Menu(form, "Zasoby kontrahenta", d =>
+                {
+                    name = d.Controls.Find("labelControl1", true)[0].Text;
+                    var tree = (DevExpress.XtraTreeList.TreeList)d.Controls.Find("treeList1", true)[0];
+                    foreach (var node in tree.Nodes)
+                        counts[(string)node.GetValue("zasob")] = node.GetValue("liczba");
+                    tree.FocusedNode = tree.Nodes.Single(n => (string)n.GetValue("zasob") == "Zadania");
+                    tab = ((DevExpress.XtraTab.XtraTabControl)d.Controls.Find("xtraTabControl1", true)[0]).SelectedTabPage.Text;
+                    var edit = (DevExpress.XtraEditors.BaseEdit)d.Controls.Find("email", true)[0];
+                    edit.EditValue = "";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(edit, new object[] { new KeyEventArgs(Keys.F9) });
+                    email = edit.EditValue as string;
+                    d.Close();
+                });
+            }
+        });
+        Assert.Single(refused);
+        Assert.Equal("Klient zasobów", name);
+        Assert.Equal(2, counts["Faktury"]);
+        Assert.Equal(1, counts["Proformy"]);
+        Assert.Equal(1, counts["Rozrachunki"]);
+        Assert.Equal(2, counts["Zdarzenia"]);
+        Assert.Equal(1, counts["Sprawy"]);
+        Assert.Equal(1, counts["Zadania"]);
+        Assert.Equal("Zadania", tab);
+        Assert.Equal("zasoby@odbiorca.test", email);
+    }
+
+    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }

@@ -478,6 +478,19 @@ namespace TelriVik.Data
             return GetEnumerator();
         }
 
+        /// <summary>
+        /// A grid bound to the table shows its visible rows, as they are read again.
+        /// </summary>
+        IList IListSource.GetList()
+        {
+            return rowSet.DefaultView;
+        }
+
+        bool IListSource.ContainsListCollection
+        {
+            get { return false; }
+        }
+
         public bool Save() { return Post(); }
         public bool ApplyChanges() { return Post(); }
         public bool Update() { return Post(); }
@@ -606,6 +619,33 @@ namespace TelriVik.Data
         protected override DataTable CreateInstance()
         {
             return new DADataRowSet();
+        }
+
+        private DataRowBuilder builder;
+
+        // A builder of a new row of this table, for a row class of its own (DADataTableRow).
+        internal DataRowBuilder Builder()
+        {
+            NewRow();
+            return builder;
+        }
+
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+        {
+            this.builder = builder;
+            return base.NewRowFromBuilder(builder);
+        }
+    }
+
+    /// <summary>
+    /// A copy of the table's current row, apart from the table (a record handed on to a dialog).
+    /// </summary>
+    public class DADataTableRow : DataRow
+    {
+        public DADataTableRow(DADataTable table) : base(table.InternalRowSet.Builder())
+        {
+            if (table.CurrentRow != null)
+                ItemArray = table.CurrentRow.ItemArray;
         }
     }
 
