@@ -196,14 +196,58 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void GoodsReceivedNoteIsNumberedFromThePZSeries()
+    public void GoodsReceivedNoteIsNumberedFromThePZSeriesAndItsLineCodeChecked()
     {
         int mag = Warehouse("DOC-PZ");
         Series(111, mag, 40, 50);
+        string error = null;
         try
         {
-            Menu("Przyjęcie z zewnątrz (PZ)", Header(mag, "Dostawca", "Dodaj pozycję", "Zapisz"), Line("Blacha", 2, 100));
+            Menu("Przyjęcie z zewnątrz (PZ)", Header(mag, "Dostawca", "Dodaj pozycję", "Zapisz"), line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Blacha";
+                Field<TextEdit>(line, "textEdit1").EditValue = "szt";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 2m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 100m;
+                Field<LookUpEdit>(line, "lookUpEdit1").EditValue = 23m;
+                Field<TextEdit>(line, "textEdit2").EditValue = "5901234123450";
+                Accept(line);
+                error = line.Visible ? Field<TextEdit>(line, "textEdit2").ErrorText : null;
+                Field<TextEdit>(line, "textEdit2").EditValue = "5901234123457";
+                Accept(line);
+            });
+            Assert.Equal("Kod EAN powinien kończyć się cyfrą 7", error);
             Assert.Equal(246.00m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 111 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("PZ", 40)));
+            Assert.Equal("5901234123457", Scalar("SELECT p.kod FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void StockDocumentIsNumberedFromItsSeriesSavedAndPrinted()
+    {
+        int mag = Warehouse("DOC-DM");
+        Series(0, mag, 3, 9);
+        try
+        {
+            Menu("Dokument magazynowy (DM)", Header(mag, "Magazyn główny", "Dodaj pozycję", "Dodaj pozycję", "Zapisz", "Drukuj"), line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Farba";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 3m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 20m;
+                Accept(line);
+            }, line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Pędzel";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 1m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 5m;
+                Field<ImageComboBoxEdit>(line, "imageComboBoxEdit1").EditValue = 8m;
+                Accept(line);
+            });
+            Assert.Equal(79.20m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 0 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("DM", 3)));
+            string print = File.ReadAllText(Path.Combine(Path.GetTempPath(), Number("DM", 3).Replace('/', '_') + ".txt"));
+            Assert.Contains("DM Dokument magazynowy", print);
+            Assert.Contains("Pędzel", print);
         }
         finally { Clean(mag); }
     }

@@ -62,7 +62,7 @@ namespace TelriVik.Utils.Log
             if (row == null || row.RowState == DataRowState.Detached)
                 return null;
             DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
-            return string.Join("; ", row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + Convert.ToString(row[c, version])));
+            return string.Join("; ", row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + System.Convert.ToString(row[c, version])));
         }
     }
 }

@@ -63,7 +63,7 @@ namespace TelriVik.Utils
             // Close both the MemoryStream and the CryptoStream
             memoryStream.Close();
             cryptoStream.Close();
-            var compress = Sys.GetCompressedString(Convert.ToBase64String(cipherBytes));
+            var compress = Sys.GetCompressedString(System.Convert.ToBase64String(cipherBytes));
             return compress.ToHex();
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]

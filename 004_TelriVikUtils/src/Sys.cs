@@ -444,7 +444,7 @@ namespace TelriVik.Utils
                 imageFileLength = (ulong)fs.Length;
                 blob = br.ReadBytes((int)imageFileLength);
                 fs.Close();
-                s = Convert.ToBase64String(blob);
+                s = System.Convert.ToBase64String(blob);
             }
             return s;
         }
@@ -466,7 +466,7 @@ namespace TelriVik.Utils
         {
             if (fName == null || base64 == null)
                 return false;
-            Byte[] blob = Convert.FromBase64String(base64);
+            Byte[] blob = System.Convert.FromBase64String(base64);
             if (File.Exists(fName))
             {
                 FileStream fs = new FileStream(fName, FileMode.Create, FileAccess.ReadWrite);

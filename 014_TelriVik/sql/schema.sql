@@ -166,3 +166,10 @@ BEGIN
     RETURN v_id;
 END;
 $$ LANGUAGE plpgsql;
+
+-- A line's EAN code (goods-received and stock document lines).
+ALTER TABLE dokument_poz ADD COLUMN IF NOT EXISTS kod varchar(20);
+-- The VAT rates offered on goods-received lines, when the dictionary is empty.
+INSERT INTO stawki_vat (nazwa, stawka)
+SELECT v.nazwa, v.stawka FROM (VALUES ('23%', 23.00), ('8%', 8.00), ('5%', 5.00), ('0%', 0.00)) AS v(nazwa, stawka)
+WHERE NOT EXISTS (SELECT 1 FROM stawki_vat);

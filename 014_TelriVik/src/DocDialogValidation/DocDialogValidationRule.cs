@@ -16,12 +16,22 @@ internal class DocDialogValidationRule : ValidationRule
         this.document = document;
     }
 
+    /// <summary>
+    /// The error names the check digit a code of the right length should end with.
+    /// </summary>
     private void CheckSuffix(object o)
     {
+        string code = o as string ?? "";
+        int? digit = code.Length == 8 || code.Length == 13 ? TelriVik.STD.Doc.DocDlgPZ.EanCheckDigit(code) : null;
+        ErrorText = digit == null ? "Kod EAN ma 8 albo 13 cyfr" : $"Kod EAN powinien kończyć się cyfrą {digit}";
     }
 
+    /// <summary>
+    /// The line's code is checked by its dialog; a wrong one is told why.
+    /// </summary>
     public override bool Validate(Control control, object value)
     {
-        return true;
+        CheckSuffix(value);
+        return document.ValidateCode(value as string);
     }
 }

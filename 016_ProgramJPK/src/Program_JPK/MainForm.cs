@@ -206,6 +206,7 @@ namespace Program_JPK
                 Item("Status zamówienia", OpenOrderStatus),
                 Item("Faktura sprzedaży", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.FakturaVAT))),
                 Item("Przyjęcie z zewnątrz (PZ)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.Dokument_PZ))),
+                Item("Dokument magazynowy (DM)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy))),
                 Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),

@@ -58,6 +58,7 @@ namespace TelriVik.STD
             DataRow naglowek = Faktura.Naglowek.Rows[0];
             o.ReportName = Faktura.Numer;
             o.Parameters["Dokument"] = Faktura.Typ == Faktury.TypDokumentu.PZ ? "PZ Przyjęcie z zewnątrz"
+                : Faktura.Typ == Faktury.TypDokumentu.DokumentMagazynowy ? "DM Dokument magazynowy"
                 : naglowek["ID_Korygowany"] is DBNull ? "Faktura VAT" : "Faktura VAT korygująca";
             o.Parameters["Egzemplarz"] = oryginal ?? "ORYGINAŁ";
             o.RegisterData(Faktura.Detale);

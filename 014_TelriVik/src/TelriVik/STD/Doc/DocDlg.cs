@@ -86,13 +86,22 @@ namespace TelriVik.STD.Doc
 		/// </summary>
 		private void fNazwa_ButtonPressed(object o, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs s)
 		{
+			ChooseProduct(this, ref productId, buttonEdit1, textEdit1, calcEdit1);
+		}
+
+		/// <summary>
+		/// The user chooses the product from the list: its id, and its name, unit and purchase price
+		/// into the line's editors.
+		/// </summary>
+		internal static void ChooseProduct(IWin32Window dialog, ref int? productId, BaseEdit name, BaseEdit unit, BaseEdit price)
+		{
 			using (var list = new TelriVik.STD.Forms.ProductDetailList(null, true))
-				if (list.ShowDialog(this) == DialogResult.OK)
+				if (list.ShowDialog(dialog) == DialogResult.OK)
 				{
 					productId = System.Convert.ToInt32(list.ID);
-					buttonEdit1.EditValue = list.Opis1;
-					textEdit1.EditValue = list.Opis2;
-					calcEdit1.EditValue = list.Cena;
+					name.EditValue = list.Opis1;
+					unit.EditValue = list.Opis2;
+					price.EditValue = list.Cena;
 				}
 		}
 
@@ -127,7 +136,7 @@ namespace TelriVik.STD.Doc
 		private decimal NetPrice()
 		{
 			decimal cena = calcEdit1.Value;
-			return _cenyBrutto ? System.Math.Round(cena * 100 / (100 + VatRate()), 2) : cena;
+			return _cenyBrutto ? TelriVik.Utils.Convert.Price.Net(cena, VatRate()) : cena;
 		}
 
 		/// <summary>
@@ -135,28 +144,62 @@ namespace TelriVik.STD.Doc
 		/// </summary>
 		private void OnFormClosing(object sender, FormClosingEventArgs e)
 		{
-			if (DialogResult != DialogResult.OK)
+			if (!Accepted(this, validationProvider.Validate(), e))
 				return;
-			if (!validationProvider.Validate())
+			System.Data.DataTable rows = apiTable.Table;
+			AddLine(rows, rows.Rows.Cast<System.Data.DataRow>().Count(r => r.RowState != System.Data.DataRowState.Deleted) + 1, productId, buttonEdit1.Text, textEdit1.Text, spinEdit1.Value, NetPrice(), VatRate());
+		}
+
+		/// <summary>
+		/// Whether a line dialog closes with OK and its line valid; a close with OK and a line that is not
+		/// valid is refused.
+		/// </summary>
+		internal static bool Accepted(Form dialog, bool valid, FormClosingEventArgs e)
+		{
+			if (dialog.DialogResult != DialogResult.OK)
+				return false;
+			if (!valid)
 			{
 				e.Cancel = true;
-				DialogResult = DialogResult.None;
-				return;
+				dialog.DialogResult = DialogResult.None;
 			}
-			System.Data.DataTable rows = apiTable.Table;
+			return valid;
+		}
+
+		/// <summary>
+		/// OK and Anuluj at the foot of a line dialog, which opens over its document window.
+		/// </summary>
+		internal static void AddButtons(Form dialog, System.Drawing.Size size)
+		{
+			var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+			var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+			dialog.AcceptButton = ok;
+			dialog.CancelButton = cancel;
+			dialog.Controls.Add(ok);
+			dialog.Controls.Add(cancel);
+			dialog.ClientSize = size;
+			dialog.StartPosition = FormStartPosition.CenterParent;
+		}
+
+		/// <summary>
+		/// Adds a line to a document's rows, its values worked out from quantity, net price and VAT rate.
+		/// </summary>
+		internal static System.Data.DataRow AddLine(System.Data.DataTable rows, int lp, int? productId, string nazwa, string jm, decimal ilosc, decimal cena, decimal vat)
+		{
 			System.Data.DataRow row = rows.NewRow();
-			decimal ilosc = spinEdit1.Value, cena = NetPrice(), vat = VatRate();
-			row["Lp"] = rows.Rows.Cast<System.Data.DataRow>().Count(r => r.RowState != System.Data.DataRowState.Deleted) + 1;
+			decimal netto = System.Math.Round(ilosc * cena, 2), podatek = System.Math.Round(ilosc * cena * vat / 100, 2);
+			row["Lp"] = lp;
 			row["ID_Produkt"] = (object)productId ?? DBNull.Value;
-			row["Nazwa"] = buttonEdit1.Text;
-			row["JM"] = textEdit1.Text;
+			row["Nazwa"] = nazwa;
+			row["JM"] = jm;
 			row["Ilosc"] = ilosc;
 			row["Cena"] = cena;
 			row["StawkaVAT"] = vat;
-			row["WartoscNetto"] = System.Math.Round(ilosc * cena, 2);
-			row["WartoscVat"] = System.Math.Round(ilosc * cena * vat / 100, 2);
-			row["WartoscBrutto"] = System.Math.Round(ilosc * cena, 2) + System.Math.Round(ilosc * cena * vat / 100, 2);
+			row["WartoscNetto"] = netto;
+			row["WartoscVat"] = podatek;
+			row["WartoscBrutto"] = netto + podatek;
 			rows.Rows.Add(row);
+			return row;
 		}
 
 		/// <inheritdoc />
@@ -215,15 +258,8 @@ namespace TelriVik.STD.Doc
 			layoutControlGroup1.Items.AddRange(new BaseLayoutItem[] { layoutControlItem7, layoutControlItem1, layoutControlItem2, layoutControlItem8, layoutControlItem4, layoutControlItem3, layoutControlItem5, layoutControlItem6, emptySpaceItem1 });
 			layoutControl1.Root = layoutControlGroup1;
 			layoutControl1.Dock = DockStyle.Fill;
-			var ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-			var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
-			AcceptButton = ok;
-			CancelButton = cancel;
 			Controls.Add(layoutControl1);
-			Controls.Add(ok);
-			Controls.Add(cancel);
-			ClientSize = new System.Drawing.Size(420, 400);
-			StartPosition = FormStartPosition.CenterParent;
+			AddButtons(this, new System.Drawing.Size(420, 400));
 			FormClosing += OnFormClosing;
 			Shown += (o, e) => BxFocus();
 			ResumeLayout(false);

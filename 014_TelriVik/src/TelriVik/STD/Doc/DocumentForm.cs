@@ -87,13 +87,22 @@ namespace TelriVik.STD.Doc
             get
             {
                 return typ == DocumentHelper.TDocType.Dokument_PZ ? "PZ Przyjęcie z zewnątrz"
+                    : typ == DocumentHelper.TDocType.DokumentMagazynowy ? "DM Dokument magazynowy"
                     : korygowany != null ? "Faktura VAT korygująca" : "Faktura VAT";
             }
         }
 
         private string Prefix
         {
-            get { return typ == DocumentHelper.TDocType.Dokument_PZ ? "PZ" : korygowany != null ? "KOR" : "FV"; }
+            get { return typ == DocumentHelper.TDocType.Dokument_PZ ? "PZ" : typ == DocumentHelper.TDocType.DokumentMagazynowy ? "DM" : korygowany != null ? "KOR" : "FV"; }
+        }
+
+        /// <summary>
+        /// A goods-received note or stock document: no fiscal receipt is printed for it.
+        /// </summary>
+        private bool StockDocument
+        {
+            get { return typ == DocumentHelper.TDocType.Dokument_PZ || typ == DocumentHelper.TDocType.DokumentMagazynowy; }
         }
 
         private DataRow[] Rows
@@ -103,8 +112,19 @@ namespace TelriVik.STD.Doc
 
         private void OnAddClick(object sender, EventArgs e)
         {
-            using (DocDlg dialog = new DocDlg(this, lines, false))
-                dialog.ShowDialog(this);
+            if (typ == DocumentHelper.TDocType.Dokument_PZ)
+                using (DADataTable vat = new DADataTable("SELECT Nazwa, Stawka FROM Stawki_VAT ORDER BY Stawka DESC"))
+                {
+                    vat.Fill();
+                    using (DocDlgPZ dialog = new DocDlgPZ(this, lines, false, vat))
+                        dialog.ShowDialog(this);
+                }
+            else if (typ == DocumentHelper.TDocType.DokumentMagazynowy)
+                using (DocDlgDM dialog = new DocDlgDM(this, lines, false))
+                    dialog.ShowDialog(this);
+            else
+                using (DocDlg dialog = new DocDlg(this, lines, false))
+                    dialog.ShowDialog(this);
             grid.RefreshDataSource();
         }
 
@@ -178,7 +198,7 @@ FROM Dict_NrFak s WHERE Dok_Rodzaj = @Rodzaj AND Rok = @Rok AND Miesiac = @Miesi
             statusLabel.Text = "Zapisano " + NrDokumentu;
             saveButton.Enabled = addButton.Enabled = false;
             printButton.Enabled = true;
-            receiptButton.Enabled = typ != DocumentHelper.TDocType.Dokument_PZ;
+            receiptButton.Enabled = !StockDocument;
             return true;
         }
 
@@ -205,7 +225,7 @@ FROM Dict_NrFak s WHERE Dok_Rodzaj = @Rodzaj AND Rok = @Rok AND Miesiac = @Miesi
             grid.DataSource = lines.Table;
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
             buttons.Controls.AddRange(new Control[] { addButton, saveButton, printButton, receiptButton });
-            if (typ == DocumentHelper.TDocType.Dokument_PZ)
+            if (StockDocument)
                 buttons.Controls.Remove(receiptButton);
             addButton.Click += OnAddClick;
             saveButton.Click += (s, e) => Save();

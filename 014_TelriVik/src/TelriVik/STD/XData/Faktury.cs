@@ -17,6 +17,7 @@ namespace TelriVik.STD.XData
         /// </summary>
         public enum TypDokumentu
         {
+            DokumentMagazynowy = 0,
             FakturaVAT = 1,
             Paragon = 3,
             Proforma = 7,
