@@ -224,6 +224,31 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void GoodsReceivedHeaderDatesAreEditedFromTheList()
+    {
+        int mag = Warehouse("DOC-PZH");
+        int pz = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, mag, datawystawienia, dataoperacji) VALUES (111, 'PZ 7/01/2031', @p0, '2031-01-10', '2031-01-10') RETURNING id", mag));
+        try
+        {
+            Menu("Dokumenty", list =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "grid").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], pz));
+                Click(list, "Nagłówek PZ");
+                list.Close();
+            }, header =>
+            {
+                Assert.Equal("PZ 7/01/2031", Field<TextEdit>(header, "nrDokumentuEdit").EditValue);
+                Field<DateEdit>(header, "dataOperacjiEdit").DateTime = new DateTime(2031, 1, 5);
+                Accept(header);
+            });
+            Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
+            Assert.Equal(new DateTime(2031, 1, 10), Scalar("SELECT datawystawienia FROM dokument WHERE id = @p0", pz));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
     public void StockDocumentIsNumberedFromItsSeriesSavedAndPrinted()
     {
         int mag = Warehouse("DOC-DM");

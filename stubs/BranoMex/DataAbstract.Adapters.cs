@@ -329,6 +329,10 @@ namespace BranoMex.DataAbstract
             return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : sql;
         }
 
+        // SQL Server's dialect, run as its driver would: [Name] quotes a name; text in quotes stays as it is.
+        static string SqlServer(string sql) =>
+            Regex.Replace(sql, @"'(?:[^']|'')*'|(?<![\w\]])\[([A-Za-z_]\w*)\]", m => m.Groups[1].Success ? m.Groups[1].Value : m.Value);
+
         NpgsqlCommand SelectCommand(NpgsqlConnection conn, SchemaDataTable st, TableRequestInfo request, out string[] fields)
         {
             var sql = new SqlBuilder();
@@ -338,7 +342,7 @@ namespace BranoMex.DataAbstract
             fields = null;
             if (request is TableRequestInfoV6 v6 && !string.IsNullOrEmpty(v6.Sql))
             {
-                cmd.CommandText = Firebird(v6.Sql);
+                cmd.CommandText = Firebird(SqlServer(v6.Sql));
                 foreach (DataParameter p in pars) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
                 return cmd;
             }

@@ -43,6 +43,34 @@ namespace TelriVik.STD
         }
 
         public DataCoreInfo DataCore { get; } = new DataCoreInfo();
+
+        private string unsavedChange;
+
+        /// <summary>
+        /// A form view reports its change: saved (null), or why it was not.
+        /// </summary>
+        internal void ChangeSaved(string error)
+        {
+            unsavedChange = error;
+        }
+
+        /// <summary>
+        /// Tells the user when the last change was not saved.
+        /// </summary>
+        public void VerifyChangesSaved()
+        {
+            if (unsavedChange != null)
+                DevExpress.XtraEditors.XtraMessageBox.Show("Zmiany nie zostały zapisane. " + unsavedChange);
+            unsavedChange = null;
+        }
+    }
+
+    /// <summary>
+    /// What a form view does with the values it is given.
+    /// </summary>
+    public enum OperationType
+    {
+        Edit
     }
 
     public class DataCoreInfo

@@ -121,6 +121,24 @@ namespace TelriVik.STD.Doc
 
 
 
+		/// <summary>
+		/// A new order header in the master table; BY gives its fields their values, Edit edits the current one.
+		/// </summary>
+		public void AddNew()
+		{
+			_dtMaster.Append();
+		}
+
+		public void BY(string field, object value)
+		{
+			_dtMaster.FieldByName(field, value);
+		}
+
+		public void Edit()
+		{
+			_dtMaster.Edit();
+		}
+
 		public void SetPlatnik(object id)
 		{
 		}

@@ -12,7 +12,8 @@ namespace TelriVik.STD.Forms
 {
     /// <summary>
     /// The stored documents, newest first: new invoices and PZ notes are made from here, the chosen
-    /// invoice is corrected, and the chosen document is printed or its receipt printed.
+    /// invoice is corrected, the chosen PZ's header edited, and the chosen document is printed or its
+    /// receipt printed.
     /// </summary>
     public class DocumentListForm : XtraForm
     {
@@ -33,6 +34,12 @@ FROM Dokument ORDER BY ID DESC");
                 DataRow row = view.GetFocusedDataRow();
                 if (row != null && Convert.ToInt32(row["Typ"]) == (int)DocumentHelper.TDocType.FakturaVAT)
                     Open(new DocumentForm(DocumentHelper.TDocType.FakturaVAT, row["ID"]));
+            }));
+            buttons.Controls.Add(Button("Nagłówek PZ", () =>
+            {
+                DataRow row = view.GetFocusedDataRow();
+                if (row != null && Convert.ToInt32(row["Typ"]) == (int)DocumentHelper.TDocType.Dokument_PZ)
+                    Open(new PZHeaderEditDlg(row["ID"]));
             }));
             buttons.Controls.Add(Button("Drukuj", () =>
             {
