@@ -81,6 +81,12 @@ public class DocumentsTests
             throw new Exception(error.Message, error);
     }
 
+    static void FocusDocument(Form list, int id)
+    {
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "grid").MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], id));
+    }
+
     static int Warehouse(string symbol) =>
         Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (90, @p0) RETURNING id", symbol));
 
@@ -232,8 +238,7 @@ public class DocumentsTests
         {
             Menu("Dokumenty", list =>
             {
-                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "grid").MainView;
-                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], pz));
+                FocusDocument(list, pz);
                 Click(list, "Nagłówek PZ");
                 list.Close();
             }, header =>
@@ -244,6 +249,32 @@ public class DocumentsTests
             });
             Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
             Assert.Equal(new DateTime(2031, 1, 10), Scalar("SELECT datawystawienia FROM dokument WHERE id = @p0", pz));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void ReceiptAndDailyReportArePrintedOnTheApplicationServer()
+    {
+        int mag = Warehouse("DOC-SRV");
+        int fv = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, mag, sumabrutto) VALUES (1, 'FV 1/01/2032', @p0, 30.75) RETURNING id", mag));
+        Scalar("INSERT INTO dokument_poz (id_dokument, lp, nazwa, ilosc, stawkavat, wartoscbrutto) VALUES (@p0, 1, 'Klej', 2, 23, 24.60), (@p0, 2, 'Taśma', 1, 23, 6.15)", fv);
+        string receipt = null, report = null;
+        try
+        {
+            Menu("Dokumenty", list =>
+            {
+                FocusDocument(list, fv);
+                Click(list, "Paragon na serwerze");
+                list.Close();
+            }, message => { receipt = Field<string>(message, "msgbox_text"); message.Close(); });
+            Menu("Raport dobowy kasy", message => { report = Field<string>(message, "msgbox_text"); message.Close(); });
+            string folder = Path.Combine(Path.GetTempPath(), "programjpk-appserver");
+            string text = File.ReadAllText(Path.Combine(folder, $"paragon-{DateTime.Today:yyyyMMdd}-{receipt.Split(' ').Last()}.txt"));
+            Assert.Contains("Klej  2.000  23.00  24.60", text);
+            Assert.Contains("Taśma", text);
+            Assert.Equal("Wydrukowano raport dobowy.", report);
+            Assert.Contains("Liczba paragonów", File.ReadAllText(Path.Combine(folder, $"raport-dobowy-{DateTime.Today:yyyyMMdd}.txt")));
         }
         finally { Clean(mag); }
     }

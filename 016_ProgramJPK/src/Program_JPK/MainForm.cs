@@ -208,6 +208,7 @@ namespace Program_JPK
                 Item("Przyjęcie z zewnątrz (PZ)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.Dokument_PZ))),
                 Item("Dokument magazynowy (DM)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy))),
                 Item("Dokumenty", () => Open(new TelriVik.STD.Forms.DocumentListForm())),
+                Item("Raport dobowy kasy", () => XtraMessageBox.Show(this, TelriVik.STD.CoPrintService.Create().DailyReport() ? "Wydrukowano raport dobowy." : "Raport dobowy nie został wydrukowany.")),
                 Item("Arkusz spisowy", () => Open(new StockReports.StockDocumentListForm(DateTime.Today.Year))),
                 Item("Ewidencja przebiegu pojazdów", () => Open(new TelriVik.KE.UserControls.EwidencjaPojazdow())),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),

@@ -13,7 +13,7 @@ namespace TelriVik.STD.Forms
     /// <summary>
     /// The stored documents, newest first: new invoices and PZ notes are made from here, the chosen
     /// invoice is corrected, the chosen PZ's header edited, and the chosen document is printed or its
-    /// receipt printed.
+    /// receipt printed, here or on the application server.
     /// </summary>
     public class DocumentListForm : XtraForm
     {
@@ -53,6 +53,12 @@ FROM Dokument ORDER BY ID DESC");
                 if (row != null && Convert.ToInt32(row["Typ"]) != (int)DocumentHelper.TDocType.Dokument_PZ)
                     new App.Printing.Fiscal.FiscalDocumentEditor().PrintReceipt(Convert.ToInt32(row["ID"]));
             }));
+            buttons.Controls.Add(Button("Paragon na serwerze", () =>
+            {
+                DataRow row = view.GetFocusedDataRow();
+                if (row != null && Convert.ToInt32(row["Typ"]) != (int)DocumentHelper.TDocType.Dokument_PZ)
+                    XtraMessageBox.Show(this, "Wydrukowano paragon nr " + ServerReceipt(row["ID"]), Text);
+            }));
             Controls.Add(grid);
             Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(760, 480);
@@ -64,6 +70,23 @@ FROM Dokument ORDER BY ID DESC");
         public int RowCount
         {
             get { return documents.Count; }
+        }
+
+        /// <summary>
+        /// Prints the document's rows as a receipt on the application server's fiscal printer; the
+        /// receipt's number.
+        /// </summary>
+        private static object ServerReceipt(object id)
+        {
+            Faktury faktura = new Faktury();
+            faktura.Open(id);
+            var rows = new DataSet("Paragon");
+            rows.Tables.Add(faktura.Pozycje.DefaultView.ToTable("Pozycje", false, "Nazwa", "Ilosc", "StawkaVAT", "WartoscBrutto"));
+            using (var xml = new System.IO.MemoryStream())
+            {
+                rows.WriteXml(xml);
+                return CoPrintService.Create().Receipt(new BranoMex.SDK.Types.Binary(xml.ToArray()));
+            }
         }
 
         private SimpleButton Button(string text, Action click)
