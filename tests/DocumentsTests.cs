@@ -230,7 +230,7 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void GoodsReceivedHeaderDatesAreEditedFromTheList()
+    public void GoodsReceivedHeaderDatesAreEditedFromTheListUnlessItsNumberIsShared()
     {
         int mag = Warehouse("DOC-PZH");
         int pz = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, mag, datawystawienia, dataoperacji) VALUES (111, 'PZ 7/01/2031', @p0, '2031-01-10', '2031-01-10') RETURNING id", mag));
@@ -249,6 +249,22 @@ public class DocumentsTests
             });
             Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
             Assert.Equal(new DateTime(2031, 1, 10), Scalar("SELECT datawystawienia FROM dokument WHERE id = @p0", pz));
+
+            // A number two documents share names no one header: the change is not saved, and the user is told.
+            Scalar("INSERT INTO dokument (typ, nrdokumentu, mag) VALUES (111, 'PZ 7/01/2031', @p0)", mag);
+            string message = null;
+            Menu("Dokumenty", list =>
+            {
+                FocusDocument(list, pz);
+                Click(list, "Nagłówek PZ");
+                list.Close();
+            }, header =>
+            {
+                Field<DateEdit>(header, "dataOperacjiEdit").DateTime = new DateTime(2031, 1, 2);
+                Accept(header);
+            }, box => { message = Field<string>(box, "msgbox_text"); box.Close(); });
+            Assert.StartsWith("Zmiany nie zostały zapisane.", message);
+            Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
         }
         finally { Clean(mag); }
     }
