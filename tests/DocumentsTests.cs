@@ -48,6 +48,12 @@ public class DocumentsTests
                     timer = new Timer { Interval = 100 };
                     timer.Tick += (s, e) =>
                     {
+                        // After a failed step no window is driven: each left open is hidden, which ends its modal loop.
+                        if (error != null)
+                        {
+                            Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal)?.Hide();
+                            return;
+                        }
                         var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
                         if (top == null)
                             return;
