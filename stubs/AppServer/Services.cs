@@ -190,16 +190,22 @@ namespace AppServer
             }
         }
 
-        // A receipt from the rows of a document's delta (a DataSet written as XML).
+        // A receipt from the rows of a document's delta (a DataSet written as XML), totalled by their gross values.
         public object Receipt(Binary deltas)
         {
             var ds = new DataSet();
             ds.ReadXml(new MemoryStream(deltas.ToArray()));
             var sb = new StringBuilder("PARAGON FISKALNY\n");
+            decimal total = 0;
             foreach (DataTable t in ds.Tables)
                 foreach (DataRow r in t.Rows)
+                {
                     sb.AppendLine(string.Join("  ", r.ItemArray.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture))));
-            return Print(sb.ToString(), 0);
+                    if (t.Columns.Contains("WartoscBrutto"))
+                        total += decimal.Parse(Convert.ToString(r["WartoscBrutto"], CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+                }
+            sb.AppendLine("SUMA PLN " + total.ToString("0.00", CultureInfo.InvariantCulture));
+            return Print(sb.ToString(), total);
         }
 
         public bool SimpleReceipt(Dictionary<string, object>[] productArr, string invoice, string userName, decimal total, decimal cash, int payment)
