@@ -387,7 +387,7 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void ProductAndOrderAreChosenFromTheirLists()
+    public void ProductAndOrderAreChosenFromTheirListsAndAProductsPriceEditedThere()
     {
         int chosen = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-A', 'Wybrany towar') RETURNING produkt"));
         Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-B', 'Inny towar')");
@@ -407,6 +407,16 @@ public class DocumentsTests
                 list.Close();
             });
             Assert.Contains("Wybrany towar", info);
+            Menu("Informacje o towarze", list =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").MainView;
+                int row = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], chosen));
+                view.FocusedRowHandle = row;
+                var cells = All(list).OfType<DataGridView>().Single();
+                cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Cena sprzedaży").Index, row].Value = 12.5m;
+                list.Close();
+            });
+            Assert.Equal(12.50m, Scalar("SELECT cenazbytu FROM produkty WHERE produkt = @p0", chosen));
             Menu("Status zamówienia", choose =>
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;

@@ -168,12 +168,30 @@ FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
         Zakres = 0;
     }
 
+    /// <summary>
+    /// The purchase price typed in the list is stored with the product.
+    /// </summary>
     private void EditPurchasePrice(object o, EventArgs s)
     {
+        SavePrice("CenaZakupu");
     }
 
+    /// <summary>
+    /// The sale price typed in the list is stored with the product.
+    /// </summary>
     private void EditPrice(object o, EventArgs s)
     {
+        SavePrice("CenaZbytu");
+    }
+
+    private void SavePrice(string column)
+    {
+        DataRow row = gridView.GetFocusedDataRow();
+        if (row == null)
+            return;
+        DbCommand update = new DbCommand();
+        update.AppendCommand("UPDATE Produkty SET " + column + " = {0} WHERE Produkt = {1}", row[column], row["ID"]);
+        update.ExecuteNonQuery();
     }
 
     /// <summary>
@@ -297,6 +315,15 @@ FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
             bandedColumn4 = Column("Stan", "Stan", band2), bandedColumn5 = Column("CenaZakupu", "Cena zakupu", band3), bandedColumn6 = Column("CenaZbytu", "Cena sprzedaży", band3),
             bandedColumn7 = Column("Aktywny", "Aktywny", band1), bandedColumn8 = Column("ID", "ID", band1) };
         bandedColumn8.Visible = false;
+        // Only the prices are edited in the list; each change is stored at once.
+        foreach (var column in columns)
+            column.OptionsColumn.ReadOnly = column != bandedColumn5 && column != bandedColumn6;
+        var purchasePriceEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+        purchasePriceEdit.EditValueChanged += EditPurchasePrice;
+        bandedColumn5.ColumnEdit = purchasePriceEdit;
+        var priceEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+        priceEdit.EditValueChanged += EditPrice;
+        bandedColumn6.ColumnEdit = priceEdit;
         gridView.Columns.AddRange(columns);
         ClientSize = new System.Drawing.Size(640, 420);
         Controls.Add(gridControl);
