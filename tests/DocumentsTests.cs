@@ -48,6 +48,12 @@ public class DocumentsTests
                     timer = new Timer { Interval = 100 };
                     timer.Tick += (s, e) =>
                     {
+                        // After a failed step no window is driven: each left open is hidden, which ends its modal loop.
+                        if (error != null)
+                        {
+                            Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal)?.Hide();
+                            return;
+                        }
                         var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
                         if (top == null)
                             return;
@@ -79,6 +85,12 @@ public class DocumentsTests
         });
         if (error != null)
             throw new Exception(error.Message, error);
+    }
+
+    static void FocusDocument(Form list, int id)
+    {
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "grid").MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], id));
     }
 
     static int Warehouse(string symbol) =>
@@ -196,14 +208,124 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void GoodsReceivedNoteIsNumberedFromThePZSeries()
+    public void GoodsReceivedNoteIsNumberedFromThePZSeriesAndItsLineCodeChecked()
     {
         int mag = Warehouse("DOC-PZ");
         Series(111, mag, 40, 50);
+        string error = null;
         try
         {
-            Menu("Przyjęcie z zewnątrz (PZ)", Header(mag, "Dostawca", "Dodaj pozycję", "Zapisz"), Line("Blacha", 2, 100));
+            Menu("Przyjęcie z zewnątrz (PZ)", Header(mag, "Dostawca", "Dodaj pozycję", "Zapisz"), line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Blacha";
+                Field<TextEdit>(line, "textEdit1").EditValue = "szt";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 2m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 100m;
+                Field<LookUpEdit>(line, "lookUpEdit1").EditValue = 23m;
+                Field<TextEdit>(line, "textEdit2").EditValue = "5901234123450";
+                Accept(line);
+                error = line.Visible ? Field<TextEdit>(line, "textEdit2").ErrorText : null;
+                Field<TextEdit>(line, "textEdit2").EditValue = "5901234123457";
+                Accept(line);
+            });
+            Assert.Equal("Kod EAN powinien kończyć się cyfrą 7", error);
             Assert.Equal(246.00m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 111 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("PZ", 40)));
+            Assert.Equal("5901234123457", Scalar("SELECT p.kod FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void GoodsReceivedHeaderDatesAreEditedFromTheListUnlessItsNumberIsShared()
+    {
+        int mag = Warehouse("DOC-PZH");
+        int pz = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, mag, datawystawienia, dataoperacji) VALUES (111, 'PZ 7/01/2031', @p0, '2031-01-10', '2031-01-10') RETURNING id", mag));
+        try
+        {
+            Menu("Dokumenty", list =>
+            {
+                FocusDocument(list, pz);
+                Click(list, "Nagłówek PZ");
+                list.Close();
+            }, header =>
+            {
+                Assert.Equal("PZ 7/01/2031", Field<TextEdit>(header, "nrDokumentuEdit").EditValue);
+                Field<DateEdit>(header, "dataOperacjiEdit").DateTime = new DateTime(2031, 1, 5);
+                Accept(header);
+            });
+            Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
+            Assert.Equal(new DateTime(2031, 1, 10), Scalar("SELECT datawystawienia FROM dokument WHERE id = @p0", pz));
+
+            // A number two documents share names no one header: the change is not saved, and the user is told.
+            Scalar("INSERT INTO dokument (typ, nrdokumentu, mag) VALUES (111, 'PZ 7/01/2031', @p0)", mag);
+            string message = null;
+            Menu("Dokumenty", list =>
+            {
+                FocusDocument(list, pz);
+                Click(list, "Nagłówek PZ");
+                list.Close();
+            }, header =>
+            {
+                Field<DateEdit>(header, "dataOperacjiEdit").DateTime = new DateTime(2031, 1, 2);
+                Accept(header);
+            }, box => { message = Field<string>(box, "msgbox_text"); box.Close(); });
+            Assert.StartsWith("Zmiany nie zostały zapisane.", message);
+            Assert.Equal(new DateTime(2031, 1, 5), Scalar("SELECT dataoperacji FROM dokument WHERE id = @p0", pz));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void ReceiptAndDailyReportArePrintedOnTheApplicationServer()
+    {
+        int mag = Warehouse("DOC-SRV");
+        int fv = Convert.ToInt32(Scalar("INSERT INTO dokument (typ, nrdokumentu, mag, sumabrutto) VALUES (1, 'FV 1/01/2032', @p0, 30.75) RETURNING id", mag));
+        Scalar("INSERT INTO dokument_poz (id_dokument, lp, nazwa, ilosc, stawkavat, wartoscbrutto) VALUES (@p0, 1, 'Klej', 2, 23, 24.60), (@p0, 2, 'Taśma', 1, 23, 6.15)", fv);
+        string receipt = null, report = null;
+        try
+        {
+            Menu("Dokumenty", list =>
+            {
+                FocusDocument(list, fv);
+                Click(list, "Paragon na serwerze");
+                list.Close();
+            }, message => { receipt = Field<string>(message, "msgbox_text"); message.Close(); });
+            Menu("Raport dobowy kasy", message => { report = Field<string>(message, "msgbox_text"); message.Close(); });
+            string folder = Path.Combine(Path.GetTempPath(), "programjpk-appserver");
+            string text = File.ReadAllText(Path.Combine(folder, $"paragon-{DateTime.Today:yyyyMMdd}-{receipt.Split(' ').Last()}.txt"));
+            Assert.Contains("Klej  2.000  23.00  24.60", text);
+            Assert.Contains("Taśma", text);
+            Assert.Equal("Wydrukowano raport dobowy.", report);
+            Assert.Contains("Liczba paragonów", File.ReadAllText(Path.Combine(folder, $"raport-dobowy-{DateTime.Today:yyyyMMdd}.txt")));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void StockDocumentIsNumberedFromItsSeriesSavedAndPrinted()
+    {
+        int mag = Warehouse("DOC-DM");
+        Series(0, mag, 3, 9);
+        try
+        {
+            Menu("Dokument magazynowy (DM)", Header(mag, "Magazyn główny", "Dodaj pozycję", "Dodaj pozycję", "Zapisz", "Drukuj"), line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Farba";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 3m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 20m;
+                Accept(line);
+            }, line =>
+            {
+                Field<ButtonEdit>(line, "buttonEdit1").EditValue = "Pędzel";
+                Field<CalcEdit>(line, "calcEdit1").EditValue = 1m;
+                Field<ButtonEdit>(line, "buttonEdit2").EditValue = 5m;
+                Field<ImageComboBoxEdit>(line, "imageComboBoxEdit1").EditValue = 8m;
+                Accept(line);
+            });
+            Assert.Equal(79.20m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 0 AND mag = @p0 AND nrdokumentu = @p1", mag, Number("DM", 3)));
+            string print = File.ReadAllText(Path.Combine(Path.GetTempPath(), Number("DM", 3).Replace('/', '_') + ".txt"));
+            Assert.Contains("DM Dokument magazynowy", print);
+            Assert.Contains("Pędzel", print);
         }
         finally { Clean(mag); }
     }
@@ -265,7 +387,7 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void ProductAndOrderAreChosenFromTheirLists()
+    public void ProductAndOrderAreChosenFromTheirListsAndAProductsPriceEditedThere()
     {
         int chosen = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-A', 'Wybrany towar') RETURNING produkt"));
         Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-B', 'Inny towar')");
@@ -285,6 +407,16 @@ public class DocumentsTests
                 list.Close();
             });
             Assert.Contains("Wybrany towar", info);
+            Menu("Informacje o towarze", list =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").MainView;
+                int row = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], chosen));
+                view.FocusedRowHandle = row;
+                var cells = All(list).OfType<DataGridView>().Single();
+                cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Cena sprzedaży").Index, row].Value = 12.5m;
+                list.Close();
+            });
+            Assert.Equal(12.50m, Scalar("SELECT cenazbytu FROM produkty WHERE produkt = @p0", chosen));
             Menu("Status zamówienia", choose =>
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;

@@ -336,6 +336,10 @@ namespace BranoMex.DataAbstract
             return m.Success ? Regex.Replace("SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value, @"\[([A-Za-z_][\w$]*)\]", "$1") : sql;
         }
 
+        // SQL Server's dialect, run as its driver would: [Name] quotes a name; text in quotes stays as it is.
+        static string SqlServer(string sql) =>
+            Regex.Replace(sql, @"'(?:[^']|'')*'|(?<![\w\]])\[([A-Za-z_]\w*)\]", m => m.Groups[1].Success ? m.Groups[1].Value : m.Value);
+
         NpgsqlCommand SelectCommand(NpgsqlConnection conn, SchemaDataTable st, TableRequestInfo request, out string[] fields)
         {
             var sql = new SqlBuilder();
@@ -345,7 +349,7 @@ namespace BranoMex.DataAbstract
             fields = null;
             if (request is TableRequestInfoV6 v6 && !string.IsNullOrEmpty(v6.Sql))
             {
-                cmd.CommandText = Firebird(v6.Sql);
+                cmd.CommandText = Firebird(SqlServer(v6.Sql));
                 foreach (DataParameter p in pars) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
                 return cmd;
             }
