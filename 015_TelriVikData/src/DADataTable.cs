@@ -461,7 +461,7 @@ namespace TelriVik.Data
         }
 
         /// <summary>
-        /// Editors bound to the table edit its visible rows.
+        /// Editors and grids bound to the table edit its visible rows, as they are read again.
         /// </summary>
         bool IListSource.ContainsListCollection { get { return false; } }
 
@@ -476,19 +476,6 @@ namespace TelriVik.Data
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
-        }
-
-        /// <summary>
-        /// A grid bound to the table shows its visible rows, as they are read again.
-        /// </summary>
-        IList IListSource.GetList()
-        {
-            return rowSet.DefaultView;
-        }
-
-        bool IListSource.ContainsListCollection
-        {
-            get { return false; }
         }
 
         public bool Save() { return Post(); }

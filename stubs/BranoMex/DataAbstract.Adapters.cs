@@ -329,16 +329,14 @@ namespace BranoMex.DataAbstract
             return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : SqlServer(sql);
         }
 
-        // SQL Server's dialect, as its driver would run it: SELECT TOP n (or TOP(@n)) takes n rows, [name] is a name.
+        // SQL Server's dialect, as its driver would run it: SELECT TOP n (or TOP(@n)) takes n rows, [name] is a name;
+        // text in quotes stays as it is.
         static string SqlServer(string sql)
         {
-            Match m = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            return m.Success ? Regex.Replace("SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value, @"\[([A-Za-z_][\w$]*)\]", "$1") : sql;
+            sql = Regex.Replace(sql, @"'(?:[^']|'')*'|(?<![\w\]])\[([A-Za-z_][\w$]*)\]", m => m.Groups[1].Success ? m.Groups[1].Value : m.Value);
+            Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return top.Success ? "SELECT " + top.Groups[2].Value + " LIMIT " + top.Groups[1].Value : sql;
         }
-
-        // SQL Server's dialect, run as its driver would: [Name] quotes a name; text in quotes stays as it is.
-        static string SqlServer(string sql) =>
-            Regex.Replace(sql, @"'(?:[^']|'')*'|(?<![\w\]])\[([A-Za-z_]\w*)\]", m => m.Groups[1].Success ? m.Groups[1].Value : m.Value);
 
         NpgsqlCommand SelectCommand(NpgsqlConnection conn, SchemaDataTable st, TableRequestInfo request, out string[] fields)
         {
@@ -349,7 +347,7 @@ namespace BranoMex.DataAbstract
             fields = null;
             if (request is TableRequestInfoV6 v6 && !string.IsNullOrEmpty(v6.Sql))
             {
-                cmd.CommandText = Firebird(SqlServer(v6.Sql));
+                cmd.CommandText = Firebird(v6.Sql);
                 foreach (DataParameter p in pars) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
                 return cmd;
             }
