@@ -18,7 +18,7 @@ public class ShopTests
     const string Shop = "http://127.0.0.1:8131";
 
     // A call of the shop's own API, as the shop's customers and staff make them.
-    static JToken ShopCall(string method, params JToken[] args)
+    internal static JToken ShopCall(string method, params JToken[] args)
     {
         JObject Post(string path, JObject body)
         {
@@ -36,7 +36,7 @@ public class ShopTests
             ["address"] = "Ewa Test, ul. Krótka 2, 00-950 Warszawa", ["remarks"] = "ewa@example.com", ["products"] = JArray.FromObject(lines) });
     }
 
-    static int AddShop(string name, string password)
+    internal static int AddShop(string name, string password)
     {
         Scalar("DELETE FROM order_products WHERE order_id IN (SELECT order_id FROM zamowienia z JOIN tsx_sklepy s ON s.id = z.id_sklepy WHERE tsx_nazwa = @p0);" +
                "DELETE FROM zamowienia WHERE id_sklepy IN (SELECT id FROM tsx_sklepy WHERE tsx_nazwa = @p0); DELETE FROM tsx_sklepy WHERE tsx_nazwa = @p0", name);

@@ -102,6 +102,25 @@ ALTER TABLE order_products ADD COLUMN IF NOT EXISTS order_product_id integer, AD
     ADD COLUMN IF NOT EXISTS option2 varchar(100);
 CREATE TABLE IF NOT EXISTS sklepy (id serial PRIMARY KEY, id_produkty integer, nazwa varchar(100), dostepny boolean DEFAULT false);
 
+-- The online orders as ZamowieniaOnline reads them (SQL Server's names, schema dbo): the program's dictionaries of
+-- payment (type 4), shipping (5) and order status (6) in dev_sysdict_ind; each fetched order (zamowienia) is its own
+-- payment (data_platnosci, its status DP_STATUS_ID written through) and receipt (dtmp_kwit_m*, no label printed yet:
+-- the zero date), its lines the receipt's rows (dtmp_kwit_r, by the shop's order id). datediff is SQL Server's.
+CREATE SCHEMA IF NOT EXISTS dbo;
+CREATE TABLE IF NOT EXISTS dbo.dev_sysdict_ind (dsi_id integer, dsi_typ integer, dsi_nazwa varchar(100), PRIMARY KEY (dsi_typ, dsi_id));
+INSERT INTO dbo.dev_sysdict_ind VALUES (1, 4, 'Przelew'), (2, 4, 'Pobranie'), (1, 5, 'Kurier'), (2, 5, 'Odbiór osobisty'),
+    (1, 6, 'Nowe'), (2, 6, 'W realizacji'), (3, 6, 'Wysłane'), (10000, 6, 'Zrealizowane') ON CONFLICT DO NOTHING;
+CREATE OR REPLACE VIEW dbo.data_platnosci AS SELECT id AS dp_id, date AS data_platnosci, id_sklepy AS dp_sklep_id,
+    status_id AS dp_status_id, 0 AS dp_ts_id, 0 AS dp_przelew_brak_kwoty FROM zamowienia;
+CREATE OR REPLACE VIEW dbo.dtmp_kwit_m_key AS SELECT id AS dm_klucz, id AS dm_tdm_id FROM zamowienia;
+CREATE OR REPLACE VIEW dbo.dtmp_kwit_m AS SELECT id AS tdm_id, date AS tdm_data_podstawowa FROM zamowienia;
+CREATE OR REPLACE VIEW dbo.dtmp_kwit_m2 AS SELECT id AS tdmm2_tdm_id, timestamp '1899-01-01' AS tdmm2_blabel_input_date_time FROM zamowienia;
+CREATE OR REPLACE VIEW dbo.dtmp_kwit_r AS SELECT z.id AS trow_tdm_id, 1 AS trow_typ, p.code AS trow_05
+    FROM order_products p JOIN zamowienia z ON z.order_id = p.order_id;
+CREATE OR REPLACE FUNCTION datediff(unit text, a timestamp, b timestamp) RETURNS bigint AS $$
+    SELECT (extract(epoch FROM date_trunc(lower(unit), b)) - extract(epoch FROM date_trunc(lower(unit), a)))::bigint
+        / CASE lower(unit) WHEN 'minute' THEN 60 WHEN 'hour' THEN 3600 WHEN 'day' THEN 86400 ELSE 1 END $$ LANGUAGE sql IMMUTABLE;
+
 -- Declarations made as XML (TelriVik.Data.PITy.XmlController): each form's definition for a program symbol
 -- (int_raporty_kanal: form code, name, the table or view holding its declarations, the positions before its
 -- own), and its positions in order (int_raporty_kanal_kolumny: the column each position P_n reads).

@@ -51,7 +51,7 @@ namespace TelriVik.Data
         {
             LocalDataService service = connection ?? DADataTable.DefaultAdapter.Service;
             using (NpgsqlConnection conn = service.Open())
-            using (NpgsqlCommand command = new NpgsqlCommand(ParameterizedSql, conn))
+            using (NpgsqlCommand command = new NpgsqlCommand(LocalDataService.Firebird(ParameterizedSql), conn))
             {
                 foreach (DataParameter p in ToDataParameters())
                     command.Parameters.AddWithValue(p.Name, p.Value ?? System.DBNull.Value);

@@ -329,9 +329,14 @@ namespace BranoMex.DataAbstract
             return m.Success ? "SELECT * FROM " + m.Groups[1].Value + "(" + m.Groups[2].Value + ")" : SqlServer(sql);
         }
 
-        // SQL Server's dialect, as its driver would run it: SELECT TOP n (or TOP(@n)) takes n rows, [name] is a name.
+        // SQL Server's dialect, as its driver would run it: SELECT TOP n (or TOP(@n)) takes n rows, [name] is a name,
+        // db.dbo.t is t of schema dbo, WITH(NOLOCK) reads as any read does, getdate() - n is n days before now and
+        // DATEDIFF's unit is a word (the function ships in 015's schema).
         static string SqlServer(string sql)
         {
+            sql = Regex.Replace(Regex.Replace(sql, @"\b\w+\.dbo\.", "dbo.", RegexOptions.IgnoreCase), @"\s+WITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bDATEDIFF\s*\(\s*(\w+)\s*,", "DATEDIFF('$1',", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bgetdate\(\)(?:\s*([-+])\s*(\d+)\b)?", m => "LOCALTIMESTAMP" + (m.Groups[1].Success ? " " + m.Groups[1].Value + " interval '" + m.Groups[2].Value + " day'" : ""), RegexOptions.IgnoreCase);
             Match m = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return m.Success ? Regex.Replace("SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value, @"\[([A-Za-z_][\w$]*)\]", "$1") : sql;
         }

@@ -218,6 +218,7 @@ namespace Program_JPK
                 Item("Nowy sklep internetowy", () => { var sklepy = new TelriVik.Data.DADataTable("SELECT * FROM tsx_sklepy WHERE id IS NULL") { TableName = "tsx_sklepy" }; sklepy.Fill(); sklepy.Insert(); Open(new TelriVik.CRM.Forms.SklepyDlg(this, sklepy)); }),
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow),
+                Item("Zamówienia online", () => Open(new ZamowieniaOnlineForm())),
                 Item("Eksport numerów EAN towarów", EksportTowarow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
                 .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false))))
