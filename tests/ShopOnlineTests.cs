@@ -48,4 +48,53 @@ public class ShopOnlineTests
         Assert.Equal(1, Scalar("SELECT status_id FROM zamowienia WHERE order_id = @p0", first));
         Assert.Equal(3, (int)ShopTests.ShopCall("order.get", second)["status"]);
     }
+
+    // Status mappings of a shop: a mapping added and given its shop in Popraw is kept on OK and listed for that
+    // shop's statuses only; one added and left with Cancel is not kept.
+    [Fact]
+    public void ShopStatusesAreMappedToTheProgramsAndKeptOnOkOnly()
+    {
+        Scalar("DELETE FROM tw_shoper_slowniki; DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
+        ShopTests.AddShop("Sklep słowników", "sklep123");
+        int rows = -1, statuses = 0;
+        bool attached = false;
+        Func<System.Windows.Forms.Form, bool> mapping(string wSklepie, bool ok) => dlg =>
+        {
+            var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView;
+            var lookup = ShopIssue20Tests.Field<DevExpress.XtraGrid.Columns.GridColumn>(dlg, "colValue").ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit;
+            attached = lookup != null;
+            statuses = ((System.Data.DataView)lookup.DataSource).Count;
+            ShopIssue20Tests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnAdd").PerformClick();
+            view.SetRowCellValue(view.FocusedRowHandle, "tw_wartosc", "Wysłane");
+            var inner = new System.Windows.Forms.Timer { Interval = 200 };
+            inner.Tick += (s, e) =>
+            {
+                var edit = System.Windows.Forms.Application.OpenForms.OfType<TelriVik.CRM.Forms.ShoperSlownikiDlg>().FirstOrDefault(f => f.Visible);
+                if (edit == null)
+                    return;
+                inner.Stop();
+                ShopIssue20Tests.Field<TextEdit>(edit, "txtName").EditValue = "Status";
+                ShopIssue20Tests.Field<TextEdit>(edit, "txtValue").EditValue = wSklepie;
+                ShopIssue20Tests.Field<LookUpEdit>(edit, "lookupShoper").EditValue = "http://127.0.0.1:8131";
+                edit.DialogResult = ok ? System.Windows.Forms.DialogResult.OK : System.Windows.Forms.DialogResult.Cancel;
+                edit.Close();
+            };
+            inner.Start();
+            ShopIssue20Tests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnEdit").PerformClick();
+            inner.Dispose();
+            return ok;
+        };
+        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", mapping("Shipped", true));
+        Assert.True(attached);
+        Assert.Equal(4, statuses);
+        Assert.Equal(1L, Scalar("SELECT count(*) FROM tw_shoper_slowniki WHERE tw_shoper_slowniki = 'Status' AND tw_shoper_api = 'http://127.0.0.1:8131' AND tw_shoper_wartosc = 'Shipped' AND tw_wartosc = 'Wysłane'"));
+
+        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", dlg => { rows = ((GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
+        Assert.Equal(1, rows);
+        ShopIssue20Tests.ClickMenu("Słownik sklepu: Payment", dlg => { rows = ((GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
+        Assert.Equal(0, rows);
+
+        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", mapping("Delivered", false));
+        Assert.Equal(0L, Scalar("SELECT count(*) FROM tw_shoper_slowniki WHERE tw_shoper_wartosc = 'Delivered'"));
+    }
 }

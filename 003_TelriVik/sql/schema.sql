@@ -113,3 +113,11 @@ SELECT uzytkownik AS frm_id, email AS frm_nazwa, email AS frm_email,
        imap_host AS frm_pop3host, 0 AS frm_pop3port, imap_ssl AS frm_pop3ssl, login AS frm_pop3login, pass AS frm_pop3pass,
        stopka AS frm_stopka, true AS frm_nieusuwaj, 0 AS frm_firmowe
 FROM konta_email;
+
+-- The shop dictionaries' mappings (CRM ShoperSlowniki, XI_TABELE.TW_SHOPER_SLOWNIKI): for a dictionary (Status,
+-- Payment, Shipping…) and a shop (its WebApi's OID, the shop's address) the shop's value and the program's; a row
+-- with neither dictionary nor shop holds for all.
+CREATE TABLE IF NOT EXISTS tw_shoper_slowniki (
+    id serial PRIMARY KEY, tw_shoper_slowniki varchar(20), tw_shoper_api varchar(200), tw_shoper_domyslny boolean DEFAULT false,
+    tw_shoper_wartosc varchar(100), tw_wartosc varchar(100)
+);

@@ -73,11 +73,12 @@ namespace TelriVik.Data
         }
 
         /// <summary>
-        /// Over a copy of the rows of an in-memory table, posting to the table of its name in the
-        /// program's database.
+        /// Over a copy of the rows of an in-memory table, posting to the table it was cloned from
+        /// (its NAME, see XI_TABELE), else to the table of its name, in the program's database.
         /// </summary>
         public DADataTable(TDataTable table, object database) : this(table.TableName)
         {
+            QueryName = table.Table.ExtendedProperties["NAME"] as string;
             rowSet.Merge(table.Table);
         }
 
@@ -307,6 +308,11 @@ namespace TelriVik.Data
         {
             SelectStatement = "SELECT * FROM " + DataName + " WHERE " + filter;
             Fill();
+        }
+
+        public void SelectDB(string filter, string orderBy)
+        {
+            SelectDB(filter + " ORDER BY " + orderBy);
         }
 
         public DataRow NewRow()

@@ -11,6 +11,11 @@ namespace TelriVik.Data.Shoper
     public class Category : Sklep.Category
     {
         /// <summary>
+        /// The program's product categories (id, name).
+        /// </summary>
+        public static DADataTable Items => Slownik.Lista("SELECT id, nazwa AS name FROM twr_kat ORDER BY nazwa");
+
+        /// <summary>
         /// Loads the categories for the shop with the given id.
         /// </summary>
         protected override void Fill(DataTable dt, object id)

@@ -7,6 +7,11 @@ namespace TelriVik.Data.Shoper
     /// </summary>
     public class Producer : Sklep.Producer
     {
+        /// <summary>
+        /// The program's producers (id, name).
+        /// </summary>
+        public static DADataTable Items => Slownik.Lista("SELECT id, nazwa AS name FROM producenci ORDER BY nazwa");
+
         protected override void Fill(DataTable dt, object id)
         {
             

@@ -41,6 +41,14 @@ namespace TelriVik.Data.Sklep
             }
         }
 
+        /// <summary>
+        /// The shop the API talks to, known by its address (the shop dictionaries' mappings are kept under it).
+        /// </summary>
+        public string OID
+        {
+            get { return url; }
+        }
+
         static string GetHttp(string url)
         {
             int pos = url.IndexOf("://");

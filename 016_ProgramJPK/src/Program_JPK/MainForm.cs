@@ -219,6 +219,9 @@ namespace Program_JPK
                 Item("Wyślij towary do sklepów", WyslijTowaryDoSklepow),
                 Item("Pobierz zamówienia ze sklepów", PobierzZamowieniaZeSklepow),
                 Item("Zamówienia online", () => Open(new ZamowieniaOnlineForm())),
+                Item("Słownik sklepu: Status", () => SlownikSklepu(TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic.Status)),
+                Item("Słownik sklepu: Payment", () => SlownikSklepu(TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic.Payment)),
+                Item("Słownik sklepu: Shipping", () => SlownikSklepu(TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic.Shipping)),
                 Item("Eksport numerów EAN towarów", EksportTowarow));
             AddMenu("Kadry i płace", Enum.GetValues(typeof(TelriVik.KP.SlownikTyp)).Cast<TelriVik.KP.SlownikTyp>()
                 .Select(typ => Item("Słownik: " + typ, () => Open(new TelriVik.KP.Forms.Slowniki(typ, null, false))))
@@ -447,6 +450,40 @@ namespace Program_JPK
                 else
                     XtraMessageBox.Show(this, string.Join(Environment.NewLine, client.Result.Rows.Cast<DataRow>().Select(r => r["symbol"] + ": " + r["uwagi"])), "Eksport towarów");
             }
+        }
+
+        /// <summary>
+        /// Maps the dictionary of the shop the user chooses from tsx_sklepy (the only one, else from the list) to the
+        /// program's: the shop's row holds its name and its logged-in API.
+        /// </summary>
+        private void SlownikSklepu(TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic slownik)
+        {
+            var sklepy = new TelriVik.Data.DADataTable("SELECT id, tsx_nazwa FROM tsx_sklepy ORDER BY tsx_nazwa");
+            sklepy.Fill();
+            DataRow sklep = sklepy.Count == 1 ? sklepy.Rows[0] : null;
+            if (sklep == null && sklepy.Count > 0)
+                using (var wybor = new XtraForm { Text = "Wybierz sklep", StartPosition = FormStartPosition.CenterParent })
+                {
+                    var grid = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill, DataSource = sklepy.DefaultView };
+                    var view = new DevExpress.XtraGrid.Views.Grid.GridView();
+                    grid.MainView = view;
+                    view.DoubleClick += (s, e) => wybor.DialogResult = DialogResult.OK;
+                    wybor.Controls.Add(grid);
+                    if (wybor.ShowDialog(this) == DialogResult.OK)
+                        sklep = view.GetFocusedDataRow();
+                }
+            if (sklep == null)
+                return;
+            var api = TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]);
+            if (api == null)
+            {
+                XtraMessageBox.Show(this, sklep["tsx_nazwa"] + ": sklep odmówił logowania", "Słownik sklepu");
+                return;
+            }
+            var row = new DataTable();
+            row.Columns.Add("TW_SHOPER_NAZWA");
+            row.Columns.Add("TW_SHOPER_API", typeof(object));
+            Open(new TelriVik.CRM.Forms.ShoperSlowniki(slownik, row.Rows.Add(sklep["tsx_nazwa"], api.Api)));
         }
 
         /// <summary>

@@ -130,6 +130,7 @@ namespace TelriVik.CRM.Forms
       // With ValueMember and DisplayMember both "name", the cell stores the dictionary name itself
       // rather than its id.
       r.NullText = _destinationColumn;
+      colValue.ColumnEdit = r;
       r.PopulateColumns();
 
       // PopulateColumns must run first, otherwise the "id" column does not exist to be sized or
