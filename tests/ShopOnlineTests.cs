@@ -19,34 +19,64 @@ public class ShopOnlineTests
             ["products"] = new JArray(new JObject { ["symbol"] = symbol, ["name"] = "Kubek", ["price"] = 24.6, ["amount"] = 1, ["tax_symbol"] = "23", ["weight"] = 0.3, ["unit"] = "szt." }) });
     }
 
+    // Focuses the order in the list, chooses the program's status and clicks "Zmień status"; says whether a
+    // message (a refusal) was shown.
+    static bool ChangeStatus(System.Windows.Forms.Form dlg, int id, int status)
+    {
+        var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
+        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == id);
+        ShopIssue20Tests.Field<LookUpEdit>(dlg, "status").EditValue = status;
+        bool shown = false;
+        var close = new System.Windows.Forms.Timer { Interval = 200 };
+        close.Tick += (s, e) =>
+        {
+            var box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != dlg && f.Visible && f.Modal);
+            if (box == null)
+                return;
+            shown = true;
+            box.Close();
+        };
+        close.Start();
+        ShopIssue20Tests.Field<SimpleButton>(dlg, "zmien").PerformClick();
+        close.Dispose();
+        return shown;
+    }
+
     [Fact]
     public void OnlineOrdersAreListedAndTheirStatusChangesInTheProgramAndTheShop()
     {
-        Scalar("DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
+        Scalar("DELETE FROM tw_shoper_slowniki; DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
         int shop = ShopTests.AddShop("Sklep online", "sklep123");
-        int first = PlaceOrder("KUB-01"), second = PlaceOrder("KUB-01");
+        int first = PlaceOrder("KUB-01"), second = PlaceOrder("KUB-01"), third = PlaceOrder("KUB-01");
         ShopIssue20Tests.ClickMenu("Pobierz zamówienia ze sklepów");
-        int id = (int)Scalar("SELECT id FROM zamowienia WHERE order_id = @p0", second);
+        Func<int, int> id = order => (int)Scalar("SELECT id FROM zamowienia WHERE order_id = @p0", order);
         // An order of more than 31 days ago is no new order any more.
         Scalar("UPDATE zamowienia SET date = now() - interval '40 days' WHERE order_id = @p0", first);
         long expected = (long)Scalar("SELECT count(*) FROM zamowienia") - 1;
         int listed = 0;
-        bool old = true;
+        bool old = true, sameName = true, unmapped = false, mapped = true;
         ShopIssue20Tests.ClickMenu("Zamówienia online", dlg =>
         {
             var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
             listed = view.RowCount;
-            old = Enumerable.Range(0, view.RowCount).Any(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == (int)Scalar("SELECT id FROM zamowienia WHERE order_id = @p0", first));
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == id);
-            ShopIssue20Tests.Field<LookUpEdit>(dlg, "status").EditValue = 3;
-            ShopIssue20Tests.Field<SimpleButton>(dlg, "zmien").PerformClick();
+            old = Enumerable.Range(0, view.RowCount).Any(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == id(first));
+            sameName = ChangeStatus(dlg, id(second), 3);
+            // "Zrealizowane" has no status of its name in the shop until it is mapped to one.
+            unmapped = ChangeStatus(dlg, id(third), 10000);
+            Scalar("INSERT INTO tw_shoper_slowniki (tw_shoper_slowniki, tw_shoper_api, tw_shoper_wartosc, tw_wartosc) VALUES ('Status', 'http://127.0.0.1:8131', 'W realizacji', 'Zrealizowane')");
+            mapped = ChangeStatus(dlg, id(third), 10000);
             return false;
         });
         Assert.Equal(expected, listed);
         Assert.False(old);
-        Assert.Equal(3, Scalar("SELECT status_id FROM zamowienia WHERE id = @p0", id));
-        Assert.Equal(1, Scalar("SELECT status_id FROM zamowienia WHERE order_id = @p0", first));
+        Assert.False(sameName);
+        Assert.True(unmapped);
+        Assert.False(mapped);
+        Assert.Equal(3, Scalar("SELECT status_id FROM zamowienia WHERE order_id = @p0", second));
         Assert.Equal(3, (int)ShopTests.ShopCall("order.get", second)["status"]);
+        Assert.Equal(1, Scalar("SELECT status_id FROM zamowienia WHERE order_id = @p0", first));
+        Assert.Equal(10000, Scalar("SELECT status_id FROM zamowienia WHERE order_id = @p0", third));
+        Assert.Equal(2, (int)ShopTests.ShopCall("order.get", third)["status"]);
     }
 
     // Status mappings of a shop: a mapping added and given its shop in Popraw is kept on OK and listed for that

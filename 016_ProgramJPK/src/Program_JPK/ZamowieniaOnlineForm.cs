@@ -11,7 +11,8 @@ namespace Program_JPK
 {
     /// <summary>
     /// The shops' online orders (ZamowieniaOnline: the new orders of the last 31 days, all shops) with the order
-    /// statuses of the program; "Zmień status" writes the chosen status to the order and to its shop.
+    /// statuses of the program; "Zmień status" writes the chosen status to the order and its shop's counterpart to
+    /// the shop.
     /// </summary>
     public class ZamowieniaOnlineForm : XtraForm
     {
@@ -63,9 +64,21 @@ namespace Program_JPK
             var sklep = new DADataTable("zamowienia");
             sklep.Where.Add(new WhereCondition("id", id));
             sklep.Fill();
+            TelriVik.Data.Shoper.ApiItem api = TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id_sklepy"]);
+            if (api == null)
+            {
+                XtraMessageBox.Show(this, "Sklep odmówił logowania.", Text);
+                return;
+            }
+            DataRow statusSklepu = StatusSklepu(api, Convert.ToString(status.GetColumnValue("nazwa")));
+            if (statusSklepu == null)
+            {
+                XtraMessageBox.Show(this, "Sklep nie ma statusu odpowiadającego statusowi " + status.GetColumnValue("nazwa") + ".", Text);
+                return;
+            }
             var wSklepie = new TelriVik.Data.Shoper.Order();
             wSklepie.OpenFilter(new[] { "shop_id", "ID" }, new[] { sklep["id_sklepy"], sklep["order_id"] });
-            if (!wSklepie.Save(sklep["order_id"], new[] { "status" }, new object[] { nowy }))
+            if (!wSklepie.Save(sklep["order_id"], new[] { "status" }, new[] { statusSklepu["ID"] }))
             {
                 XtraMessageBox.Show(this, "Sklep nie przyjął zmiany statusu.", Text);
                 return;
@@ -75,6 +88,25 @@ namespace Program_JPK
             update.Parameters.Add(nowy);
             update.ExecuteNonQuery();
             Odswiez();
+        }
+
+        /// <summary>
+        /// The shop's status for the program's: the one the shop's status mapping (ShoperSlowniki: this shop's, else
+        /// one for all shops) gives, else the shop's status of the same name.
+        /// </summary>
+        static DataRow StatusSklepu(TelriVik.Data.Shoper.ApiItem api, string nazwa)
+        {
+            var mapowanie = new DADataTable("SELECT tw_shoper_wartosc FROM tw_shoper_slowniki WHERE tw_wartosc = @nazwa AND (tw_shoper_slowniki = @slownik AND tw_shoper_api = @api" +
+                " OR tw_shoper_slowniki IS NULL AND tw_shoper_api IS NULL) ORDER BY tw_shoper_api IS NULL");
+            mapowanie.CommandParameters["nazwa"].Value = nazwa;
+            mapowanie.CommandParameters["slownik"].Value = TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic.Status.ToString();
+            mapowanie.CommandParameters["api"].Value = api.Api.OID;
+            mapowanie.Fill();
+            string wSklepie = mapowanie.Count > 0 ? Convert.ToString(mapowanie.Rows[0][0]) : nazwa;
+            foreach (DataRow row in api.DTStatus.Table.Rows)
+                if (Equals(Convert.ToString(row["name"]), wSklepie))
+                    return row;
+            return null;
         }
     }
 }
