@@ -146,3 +146,10 @@ SELECT id::int AS dza_id, nazwa AS dza_tresc, miara_czasu_planowany AS dza_termi
 FROM zadania;
 CREATE TABLE IF NOT EXISTS m$grupy (grp_id serial PRIMARY KEY, grp_nazwa varchar(100), grp_liderid integer);
 CREATE TABLE IF NOT EXISTS op$uzytkownicy (usr_id serial PRIMARY KEY, usr_nazwa varchar(100));
+-- The shop dictionaries' mappings (CRM ShoperSlowniki, XI_TABELE.TW_SHOPER_SLOWNIKI): for a dictionary (Status,
+-- Payment, Shipping…) and a shop (its WebApi's OID, the shop's address) the shop's value and the program's; a row
+-- with neither dictionary nor shop holds for all.
+CREATE TABLE IF NOT EXISTS tw_shoper_slowniki (
+    id serial PRIMARY KEY, tw_shoper_slowniki varchar(20), tw_shoper_api varchar(200), tw_shoper_domyslny boolean DEFAULT false,
+    tw_shoper_wartosc varchar(100), tw_wartosc varchar(100)
+);
