@@ -86,15 +86,13 @@ namespace TelriVik.STD.Doc
         {
             get
             {
-                return typ == DocumentHelper.TDocType.Dokument_PZ ? "PZ Przyjęcie z zewnątrz"
-                    : typ == DocumentHelper.TDocType.DokumentMagazynowy ? "DM Dokument magazynowy"
-                    : korygowany != null ? "Faktura VAT korygująca" : "Faktura VAT";
+                return korygowany != null ? "Faktura VAT korygująca" : DocumentHelper.DocType2Name(typ);
             }
         }
 
         private string Prefix
         {
-            get { return typ == DocumentHelper.TDocType.Dokument_PZ ? "PZ" : typ == DocumentHelper.TDocType.DokumentMagazynowy ? "DM" : korygowany != null ? "KOR" : "FV"; }
+            get { return korygowany != null ? "KOR" : DocumentHelper.DocType2SD(typ); }
         }
 
         /// <summary>
@@ -102,7 +100,7 @@ namespace TelriVik.STD.Doc
         /// </summary>
         private bool StockDocument
         {
-            get { return typ == DocumentHelper.TDocType.Dokument_PZ || typ == DocumentHelper.TDocType.DokumentMagazynowy; }
+            get { return DocumentHelper.Przychod(typ) || DocumentHelper.Rozchod(typ) || typ == DocumentHelper.TDocType.DokumentMagazynowy; }
         }
 
         private DataRow[] Rows

@@ -50,13 +50,13 @@ FROM Dokument ORDER BY ID DESC");
             buttons.Controls.Add(Button("Paragon", () =>
             {
                 DataRow row = view.GetFocusedDataRow();
-                if (row != null && Convert.ToInt32(row["Typ"]) != (int)DocumentHelper.TDocType.Dokument_PZ)
+                if (row != null && DocumentHelper.IsInvoice((DocumentHelper.TDocType)Convert.ToInt32(row["Typ"])))
                     new App.Printing.Fiscal.FiscalDocumentEditor().PrintReceipt(Convert.ToInt32(row["ID"]));
             }));
             buttons.Controls.Add(Button("Paragon na serwerze", () =>
             {
                 DataRow row = view.GetFocusedDataRow();
-                if (row != null && Convert.ToInt32(row["Typ"]) != (int)DocumentHelper.TDocType.Dokument_PZ)
+                if (row != null && DocumentHelper.IsInvoice((DocumentHelper.TDocType)Convert.ToInt32(row["Typ"])))
                     XtraMessageBox.Show(this, "Wydrukowano paragon nr " + ServerReceipt(row["ID"]), Text);
             }));
             Controls.Add(grid);
