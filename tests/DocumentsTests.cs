@@ -387,7 +387,7 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void ProductAndOrderAreChosenFromTheirListsAndAProductsPriceEditedThere()
+    public void ProductAndOrderAreChosenFromTheirListsAndAProductEditedThere()
     {
         int chosen = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-A', 'Wybrany towar') RETURNING produkt"));
         Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-B', 'Inny towar')");
@@ -414,9 +414,16 @@ public class DocumentsTests
                 view.FocusedRowHandle = row;
                 var cells = All(list).OfType<DataGridView>().Single();
                 cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Cena sprzedaży").Index, row].Value = 12.5m;
+                Field<DevExpress.XtraBars.BarManager>(list, "barManager").Items.OfType<DevExpress.XtraBars.BarButtonItem>().First(i => i.Caption == "Edytuj towar").PerformClick();
+                Assert.Equal("Towar po zmianie", view.GetFocusedDataRow()["Nazwa"]);
                 list.Close();
+            }, dialog =>
+            {
+                Field<TextEdit>(dialog, "textEdit2").EditValue = "Towar po zmianie";
+                Accept(dialog);
             });
             Assert.Equal(12.50m, Scalar("SELECT cenazbytu FROM produkty WHERE produkt = @p0", chosen));
+            Assert.Equal("Towar po zmianie", Scalar("SELECT nazwa FROM produkty WHERE produkt = @p0", chosen));
             Menu("Status zamówienia", choose =>
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;

@@ -184,6 +184,26 @@ FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
         SavePrice("CenaZbytu");
     }
 
+    /// <summary>
+    /// The chosen product is edited in the product dialog; the list shows it changed.
+    /// </summary>
+    private void EditProduct(object o, DevExpress.XtraBars.ItemClickEventArgs s)
+    {
+        if (selectedId == null)
+            return;
+        object id = selectedId;
+        var products = new DADataTable("Produkty");
+        products.SelectDB("Produkt = " + Convert.ToInt32(id));
+        using (var dialog = new ProductDlg(products.Rows[0], products, new DADataTable("twr_kat"), new DADataTable("stawki_vat"), new DADataTable("jm"), new DADataTable("producenci"), false))
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                detailTable.Fill();
+                for (int i = 0; i < gridView.RowCount; i++)
+                    if (Equals(gridView.GetDataRow(i)["ID"], id))
+                        gridView.FocusedRowHandle = i;
+            }
+    }
+
     private void SavePrice(string column)
     {
         DataRow row = gridView.GetFocusedDataRow();
@@ -289,6 +309,7 @@ FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
         band3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand { Caption = "Ceny" };
         buttonItem1 = new DevExpress.XtraBars.BarButtonItem { Caption = "Informacje o towarze" };
         buttonItem2 = new DevExpress.XtraBars.BarButtonItem { Caption = "Wybierz" };
+        var editItem = new DevExpress.XtraBars.BarButtonItem { Caption = "Edytuj towar" };
         SuspendLayout();
         barManager.Bars.Add(mainBar);
         barManager.DockControls.Add(barDockControlTop);
@@ -296,11 +317,12 @@ FROM Produkty p LEFT JOIN JM j ON j.ID = p.JM ORDER BY p.Symbol");
         barManager.DockControls.Add(barDockControlLeft);
         barManager.DockControls.Add(barDockControlRight);
         barManager.Form = this;
-        barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { buttonItem1, buttonItem2 });
+        barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { buttonItem1, editItem, buttonItem2 });
         mainBar.BarName = "Towary";
         mainBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-        mainBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(buttonItem1), new DevExpress.XtraBars.LinkPersistInfo(buttonItem2) });
+        mainBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(buttonItem1), new DevExpress.XtraBars.LinkPersistInfo(editItem), new DevExpress.XtraBars.LinkPersistInfo(buttonItem2) });
         buttonItem1.ItemClick += ShowRowClick;
+        editItem.ItemClick += EditProduct;
         buttonItem2.ItemClick += (o, e) => { DialogResult = DialogResult.OK; };
         foreach (DevExpress.XtraBars.BarDockControl dock in new[] { barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight })
             dock.Manager = barManager;
