@@ -151,6 +151,32 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void InvoiceWithGrossPricesIsTotalledAndTitledByItsWizard()
+    {
+        int mag = Warehouse("DOC-BR");
+        Series(1, mag, 20, 30);
+        string totals = null, title = null;
+        try
+        {
+            Menu("Faktura sprzedaży", form =>
+            {
+                Field<TextEdit>(form, "kontrahentEdit").EditValue = "Hurtownia";
+                Field<ImageComboBoxEdit>(form, "magazynEdit").EditValue = mag;
+                Field<CheckEdit>(form, "bruttoEdit").Checked = true;
+                Click(form, "Dodaj pozycję");
+                totals = Field<LabelControl>(form, "totalsLabel").Text;
+                Click(form, "Zapisz");
+                title = form.Text;
+                form.Close();
+            }, Line("Klej", 2, 12.30m));
+            Assert.Equal($"Razem: netto {20m:0.00}, VAT {4.6m:0.00}, brutto {24.6m:0.00} PLN", totals);
+            Assert.Equal("Faktura VAT " + Number("FV", 20), title);
+            Assert.Equal(10.00m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
     public void DocumentWithoutSeriesOrRowsIsRefused()
     {
         int mag = Warehouse("DOC-NO");

@@ -30,6 +30,9 @@ namespace TelriVik.STD.Doc
         private readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
         private readonly GridView view = new GridView();
         private readonly LabelControl statusLabel = new LabelControl { Name = "statusLabel", Dock = DockStyle.Bottom };
+        private readonly LabelControl totalsLabel = new LabelControl { Name = "totalsLabel", Dock = DockStyle.Bottom };
+        private readonly CheckEdit bruttoEdit = new CheckEdit { Name = "bruttoEdit", Text = "Ceny brutto" };
+        private readonly App.Wizards.InvoiceWizard wizard;
         private readonly SimpleButton addButton = new SimpleButton { Name = "addButton", Text = "Dodaj pozycję" };
         private readonly SimpleButton saveButton = new SimpleButton { Name = "saveButton", Text = "Zapisz" };
         private readonly SimpleButton printButton = new SimpleButton { Name = "printButton", Text = "Drukuj", Enabled = false };
@@ -45,6 +48,8 @@ namespace TelriVik.STD.Doc
             lines = new ApiDataTable("SELECT * FROM Dokument_Poz WHERE ID_Dokument = @ID");
             lines.ParameterAssigned += (s, e) => e.Value = DocumentId ?? 0;
             lines.Open();
+            if (DocumentHelper.IsInvoice(typ))
+                wizard = new App.Wizards.InvoiceWizard(this);
             InitializeComponent();
             foreach (DataRow rec in Globals.Core.Dictionaries[DictionaryNames.DicMagazyny].Rows)
                 magazynEdit.Properties.Items.Add(new ImageComboBoxItem(rec["Symbol"].ToString(), Convert.ToInt32(rec["ID"])));
@@ -68,6 +73,21 @@ namespace TelriVik.STD.Doc
         public object DocumentId { get; private set; }
 
         public string NrDokumentu { get; private set; }
+
+        /// <summary>
+        /// Prices of the rows added next are gross; the line dialog works out their net prices.
+        /// </summary>
+        internal bool CenyBrutto { get; set; }
+
+        internal DataRow[] Lines
+        {
+            get { return Rows; }
+        }
+
+        internal string Totals
+        {
+            set { totalsLabel.Text = value; }
+        }
 
         public override string GetCurrency()
         {
@@ -121,9 +141,10 @@ namespace TelriVik.STD.Doc
                 using (DocDlgDM dialog = new DocDlgDM(this, lines, false))
                     dialog.ShowDialog(this);
             else
-                using (DocDlg dialog = new DocDlg(this, lines, false))
+                using (DocDlg dialog = new DocDlg(this, lines, CenyBrutto))
                     dialog.ShowDialog(this);
             grid.RefreshDataSource();
+            wizard?.RecalculateTotals();
         }
 
         /// <summary>
@@ -192,7 +213,7 @@ FROM Dict_NrFak s WHERE Dok_Rodzaj = @Rodzaj AND Rok = @Rok AND Miesiac = @Miesi
             }
             pozycje.Post();
             lines.Open();
-            Text = Caption + " " + NrDokumentu;
+            Text = wizard?.GetDocumentTitle() ?? Caption + " " + NrDokumentu;
             statusLabel.Text = "Zapisano " + NrDokumentu;
             saveButton.Enabled = addButton.Enabled = false;
             printButton.Enabled = true;
@@ -223,6 +244,12 @@ FROM Dict_NrFak s WHERE Dok_Rodzaj = @Rodzaj AND Rok = @Rok AND Miesiac = @Miesi
             grid.DataSource = lines.Table;
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
             buttons.Controls.AddRange(new Control[] { addButton, saveButton, printButton, receiptButton });
+            if (wizard != null)
+            {
+                buttons.Controls.Add(bruttoEdit);
+                bruttoEdit.CheckedChanged += (s, e) => wizard.ConvertPrices(bruttoEdit.Checked);
+                Controls.Add(totalsLabel);
+            }
             if (StockDocument)
                 buttons.Controls.Remove(receiptButton);
             addButton.Click += OnAddClick;
