@@ -470,21 +470,32 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void InventorySheetWhoseCountsDifferIsSavedAsADocument()
+    public void InventorySheetIsCountedAndSavedAsADocumentOfItsDifferences()
     {
         int year = DateTime.Today.Year;
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (977, 'DOC-INW') RETURNING id"));
         int a = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-A', 'Deska') RETURNING id"));
         int b = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-B', 'Gwóźdź') RETURNING id"));
-        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 8), (@p1, 977, @p2, 5, 5)", a, b, year);
+        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 10), (@p1, 977, @p2, 5, 5)", a, b, year);
         Scalar("DELETE FROM parametry WHERE nazwa = 'SthRok'");
         Scalar("INSERT INTO parametry (nazwa, wartosc) VALUES ('SthRok', @p0)", year.ToString());
         try
         {
+            string refusal = null;
             Menu("Arkusz spisowy", list =>
             {
+                var view = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["Index_2"], "DOC-INW-A"));
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "countButton").PerformClick();
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "saveButton").PerformClick();
                 list.Close();
+            }, count =>
+            {
+                Field<CalcEdit>(count, "countEdit").EditValue = -1m;
+                Accept(count);
+                refusal = count.Visible ? Field<CalcEdit>(count, "countEdit").ErrorText : null;
+                Field<CalcEdit>(count, "countEdit").EditValue = 8m;
+                Accept(count);
             }, save =>
             {
                 Field<TextEdit>(save, "approverEdit").EditValue = "Jan Kowalski";
@@ -503,6 +514,7 @@ public class DocumentsTests
                 Field<SpinEdit>(numbers, "spinEdit1").EditValue = (int)TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy;
                 Accept(numbers);
             });
+            Assert.Equal("Podaj stan policzony, nie mniejszy od zera (w księgach 10)", refusal);
             int doc = Convert.ToInt32(Scalar("SELECT id FROM dokument WHERE nrdokumentu = @p0", "INW 12/" + year));
             Assert.Equal(-2m, Scalar("SELECT ilosc FROM dokument_poz WHERE id_dokument = @p0 AND id_produkt = @p1", doc, a));
             Assert.Equal(1L, Scalar("SELECT count(*) FROM dokument_poz WHERE id_dokument = @p0", doc));

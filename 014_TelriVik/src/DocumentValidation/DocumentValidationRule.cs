@@ -17,8 +17,12 @@ internal class DocumentValidationRule : ValidationRule
         this.dialog = dialog;
     }
 
+    /// <summary>
+    /// A stock counted is a number, none below zero; the error names the line's book stock.
+    /// </summary>
     public override bool Validate(Control control, object value)
     {
-        return true;
+        ErrorText = $"Podaj stan policzony, nie mniejszy od zera (w księgach {dialog.BookStock:0.###})";
+        return value is decimal && (decimal)value >= 0;
     }
 }

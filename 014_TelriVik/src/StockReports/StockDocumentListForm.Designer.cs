@@ -1,5 +1,19 @@
 namespace StockReports {
 	partial class StockDocumentListForm {
+		private DevExpress.XtraBars.BarButtonItem countButton;
+
+		/// <summary>
+		/// The stock counted for the chosen line is entered in its dialog; the sheet shows it with its difference.
+		/// </summary>
+		private void OnCountItemClick() {
+			var line = this.bandedGridView.GetFocusedDataRow();
+			if (line == null)
+				return;
+			using (var dialog = new Documents.InventoryItemDialog(line))
+				if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+					this.sheetTable.Requery();
+		}
+
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
@@ -11,6 +25,7 @@ namespace StockReports {
 			this.saveButton = new DevExpress.XtraBars.BarButtonItem();
 			this.printDifferencesButton = new DevExpress.XtraBars.BarButtonItem();
 			this.sheetDateButton = new DevExpress.XtraBars.BarButtonItem();
+			this.countButton = new DevExpress.XtraBars.BarButtonItem();
 			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
 			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
 			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -45,17 +60,19 @@ namespace StockReports {
 			this.barManager1.DockControls.Add(this.barDockControlRight);
 			this.barManager1.DockControls.Add(this.standaloneBarDockControl1);
 			this.barManager1.Form = this;
-			this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.sheetDateButton, this.saveButton, this.printSubItem, this.printSheetButton, this.printDifferencesButton });
+			this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.sheetDateButton, this.countButton, this.saveButton, this.printSubItem, this.printSheetButton, this.printDifferencesButton });
 			this.bar1.BarName = "Arkusz";
 			this.bar1.Text = "Arkusz";
 			this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Standalone;
 			this.bar1.StandaloneBarDockControl = this.standaloneBarDockControl1;
-			this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.sheetDateButton), new DevExpress.XtraBars.LinkPersistInfo(this.saveButton), new DevExpress.XtraBars.LinkPersistInfo(this.printSubItem) });
+			this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.sheetDateButton), new DevExpress.XtraBars.LinkPersistInfo(this.countButton), new DevExpress.XtraBars.LinkPersistInfo(this.saveButton), new DevExpress.XtraBars.LinkPersistInfo(this.printSubItem) });
 			this.bar2.BarName = "Status";
 			this.bar2.Text = "Status";
 			this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
 			this.barManager1.StatusBar = this.bar2;
 			this.sheetDateButton.Caption = "Data arkusza";
+			this.countButton.Caption = "Stan policzony";
+			this.countButton.ItemClick += (sender, e) => this.OnCountItemClick();
 			this.saveButton.Caption = "Zapisz";
 			this.printSubItem.Caption = "Drukuj";
 			this.printSheetButton.Caption = "Arkusz spisowy";

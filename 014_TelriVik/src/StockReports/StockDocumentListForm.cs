@@ -110,7 +110,11 @@ WHERE
 ORDER BY Twr.Symbol
 ");
 
-			// The difference is the counted stock less the book stock, worked out on the rows read.
+			// The difference is the counted stock less the book stock, worked out on the rows read
+			// (each time they are read again).
+			sheetTable.TableLoading += (s, e) => {
+				if (sheetTable.Columns.Contains("Roznica")) sheetTable.Columns.Remove("Roznica");
+			};
 			sheetTable.TableLoaded += (s, e) => {
 				sheetTable.Columns.Remove("Roznica");
 				sheetTable.Columns.Add("Roznica", typeof(decimal), "Stan_Skorygowany - Stan_Archiwalny");
