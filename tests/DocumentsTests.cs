@@ -177,6 +177,23 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void ReceiptOfAnInvoiceWithANegativePriceIsRefused()
+    {
+        int mag = Warehouse("DOC-PAR");
+        Series(1, mag, 1, 9);
+        OICFiscalPrinterLib.OICFiscalPrinter.Journal.Clear();
+        string message = null;
+        try
+        {
+            Menu("Faktura sprzedaży", Header(mag, "Klient", "Dodaj pozycję", "Dodaj pozycję", "Zapisz", "Paragon"),
+                Line("Wiertarka", 1, 200), Line("Rabat", 1, -20), box => { message = Field<string>(box, "msgbox_text"); box.Close(); });
+            Assert.StartsWith("Pozycja 2 (Rabat) nie może być na paragonie", message);
+            Assert.Empty(OICFiscalPrinterLib.OICFiscalPrinter.Journal);
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
     public void DocumentWithoutSeriesOrRowsIsRefused()
     {
         int mag = Warehouse("DOC-NO");

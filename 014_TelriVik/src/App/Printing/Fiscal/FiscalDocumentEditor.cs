@@ -39,7 +39,7 @@ namespace App.Printing.Fiscal
 
         /// <summary>
         /// Prints the receipt of a stored sales document: each of its rows as a receipt line, then
-        /// the total; false, with no receipt closed, when a row can't go on a receipt.
+        /// the total; false, with no receipt begun and the user told why, when a row can't go on a receipt.
         /// </summary>
         public bool PrintReceipt(int documentId)
         {
@@ -48,7 +48,10 @@ namespace App.Printing.Fiscal
                 return false;
             foreach (DataRow row in faktura.Pozycje.Rows)
                 if (!ValidateLine(Convert.ToString(row["Nazwa"]), Convert.ToInt32(row["StawkaVAT"]), Convert.ToDecimal(row["Ilosc"]), Convert.ToString(row["JM"]), Convert.ToDecimal(row["Cena"])))
+                {
+                    ReportError(EditAction.Save, $"Pozycja {row["Lp"]} ({row["Nazwa"]}) nie może być na paragonie: nazwa, ilość i cena nieujemna są wymagane.");
                     return false;
+                }
             printer.BeginReceipt();
             foreach (DataRow row in faktura.Pozycje.Rows)
                 printer.PrintLine(Convert.ToString(row["Nazwa"]), Convert.ToDecimal(row["Ilosc"]), Math.Round(Convert.ToDecimal(row["WartoscBrutto"]) / Convert.ToDecimal(row["Ilosc"]), 2), Convert.ToDecimal(row["WartoscBrutto"]), Convert.ToInt32(row["StawkaVAT"]));
@@ -56,8 +59,12 @@ namespace App.Printing.Fiscal
             return true;
         }
 
+        /// <summary>
+        /// The user is told why the receipt was not printed.
+        /// </summary>
         protected override void ReportError(EditAction o, string s = "")
         {
+            DevExpress.XtraEditors.XtraMessageBox.Show(s, "Paragon");
         }
 
         protected override bool ConfirmRepeat(EditAction o, string s,
