@@ -151,6 +151,49 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void InvoiceWithGrossPricesIsTotalledAndTitledByItsWizard()
+    {
+        int mag = Warehouse("DOC-BR");
+        Series(1, mag, 20, 30);
+        string totals = null, title = null;
+        try
+        {
+            Menu("Faktura sprzedaży", form =>
+            {
+                Field<TextEdit>(form, "kontrahentEdit").EditValue = "Hurtownia";
+                Field<ImageComboBoxEdit>(form, "magazynEdit").EditValue = mag;
+                Field<CheckEdit>(form, "bruttoEdit").Checked = true;
+                Click(form, "Dodaj pozycję");
+                totals = Field<LabelControl>(form, "totalsLabel").Text;
+                Click(form, "Zapisz");
+                title = form.Text;
+                form.Close();
+            }, Line("Klej", 2, 12.30m));
+            Assert.Equal($"Razem: netto {20m:0.00}, VAT {4.6m:0.00}, brutto {24.6m:0.00} PLN", totals);
+            Assert.Equal("Faktura VAT " + Number("FV", 20), title);
+            Assert.Equal(10.00m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
+    public void ReceiptOfAnInvoiceWithANegativePriceIsRefused()
+    {
+        int mag = Warehouse("DOC-PAR");
+        Series(1, mag, 1, 9);
+        OICFiscalPrinterLib.OICFiscalPrinter.Journal.Clear();
+        string message = null;
+        try
+        {
+            Menu("Faktura sprzedaży", Header(mag, "Klient", "Dodaj pozycję", "Dodaj pozycję", "Zapisz", "Paragon"),
+                Line("Wiertarka", 1, 200), Line("Rabat", 1, -20), box => { message = Field<string>(box, "msgbox_text"); box.Close(); });
+            Assert.StartsWith("Pozycja 2 (Rabat) nie może być na paragonie", message);
+            Assert.Empty(OICFiscalPrinterLib.OICFiscalPrinter.Journal);
+        }
+        finally { Clean(mag); }
+    }
+
+    [Fact]
     public void DocumentWithoutSeriesOrRowsIsRefused()
     {
         int mag = Warehouse("DOC-NO");
@@ -387,7 +430,7 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void ProductAndOrderAreChosenFromTheirListsAndAProductsPriceEditedThere()
+    public void ProductAndOrderAreChosenFromTheirListsAndAProductEditedThere()
     {
         int chosen = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-A', 'Wybrany towar') RETURNING produkt"));
         Scalar("INSERT INTO produkty (symbol, nazwa) VALUES ('DOC-B', 'Inny towar')");
@@ -414,9 +457,16 @@ public class DocumentsTests
                 view.FocusedRowHandle = row;
                 var cells = All(list).OfType<DataGridView>().Single();
                 cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Cena sprzedaży").Index, row].Value = 12.5m;
+                Field<DevExpress.XtraBars.BarManager>(list, "barManager").Items.OfType<DevExpress.XtraBars.BarButtonItem>().First(i => i.Caption == "Edytuj towar").PerformClick();
+                Assert.Equal("Towar po zmianie", view.GetFocusedDataRow()["Nazwa"]);
                 list.Close();
+            }, dialog =>
+            {
+                Field<TextEdit>(dialog, "textEdit2").EditValue = "Towar po zmianie";
+                Accept(dialog);
             });
             Assert.Equal(12.50m, Scalar("SELECT cenazbytu FROM produkty WHERE produkt = @p0", chosen));
+            Assert.Equal("Towar po zmianie", Scalar("SELECT nazwa FROM produkty WHERE produkt = @p0", chosen));
             Menu("Status zamówienia", choose =>
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
@@ -437,21 +487,32 @@ public class DocumentsTests
     }
 
     [Fact]
-    public void InventorySheetWhoseCountsDifferIsSavedAsADocument()
+    public void InventorySheetIsCountedAndSavedAsADocumentOfItsDifferences()
     {
         int year = DateTime.Today.Year;
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (977, 'DOC-INW') RETURNING id"));
         int a = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-A', 'Deska') RETURNING id"));
         int b = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-B', 'Gwóźdź') RETURNING id"));
-        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 8), (@p1, 977, @p2, 5, 5)", a, b, year);
+        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 10), (@p1, 977, @p2, 5, 5)", a, b, year);
         Scalar("DELETE FROM parametry WHERE nazwa = 'SthRok'");
         Scalar("INSERT INTO parametry (nazwa, wartosc) VALUES ('SthRok', @p0)", year.ToString());
         try
         {
+            string refusal = null;
             Menu("Arkusz spisowy", list =>
             {
+                var view = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["Index_2"], "DOC-INW-A"));
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "countButton").PerformClick();
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "saveButton").PerformClick();
                 list.Close();
+            }, count =>
+            {
+                Field<CalcEdit>(count, "countEdit").EditValue = -1m;
+                Accept(count);
+                refusal = count.Visible ? Field<CalcEdit>(count, "countEdit").ErrorText : null;
+                Field<CalcEdit>(count, "countEdit").EditValue = 8m;
+                Accept(count);
             }, save =>
             {
                 Field<TextEdit>(save, "approverEdit").EditValue = "Jan Kowalski";
@@ -470,6 +531,7 @@ public class DocumentsTests
                 Field<SpinEdit>(numbers, "spinEdit1").EditValue = (int)TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy;
                 Accept(numbers);
             });
+            Assert.Equal("Podaj stan policzony, nie mniejszy od zera (w księgach 10)", refusal);
             int doc = Convert.ToInt32(Scalar("SELECT id FROM dokument WHERE nrdokumentu = @p0", "INW 12/" + year));
             Assert.Equal(-2m, Scalar("SELECT ilosc FROM dokument_poz WHERE id_dokument = @p0 AND id_produkt = @p1", doc, a));
             Assert.Equal(1L, Scalar("SELECT count(*) FROM dokument_poz WHERE id_dokument = @p0", doc));
