@@ -74,6 +74,7 @@ public class CrmEmailTests
                     Menu(form, "Odbierz pocztę (POP3)", d => { received.Add(ToolsLookupTests.MessageText(d)); d.Close(); });
             }
         });
+        File.Delete(file);
         Assert.Equal(Address, to);
         Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
         Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
@@ -108,23 +109,7 @@ public class CrmEmailTests
     }
 
     [Fact]
-    public void RefusedPop3LoginIsShownAndNothingIsStored()
-    {
-        long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
-        List<string> seen = null;
-        Ui.Run(() =>
-        {
-            using (var form = new Program_JPK.MainForm())
-            {
-                form.Show();
-                SetUpAccount(form, "zle-haslo");
-                seen = Menu(form, "Odbierz pocztę (POP3)");
-                SetUpAccount(form, Password);
-            }
-        });
-        Assert.Equal(new[] { "Błąd" }, seen);
-        Assert.Equal(before, (long)Scalar("SELECT count(*) FROM wiadomosci"));
-    }
+    public void RefusedPop3LoginIsShownAndNothingIsStored() => RefusedLogin("Odbierz pocztę (POP3)");
 
     [Fact]
     public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()

@@ -153,6 +153,7 @@ public class CrmMenuTests
                 });
             }
         });
+        File.Delete(file);
         Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
         Assert.Equal(subject, shown);
         Assert.Contains("Treść " + subject, body);
@@ -209,7 +210,11 @@ public class CrmMenuTests
     }
 
     [Fact]
-    public void RefusedLoginIsShownAndNothingIsStored()
+    public void RefusedLoginIsShownAndNothingIsStored() => RefusedLogin("Odbierz pocztę");
+
+    // The menu item that fetches mail, on the account with a wrong password: the error is shown, nothing is stored,
+    // and the account gets its password back.
+    internal static void RefusedLogin(string caption)
     {
         long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
         List<string> seen = null;
@@ -219,7 +224,7 @@ public class CrmMenuTests
             {
                 form.Show();
                 SetUpAccount(form, "zle-haslo");
-                seen = Menu(form, "Odbierz pocztę");
+                seen = Menu(form, caption);
                 SetUpAccount(form, Password);
             }
         });

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -13,11 +14,31 @@ namespace Tests
     /// e-Sprawozdanie finansowe from the main window: the statement spreadsheet (the template's layout)
     /// in, the report tree browsed and edited, the statement XML out.
     /// </summary>
-    public class ESFTests
+    public class ESFTests : IDisposable
     {
+        // The workbooks a test wrote, deleted after it with the statement XML saved beside each.
+        readonly List<string> files = new List<string>();
+
+        public void Dispose()
+        {
+            foreach (var file in files)
+            {
+                File.Delete(file);
+                File.Delete(Path.ChangeExtension(file, ".xml"));
+            }
+        }
+
+        // A new workbook's path in the temporary folder.
+        string NewFile()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            files.Add(file);
+            return file;
+        }
+
         // The template: 1 entity, 2 positions (D symbol, E-G amounts; blocks from rows 139, 400, 686,
         // 732, 810), 3 address, 4 period, and the additional information sheet.
-        static string Template(Action<Workbook> change = null)
+        string Template(Action<Workbook> change = null)
         {
             var book = new Workbook();
             foreach (var name in new[] { "Instrukcja", "Dane", "Pozycje", "Adres", "Okres", "Informacja uzupełniająca" })
@@ -50,40 +71,46 @@ namespace Tests
                 positions[r.row, 3].Value = r.symbol; positions[r.row, 4].Value = r.a; positions[r.row, 5].Value = r.b;
             }
             change?.Invoke(book);
-            var file = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var file = NewFile();
             book.SaveDocument(file);
             return file;
         }
 
-        // Drives the modal windows opened from the main window's menu item: each step acts on the
-        // window on top once it shows, and returns the window it waits for next (null ends).
-        static void FromMenu(Func<Form, Type> step, Type first)
+        // Drives the modal windows opened from the main window's menu item, the export wizard first: each
+        // step acts on the window on top once it shows, given the step's number, and returns the window it
+        // waits for next (null ends). Returns how many steps ran.
+        static int FromMenu(Func<Form, int, Type> step)
         {
-            using (var form = new Program_JPK.MainForm())
+            int steps = 0;
+            Ui.Run(() =>
             {
-                form.Show();
-                var item = Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "e-Sprawozdanie finansowe");
-                Type waiting = first;
-                Exception error = null;
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                using (var form = new Program_JPK.MainForm())
                 {
-                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                    if (waiting == null || top == null || top.GetType() != waiting)
-                        return;
-                    waiting = null;
-                    top.BeginInvoke((Action)(() =>
+                    form.Show();
+                    var item = Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "e-Sprawozdanie finansowe");
+                    Type waiting = typeof(ExportWizard.ExportWizardForm);
+                    Exception error = null;
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
                     {
-                        try { waiting = step(top); }
-                        catch (Exception x) { error = x; foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) f.Close(); }
-                    }));
-                };
-                timer.Start();
-                item.PerformClick();
-                timer.Dispose();
-                if (error != null)
-                    throw new Exception(error.Message, error);
-            }
+                        var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                        if (waiting == null || top == null || top.GetType() != waiting)
+                            return;
+                        waiting = null;
+                        top.BeginInvoke((Action)(() =>
+                        {
+                            try { waiting = step(top, steps++); }
+                            catch (Exception x) { error = x; foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) f.Close(); }
+                        }));
+                    };
+                    timer.Start();
+                    item.PerformClick();
+                    timer.Dispose();
+                    if (error != null)
+                        throw new Exception(error.Message, error);
+                }
+            });
+            return steps;
         }
 
         static T Field<T>(object owner, string name)
@@ -117,6 +144,21 @@ namespace Tests
             return typeof(ValueEditor.ValueEditorForm);
         }
 
+        // The item's editor takes the current year's amount and is closed with OK.
+        static Type SetAmount(Form editor, decimal amount)
+        {
+            Field<DevExpress.XtraEditors.CalcEdit>(editor, "calcEditA").Value = amount;
+            Field<DevExpress.XtraEditors.SimpleButton>(editor, "simpleButtonOk").PerformClick();
+            return typeof(TreeBrowser.TreeBrowserForm);
+        }
+
+        // The wizard's next page, the XML page: the statement XML it shows.
+        static string NextXml(Form wizard)
+        {
+            Field<DevExpress.XtraWizard.WizardControl>(wizard, "wizardControl1").Next();
+            return Field<QWhale.Editor.SyntaxEdit>(wizard, "syntaxEditXml").Text;
+        }
+
         static string[] Amounts(XDocument doc, params string[] path)
         {
             XElement e = doc.Root;
@@ -132,10 +174,9 @@ namespace Tests
         {
             var file = Template();
             string shown = null;
-            int step = 0;
-            Ui.Run(() => FromMenu(top =>
+            int steps = FromMenu((top, step) =>
             {
-                switch (step++)
+                switch (step)
                 {
                     case 0:
                         return OpenTree(top, file);
@@ -144,9 +185,7 @@ namespace Tests
                     case 2:
                         Assert.Equal("Aktywa_A: ", Field<DevExpress.XtraEditors.TextEdit>(top, "textEditPrefEwidencji").Text);
                         Assert.Equal(300m, Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value);
-                        Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value = 350.5m;
-                        Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonOk").PerformClick();
-                        return typeof(TreeBrowser.TreeBrowserForm);
+                        return SetAmount(top, 350.5m);
                     case 3:
                         top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem5").PerformClick()));
                         return typeof(App.Forms.NodeEditing.NodeEditDialog);
@@ -159,16 +198,15 @@ namespace Tests
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
+                        shown = NextXml(top);
                         var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
-                        w.Next();
-                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
                         w.Next();
                         ((Button)Find(w, "Zakończ")).PerformClick();
                         return null;
                 }
-            }, typeof(ExportWizard.ExportWizardForm)));
+            });
 
-            Assert.Equal(7, step);
+            Assert.Equal(7, steps);
             var saved = Path.ChangeExtension(file, ".xml");
             var doc = XDocument.Load(saved);
             Assert.Equal(shown.Trim(), File.ReadAllText(saved).Trim());
@@ -197,19 +235,16 @@ namespace Tests
         {
             var file = Template();
             string shown = null;
-            int step = 0;
-            Ui.Run(() => FromMenu(top =>
+            int steps = FromMenu((top, step) =>
             {
-                switch (step++)
+                switch (step)
                 {
                     case 0:
                         return OpenTree(top, file);
                     case 1:
                         return EditItem(top, "P_ID_2");
                     case 2:
-                        Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value = 120m;
-                        Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonOk").PerformClick();
-                        return typeof(TreeBrowser.TreeBrowserForm);
+                        return SetAmount(top, 120m);
                     case 3:
                         top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem6").PerformClick()));
                         return typeof(TelriVik.JPK.SF.PodatekViewDlg);
@@ -223,15 +258,13 @@ namespace Tests
                     default:
                         Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonSaveSheet").PerformClick();
                         Assert.StartsWith("Zapisano arkusz", Field<Control>(top, "labelControlStatus").Text);
-                        var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
-                        w.Next();
-                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
+                        shown = NextXml(top);
                         top.Close();
                         return null;
                 }
-            }, typeof(ExportWizard.ExportWizardForm)));
+            });
 
-            Assert.Equal(7, step);
+            Assert.Equal(7, steps);
             var doc = XDocument.Parse(shown);
             Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));
             Assert.Equal(new[] { "120", "80" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2"));
@@ -254,10 +287,9 @@ namespace Tests
         {
             var file = Template();
             string shown = null;
-            int step = 0;
-            Ui.Run(() => FromMenu(top =>
+            int steps = FromMenu((top, step) =>
             {
-                switch (step++)
+                switch (step)
                 {
                     case 0:
                         return OpenTree(top, file, "simpleButtonView", typeof(TelriVik.JPK.SF.XlsForm));
@@ -282,13 +314,12 @@ namespace Tests
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
-                        Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1").Next();
-                        shown = Field<QWhale.Editor.SyntaxEdit>(top, "syntaxEditXml").Text;
+                        shown = NextXml(top);
                         top.Close();
                         return null;
                 }
-            }, typeof(ExportWizard.ExportWizardForm)));
-            Assert.Equal(5, step);
+            });
+            Assert.Equal(5, steps);
             Assert.Equal(new[] { "850", "700" }, Amounts(XDocument.Parse(shown), "Bilans", "Pasywa", "Pasywa_A"));
         }
 
@@ -299,12 +330,11 @@ namespace Tests
         {
             var file = Template();
             var messages = new System.Collections.Generic.List<string>();
-            int step = 0;
-            Ui.Run(() => FromMenu(top =>
+            int steps = FromMenu((top, step) =>
             {
                 var panel = top is ExportWizard.ExportWizardForm ? Field<UserControls.BandedGridPanel>(top, "checkPanel") : null;
                 var w = panel == null ? null : Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
-                switch (step++)
+                switch (step)
                 {
                     case 0:
                         Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = file;
@@ -316,7 +346,7 @@ namespace Tests
                     case 1:
                     case 3:
                         var editor = (Jpk.Views.XmlEditorForm)top;
-                        editor.XmlText = step == 2 ? new System.Text.RegularExpressions.Regex(">1500<").Replace(editor.XmlText, ">15OO<", 1) : editor.XmlText.Replace(">15OO<", ">1600<");
+                        editor.XmlText = step == 1 ? new System.Text.RegularExpressions.Regex(">1500<").Replace(editor.XmlText, ">15OO<", 1) : editor.XmlText.Replace(">15OO<", ">1600<");
                         ((Button)Find(top, "OK")).PerformClick();
                         return typeof(ExportWizard.ExportWizardForm);
                     case 2:
@@ -333,8 +363,8 @@ namespace Tests
                         ((Button)Find(w, "Zakończ")).PerformClick();
                         return null;
                 }
-            }, typeof(ExportWizard.ExportWizardForm)));
-            Assert.Equal(5, step);
+            });
+            Assert.Equal(5, steps);
             Assert.Contains("15OO", messages[0]);
             Assert.Contains("nie jest zgodne ze schematem (błędów: 1)", messages[1]);
             Assert.Equal(new[] { "1600", "1200" }, Amounts(XDocument.Load(Path.ChangeExtension(file, ".xml")), "Bilans", "Aktywa"));
@@ -349,10 +379,10 @@ namespace Tests
             var badTax = Template(book => book.Worksheets[4][10, 8].Value = "6O");
             var plain = new Workbook();
             plain.Worksheets.Add("Arkusz1")["A1"].Value = "Aktywa";
-            var other = Path.Combine(Path.GetTempPath(), "esf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var other = NewFile();
             plain.SaveDocument(other);
             var messages = new System.Collections.Generic.List<string>();
-            Ui.Run(() => FromMenu(top =>
+            FromMenu((top, step) =>
             {
                 var wizard = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
                 foreach (var file in new[] { bad, other, badTax })
@@ -364,7 +394,7 @@ namespace Tests
                 }
                 top.Close();
                 return null;
-            }, typeof(ExportWizard.ExportWizardForm)));
+            });
             Assert.Contains("Pozycja A_I (wiersz 688): kwota \"48OO,00\" nie jest liczbą", messages[0]);
             Assert.Contains("nie jest szablonem sprawozdania finansowego", messages[1]);
             Assert.Contains("Pozycja P_ID_2 (wiersz 11): kwota \"6O\" nie jest liczbą", messages[2]);

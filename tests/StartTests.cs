@@ -26,15 +26,19 @@ namespace Tests
                 RedirectStandardOutput = true,
             };
             start.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
-            using (var process = Process.Start(start))
+            try
             {
-                var output = process.StandardOutput.ReadToEndAsync();
-                var error = process.StandardError.ReadToEnd();
-                Assert.True(process.WaitForExit(60000));
-                Assert.NotEqual(0, process.ExitCode);
-                Assert.Contains("LicenseException", error + output.Result);
-                Assert.Contains("Brak ważnej licencji programu.", error + output.Result);
+                using (var process = Process.Start(start))
+                {
+                    var output = process.StandardOutput.ReadToEndAsync();
+                    var error = process.StandardError.ReadToEnd();
+                    Assert.True(process.WaitForExit(60000));
+                    Assert.NotEqual(0, process.ExitCode);
+                    Assert.Contains("LicenseException", error + output.Result);
+                    Assert.Contains("Brak ważnej licencji programu.", error + output.Result);
+                }
             }
+            finally { Directory.Delete(config, true); }
         }
 
         [Fact]
@@ -78,8 +82,10 @@ namespace Tests
                     var manager = Field<DevExpress.XtraBars.BarManager>(form, "barManager1");
                     var panel = Field<Control>(form, "panelMain");
                     // Items ending in "..." ask for a file first; the mail trash, receiving and writing need the user's mail
-                    // account and its IMAP server, which CrmMenuTests provide; the order status asks for an order first (DocumentsTests).
-                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty" && i.Caption != "Odbierz pocztę" && i.Caption != "Nowa wiadomość e-mail" && i.Caption != "Status zamówienia").ToList())
+                    // account and its IMAP server, which CrmMenuTests provide, and POP3 too (CrmEmailTests); the order status
+                    // asks for an order first (DocumentsTests), the knowledge base's editor an entry (CrmEmailTests).
+                    var left = new[] { "Kosz poczty", "Odbierz pocztę", "Odbierz pocztę (POP3)", "Nowa wiadomość e-mail", "Status zamówienia", "Baza wiedzy - edytor treści" };
+                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && !left.Contains(i.Caption)).ToList())
                     {
                         Form opened = null;
                         var before = Application.OpenForms.Cast<Form>().ToList();

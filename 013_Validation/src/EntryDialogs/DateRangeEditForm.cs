@@ -59,17 +59,9 @@ namespace EntryDialogs
             layoutControl1.AddItem("Do", de_do);
             validationProvider.SetValidationRule(de_od, new Validation.Field.FieldValidationRule(this));
             validationProvider.SetValidationRule(de_do, new Validation.Field.FieldValidationRule(this));
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
-            var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            var ok = new SimpleButton { Text = "OK" };
-            ok.Click += (sender, e) => { if (validationProvider.Validate()) DialogResult = DialogResult.OK; };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            AcceptButton = ok;
-            CancelButton = cancel;
             ClientSize = new System.Drawing.Size(320, 140);
             Controls.Add(layoutControl1);
-            Controls.Add(buttons);
+            TelriVik.UI.RecordDialogController.AddButtons(this, "OK", validationProvider.Validate);
             StartPosition = FormStartPosition.CenterParent;
         }
 

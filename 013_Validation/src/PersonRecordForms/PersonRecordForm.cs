@@ -28,20 +28,20 @@ namespace PersonRecordForms
         }
 
         /// <summary>
-        /// Saves the chosen position of the chosen employee once the rules pass.
+        /// Saves the chosen position of the chosen employee once the rules pass; false when they or the save refuse.
         /// </summary>
-        private void OnOkClick(object sender, System.EventArgs e)
+        private bool Save()
         {
             if (!validationProvider.Validate())
-                return;
+                return false;
             DADataTable pracownik = new DADataTable("kp_pracownicy");
             pracownik.Where.Add(new WhereCondition("id", System.Convert.ToInt32(lu_pracownik.EditValue)));
             pracownik.Fill();
             pracownik.Rows[0]["stanowisko"] = System.Convert.ToInt32(lu_stanowisko.EditValue);
             if (pracownik.Save())
-                DialogResult = DialogResult.OK;
-            else
-                XtraMessageBox.Show(this, pracownik.LastError, Text);
+                return true;
+            XtraMessageBox.Show(this, pracownik.LastError, Text);
+            return false;
         }
 
         #region Designer
@@ -63,17 +63,9 @@ namespace PersonRecordForms
             layoutControl1.AddItem("Stanowisko", lu_stanowisko);
             validationProvider.SetValidationRule(lu_pracownik, new Validation.Object.ObjectValidationRule(this));
             validationProvider.SetValidationRule(lu_stanowisko, new Validation.Object.ObjectValidationRule(this));
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
-            var cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            var ok = new SimpleButton { Text = "Zapisz" };
-            ok.Click += OnOkClick;
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            AcceptButton = ok;
-            CancelButton = cancel;
             ClientSize = new System.Drawing.Size(360, 140);
             Controls.Add(layoutControl1);
-            Controls.Add(buttons);
+            TelriVik.UI.RecordDialogController.AddButtons(this, "Zapisz", Save);
             StartPosition = FormStartPosition.CenterParent;
         }
 

@@ -102,7 +102,7 @@ namespace TelriVik.UI
             form.Load += Form_Load;
             form.FormClosing += Form_FormClosing;
             if (form.AcceptButton == null)
-                AddButtons();
+                AddButtons(form, "Zapisz", () => true);
         }
 
         /// <summary>
@@ -215,11 +215,16 @@ namespace TelriVik.UI
                 row.RejectChanges();
         }
 
-        private void AddButtons()
+        /// <summary>
+        /// Puts Anuluj and the OK button (its caption given) on a panel at the form's bottom, as the form's cancel
+        /// and accept buttons; OK closes the form with OK when accept passes.
+        /// </summary>
+        public static void AddButtons(Form form, string okCaption, Func<bool> accept)
         {
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
             SimpleButton cancel = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            SimpleButton ok = new SimpleButton { Text = "Zapisz", DialogResult = DialogResult.OK };
+            SimpleButton ok = new SimpleButton { Text = okCaption };
+            ok.Click += (sender, e) => { if (accept()) form.DialogResult = DialogResult.OK; };
             panel.Controls.Add(cancel);
             panel.Controls.Add(ok);
             form.Controls.Add(panel);
