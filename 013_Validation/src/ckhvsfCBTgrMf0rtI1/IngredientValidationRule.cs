@@ -23,9 +23,7 @@ namespace ckhvsfCBTgrMf0rtI1
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
             decimal amount;
-            if (value == null || value is System.DBNull || System.Convert.ToString(value).Trim().Length == 0)
-                return true;
-            return decimal.TryParse(System.Convert.ToString(value), out amount) && amount >= 0 && decimal.Round(amount, 2) == amount;
+            return Validation.Amount.AmountValidationRule.IsAmount(value, out amount) && amount >= 0;
         }
     }
 }

@@ -23,9 +23,17 @@ namespace Validation.Amount
         public override bool Validate(System.Windows.Forms.Control control, object value)
         {
             decimal amount;
-            if (value == null || value is System.DBNull || System.Convert.ToString(value).Trim().Length == 0)
-                return true;
-            return decimal.TryParse(System.Convert.ToString(value), out amount) && decimal.Round(amount, 2) == amount;
+            return IsAmount(value, out amount);
+        }
+
+        /// <summary>
+        /// True for an empty value (amount 0) or a number of whole grosze (amount).
+        /// </summary>
+        internal static bool IsAmount(object value, out decimal amount)
+        {
+            amount = 0m;
+            string text = System.Convert.ToString(value).Trim();
+            return text.Length == 0 || decimal.TryParse(text, out amount) && decimal.Round(amount, 2) == amount;
         }
     }
 }
