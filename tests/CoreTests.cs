@@ -12,6 +12,7 @@ using Npgsql;
 using TelriVik.UI.Scheduler;
 using Xunit;
 using static Tests.Db;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -47,9 +48,6 @@ public class CoreTests
 
     static void MenuItem(Program_JPK.MainForm form, string caption) =>
         Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.Single(i => i.Caption == caption).PerformClick();
-
-    static IEnumerable<Control> All(Control parent) =>
-        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
     static IEnumerable<string> Names(DevExpress.XtraGrid.Views.Grid.GridView view) =>
         Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "nazwa")));
@@ -274,8 +272,8 @@ public class CoreTests
                         if (dialog == null)
                             return;
                         save.Stop();
-                        All(dialog).OfType<ComboBox>().First(c => c.Text == "zadania.xlsx").Text = file;
-                        All(dialog).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Zapisz")).PerformClick();
+                        AllControls(dialog).OfType<ComboBox>().First(c => c.Text == "zadania.xlsx").Text = file;
+                        AllControls(dialog).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Zapisz")).PerformClick();
                     };
                     save.Start();
                     Click(form, "barButtonItemEksportZadan");

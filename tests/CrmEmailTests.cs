@@ -8,6 +8,7 @@ using TelriVik.CRM;
 using Xunit;
 using static Tests.CrmMenuTests;
 using static Tests.Db;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -264,7 +265,5 @@ public class CrmEmailTests
         Assert.Equal("Zadania", tab);
         Assert.Equal("zasoby@odbiorca.test", email);
     }
-
-    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }

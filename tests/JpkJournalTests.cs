@@ -7,6 +7,7 @@ using System.Xml.Linq;
 using Tests;
 using Xunit;
 using static Tests.Db;
+using static Tests.Ui;
 
 // Screens of the JPK menu that work on the books (009 sql/schema.sql): the simplified journal,
 // the account lists.
@@ -204,9 +205,6 @@ public class JpkFaWizardTests : IDisposable
         }
         finally { System.IO.File.Delete(file); }
     }
-
-    static IEnumerable<Control> AllControls(Control parent) =>
-        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 }
 
 public class JpkCheckerSendTests

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using Xunit;
 using static Tests.CrmMenuTests;
 using static Tests.Db;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -20,10 +21,7 @@ public class PayrollKpTests : IDisposable
     static void Click(Form dialog, string caption) =>
         Field<BarManager>(dialog, "barManager1").Items.OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
 
-    static SimpleButton Button(Form dialog, string text) => Descendants(dialog).OfType<SimpleButton>().Single(b => b.Text == text);
-
-    static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent) =>
-        parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+    static SimpleButton Button(Form dialog, string text) => AllControls(dialog).OfType<SimpleButton>().Single(b => b.Text == text);
 
     // Runs the steps on the dialog once the handler has returned, so that message boxes they open are seen.
     static Action<Form> Later(Action<Form> steps, Action<Exception> error) => d => d.BeginInvoke(new Action(() =>

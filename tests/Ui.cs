@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using BranoMex.DataAbstract;
 using Npgsql;
 
@@ -48,5 +51,11 @@ namespace Tests
             if (error != null)
                 throw new Exception(error.Message, error);
         }
+
+        /// <summary>
+        /// The control's controls and theirs, each before its own.
+        /// </summary>
+        public static IEnumerable<Control> AllControls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
     }
 }
