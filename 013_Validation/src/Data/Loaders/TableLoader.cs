@@ -67,20 +67,10 @@ namespace Data.Loaders
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Load()
         {
-            table1 = Read("SELECT id, nazwisko, imie, pesel, stanowisko FROM kp_pracownicy ORDER BY nazwisko, imie, id");
-            table2 = Read("SELECT id, kod, nazwa, kwota FROM kp_skladniki ORDER BY kod, id");
-            table3 = Read("SELECT pracownik, skladnik, kwota, robocza FROM kp_listy_plac WHERE rok = @rok AND miesiac = @miesiac" + (flag ? "" : " AND NOT robocza"),
+            table1 = TelriVik.JPK.Util.JpkDane.Read("SELECT id, nazwisko, imie, pesel, stanowisko FROM kp_pracownicy ORDER BY nazwisko, imie, id");
+            table2 = TelriVik.JPK.Util.JpkDane.Read("SELECT id, kod, nazwa, kwota FROM kp_skladniki ORDER BY kod, id");
+            table3 = TelriVik.JPK.Util.JpkDane.Read("SELECT pracownik, skladnik, kwota, robocza FROM kp_listy_plac WHERE rok = @p0 AND miesiac = @p1" + (flag ? "" : " AND NOT robocza"),
                 number / 100, number % 100);
-        }
-
-        private static DataTable Read(string sql, params object[] values)
-        {
-            TelriVik.Data.DADataTable table = new TelriVik.Data.DADataTable(sql);
-            string[] names = { "rok", "miesiac" };
-            for (int i = 0; i < values.Length; i++)
-                table.CommandParameters.Params[names[i]].Value = values[i];
-            table.Fill();
-            return table.InternalRowSet;
         }
     }
 }
