@@ -8,6 +8,7 @@ using TelriVik.CRM;
 using Xunit;
 using static Tests.CrmMenuTests;
 using static Tests.Db;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -74,6 +75,7 @@ public class CrmEmailTests
                     Menu(form, "Odbierz pocztę (POP3)", d => { received.Add(ToolsLookupTests.MessageText(d)); d.Close(); });
             }
         });
+        File.Delete(file);
         Assert.Equal(Address, to);
         Assert.Equal(new[] { "Wiadomość e-mail", "" }, seen);
         Assert.Equal(1L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
@@ -108,23 +110,7 @@ public class CrmEmailTests
     }
 
     [Fact]
-    public void RefusedPop3LoginIsShownAndNothingIsStored()
-    {
-        long before = (long)Scalar("SELECT count(*) FROM wiadomosci");
-        List<string> seen = null;
-        Ui.Run(() =>
-        {
-            using (var form = new Program_JPK.MainForm())
-            {
-                form.Show();
-                SetUpAccount(form, "zle-haslo");
-                seen = Menu(form, "Odbierz pocztę (POP3)");
-                SetUpAccount(form, Password);
-            }
-        });
-        Assert.Equal(new[] { "Błąd" }, seen);
-        Assert.Equal(before, (long)Scalar("SELECT count(*) FROM wiadomosci"));
-    }
+    public void RefusedPop3LoginIsShownAndNothingIsStored() => RefusedLogin("Odbierz pocztę (POP3)");
 
     [Fact]
     public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()
@@ -279,7 +265,5 @@ public class CrmEmailTests
         Assert.Equal("Zadania", tab);
         Assert.Equal("zasoby@odbiorca.test", email);
     }
-
-    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 }
 }
