@@ -547,4 +547,81 @@ public class DocumentsTests
             Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
         }
     }
+    [Fact]
+    public void CustomerOrderHeaderIsSavedWithItsPayerAndEditedFromTheOrderList()
+    {
+        Scalar("DELETE FROM zamowieni WHERE platnik = 'Odbiorca ZO'");
+        int payer = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwapelna) VALUES ('doc-zo', 'Odbiorca ZO') RETURNING id_auto"));
+        try
+        {
+            string numer = null;
+            Func<Form, CustomerOrderHeaderView> header = form => new CustomerOrderHeaderView(All(form).OfType<TelriVik.STD.Doc.CustomerOrderHeader>().Single());
+            Menu("Zamówienie odbiorcy", order =>
+            {
+                var h = header(order);
+                numer = h.Numer.Text;
+                Assert.StartsWith("ZO ", numer);
+                Click(order, "Zapisz");
+                Assert.Equal("Wybierz płatnika.", h.Platnik.ErrorText); // refused: no payer
+                Assert.Equal(DialogResult.None, order.DialogResult);
+                h.Platnik.PerformClick(h.Platnik.Properties.Buttons[0]);
+                Assert.Equal("Odbiorca ZO", h.Platnik.Text);
+                Field<MemoEdit>(h.Control, "memoEdit1").EditValue = "pilne";
+                Click(order, "Zapisz");
+            }, choose =>
+            {
+                var wizard = Field<DevExpress.XtraWizard.WizardControl>(choose, "wizardControl1");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(choose, "gridView1");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["id_auto"], payer));
+                Field<Button>(wizard, "next").PerformClick();
+                Field<Button>(wizard, "next").PerformClick();
+            });
+            int id = Convert.ToInt32(Scalar("SELECT id FROM zamowieni WHERE numer = @p0", numer));
+            Assert.True(id > 0);
+            Assert.Equal(payer, Scalar("SELECT id_platnik FROM zamowieni WHERE id = @p0", id));
+            Assert.Equal("pilne", Scalar("SELECT uwagi FROM zamowieni WHERE id = @p0", id));
+            Assert.Equal(DateTime.Today, Scalar("SELECT datawystawienia FROM zamowieni WHERE id = @p0", id));
+
+            Menu("Edycja zamówienia", choose =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)All(choose).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], id));
+                choose.DialogResult = DialogResult.OK;
+            }, order =>
+            {
+                var h = header(order);
+                Assert.Equal(numer, h.Numer.Text);
+                Assert.Equal("Odbiorca ZO", h.Platnik.Text);
+                Field<MemoEdit>(h.Control, "memoEdit1").EditValue = "do wysyłki";
+                Click(order, "Zapisz");
+                Assert.Equal(DialogResult.OK, order.DialogResult);
+            });
+            Assert.Equal("do wysyłki", Scalar("SELECT uwagi FROM zamowieni WHERE id = @p0", id));
+
+            Menu("Zamówienie odbiorcy", order =>
+            {
+                var h = header(order);
+                h.Control.SetPlatnik(payer);
+                h.Numer.EditValue = numer;
+                Click(order, "Zapisz");
+                Assert.Equal($"Zamówienie {numer} już jest.", h.Numer.ErrorText); // refused: the number is taken
+                h.Numer.EditValue = numer + "-B";
+                Click(order, "Zapisz");
+            });
+            Assert.Equal(2L, Scalar("SELECT count(*) FROM zamowieni WHERE id_platnik = @p0", payer));
+        }
+        finally
+        {
+            Scalar("DELETE FROM zamowieni WHERE id_platnik = @p0", payer);
+            Scalar("DELETE FROM kontrahenci WHERE id_auto = @p0", payer);
+        }
+    }
+
+    class CustomerOrderHeaderView
+    {
+        public readonly TelriVik.STD.Doc.CustomerOrderHeader Control;
+        public CustomerOrderHeaderView(TelriVik.STD.Doc.CustomerOrderHeader control) { Control = control; }
+        public ButtonEdit Platnik => Field<ButtonEdit>(Control, "buttonEdit1");
+        public TextEdit Numer => Field<TextEdit>(Control, "textEdit1");
+    }
 }

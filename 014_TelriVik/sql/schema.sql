@@ -63,6 +63,15 @@ CREATE TABLE IF NOT EXISTS zamowieni (
     id serial PRIMARY KEY,
     stanrealizacji integer DEFAULT 0
 );
+-- The header of a customer order (CustomerOrderHeader): its number, payer, dates and remarks;
+-- packno is the package of rows the order's master table edits together.
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS numer varchar(50);
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS id_platnik integer;
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS platnik varchar(200);
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS datawystawienia date;
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS datarealizacji date;
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS uwagi text;
+ALTER TABLE zamowieni ADD COLUMN IF NOT EXISTS packno varchar(20);
 
 -- Products and the dictionaries of the product dialog (id, nazwa).
 CREATE TABLE IF NOT EXISTS produkty (

@@ -210,6 +210,8 @@ namespace Program_JPK
                 Item("Nowy towar", () => Open(new TelriVik.STD.Forms.ProductDlg(null, new TelriVik.Data.DADataTable("Produkty"), new TelriVik.Data.DADataTable("twr_kat"), new TelriVik.Data.DADataTable("stawki_vat"), new TelriVik.Data.DADataTable("jm"), new TelriVik.Data.DADataTable("producenci"), false))),
                 Item("Informacje o towarze", () => Open(new TelriVik.STD.Forms.ProductDetailList(null))),
                 Item("Status zamówienia", OpenOrderStatus),
+                Item("Zamówienie odbiorcy", () => ZamowienieOdbiorcy(null)),
+                Item("Edycja zamówienia", () => { var order = TelriVik.STD.Zub.WhalesTools.Find.TelriVikDLFind(Keys.F9, 1, "", ""); if (order != null) ZamowienieOdbiorcy(order.Value); }),
                 Item("Faktura sprzedaży", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.FakturaVAT))),
                 Item("Przyjęcie z zewnątrz (PZ)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.Dokument_PZ))),
                 Item("Dokument magazynowy (DM)", () => Open(new TelriVik.STD.Doc.DocumentForm(TelriVik.STD.DocumentHelper.TDocType.DokumentMagazynowy))),
@@ -602,6 +604,39 @@ namespace Program_JPK
             status.CommandParameters.Params["ID"].Value = Convert.ToInt32(order.Value);
             status.Fill();
             Open(new TelriVik.STD.Forms.OrderStatus(Convert.ToInt32(order.Value), Convert.ToInt32(status.Rows[0][0])));
+        }
+
+        /// <summary>
+        /// The header of a customer order (a new one when id is null) in its window; Zapisz stores it
+        /// once the header accepts it.
+        /// </summary>
+        private void ZamowienieOdbiorcy(object id)
+        {
+            var data = new System.Data.DataTable();
+            data.ExtendedProperties["TABLE"] = "SQL";
+            data.ExtendedProperties["NAME"] = "zamowieni";
+            var master = new TelriVik.Data.TDataTable(data) { AutoUpdateOnPost = false, LogChanges = false, SelectCommand = new TelriVik.Data.DbCommand() };
+            master.SelectCommand.AppendCommand("SELECT * FROM Zamowieni WHERE ID = {0}", Convert.ToInt32(id ?? 0));
+            master.Open();
+            master.Table.PrimaryKey = new[] { master.Table.Columns["id"] };
+            var header = new TelriVik.STD.Doc.CustomerOrderHeader(master) { Dock = DockStyle.Fill };
+            if (id == null)
+                header.AddNew();
+            else
+                header.Edit();
+            var form = new XtraForm { Text = TelriVik.STD.DocumentHelper.DocType2Name(TelriVik.STD.DocumentHelper.TDocType.ZamowienieOdbiorcy), ClientSize = new System.Drawing.Size(480, 320), StartPosition = FormStartPosition.CenterParent };
+            var save = new SimpleButton { Text = "Zapisz", Dock = DockStyle.Bottom };
+            save.Click += (s, e) =>
+            {
+                if (!header.ValidateMaster())
+                    return;
+                master.Post();
+                form.DialogResult = DialogResult.OK;
+            };
+            form.Controls.Add(header);
+            form.Controls.Add(save);
+            form.AcceptButton = save;
+            Open(form);
         }
 
         private void OpenFile(Func<string, Form> dialog, string filter = "JPK (*.xml)|*.xml")

@@ -56,7 +56,7 @@ namespace TelriVik.STD.Zub
             private static readonly string[] Lists =
             {
                 "SELECT NrFaKrajowaOd, NrFaKrajowaDo, NrWewnetrznyOd, Rok, Miesiac, Magazyn FROM Dict_NrFak ORDER BY Rok, Miesiac, NrFaKrajowaOd",
-                "SELECT ID, StanRealizacji FROM Zamowieni ORDER BY ID DESC"
+                "SELECT ID, Numer, Platnik, DataWystawienia, StanRealizacji FROM Zamowieni ORDER BY ID DESC"
             };
 
             public static void TelriVikFind(ButtonEdit edit, int mode, string filter, FindExecuteSelectSettings settings)

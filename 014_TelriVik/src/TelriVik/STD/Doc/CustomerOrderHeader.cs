@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -88,16 +89,16 @@ namespace TelriVik.STD.Doc
 		}
 
 		/// <summary>
-		/// Returns null, so callers reading the payer id must handle a missing value.
+		/// The id of the payer chosen (kontrahenci.id_auto); null until one is chosen.
 		/// </summary>
-		public object IDPlatnika => null;
+		public object IDPlatnika => _kontrahent == null ? null : (object)_kontrahent.ID;
 
 		public object IDPlatnika_a => null;
 
 		/// <summary>
-		/// Assigned values are discarded and cannot be read back.
+		/// The order's date of issue.
 		/// </summary>
-		public DateTime DataWystawienia { set { } }
+		public DateTime DataWystawienia { set { dateEdit1.DateTime = value; } }
 
 		/// <summary>
 		/// Takes the master table of the order document; the header keeps the same table instance
@@ -122,11 +123,16 @@ namespace TelriVik.STD.Doc
 
 
 		/// <summary>
-		/// A new order header in the master table; BY gives its fields their values, Edit edits the current one.
+		/// A new order header in the master table, dated today and numbered with the next free number;
+		/// BY gives its fields their values, Edit edits the current one and shows its values.
 		/// </summary>
 		public void AddNew()
 		{
 			_dtMaster.Append();
+			_wantSuggestNumer = true;
+			DataWystawienia = DateTime.Today;
+			BY("DataRealizacji", dateEdit3.DateTime);
+			LoadNumber();
 		}
 
 		public void BY(string field, object value)
@@ -137,48 +143,110 @@ namespace TelriVik.STD.Doc
 		public void Edit()
 		{
 			_dtMaster.Edit();
+			_wantSuggestNumer = false;
+			object id = _dtMaster.FieldByName("ID_Platnik");
+			Kontrahent platnik = id is DBNull || id == null ? null : new Kontrahent(id);
+			if (platnik != null && platnik.IsExists(false))
+				_kontrahent = platnik;
+			buttonEdit1.EditValue = Value("Platnik");
+			textEdit1.EditValue = Value("Numer");
+			dateEdit1.EditValue = Value("DataWystawienia");
+			dateEdit3.EditValue = Value("DataRealizacji");
+			memoEdit1.EditValue = Value("Uwagi");
 		}
 
+		/// <summary>
+		/// An editor's value goes to the header being added or edited (before AddNew or Edit there is none).
+		/// </summary>
+		private void Write(string field, object value)
+		{
+			if (_dtMaster != null && _dtMaster.State != TDataTable.TableState.Browse)
+				BY(field, value ?? DBNull.Value);
+		}
+
+		private object Value(string field)
+		{
+			object value = _dtMaster.FieldByName(field);
+			return value is DBNull ? null : value;
+		}
+
+		/// <summary>
+		/// The payer of the order: the contractor of the id, with its full name (else its short name).
+		/// </summary>
 		public void SetPlatnik(object id)
 		{
+			Kontrahent kontrahent = new Kontrahent(id);
+			if (!kontrahent.IsExists(false))
+				return;
+			_kontrahent = kontrahent;
+			BY("ID_Platnik", kontrahent.ID);
+			SetName(string.IsNullOrEmpty(kontrahent.NazwaPelna) ? kontrahent.Skrot : kontrahent.NazwaPelna);
 		}
 
 		public void SetName(string name)
 		{
+			BY("Platnik", name);
+			buttonEdit1.EditValue = name;
 		}
 
-		/// <summary>
-		/// Returns null rather than an empty string when no name is available.
-		/// </summary>
-		public string GetName() => null;
+		public string GetName() => buttonEdit1.Text;
 
 		/// <summary>
-		/// The header never blocks saving of the master record.
+		/// The header may be saved when its number is given and no other order has it, and a payer
+		/// is chosen; the editor at fault shows why.
 		/// </summary>
-		public bool ValidateMaster() => true;
+		public bool ValidateMaster()
+		{
+			BxNumer_Validating(textEdit1, false);
+			buttonEdit1.ErrorText = IDPlatnika == null ? "Wybierz płatnika." : null;
+			return string.IsNullOrEmpty(textEdit1.ErrorText) && string.IsNullOrEmpty(buttonEdit1.ErrorText);
+		}
 
 		public void SetFocus()
 		{
+			textEdit1.Focus();
 		}
 
+		/// <summary>
+		/// Suggests the next number of the customer orders of the year of issue (ZO n/yyyy) for a new order.
+		/// </summary>
 		private void LoadNumber()
 		{
+			if (!_wantSuggestNumer)
+				return;
+			int rok = dateEdit1.DateTime.Year;
+			DADataTable zamowienia = new DADataTable("SELECT COUNT(*) FROM Zamowieni WHERE DataWystawienia >= @Od AND DataWystawienia < @Do");
+			zamowienia.CommandParameters.Params["Od"].Value = new DateTime(rok, 1, 1);
+			zamowienia.CommandParameters.Params["Do"].Value = new DateTime(rok + 1, 1, 1);
+			zamowienia.Fill();
+			textEdit1.EditValue = $"{DocumentHelper.DocType2SD(DocumentHelper.TDocType.ZamowienieOdbiorcy)} {Convert.ToInt32(zamowienia.Rows[0][0]) + 1}/{rok}";
 		}
 
 		private void fPlatnik_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
+			using (TelriVik.Core.Forms.ZmianaKontrahenta dlg = new TelriVik.Core.Forms.ZmianaKontrahenta { ID = _kontrahent?.ID ?? 0 })
+				if (dlg.ShowDialog(this) == DialogResult.OK)
+					SetPlatnik(dlg.IDA);
 		}
 
 		private void fPlatnik_KeyDown(object sender, KeyEventArgs e)
 		{
+			if (e.KeyCode == Keys.F9)
+				fPlatnik_ButtonPressed(sender, null);
 		}
 
 		/// <summary>
-		/// Bound with a bool argument rather than a CancelEventArgs, so it cannot cancel validation
-		/// through e.Cancel.
+		/// The number is refused when it is empty or another order has it.
 		/// </summary>
 		private void BxNumer_Validating(object sender, bool e)
 		{
+			string numer = textEdit1.Text.Trim();
+			DADataTable inne = new DADataTable("SELECT COUNT(*) FROM Zamowieni WHERE Numer = @Numer AND ID <> @ID");
+			inne.CommandParameters.Params["Numer"].Value = numer;
+			inne.CommandParameters.Params["ID"].Value = Convert.ToInt32(_dtMaster.FieldByName("ID"));
+			inne.Fill();
+			textEdit1.ErrorText = numer.Length == 0 ? "Podaj numer zamówienia."
+				: Convert.ToInt32(inne.Rows[0][0]) > 0 ? $"Zamówienie {numer} już jest." : null;
 		}
 
 		private void fPlatnik_ReferenceControlFormButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -188,10 +256,39 @@ namespace TelriVik.STD.Doc
 		/// <inheritdoc />
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
+		/// <summary>
+		/// Payer, number, dates of issue and of delivery, remarks; each editor gives its field its value.
+		/// </summary>
 		private void InitializeComponent()
 		{
+			components = new Container();
+			layoutControl1 = new LayoutControl { Dock = DockStyle.Fill };
+			buttonEdit1 = new ButtonEdit { Name = "fPlatnik" };
+			textEdit1 = new TextEdit { Name = "BxNumer" };
+			dateEdit1 = new DateEdit { Name = "dateEdit1" };
+			dateEdit3 = new DateEdit { Name = "dateEdit3" };
+			memoEdit1 = new MemoEdit { Name = "memoEdit1", Height = 80 };
+			buttonEdit1.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+			buttonEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			buttonEdit1.ButtonPressed += fPlatnik_ButtonPressed;
+			buttonEdit1.KeyDown += fPlatnik_KeyDown;
+			textEdit1.EditValueChanged += (s, e) => Write("Numer", textEdit1.Text.Trim());
+			dateEdit1.EditValueChanged += (s, e) => Write("DataWystawienia", dateEdit1.EditValue);
+			dateEdit3.EditValueChanged += (s, e) => Write("DataRealizacji", dateEdit3.EditValue);
+			memoEdit1.EditValueChanged += (s, e) => Write("Uwagi", memoEdit1.Text);
+			layoutControlItem1 = layoutControl1.AddItem("Płatnik", buttonEdit1);
+			layoutControlItem2 = layoutControl1.AddItem("Numer", textEdit1);
+			layoutControlItem3 = layoutControl1.AddItem("Data wystawienia", dateEdit1);
+			layoutControlItem19 = layoutControl1.AddItem("Termin realizacji", dateEdit3);
+			layoutControlItem20 = layoutControl1.AddItem("Uwagi", memoEdit1);
+			Controls.Add(layoutControl1);
+			Name = "CustomerOrderHeader";
+			Size = new System.Drawing.Size(460, 260);
 		}
 
 
