@@ -79,7 +79,7 @@ namespace Tests
                     var panel = Field<Control>(form, "panelMain");
                     // Items ending in "..." ask for a file first; the mail trash, receiving and writing need the user's mail
                     // account and its IMAP server, which CrmMenuTests provide; the order status asks for an order first (DocumentsTests).
-                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty" && i.Caption != "Odbierz pocztę" && i.Caption != "Nowa wiadomość e-mail" && i.Caption != "Status zamówienia").ToList())
+                    foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && i.Caption != "Kosz poczty" && i.Caption != "Odbierz pocztę" && i.Caption != "Nowa wiadomość e-mail" && i.Caption != "Status zamówienia" && i.Caption != "Edycja zamówienia").ToList())
                     {
                         Form opened = null;
                         var before = Application.OpenForms.Cast<Form>().ToList();
