@@ -83,8 +83,8 @@ namespace Tests
                     var panel = Field<Control>(form, "panelMain");
                     // Items ending in "..." ask for a file first; the mail trash, receiving and writing need the user's mail
                     // account and its IMAP server, which CrmMenuTests provide, and POP3 too (CrmEmailTests); the order status
-                    // asks for an order first (DocumentsTests), the knowledge base's editor an entry (CrmEmailTests).
-                    var left = new[] { "Kosz poczty", "Odbierz pocztę", "Odbierz pocztę (POP3)", "Nowa wiadomość e-mail", "Status zamówienia", "Baza wiedzy - edytor treści" };
+                    // and the order edit ask for an order first (DocumentsTests), the knowledge base's editor an entry (CrmEmailTests).
+                    var left = new[] { "Kosz poczty", "Odbierz pocztę", "Odbierz pocztę (POP3)", "Nowa wiadomość e-mail", "Status zamówienia", "Edycja zamówienia", "Baza wiedzy - edytor treści" };
                     foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && !left.Contains(i.Caption)).ToList())
                     {
                         Form opened = null;
