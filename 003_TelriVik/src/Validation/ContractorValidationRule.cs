@@ -1,10 +1,13 @@
+using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors.DXErrorProvider;
+using TelriVik.Data;
 
 namespace Validation
 {
     /// <summary>
     /// A DevExpress validation rule for the client dialog. It holds the dialog so that it can reach
-    /// the dialog's state.
+    /// the dialog's state: the contractor's symbol must be given and no other contractor than the one
+    /// the dialog edits may hold it.
     /// </summary>
     internal class ContractorValidationRule : ValidationRule
 	{
@@ -12,8 +15,15 @@ namespace Validation
 		public ContractorValidationRule( TelriVik.Core.Forms.KontrahentDlg dlg ) { myWSKontrahentDlg = dlg; }
 		public override bool Validate( System.Windows.Forms.Control control, object value )
 		{
-            // Every value passes, so no error is ever shown for a control bound to this rule.
-            return true;
+            string symbol = value == null ? "" : value.ToString().Trim();
+            if (symbol.Length == 0)
+                return false;
+            DADataTable others = new DADataTable("kontrahenci") { WhereExpression = new BinaryExpression(
+                new BinaryExpression(new FieldExpression("symbol"), new ConstantExpression(symbol), BinaryOperator.Equal),
+                new BinaryExpression(new FieldExpression("id_auto"), new ConstantExpression(myWSKontrahentDlg.Id ?? -1), BinaryOperator.NotEqual),
+                BinaryOperator.And) };
+            others.Fill();
+            return others.InternalRowSet.Rows.Count == 0;
         }
     }
 }

@@ -35,7 +35,16 @@ namespace TelriVik.Core.Forms
 			DADataTable table = new DADataTable("kontrahenci") { WhereExpression = new BinaryExpression(new FieldExpression("id_auto"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
 			table.Fill();
 			validationProvider.SetValidationRule(tb_ktr_nip, new App.Validation.Contractors.KDataValidator(this) { ErrorText = "Nieprawidłowy NIP (10 cyfr z poprawną cyfrą kontrolną)." });
+			validationProvider.SetValidationRule(tb_symbol, new Validation.ContractorValidationRule(this) { ErrorText = "Podaj symbol kontrahenta, którego nie ma inny kontrahent." });
 			dialogController = new RecordDialogController(this, table, validationProvider);
+		}
+
+		/// <summary>
+		/// The key (id_auto) of the contractor the dialog edits; null for one not saved yet.
+		/// </summary>
+		internal object Id
+		{
+			get { return dialogController.Row == null || dialogController.Row.IsNull("id_auto") ? null : dialogController.Row["id_auto"]; }
 		}
 
 		/// <summary>

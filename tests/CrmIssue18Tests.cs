@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using static Tests.CrmMenuTests;
+using static Tests.Db;
+
+namespace Tests
+{
+// Issue 18: the CRM's rules and handlers still left, each through the main window's menu.
+public class CrmIssue18Tests
+{
+    // The contractor's symbol is checked by ContractorValidationRule: one held by another contractor, or none, keeps
+    // the dialog open and saves nothing; a new one is saved.
+    [Fact]
+    public void ContractorWithoutOrWithATakenSymbolIsRefused()
+    {
+        string taken = "kr-" + Guid.NewGuid().ToString("N").Substring(0, 8), fresh = taken + "n";
+        Scalar("INSERT INTO kontrahenci (symbol) VALUES (@p0)", taken);
+        bool[] open = new bool[2];
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "Nowy kontrahent", d =>
+                    {
+                        Edit(d, "tb_ktr_nazwa1", "Firma K");
+                        Edit(d, "tb_symbol", taken);
+                        d.DialogResult = DialogResult.OK;
+                        open[0] = d.Visible;
+                        Edit(d, "tb_symbol", " ");
+                        d.DialogResult = DialogResult.OK;
+                        open[1] = d.Visible;
+                        Edit(d, "tb_symbol", fresh);
+                        d.DialogResult = DialogResult.OK;
+                    });
+                }
+            });
+            Assert.Equal(new[] { true, true }, open);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM kontrahenci WHERE symbol = @p0", taken));
+            Assert.Equal("Firma K", Scalar("SELECT ktr_nazwa1 FROM kontrahenci WHERE symbol = @p0", fresh));
+        }
+        finally { Scalar("DELETE FROM kontrahenci WHERE symbol IN (@p0, @p1)", taken, fresh); }
+    }
+}
+}
