@@ -44,5 +44,37 @@ public class CrmIssue18Tests
         }
         finally { Scalar("DELETE FROM kontrahenci WHERE symbol IN (@p0, @p1)", taken, fresh); }
     }
+
+    // The shop's SSL switch gives an address written with its scheme the scheme that goes with it; it is saved so.
+    [Fact]
+    public void ShopSslSwitchSetsTheAddressScheme()
+    {
+        string name = "sklep-" + Guid.NewGuid().ToString("N");
+        string[] seen = new string[2];
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "Nowy sklep internetowy", d =>
+                    {
+                        Edit(d, "textEdit5", name);
+                        Edit(d, "textEdit1", "http://sklep.test/pl");
+                        Edit(d, "checkEdit1", true);
+                        seen[0] = d.Controls.Find("textEdit1", true)[0].Text;
+                        Edit(d, "checkEdit1", false);
+                        seen[1] = d.Controls.Find("textEdit1", true)[0].Text;
+                        Edit(d, "checkEdit1", true);
+                        d.DialogResult = DialogResult.OK;
+                    });
+                }
+            });
+            Assert.Equal(new[] { "https://sklep.test/pl", "http://sklep.test/pl" }, seen);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM tsx_sklepy WHERE tsx_nazwa = @p0 AND tsx_domena = 'https://sklep.test/pl' AND tsx_ssl", name));
+        }
+        finally { Scalar("DELETE FROM tsx_sklepy WHERE tsx_nazwa = @p0", name); }
+    }
 }
 }

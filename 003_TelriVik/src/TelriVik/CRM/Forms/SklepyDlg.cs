@@ -106,8 +106,16 @@ namespace TelriVik.CRM.Forms
             validationProvider.SetValidationRule(textEdit5, new ConditionValidationRule() { ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank, ErrorText = LanguageHelper.GetString("To pole nie może być puste!", new TransKey("IFIELDEMPTYERR")), ErrorType = ErrorType.Critical });
         }
 
+        /// <summary>
+        /// SSL on or off: an address written with its scheme takes the one that goes with it (https, http), since
+        /// the shop's API goes by the address's own scheme before the SSL flag.
+        /// </summary>
         private void CheckEdit1_CheckedChanged(object sender, EventArgs e)
         {
+            string address = textEdit1.Text ?? "";
+            int pos = address.IndexOf("://");
+            if (pos > 0)
+                textEdit1.EditValue = (checkEdit1.Checked ? "https" : "http") + address.Substring(pos);
         }
 
         protected override void Dispose(bool disposing)
