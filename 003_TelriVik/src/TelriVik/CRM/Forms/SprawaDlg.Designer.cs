@@ -10,19 +10,10 @@ namespace TelriVik.CRM.Forms
 {
     /// <summary>
     /// The case form's layout (general page: attributes and description; stock and settlement pages;
-    /// save and cancel) and how it shows and saves its record.
+    /// save and cancel) and how it saves its record.
     /// </summary>
     public partial class SprawaDlg
     {
-        private void PokazSprawe(object sender, EventArgs e)
-        {
-            atrybutyVGrid.DataSource = record.Table;
-            opisMemoEdit.EditValue = record["opis"];
-            opisMemoEdit.EditValueChanged += (s, a) => Edytowano();
-            zapiszButton.SetExtendedState(ID_Sprawy == 0 ? ExtendedState.Nowy : ExtendedState.Edycja);
-            UstawTekstZapisz();
-        }
-
         private void Edytowano()
         {
             zapiszButton.SetExtendedState(ExtendedState.Edycja);
@@ -97,7 +88,6 @@ namespace TelriVik.CRM.Forms
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Sprawa";
             this.Load += new EventHandler(this.SprawaDlg_Load);
-            this.Load += new EventHandler(this.PokazSprawe);
             this.ResumeLayout(false);
         }
     }

@@ -99,12 +99,22 @@ namespace TelriVik.CRM.Forms
                 record["ID_SEC_REF"] = Configuration.User.ID;
         }
 
+		/// <summary>
+		/// Shows the case's fields from its record (attributes, description) and the save button's
+		/// state and caption: new for a case not saved yet, else edited.
+		/// </summary>
 		void UstawWygladPol()
 		{
+            atrybutyVGrid.DataSource = record.Table;
+            opisMemoEdit.EditValue = record["opis"];
+            zapiszButton.SetExtendedState(ID_Sprawy == 0 ? ExtendedState.Nowy : ExtendedState.Edycja);
+            UstawTekstZapisz();
 		}
 
 		void SprawaDlg_Load( object sender, EventArgs e )
 		{
+            UstawWygladPol();
+            opisMemoEdit.EditValueChanged += (s, a) => Edytowano();
         }
 
 		/// <summary>
