@@ -102,6 +102,8 @@ namespace Tests
                         Assert.Equal("Przedsiębiorstwo Handlowe Wiślak S.A.", Field<Control>(d, "tb_ktr_nazwa1").Text);
                         Assert.Equal("ul. Głogowska 55", Field<Control>(d, "tb_ktr_ulica").Text);
                         Assert.Equal("60-101", Field<Control>(d, "tb_ktr_kodp").Text);
+                        Assert.Equal("biuro@wislak.example.pl", Field<Control>(d, "tb_ktr_email1").Text);
+                        Assert.Equal(new[] { "46.90.Z Sprzedaż hurtowa niewyspecjalizowana", "47.11.Z Sprzedaż detaliczna w niewyspecjalizowanych sklepach" }, regon.GUS.Dzialalnosc);
                         Field<DevExpress.XtraEditors.TextEdit>(d, "tb_symbol").EditValue = "gus-1";
                         d.DialogResult = DialogResult.OK;
                         d.Close();
@@ -114,22 +116,25 @@ namespace Tests
             finally { Scalar("DELETE FROM kontrahenci WHERE symbol = 'gus-1'"); }
         }
 
-        // The contractor dialog looks its own NIP up: the GUS dialog searches as it opens and closes with what it found.
+        // The contractor dialog looks its own NIP up: the GUS dialog searches as it opens and closes with what it found,
+        // a natural person's details taken from that person's reports.
         [Fact]
         public void ContractorDialogTakesItsFirmFromGus()
         {
-            string regon = null, city = null;
+            string regon = null, city = null, email = null;
             ThroughMenu("Nowy kontrahent", d =>
             {
-                Field<DevExpress.XtraEditors.TextEdit>(d, "tb_ktr_nip").EditValue = "5840256626";
+                Field<DevExpress.XtraEditors.TextEdit>(d, "tb_ktr_nip").EditValue = "6762109916";
                 Field<DevExpress.XtraEditors.SimpleButton>(d, "btnGus").PerformClick();
                 regon = Field<Control>(d, "tb_ktr_regon").Text;
                 city = Field<Control>(d, "tb_ktr_miasto").Text;
+                email = Field<Control>(d, "tb_ktr_email1").Text;
                 d.Close();
                 return true;
             });
-            Assert.Equal("190287617", regon);
-            Assert.Equal("Gdańsk", city);
+            Assert.Equal("140123458", regon);
+            Assert.Equal("Kraków", city);
+            Assert.Equal("piekarnia@klos.example.pl", email);
         }
 
         // The contractor's NIP is checked in the VAT payers list, or in VIES when it carries another EU country's prefix.

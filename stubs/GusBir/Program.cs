@@ -1,6 +1,6 @@
 // Stand-in for the GUS BIR public service (UslugaBIRzewnPubl, SOAP 1.2) on 127.0.0.1:<port>: Zaloguj, Wyloguj,
-// PobierzCaptcha, SprawdzCaptcha, DaneSzukaj and GetValue, the session id in the "sid" header. Entities are looked up
-// in the data file it ships (podmioty.tsv); an empty key gets no session.
+// PobierzCaptcha, SprawdzCaptcha, DaneSzukaj, DanePobierzPelnyRaport and GetValue, the session id in the "sid" header.
+// Entities and their reports are looked up in the data file it ships (podmioty.tsv); an empty key gets no session.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -96,6 +96,8 @@ namespace GusBir
                     }
                 case "DaneSzukaj":
                     return Search(op.Element(XName.Get("pParametryWyszukiwania", Ns)), s);
+                case "DanePobierzPelnyRaport":
+                    return Report(Arg(op, "pRegon"), Arg(op, "pNazwaRaportu") ?? "", s);
             }
             throw new InvalidOperationException("Nieznana operacja " + op.Name.LocalName);
         }
@@ -120,8 +122,32 @@ namespace GusBir
                 return "";
             }
             s.Kod = "0"; s.Tresc = "";
-            var root = new XElement("root", rows.Select(r => new XElement("dane", Columns.Select((col, i) => new XElement(col, r[i])))));
+            var root = new XElement("root", rows.Select(r => new XElement("dane", Columns.Take(Array.IndexOf(Columns, "Typ") + 1).Select((col, i) => new XElement(col, r[i])))));
             return root.ToString(SaveOptions.DisableFormatting);
+        }
+
+        static string Col(string[] row, string name) => row[Array.IndexOf(Columns, name)];
+
+        // A full report of the entity of that REGON: its general data (praw_ for a legal person's reports, fiz_ for a
+        // natural person's), or, for a ...Pkd report, one entry per activity of its Pkd column (code:name|…, the main first).
+        static string Report(string regon, string name, Session s)
+        {
+            if (s == null)
+                return "";
+            var row = Entities.FirstOrDefault(e => Col(e, "Regon") == regon);
+            string p = name.StartsWith("BIR11OsPrawna") ? "praw_" : name.StartsWith("BIR11OsFizyczna") ? "fiz_" : null;
+            if (row == null || p == null || (p == "praw_") != (Col(row, "Typ") == "P"))
+            {
+                s.Kod = "4"; s.Tresc = p == null ? "Nieprawidłowa nazwa raportu." : "Nie znaleziono podmiotu dla podanych kryteriów wyszukiwania.";
+                return "";
+            }
+            s.Kod = "0"; s.Tresc = "";
+            var dane = name.EndsWith("Pkd")
+                ? Col(row, "Pkd").Split('|').Select((pkd, i) => new XElement("dane", new XElement(p + "pkdKod", pkd.Split(':')[0]),
+                    new XElement(p + "pkdNazwa", pkd.Split(':').Last()), new XElement(p + "pkdPrzewazajace", i == 0 ? "1" : "0")))
+                : new[] { new XElement("dane", new XElement(p + "regon9", regon), new XElement(p + "nip", Col(row, "Nip")), new XElement(p + "nazwa", Col(row, "Nazwa")),
+                    new XElement(p + "numerTelefonu", Col(row, "Telefon")), new XElement(p + "adresEmail", Col(row, "Email")), new XElement(p + "adresStronyinternetowej", Col(row, "Www"))) };
+            return new XElement("root", dane).ToString(SaveOptions.DisableFormatting);
         }
     }
 }

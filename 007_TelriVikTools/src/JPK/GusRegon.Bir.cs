@@ -55,6 +55,17 @@ namespace TelriVik.Tools.JPK
 
         public GusData Data { get; } = new GusData();
 
+        /// <summary>Details of the entity found, from its full report.</summary>
+        public string Telefon { get; private set; }
+        public string Email { get; private set; }
+        public string Www { get; private set; }
+
+        /// <summary>The entity's activities (PKD code and name), the main one first.</summary>
+        public string[] Dzialalnosc { get; private set; } = new string[0];
+
+        private string typ;
+        private XmlElement raport;
+
         public bool LogIn()
         {
             try
@@ -104,6 +115,7 @@ namespace TelriVik.Tools.JPK
         /// </summary>
         public bool FindNip(string nip)
         {
+            WyczyscDane();
             SetNIP(nip);
             _ident = "<dat:Nip>" + SecurityElement.Escape(CleanNumber(nip)) + "</dat:Nip>";
             string result = Call("DaneSzukaj", "pParametryWyszukiwania", null);
@@ -120,15 +132,19 @@ namespace TelriVik.Tools.JPK
             KodPocztowy = dane.SelectSingleNode("KodPocztowy")?.InnerText;
             Miasto = dane.SelectSingleNode("Miejscowosc")?.InnerText;
             Ulica = (dane.SelectSingleNode("Ulica")?.InnerText + " " + dane.SelectSingleNode("NrNieruchomosci")?.InnerText).Trim();
+            typ = dane.SelectSingleNode("Typ")?.InnerText;
             Status = 1;
+            DaneSzczegolowePodmiotu();
             return true;
         }
 
-        private string Call(string action, string parameter, string value)
+        private string Call(string action, string parameter, string value, string parameter2 = null, string value2 = null)
         {
             string body = parameter == null ? "" : parameter == "pParametryWyszukiwania"
                 ? "<ns:" + parameter + ">" + _ident + "</ns:" + parameter + ">"
                 : "<ns:" + parameter + ">" + SecurityElement.Escape(value ?? "") + "</ns:" + parameter + ">";
+            if (parameter2 != null)
+                body += "<ns:" + parameter2 + ">" + SecurityElement.Escape(value2 ?? "") + "</ns:" + parameter2 + ">";
             string envelope = "<soap:Envelope xmlns:soap=\"http://www.w3.org/2003/05/soap-envelope\" xmlns:ns=\"http://CIS/BIR/PUBL/2014/07\" xmlns:dat=\"http://CIS/BIR/PUBL/2014/07/DataContract\">"
                 + "<soap:Header xmlns:wsa=\"http://www.w3.org/2005/08/addressing\"><wsa:To>" + SecurityElement.Escape(Url) + "</wsa:To>"
                 + "<wsa:Action>http://CIS/BIR/PUBL/2014/07/IUslugaBIRzewnPubl/" + action + "</wsa:Action></soap:Header>"

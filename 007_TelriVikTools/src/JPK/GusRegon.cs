@@ -221,19 +221,57 @@ namespace TelriVik.Tools.JPK
         {
             regon = nip;
         }
+        /// <summary>
+        /// The entity's activities (PKD) from its PKD report, the main one first, as "code name".
+        /// </summary>
         private void ZapytanieDzialalnoscSzukajClick()
-        { }
+        {
+            _raport = typ == "F" ? "BIR11OsFizycznaPkd" : "BIR11OsPrawnaPkd";
+            string p = typ == "F" ? "fiz_" : "praw_";
+            Dzialalnosc = BtnPobierzRaportClick()
+                ? raport.SelectNodes("dane").Cast<System.Xml.XmlNode>().OrderByDescending(d => d.SelectSingleNode(p + "pkdPrzewazajace")?.InnerText == "1")
+                    .Select(d => (d.SelectSingleNode(p + "pkdKod")?.InnerText + " " + d.SelectSingleNode(p + "pkdNazwa")?.InnerText).Trim()).ToArray()
+                : new string[0];
+        }
+        /// <summary>
+        /// Fetches the report named _raport of the entity found (its REGON); false with GUS's message in Info when none came.
+        /// </summary>
         private bool BtnPobierzRaportClick()
         {
-            return true;
+            string result = Call("DanePobierzPelnyRaport", "pRegon", Regon, "pNazwaRaportu", _raport);
+            if (string.IsNullOrEmpty(result))
+            {
+                Info = Call("GetValue", "pNazwaParametru", "KomunikatTresc");
+                raport = null;
+                return false;
+            }
+            var doc = new System.Xml.XmlDocument();
+            doc.LoadXml(result);
+            raport = doc.DocumentElement;
+            return raport.SelectSingleNode("dane") != null;
         }
+        /// <summary>
+        /// The entity's details from its full report: telephone, e-mail, web page and its activities.
+        /// </summary>
         private bool DaneSzczegolowePodmiotu()
         {
+            if (!PobierzRaportSzczegolowy())
+                return false;
+            string p = typ == "F" ? "fiz_" : "praw_";
+            var dane = raport.SelectSingleNode("dane");
+            Telefon = dane.SelectSingleNode(p + "numerTelefonu")?.InnerText;
+            Email = dane.SelectSingleNode(p + "adresEmail")?.InnerText;
+            Www = dane.SelectSingleNode(p + "adresStronyinternetowej")?.InnerText;
+            ZapytanieDzialalnoscSzukajClick();
             return true;
         }
+        /// <summary>
+        /// The full report of the entity's kind: a legal person's, or a natural person's general data.
+        /// </summary>
         private bool PobierzRaportSzczegolowy()
         {
-            return true;
+            _raport = typ == "F" ? "BIR11OsFizycznaDaneOgolne" : "BIR11OsPrawna";
+            return BtnPobierzRaportClick();
         }
         public bool BtnSzukajPoIdentyfikatorach()
         {
@@ -243,7 +281,15 @@ namespace TelriVik.Tools.JPK
         {
             return Data.x != null && Data.x.SelectSingleNode("dane") != null;
         }
+        /// <summary>
+        /// Forgets what the last search found.
+        /// </summary>
         private void WyczyscDane()
-        { }
+        {
+            Regon = NazwaFirmy = KodPocztowy = Miasto = Ulica = Info = Telefon = Email = Www = typ = _raport = null;
+            Dzialalnosc = new string[0];
+            Status = 0;
+            raport = Data.x = null;
+        }
     }
 }

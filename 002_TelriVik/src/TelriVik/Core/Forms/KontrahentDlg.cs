@@ -39,7 +39,7 @@ namespace TelriVik.Core.Forms
 		}
 
 		/// <summary>
-		/// Looks the NIP up in GUS and takes the name, address and REGON found there.
+		/// Looks the NIP up in GUS and takes the name, address, REGON and e-mail found there.
 		/// </summary>
 		private void btnGus_Click(object sender, System.EventArgs e)
 		{
@@ -59,6 +59,8 @@ namespace TelriVik.Core.Forms
 			tb_ktr_ulica.EditValue = dlg.GUS.Ulica;
 			tb_ktr_kodp.EditValue = dlg.GUS.KodPocztowy;
 			tb_ktr_miasto.EditValue = dlg.GUS.Miasto;
+			if (!string.IsNullOrEmpty(dlg.GUS.Email))
+				tb_ktr_email1.EditValue = dlg.GUS.Email;
 		}
 
 		/// <summary>
