@@ -131,9 +131,14 @@ namespace TelriVik.Tools.Data
             return null;
         }
 
+        /// <summary>
+        /// An empty table of a message's attachments as eMail reads them: one file (its path, "Plik") a row.
+        /// </summary>
         public static DataTable CreateAttachments()
         {
-            return null;
+            var dt = new DataTable("Attachments");
+            dt.Columns.Add("Plik", typeof(string));
+            return dt;
         }
     }
 

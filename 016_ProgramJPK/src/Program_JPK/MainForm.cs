@@ -385,8 +385,7 @@ namespace Program_JPK
                 };
                 if (dlg.Attachment != null)
                 {
-                    mail.Attachments = new System.Data.DataTable();
-                    mail.Attachments.Columns.Add("Plik");
+                    mail.Attachments = TelriVik.Tools.Data.CRM.CreateAttachments();
                     mail.Attachments.Rows.Add(dlg.Attachment);
                 }
                 try
