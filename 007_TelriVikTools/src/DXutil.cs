@@ -138,16 +138,7 @@ namespace TelriVik.Tools
 
     public static DataTable GetTableOfSelectedRows(GridView view)
     {
-      DataTable result = null;
-      foreach (int h in view.GetSelectedRows())
-      {
-        DataRow row = view.GetDataRow(h);
-        if (row == null)
-          continue;
-        result = result ?? row.Table.Clone();
-        result.ImportRow(row);
-      }
-      return result;
+      return TableOfRows(view, view.GetSelectedRows());
     }
 
 
@@ -155,8 +146,14 @@ namespace TelriVik.Tools
     /// <summary>The rows the view shows, in its order, as a table of the same columns.</summary>
     public static DataTable GetTableOfFilteredRows(GridView view)
     {
+      return TableOfRows(view, System.Linq.Enumerable.Range(0, view.RowCount));
+    }
+
+    /// <summary>The view's data rows of the given handles, in that order, as a table of the same columns.</summary>
+    private static DataTable TableOfRows(GridView view, System.Collections.Generic.IEnumerable<int> handles)
+    {
       DataTable result = null;
-      for (int h = 0; h < view.RowCount; h++)
+      foreach (int h in handles)
       {
         DataRow row = view.GetDataRow(h);
         if (row == null)
