@@ -168,11 +168,14 @@ public class KeTests
         }
     }
 
-    // Opening a new year copies the current year's parameters and the equipment still in use,
-    // and makes a connection to the new year the default; a year already open is refused.
+    // Opening a new year from the menu (through the application server, stubs/AppServer) copies the latest
+    // earlier year's parameters and its equipment still in use, and makes a connection to the new year the
+    // default; a year already open is refused by the wizard and by the server.
     [Fact]
     public void NewYearCopiesParametersAndEquipment()
     {
+        string server = TelriVik.Tools.AppCfg.Current.Parameters["ServerUrl"];
+        TelriVik.Tools.AppCfg.Current.Parameters["ServerUrl"] = Environment.GetEnvironmentVariable("PROGRAMJPK_APPSERVER") ?? server;
         Scalar("DELETE FROM ke_parametry WHERE rok IN (2090, 2091)");
         Scalar("DELETE FROM ke_wyposazenie WHERE rok IN (2090, 2091)");
         try
@@ -183,13 +186,16 @@ public class KeTests
             {
                 Ui.Run(() =>
                 {
-                    using (var wizard = new NowyRok())
-                    {
-                        Field<SpinEdit>(wizard, "spinEdit1").Value = 2091;
-                        Field<CheckEdit>(wizard, "checkEdit1").Checked = true;
-                        Press(wizard, "simpleButton1_Click");
-                        Assert.Equal(1, wizard.GetPageIndex());
-                    }
+                    using (var form = new MainForm())
+                        CrmMenuTests.Menu(form, "Nowy rok obrachunkowy", d =>
+                        {
+                            Field<SpinEdit>(d, "spinEdit1").Value = 2091;
+                            Assert.Equal("Zostanie otwarty rok 2091 na podstawie roku 2090.", Field<LabelControl>(d, "labelControl1").Text);
+                            Field<CheckEdit>(d, "checkEdit1").Checked = true;
+                            Press(d, "simpleButton1_Click");
+                            Assert.Equal(1, ((NowyRok)d).GetPageIndex());
+                            d.Close();
+                        });
                     using (var wizard = new NowyRok())
                     {
                         Field<SpinEdit>(wizard, "spinEdit1").Value = 2091;
@@ -200,9 +206,12 @@ public class KeTests
             });
             Assert.Equal("Firma NR", Scalar("SELECT nazwa FROM ke_parametry WHERE rok = 2091"));
             Assert.Equal("biurko", Scalar("SELECT string_agg(nazwa, ',') FROM ke_wyposazenie WHERE rok = 2091"));
+            Assert.False(TelriVik.Tools.Data.XService.NowyRok(2091, true));
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM ke_wyposazenie WHERE rok = 2091"));
         }
         finally
         {
+            TelriVik.Tools.AppCfg.Current.Parameters["ServerUrl"] = server;
             Scalar("DELETE FROM ke_parametry WHERE rok IN (2090, 2091)");
             Scalar("DELETE FROM ke_wyposazenie WHERE rok IN (2090, 2091)");
         }

@@ -85,7 +85,7 @@ CREATE TABLE IF NOT EXISTS ke_parametry (
     potwierdzaj_usuwanie boolean DEFAULT false
 );
 
--- Equipment register of each fiscal year (carried over by Program_JPK.NowyRok).
+-- Equipment register of each fiscal year (carried over to a new year by the application server's NowyRok).
 CREATE TABLE IF NOT EXISTS ke_wyposazenie (
     id serial PRIMARY KEY,
     rok integer,

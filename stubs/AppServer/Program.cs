@@ -1,5 +1,5 @@
 // Stand-in for the program's application server: serves, on 127.0.0.1:<port>, the services that the SDK channel calls
-// (the TelriVikX file, data and settlement calls, the data service's sign-in, the stock card, the print service, the
+// (the TelriVikX file, data, settlement and new-year calls, the data service's sign-in, the stock card, the print service, the
 // product-number service, the licence cloud), doing their work on the program's
 // PostgreSQL database (PROGRAMJPK_PG) and in its folder of files. Licence and activation calls are always refused.
 using System;

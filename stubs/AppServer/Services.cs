@@ -65,7 +65,7 @@ namespace AppServer
         }
     }
 
-    // ITGSoftXService: files kept in the database, the client's queries, licences (refused).
+    // ITGSoftXService: files kept in the database, the client's queries, bank statements, a new year opened, licences (refused).
     public class TelriVikXService
     {
         public bool FillModel(string sql, ref DataSet model, DateTime sysDate, string date)
@@ -222,6 +222,46 @@ namespace AppServer
                 t.Commit();
             }
             return added;
+        }
+
+        // Opens the year: its parameters (ke_parametry) copied from the latest earlier year that has them (a bare row when
+        // none has), and, when asked, that year's equipment still in use (ke_wyposazenie) under new ids. All or none;
+        // false when the year is open already.
+        public bool NowyRok(int rok, int user, bool wyposazenie)
+        {
+            using (var c = Services.Open())
+            using (var t = c.BeginTransaction())
+            {
+                object Run(string sql, params object[] values)
+                {
+                    using (var cmd = new NpgsqlCommand(sql, c, t))
+                    {
+                        cmd.Parameters.AddWithValue("rok", rok);
+                        for (int i = 0; i < values.Length; i++)
+                            cmd.Parameters.AddWithValue("p" + i, values[i]);
+                        return cmd.ExecuteScalar();
+                    }
+                }
+                string Columns(string table, string key) => (string)Run("SELECT string_agg(quote_ident(column_name), ', ' ORDER BY ordinal_position) FROM information_schema.columns"
+                    + " WHERE table_schema = current_schema() AND table_name = @p0 AND column_name NOT IN ('rok', @p1)", table, key);
+                if (Run("SELECT 1 FROM ke_parametry WHERE rok = @rok") != null)
+                    return false;
+                object z = Run("SELECT max(rok) FROM ke_parametry WHERE rok < @rok");
+                if (z is DBNull)
+                    Run("INSERT INTO ke_parametry (rok) VALUES (@rok)");
+                else
+                {
+                    string p = Columns("ke_parametry", "rok");
+                    Run($"INSERT INTO ke_parametry (rok, {p}) SELECT @rok, {p} FROM ke_parametry WHERE rok = @p0", z);
+                    if (wyposazenie)
+                    {
+                        string w = Columns("ke_wyposazenie", "id");
+                        Run($"INSERT INTO ke_wyposazenie (rok, {w}) SELECT @rok, {w} FROM ke_wyposazenie WHERE rok = @p0 AND data_likwidacji IS NULL", z);
+                    }
+                }
+                t.Commit();
+                return true;
+            }
         }
 
         // What is settled of an item changes by the amount; the date of settlement is the last one, none when nothing is left.

@@ -298,11 +298,13 @@ namespace TelriVik.Tools.Data
         }
 
         /// <summary>
-        /// Reports success for any year, with or without the equipment flag.
+        /// Opens the year on the application server: its parameters copied from the latest earlier year that has
+        /// them and, when wyposazenie is set, that year's equipment still in use carried over. False when the year
+        /// is open already.
         /// </summary>
         public static bool NowyRok(int rok, bool wyposazenie)
         {
-            return true;
+            return new TelriVik.Tools.TelriVikXService().NowyRok(rok, Globals.currentUser, wyposazenie);
         }
 
         public static string GetPdfReport(string name)

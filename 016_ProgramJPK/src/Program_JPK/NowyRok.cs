@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Windows.Forms;using ConnectionConfig;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
@@ -88,7 +87,11 @@ namespace Program_JPK
         {
             int year = (int)spinEdit1.Value;
             bool free = YearParameters(year).Rows.Count == 0;
-            labelControl1.Text = free ? "Zostanie otwarty rok " + year + " na podstawie roku " + currentYear + "." : "Rok " + year + " jest już otwarty.";
+            DADataTable basis = new DADataTable("SELECT max(rok) AS rok FROM ke_parametry WHERE rok < @rok");
+            basis.CommandParameters["rok"].Value = year;
+            basis.Fill();
+            object from = basis.Rows[0]["rok"];
+            labelControl1.Text = free ? "Zostanie otwarty rok " + year + (from is DBNull ? "" : " na podstawie roku " + from) + "." : "Rok " + year + " jest już otwarty.";
             welcomeWizardPage1.AllowNext = free;
             simpleButton1.Enabled = free;
         }
@@ -102,35 +105,14 @@ namespace Program_JPK
         }
 
         /// <summary>
-        /// Opens the year: its parameters copied from the current year, the equipment still in use
-        /// carried over when asked, and a connection to the year, made the default when asked.
+        /// Opens the year on the application server (its parameters copied from the latest earlier year that
+        /// has them, the equipment still in use carried over when asked), then adds a connection to the year,
+        /// made the default when asked.
         /// </summary>
         private void OpenYear(int year, bool equipment, bool makeDefault)
         {
-            DADataTable parameters = YearParameters(currentYear);
-            System.Data.DataRow row = parameters.InternalRowSet.NewRow();
-            if (parameters.Rows.Count > 0)
-                row.ItemArray = parameters.Rows[0].ItemArray;
-            row["rok"] = year;
-            parameters.InternalRowSet.Rows.Add(row);
-            if (!parameters.Save())
-                throw new InvalidOperationException(parameters.LastError);
-            if (equipment)
-            {
-                DADataTable items = new DADataTable("SELECT * FROM ke_wyposazenie WHERE rok = @rok AND data_likwidacji IS NULL") { TableName = "ke_wyposazenie" };
-                items.CommandParameters["rok"].Value = currentYear;
-                items.Fill();
-                foreach (System.Data.DataRow item in items.Rows.Cast<System.Data.DataRow>().ToArray())
-                {
-                    System.Data.DataRow copy = items.InternalRowSet.NewRow();
-                    copy.ItemArray = item.ItemArray;
-                    copy["id"] = DBNull.Value;
-                    copy["rok"] = year;
-                    items.InternalRowSet.Rows.Add(copy);
-                }
-                if (!items.Save())
-                    throw new InvalidOperationException(items.LastError);
-            }
+            if (!TelriVik.Tools.Data.XService.NowyRok(year, equipment))
+                throw new InvalidOperationException("Rok " + year + " jest już otwarty.");
             var connections = ConnectionSettings.Load();
             ConnectionSettings connection = ConnectionSettings.InUse().Copy();
             connection.Nazwa = "Rok " + year;
