@@ -165,7 +165,7 @@ public class EBankTests
             FileImporter.Import(account, Sample("idea.csv"), DateTime.MinValue, DateTime.MaxValue);
             int contractor = Convert.ToInt32(Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('eb-settle', 'Firma A') RETURNING id_auto"));
             int item = Convert.ToInt32(Scalar("INSERT INTO rozrachunki (id_kontrahenci, nr_dok, kwota) VALUES (@p0, 'FV 1/2024', 1234.56) RETURNING id", contractor));
-            var entries = new DADataTable("ewyciagi") { WhereExpression = FileImporter.Where("idrap", account) };
+            var entries = new DADataTable("ewyciagi") { WhereExpression = GmSql.Where("idrap", account) };
             entries.Fill();
             DataRow row = entries.Rows.Cast<DataRow>().Single(r => (decimal)r["kwota"] > 0);
             Ui.Run(() =>

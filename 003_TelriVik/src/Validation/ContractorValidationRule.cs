@@ -18,10 +18,7 @@ namespace Validation
             string symbol = value == null ? "" : value.ToString().Trim();
             if (symbol.Length == 0)
                 return false;
-            DADataTable others = new DADataTable("kontrahenci") { WhereExpression = new BinaryExpression(
-                new BinaryExpression(new FieldExpression("symbol"), new ConstantExpression(symbol), BinaryOperator.Equal),
-                new BinaryExpression(new FieldExpression("id_auto"), new ConstantExpression(myWSKontrahentDlg.Id ?? -1), BinaryOperator.NotEqual),
-                BinaryOperator.And) };
+            DADataTable others = new DADataTable("kontrahenci") { WhereExpression = GmSql.Where("symbol", symbol) & GmSql.Where("id_auto", myWSKontrahentDlg.Id ?? -1, BinaryOperator.NotEqual) };
             others.Fill();
             return others.InternalRowSet.Rows.Count == 0;
         }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TelriVik.Data;
@@ -32,7 +31,7 @@ namespace TelriVik.Core.Forms
 		public KontrahentDlg(object id)
 		{
 			InitializeComponent();
-			DADataTable table = new DADataTable("kontrahenci") { WhereExpression = new BinaryExpression(new FieldExpression("id_auto"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
+			DADataTable table = new DADataTable("kontrahenci") { WhereExpression = GmSql.Where("id_auto", id ?? -1) };
 			table.Fill();
 			validationProvider.SetValidationRule(tb_ktr_nip, new App.Validation.Contractors.KDataValidator(this) { ErrorText = "Nieprawidłowy NIP (10 cyfr z poprawną cyfrą kontrolną)." });
 			validationProvider.SetValidationRule(tb_symbol, new Validation.ContractorValidationRule(this) { ErrorText = "Podaj symbol kontrahenta, którego nie ma inny kontrahent." });

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TelriVik.Data;
@@ -26,7 +25,7 @@ namespace TelriVik.Core.Forms
 		public ListaFirmDlg(object id)
 		{
 			InitializeComponent();
-			DADataTable table = new DADataTable("dane_firmy") { WhereExpression = new BinaryExpression(new FieldExpression("id"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
+			DADataTable table = new DADataTable("dane_firmy") { WhereExpression = GmSql.Where("id", id ?? -1) };
 			table.Fill();
 			validationProvider.SetValidationRule(tb_nip, new App.Validation.Firms.KDataValidator(this) { ErrorText = "Nieprawidłowy NIP (10 cyfr z poprawną cyfrą kontrolną)." });
 			dialogController = new RecordDialogController(this, table, validationProvider);

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TelriVik.Data;
@@ -23,7 +22,7 @@ namespace TelriVik.Core.Forms
 		public StawkiVatDlg(object id)
 		{
 			InitializeComponent();
-			DADataTable table = new DADataTable("stawki_vat") { WhereExpression = new BinaryExpression(new FieldExpression("id"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
+			DADataTable table = new DADataTable("stawki_vat") { WhereExpression = GmSql.Where("id", id ?? -1) };
 			table.Fill();
 			validationProvider.SetValidationRule(tb_stawka, new App.Validation.VatRates.KDataValidator(this) { ErrorText = "Stawka: liczba od 0 do 100." });
 			dialogController = new RecordDialogController(this, table, validationProvider);

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TelriVik.Data;
@@ -30,7 +29,7 @@ namespace TelriVik.Core.Forms
 		{
 			InitializeComponent();
 			Text = "Wskaźnik finansowy " + rodzaj;
-			DADataTable table = new DADataTable("wskazniki") { WhereExpression = new BinaryExpression(new FieldExpression("id"), new ConstantExpression(id ?? -1), BinaryOperator.Equal) };
+			DADataTable table = new DADataTable("wskazniki") { WhereExpression = GmSql.Where("id", id ?? -1) };
 			table.Fill();
 			dialogController = new RecordDialogController(this, table, validationProvider);
 			dialogController.DataLoaded += (s, e) => { if (dialogController.Row.IsNull("rodzaj")) dialogController.Row["rodzaj"] = rodzaj; };

@@ -1,5 +1,4 @@
 using System.Data;
-using BranoMex.DataAbstract.Expressions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -41,7 +40,7 @@ namespace TelriVik.Core.UserControls
 		/// </summary>
 		public void Wczytaj(object idKontrahenta)
 		{
-			Rozrachunki.WhereExpression = new BinaryExpression(new FieldExpression("id_kontrahenci"), new ConstantExpression(idKontrahenta), BinaryOperator.Equal);
+			Rozrachunki.WhereExpression = GmSql.Where("id_kontrahenci", idKontrahenta);
 			Rozrachunki.Fill();
 			Rozrachunki.Filter = "kwota <> rozliczono";
 			grid.DataSource = Rozrachunki.InternalRowSet;

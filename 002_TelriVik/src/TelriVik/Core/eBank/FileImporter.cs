@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BranoMex.DataAbstract.Expressions;
 using TelriVik.Data;
 using Banki = TelriVik.Repository.eBank;
 
@@ -60,7 +59,7 @@ namespace TelriVik.Core.eBank
         /// </summary>
         public static List<DataRow> Import(int accountID, string fileName, DateTime dateFrom, DateTime dateTo)
         {
-            DADataTable rachunek = new DADataTable("rachunki_bankowe") { WhereExpression = Where("id", accountID) };
+            DADataTable rachunek = new DADataTable("rachunki_bankowe") { WhereExpression = GmSql.Where("id", accountID) };
             rachunek.Fill();
             if (rachunek.Count == 0)
                 throw new ArgumentException("Brak rachunku bankowego o id " + accountID);
@@ -70,7 +69,7 @@ namespace TelriVik.Core.eBank
             importer.AccountNumber = Convert.ToString(rachunek.Rows[0]["numer"]);
             importer.Prepare(accountID, fileName);
 
-            DADataTable wyciagi = new DADataTable("ewyciagi") { WhereExpression = Where("idrap", accountID) };
+            DADataTable wyciagi = new DADataTable("ewyciagi") { WhereExpression = GmSql.Where("idrap", accountID) };
             wyciagi.Fill();
             List<DataRow> added = new List<DataRow>();
             ITransaction t;
@@ -101,11 +100,6 @@ namespace TelriVik.Core.eBank
             if (!wyciagi.Post())
                 throw new InvalidOperationException(wyciagi.LastError);
             return added;
-        }
-
-        internal static BinaryExpression Where(string field, object value)
-        {
-            return new BinaryExpression(new FieldExpression(field), new ConstantExpression(value), BinaryOperator.Equal);
         }
     }
 }

@@ -78,7 +78,7 @@ namespace TelriVik.Core.eBank
 			r["id_kontrahenci"] = rozrachunek["id_kontrahenci"];
 			r["id_rozrachunki"] = rozrachunek["id"];
 			r["status"] = 1;
-			dd = new DADataTable("ewyciagi") { WhereExpression = FileImporter.Where("id", r["id"]) };
+			dd = new DADataTable("ewyciagi") { WhereExpression = GmSql.Where("id", r["id"]) };
 			dd.Fill();
 			if (dd.Count == 0)
 				return null;
@@ -114,7 +114,7 @@ namespace TelriVik.Core.eBank
 				return;
 			if (e.PrevPage == wizardPage1)
 			{
-				DADataTable kontrahenci = new DADataTable("kontrahenci") { WhereExpression = FileImporter.Where("symbol", Convert.ToString(textEditSymbol.EditValue)) };
+				DADataTable kontrahenci = new DADataTable("kontrahenci") { WhereExpression = GmSql.Where("symbol", Convert.ToString(textEditSymbol.EditValue)) };
 				kontrahenci.Fill();
 				if (kontrahenci.Count == 0)
 				{

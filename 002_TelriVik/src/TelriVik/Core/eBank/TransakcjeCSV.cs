@@ -163,7 +163,7 @@ namespace TelriVik.Core.eBank
 				foreach (DataRow r in added)
 					_transactionsDataTable.Rows.Add(r["id"], r["lp"], r["kontrahent"], r["rachunek"], r["typ"], r["data"], r["typ"], r["opis"], r["kwota"], r["saldo"], null, r["uwagi"]);
 
-				daNewTransactions.WhereExpression = new BranoMex.DataAbstract.Expressions.BinaryExpression(FileImporter.Where("idrap", _accountID), FileImporter.Where("status", 0), BranoMex.DataAbstract.Expressions.BinaryOperator.And);
+				daNewTransactions.WhereExpression = GmSql.Where("idrap", _accountID) & GmSql.Where("status", 0);
 				daNewTransactions.ActiveView = "NT";
 				daNewTransactions.Fill();
 				if (added.Count == 0)

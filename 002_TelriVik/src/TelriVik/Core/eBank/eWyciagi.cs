@@ -12,7 +12,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BranoMex.DataAbstract.Expressions;
 using TelriVik.Data;
 using TelriVik.Forms;
 using TelriVik.UI;
@@ -141,13 +140,7 @@ namespace TelriVik.Core.eBank
         public void Reload()
         {
             // Pozycje rachunku z dni od Data1 do Data2 wlacznie.
-            tableWyciagi.WhereExpression = new BinaryExpression(
-                new BinaryExpression(new FieldExpression("idrap"), new ConstantExpression(GetIDRachunku() ?? 0), BinaryOperator.Equal),
-                new BinaryExpression(
-                    new BinaryExpression(new FieldExpression("data"), new ConstantExpression(Data1.Date), BinaryOperator.GreaterOrEqual),
-                    new BinaryExpression(new FieldExpression("data"), new ConstantExpression(Data2.Date.AddDays(1)), BinaryOperator.Less),
-                    BinaryOperator.And),
-                BinaryOperator.And);
+            tableWyciagi.WhereExpression = GmSql.Where("idrap", GetIDRachunku() ?? 0) & GmSql.Where("data", Data1.Date, GmSql.BIGGER_OR_EQUAL) & GmSql.Where("data", Data2.Date.AddDays(1), GmSql.LESS);
             tableWyciagi.Fill();
             gridControl1.DataSource = tableWyciagi.InternalRowSet;
         }
