@@ -59,7 +59,8 @@ namespace TelriVik.Utils.Log
 
         private static string Values(DataRow row)
         {
-            if (row == null || row.RowState == DataRowState.Detached)
+            // A row being added is detached until posted; its values are the proposed ones.
+            if (row == null || (row.RowState == DataRowState.Detached && !row.HasVersion(DataRowVersion.Proposed)))
                 return null;
             DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
             return string.Join("; ", row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + System.Convert.ToString(row[c, version])));

@@ -21,6 +21,10 @@ namespace TelriVik.Data
                 source.TableName = tableName;
             source.Fill();
             table = source.InternalRowSet;
+            // A statement's rows come without the schema's key: their id column is the key, as
+            // GetID, Delete and the PrimaryKey lookups take it.
+            if (table.PrimaryKey.Length == 0 && table.Columns.Contains("id"))
+                table.PrimaryKey = new[] { table.Columns["id"] };
             dataSource.DataSource = table;
             stateLoaded = table.Rows.Count > 0;
         }

@@ -791,20 +791,15 @@ namespace TelriVik.Data
                                                 {
                                                     if (LogChanges)
                                                     {
-                                                        if (FieldByName("id") == DBNull.Value)
+                                                        DataRow dr;
+                                                        if (FieldByName("id") == DBNull.Value || (dr = OldRow()) == null)
                                                         {
                                                             maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Stworzenie, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, Row.Row, null);
                                                         }
                                                         else
                                                         {
-                                                            // A copy with changes rejected holds the values from
-                                                            // before the edit. Its first row is logged as the
-                                                            // old state.
-                                                            DataTable dt = ((DataTable)dataSource.DataSource).Copy();
-                                                            DataRow dr = dt.Rows[0];
-
-                                                            dt.RejectChanges();
-
+                                                            // The edited row's own values from before the edit
+                                                            // are logged as the old state.
                                                             maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Zmiana, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, dr, Row.Row);
                                                         }
                                                     }
@@ -1034,38 +1029,16 @@ namespace TelriVik.Data
                             {
                                 if (LogChanges)
                                 {
-                                    if (FieldByName("id") == DBNull.Value)
+                                    DataRow dr;
+                                    if (FieldByName("id") == DBNull.Value || (dr = OldRow()) == null)
                                     {
                                         maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Stworzenie, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, Row.Row, null);
                                     }
                                     else
                                     {
-                                        // The old values come from a copy with its changes
-                                        // rejected, then are indexed by autoID or by the current
-                                        // position.
-                                        DataTable dt = dataSource.DataSource as DataTable;
-
-                                        if (dt == null)
-                                            dt = ((System.Data.DataView)dataSource.DataSource).Table;
-
-                                        DataTable copyDT = dt.Copy();
-
-                                        copyDT.RejectChanges();
-
-                                        // autoID is never assigned in this class, so its default
-                                        // of 0 chooses the first row. The log entry is written
-                                        // only when that row's id matches.
-                                        if(table.Columns.Contains("autoid") && this.autoID != -1)
-                                        {
-                                            if (copyDT.Rows[this.autoID]["id"].ToString() == Row["id"].ToString())
-                                            {
-                                                maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Zmiana, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, copyDT.Rows[this.autoID], Row.Row);
-                                            }
-                                        }
-                                        else
-                                        {
-                                            maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Zmiana, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, copyDT.Rows[dataSource.Position], Row.Row);
-                                        }
+                                        // The edited row's own values from before the edit, found
+                                        // whatever its position in the sorted or filtered view.
+                                        maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Zmiana, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, dr, Row.Row);
                                     }
                                 }
 
@@ -1222,6 +1195,18 @@ namespace TelriVik.Data
         }
 
         /// <summary>
+        /// The edited row as it was before the edit: a copy of it alone with its changes rejected.
+        /// Null for a row that has no earlier state (added, or not yet in its table).
+        /// </summary>
+        private DataRow OldRow()
+        {
+            DataTable old = Row.Row.Table.Clone();
+            old.ImportRow(Row.Row);
+            old.RejectChanges();
+            return old.Rows.Count == 0 ? null : old.Rows[0];
+        }
+
+        /// <summary>
         /// Returns true when a handler cancelled the insert. Schema tables first let the ID
         /// formatter fill in the event data.
         /// </summary>
@@ -1325,7 +1310,8 @@ namespace TelriVik.Data
         private void AddNewRow()
         {
             dataSource.AllowNew = true;
-            dataSource.AddNew();
+            // The new row becomes the focused one, which Append edits (Mono's AddNew leaves the position).
+            dataSource.Position = dataSource.IndexOf(dataSource.AddNew());
             dataSource.AllowNew = false;
         }
 

@@ -614,10 +614,9 @@ namespace Program_JPK
             var data = new System.Data.DataTable();
             data.ExtendedProperties["TABLE"] = "SQL";
             data.ExtendedProperties["NAME"] = "zamowieni";
-            var master = new TelriVik.Data.TDataTable(data) { AutoUpdateOnPost = false, LogChanges = false, SelectCommand = new TelriVik.Data.DbCommand() };
+            var master = new TelriVik.Data.TDataTable(data) { AutoUpdateOnPost = false, SelectCommand = new TelriVik.Data.DbCommand() };
             master.SelectCommand.AppendCommand("SELECT * FROM Zamowieni WHERE ID = {0}", Convert.ToInt32(id ?? 0));
             master.Open();
-            master.Table.PrimaryKey = new[] { master.Table.Columns["id"] };
             var header = new TelriVik.STD.Doc.CustomerOrderHeader(master) { Dock = DockStyle.Fill };
             if (id == null)
                 header.AddNew();
