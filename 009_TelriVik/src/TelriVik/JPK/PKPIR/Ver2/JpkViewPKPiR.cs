@@ -76,10 +76,12 @@ namespace TelriVik.JPK.PKPIR.Ver2
         }
 
         /// <summary>
-        /// Binds the grid to the document's ledger rows.
+        /// Binds the grid to the document's ledger rows, in the bands' columns (the designer makes none visible).
         /// </summary>
         public bool LoadDataSource()
         {
+            foreach (var column in bandedGridView1.Columns)
+                column.Visible = true;
             gridControl1.DataSource = _jpkController.Dane;
             return true;
         }
