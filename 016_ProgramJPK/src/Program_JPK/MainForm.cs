@@ -461,7 +461,7 @@ namespace Program_JPK
 
         /// <summary>
         /// Maps the dictionary of the shop the user chooses from tsx_sklepy (the only one, else from the list) to the
-        /// program's: the shop's row holds its name and its logged-in API.
+        /// program's: the shop's row holds its name and its logged-in API. Without a shop the user is told so.
         /// </summary>
         private void SlownikSklepu(TelriVik.CRM.Forms.ShoperSlowniki.ShoperDic slownik)
         {
@@ -479,6 +479,8 @@ namespace Program_JPK
                     if (wybor.ShowDialog(this) == DialogResult.OK)
                         sklep = view.GetFocusedDataRow();
                 }
+            if (sklepy.Count == 0)
+                XtraMessageBox.Show(this, "Nie ma sklepów internetowych.", "Słownik sklepu");
             if (sklep == null)
                 return;
             var api = TelriVik.Data.Shoper.ApiManager.GetApi(sklep["id"]);
