@@ -173,7 +173,7 @@ namespace TelriVik.STD.Doc
 
 		private decimal VatRate()
 		{
-			return lookUpEdit1.EditValue == null ? 0 : System.Convert.ToDecimal(lookUpEdit1.EditValue);
+			return lookUpEdit1.EditValue == null || lookUpEdit1.EditValue is DBNull ? 0 : System.Convert.ToDecimal(lookUpEdit1.EditValue);
 		}
 
 		private decimal NetPrice()

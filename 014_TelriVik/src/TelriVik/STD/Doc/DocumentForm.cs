@@ -131,7 +131,7 @@ namespace TelriVik.STD.Doc
         private void OnAddClick(object sender, EventArgs e)
         {
             if (typ == DocumentHelper.TDocType.Dokument_PZ)
-                using (DADataTable vat = new DADataTable("SELECT Nazwa, Stawka FROM Stawki_VAT ORDER BY Stawka DESC"))
+                using (DADataTable vat = new DADataTable("SELECT Nazwa, Stawka FROM Stawki_VAT ORDER BY Stawka DESC NULLS LAST"))
                 {
                     vat.Fill();
                     using (DocDlgPZ dialog = new DocDlgPZ(this, lines, false, vat))
