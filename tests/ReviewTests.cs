@@ -84,5 +84,33 @@ public class ReviewTests
             Scalar("DELETE FROM stawki_vat WHERE nazwa = 'rv-bez'");
         }
     }
+
+    // "Dodaj listę" on the account lists adds a named list that stays on the screen (the grid's reload keeps the
+    // rows not yet saved) and "Zapisz" stores it.
+    [Fact]
+    public void AccountListAddedIsShownAndSaved()
+    {
+        Scalar(@"DELETE FROM jpk_listy_kont WHERE ""GvqJ2UBK"" LIKE 'Lista kont %'");
+        object shown = null;
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "Listy kont");
+                    var screen = Field<Control>(form, "panelMain").Controls[0];
+                    var view = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(screen, "bandedGridView");
+                    Field<DevExpress.XtraBars.BarButtonItem>(screen, "barButtonItem1").PerformClick();
+                    shown = Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "GvqJ2UBK")).FirstOrDefault(v => (v as string)?.StartsWith("Lista kont ") == true);
+                    Field<DevExpress.XtraBars.BarManager>(screen, "barManager").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Zapisz").PerformClick();
+                }
+            });
+            Assert.NotNull(shown);
+            Assert.Equal(shown, Scalar(@"SELECT ""GvqJ2UBK"" FROM jpk_listy_kont WHERE ""GvqJ2UBK"" LIKE 'Lista kont %'"));
+        }
+        finally { Scalar(@"DELETE FROM jpk_listy_kont WHERE ""GvqJ2UBK"" LIKE 'Lista kont %'"); }
+    }
 }
 }

@@ -142,12 +142,19 @@ namespace TelriVik.UI
         }
 
         /// <summary>
-        /// Shows the rows again; with reload they are first read again from the database.
+        /// Shows the rows again; with reload they are first read again from the database, the rows added and not yet
+        /// saved kept.
         /// </summary>
         public void RefreshData(bool reload)
         {
             if (reload && table != null)
+            {
+                DataTable added = table.InternalRowSet.GetChanges(DataRowState.Added);
                 table.Load();
+                if (added != null)
+                    foreach (DataRow row in added.Rows)
+                        table.InternalRowSet.ImportRow(row);
+            }
             RefreshDataSource();
         }
 
