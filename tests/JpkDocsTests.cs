@@ -116,7 +116,7 @@ public class JpkDocsTests : IDisposable
             Scalar("DELETE FROM ke_parametry WHERE rok = @p0 AND nazwa = 'Firma Testowa'", rok);
     }
 
-    // JPK_MAG: the period's PZ and WZ of the warehouse with their rows and control sums; a
+    // JPK_MAG: the period's PZ and WZ of the warehouse with their rows, codes and control sums; a
     // document of another month is left out.
     [Fact]
     public void MagFileFromStockDocuments()
@@ -134,6 +134,9 @@ public class JpkDocsTests : IDisposable
         Assert.Equal(new[] { "JT/PZ/1", "JT/PZ/1" }, pz.Elements(ns + "PZWiersz").Select(w => w.Element(ns + "Numer2PZ").Value));
         Assert.Equal(new[] { "1", "29" }, pz.Element(ns + "PZCtrl").Elements().Select(V));
         Assert.Equal(new[] { "1", "12" }, root.Element(ns + "WZ").Element(ns + "WZCtrl").Elements().Select(V));
+        // A row without a product is coded by its name; a WZ that names no invoice has no invoice date.
+        Assert.Equal(new[] { "Śruba", "Nakrętka" }, pz.Elements(ns + "PZWiersz").Select(w => w.Element(ns + "KodTowaruPZ").Value));
+        Assert.Null(root.Element(ns + "WZ").Element(ns + "WZWartosc").Element(ns + "DataFaWZ"));
     }
 
     // The JPK_MAG preview shows the current year's stock documents in its header and grid; an

@@ -160,7 +160,8 @@ namespace TelriVik.JPK.MAG
             return new Ver1.JPKWZWZWartosc
             {
                 NumerWZ = Numer, DataWZ = Data, WartoscWZ = Wartosc, DataWydaniaWZ = DataOtrzymaniaWydania,
-                OdbiorcaWZ = Kontrahent, NumerFaWZ = NumerFaktury, DataFaWZ = DataFaktury
+                OdbiorcaWZ = Kontrahent, NumerFaWZ = NumerFaktury, DataFaWZ = DataFaktury,
+                DataFaWZSpecified = !string.IsNullOrEmpty(NumerFaktury)
             };
         }   
         internal Ver1.JPKRWRWWartosc CreateReleaseValue()

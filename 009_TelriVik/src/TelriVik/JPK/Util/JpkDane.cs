@@ -219,9 +219,9 @@ namespace TelriVik.JPK.Util
                     Numer = d.StringValue("nrdokumentu"), Data = d.DateValue("datawystawienia"), Kontrahent = d.StringValue("kontrahent"),
                     DataOtrzymaniaWydania = d.IsNull("dataoperacji") ? d.DateValue("datawystawienia") : d.DateValue("dataoperacji")
                 };
-                foreach (DataRow w in Read(@"SELECT p.*, COALESCE(pr.symbol, p.nazwa) AS kod FROM dokument_poz p LEFT JOIN produkty pr ON pr.produkt = p.id_produkt
+                foreach (DataRow w in Read(@"SELECT p.*, COALESCE(pr.symbol, p.nazwa) AS kod_towaru FROM dokument_poz p LEFT JOIN produkty pr ON pr.produkt = p.id_produkt
                     WHERE p.id_dokument = @p0 ORDER BY p.lp, p.id", d["id"]).Rows)
-                    dokument.Add(new MAG.DokumentWiersz { KodTowaru = w.StringValue("kod"), NazwaTowaru = w.StringValue("nazwa"), Ilosc = w.DecimalValue("ilosc"),
+                    dokument.Add(new MAG.DokumentWiersz { KodTowaru = w.StringValue("kod_towaru"), NazwaTowaru = w.StringValue("nazwa"), Ilosc = w.DecimalValue("ilosc"),
                         JednostkaMiary = w.StringValue("jm"), Cena = w.DecimalValue("cena") });
                 xml.Add(dokument);
             }

@@ -22,6 +22,8 @@ namespace TelriVik.JPK.MAG.Ver1
         public string NumerFaWZ { get; set; }
         [XmlElement(DataType = "date")]
         public DateTime DataFaWZ { get; set; }
+        [XmlIgnore]
+        public bool DataFaWZSpecified { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = "http://jpk.mf.gov.pl/wzor/2016/03/09/03093/")]
