@@ -286,8 +286,8 @@ public class VatRegisterTests : IDisposable
         Scalar("DELETE FROM jpk_rejestr_vat WHERE nr_dowodu LIKE 'RV/%'");
     }
 
-    // The VAT register screen: a record added in the record dialog is refused while its kind is
-    // neither S nor Z, then saved to the register and counted in the sale totals.
+    // The VAT register screen: a new record cancelled is dropped; one added in the record dialog is
+    // refused while its kind is neither S nor Z, then saved to the register and counted in the sale totals.
     [Fact]
     public void RegisterScreenAddsARecordThroughTheDialog()
     {
@@ -300,6 +300,21 @@ public class VatRegisterTests : IDisposable
                 form.Show();
                 JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr VAT").PerformClick();
                 var panel = JpkFilesTests.Field<Control>(form, "panelMain").Controls.OfType<TelriVik.JPK.Panels.RecordGridPanel>().Single();
+                // Anuluj on a new record drops it and leaves the register as it was.
+                var cancel = new Timer { Interval = 100 };
+                cancel.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<RecordDialogs.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    cancel.Stop();
+                    ((DevExpress.XtraEditors.SimpleButton)dialog.CancelButton).PerformClick();
+                };
+                cancel.Start();
+                JpkFilesTests.Field<DevExpress.XtraBars.BarButtonItem>(panel, "barButtonItem1").PerformClick();
+                cancel.Dispose();
+                Assert.Equal("Sprzedaż: 0, podatek 0" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "00",
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarStaticItem>(panel, "barStaticItem1").Caption);
                 bool refused = false;
                 int step = 0;
                 var timer = new Timer { Interval = 100 };

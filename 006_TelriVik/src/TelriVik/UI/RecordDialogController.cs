@@ -200,7 +200,8 @@ namespace TelriVik.UI
 
         /// <summary>
         /// OK saves the record (a refused save keeps the dialog open); Cancel leaves the record as it
-        /// was. A close another handler refused, and a repeated close with no result, change nothing.
+        /// was (a new one is dropped, once: Mono closes a dialog twice). A close another handler
+        /// refused, and a repeated close with no result, change nothing.
         /// </summary>
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -211,7 +212,7 @@ namespace TelriVik.UI
                 e.Cancel = true;
                 form.DialogResult = DialogResult.None;
             }
-            else if (form.DialogResult == DialogResult.Cancel && row != null)
+            else if (form.DialogResult == DialogResult.Cancel && row != null && row.RowState != DataRowState.Detached)
                 row.RejectChanges();
         }
 
