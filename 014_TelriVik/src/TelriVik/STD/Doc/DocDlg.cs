@@ -86,14 +86,14 @@ namespace TelriVik.STD.Doc
 		/// </summary>
 		private void fNazwa_ButtonPressed(object o, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs s)
 		{
-			ChooseProduct(this, ref productId, buttonEdit1, textEdit1, calcEdit1);
+			ChooseProduct(this, ref productId, buttonEdit1, textEdit1, calcEdit1, true);
 		}
 
 		/// <summary>
 		/// The user chooses the product from the list: its id, and its name, unit and purchase price
-		/// into the line's editors.
+		/// (its sale price for a sale) into the line's editors.
 		/// </summary>
-		internal static void ChooseProduct(IWin32Window dialog, ref int? productId, BaseEdit name, BaseEdit unit, BaseEdit price)
+		internal static void ChooseProduct(IWin32Window dialog, ref int? productId, BaseEdit name, BaseEdit unit, BaseEdit price, bool sale = false)
 		{
 			using (var list = new TelriVik.STD.Forms.ProductDetailList(null, true))
 				if (list.ShowDialog(dialog) == DialogResult.OK)
@@ -101,7 +101,7 @@ namespace TelriVik.STD.Doc
 					productId = System.Convert.ToInt32(list.ID);
 					name.EditValue = list.Opis1;
 					unit.EditValue = list.Opis2;
-					price.EditValue = list.Cena;
+					price.EditValue = sale ? list.CenaZb : list.Cena;
 				}
 		}
 

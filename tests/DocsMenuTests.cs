@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Tests.CrmMenuTests;
+using static Tests.Db;
+
+namespace Tests
+{
+// Faults found by doing the jobs of "Sprzedaż i magazyn" and "Program" through the main window's menu.
+public class DocsMenuTests
+{
+    static void Press(Form dialog, string name)
+    {
+        var edit = (DevExpress.XtraEditors.ButtonEdit)dialog.Controls.Find(name, true)[0];
+        edit.PerformClick(edit.Properties.Buttons[0]);
+    }
+
+    // A product chosen from the list on an invoice line is sold at its sale price, not at its purchase price.
+    [Fact]
+    public void InvoiceLineOfAChosenProductTakesItsSalePrice()
+    {
+        int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (92, 'dm-FV') RETURNING id"));
+        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (1, @p0, @p1, @p2, 1, 9)", DateTime.Today.Year, DateTime.Today.Month, mag);
+        int product = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa, cenazakupu, cenazbytu) VALUES ('dm-P', 'Młotek', 30, 45) RETURNING produkt"));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "Faktura sprzedaży", d => d.BeginInvoke(new Action(() =>
+                    {
+                        Edit(d, "kontrahentEdit", "Odbiorca");
+                        Edit(d, "magazynEdit", mag);
+                        foreach (string text in new[] { "Dodaj pozycję", "Zapisz" })
+                            Ui.AllControls(d).OfType<Button>().First(b => b.Text == text).PerformClick();
+                        d.Close();
+                    })), line => line.BeginInvoke(new Action(() =>
+                    {
+                        Press(line, "buttonEdit1");
+                        Edit(line, "spinEdit1", 2m);
+                        line.AcceptButton.PerformClick();
+                    })), list =>
+                    {
+                        var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").MainView;
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["ID"], product));
+                        Field<DevExpress.XtraBars.BarButtonItem>(list, "buttonItem2").PerformClick();
+                    });
+                }
+            });
+            Assert.Equal(45.00m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+            Assert.Equal(90.00m, Scalar("SELECT p.wartoscnetto FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+        }
+        finally
+        {
+            Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE mag = @p0)", mag);
+            Scalar("DELETE FROM dokument WHERE mag = @p0", mag);
+            Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
+            Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
+            Scalar("DELETE FROM produkty WHERE produkt = @p0", product);
+        }
+    }
+}
+}
