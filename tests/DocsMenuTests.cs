@@ -62,5 +62,43 @@ public class DocsMenuTests
             Scalar("DELETE FROM produkty WHERE produkt = @p0", product);
         }
     }
+
+
+    // A rate entered without its date (in force always) applies only where no dated rate does: PostgreSQL sorts it
+    // first in a descending order, where it took the place of the latest rate in force.
+    [Fact]
+    public void TripTakesTheLatestRateInForceBeforeARateWithoutDate()
+    {
+        const string plate = "dm-KE";
+        int vehicle = Convert.ToInt32(Scalar("INSERT INTO ke_pojazdy (nr_rejestracyjny, typ, pojemnosc) VALUES (@p0, 1, 1600) RETURNING id", plate));
+        Scalar("INSERT INTO pojazdy_stawki (data_od, opis, do900, pow900, motocykl) VALUES (NULL, @p0, 0.3, 0.8, 0.1), ('2003-01-01', @p0, 0.5, 1.5, 0.2)", plate);
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    Menu(form, "Ewidencja przebiegu pojazdów", f =>
+                    {
+                        var trips = (TelriVik.KE.UserControls.PojazdyPrzejazdy)Field<DevExpress.XtraTab.XtraTabControl>(f, "tabControl").TabPages[1].Controls[0];
+                        Field<DevExpress.XtraBars.BarEditItem>(trips, "barEditItem1").EditValue = vehicle;
+                        Field<DevExpress.XtraBars.BarEditItem>(trips, "barEditItem2").EditValue = "2003-06";
+                        Field<DevExpress.XtraBars.BarButtonItem>(trips, "barButtonItem1").PerformClick();
+                        Field<TelriVik.Data.DADataTable>(trips, "ridesTable").Select("id_pojazdu = " + vehicle)[0]["km"] = 10m;
+                        Field<DevExpress.XtraBars.BarButtonItem>(trips, "barButtonItem2").PerformClick();
+                        f.Close();
+                    });
+                }
+            });
+            Assert.Equal(15.00m, Scalar("SELECT kwota FROM ke_pojazdy_przejazdy WHERE id_pojazdu = @p0", vehicle));
+        }
+        finally
+        {
+            Scalar("DELETE FROM ke_pojazdy_przejazdy WHERE id_pojazdu = @p0", vehicle);
+            Scalar("DELETE FROM ke_pojazdy WHERE id = @p0", vehicle);
+            Scalar("DELETE FROM pojazdy_stawki WHERE opis = @p0", plate);
+        }
+    }
 }
 }

@@ -20,7 +20,7 @@ namespace TelriVik.KE.UserControls
             DADataTable vehicles = ReloadLookups();
             repositoryLookUpEdit.ValueMember = "id_pojazdu";
             repositoryLookUpEdit.DisplayMember = "nr_rejestracyjny";
-            DADataTable rates = new DADataTable("SELECT * FROM pojazdy_stawki ORDER BY data_od DESC");
+            DADataTable rates = new DADataTable("SELECT * FROM pojazdy_stawki ORDER BY data_od DESC NULLS LAST");
             rates.Fill();
             workTable = rates.InternalRowSet;
 
