@@ -225,7 +225,7 @@ public class PayrollKpTests : IDisposable
     [Fact]
     public void WorkbookCommandsActOnTheFocusedEmployee()
     {
-        Scalar("INSERT INTO kp_skladniki (kod, nazwa, kwota) VALUES (1, 'Płaca zasadnicza', 3000)");
+        Scalar("INSERT INTO kp_skladniki (kod, nazwa, kwota) VALUES (1, 'Płaca zasadnicza', 4750.55)");
         Scalar("INSERT INTO kp_pracownicy (nazwisko, imie) VALUES ('Nowak', 'Anna'), ('Kowalski', 'Jan')");
         Scalar("INSERT INTO kp_listy_plac (rok, miesiac, pracownik, skladnik, kwota, robocza) SELECT 2031, m, p.id, s.id, 2900 + m, false " +
             "FROM kp_pracownicy p, kp_skladniki s, generate_series(1, 2) m WHERE p.nazwisko = 'Kowalski'");
@@ -275,8 +275,8 @@ public class PayrollKpTests : IDisposable
         if (error != null)
             throw error;
         Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM kp_zwolnienia WHERE data_od = DATE '2031-03-10' AND data_do = DATE '2031-03-12'")));
-        // Three sick days: 300 less, 240 sick pay.
-        Assert.Equal(new object[] { 3000d, null, 3d, 240d, 2940d }, kowalski);
+        // Three sick days: 475.06 less (the half grosz of 475.055 rounded up), 380.04 sick pay.
+        Assert.Equal(new object[] { 4750.55d, null, 3d, 380.04d, 4655.53d }, kowalski);
         Assert.Equal(new object[] { 2901d, 2902d, 5803d, "Razem (2 pozycji)" }, card);
         Assert.Equal(new object[] { "Nowak Anna", "Razem" }, left);
     }

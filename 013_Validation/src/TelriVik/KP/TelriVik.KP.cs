@@ -267,7 +267,7 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 	private double GetColumnAmount(int column) => Enumerable.Range(GetFirstDataRow(), GetLastDataRow() - GetFirstDataRow() + 1).Sum(row => sheet[row, column].NumberValue);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	private double RoundAmount(double amount) => System.Math.Round(amount, 2, System.MidpointRounding.AwayFromZero);
+	private double RoundAmount(double amount) => (double)System.Math.Round((decimal)amount, 2, System.MidpointRounding.AwayFromZero);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	private void UpdateTabs()
