@@ -230,7 +230,7 @@ public class PayrollKpTests : IDisposable
         Scalar("INSERT INTO kp_listy_plac (rok, miesiac, pracownik, skladnik, kwota, robocza) SELECT 2031, m, p.id, s.id, 2900 + m, false " +
             "FROM kp_pracownicy p, kp_skladniki s, generate_series(1, 2) m WHERE p.nazwisko = 'Kowalski'");
         Exception error = null;
-        object[] kowalski = null, card = null, left = null;
+        object[] kowalski = null, retyped = null, card = null, left = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -250,6 +250,9 @@ public class PayrollKpTests : IDisposable
                     view.FocusedColumn = view.Columns[1];
                     Click(d, "Zapisz zwolnienie");
                     kowalski = Enumerable.Range(2, 5).Select(c => xls.Sheet[2, c].Value.ToObject()).ToArray();
+                    // A pay typed in afterwards counts the sick pay of the row again.
+                    view.SetRowCellValue(2, "C", "5050.55");
+                    retyped = Enumerable.Range(4, 3).Select(c => xls.Sheet[2, c].Value.ToObject()).ToArray();
                     // The pay card made again comes up again over its own sheet.
                     for (int i = 0; i < 2; i++)
                     {
@@ -277,6 +280,7 @@ public class PayrollKpTests : IDisposable
         Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM kp_zwolnienia WHERE data_od = DATE '2031-03-10' AND data_do = DATE '2031-03-12'")));
         // Three sick days: 475.06 less (the half grosz of 475.055 rounded up), 380.04 sick pay.
         Assert.Equal(new object[] { 4750.55d, null, 3d, 380.04d, 4655.53d }, kowalski);
+        Assert.Equal(new object[] { 3d, 404.04d, 4949.53d }, retyped);
         Assert.Equal(new object[] { 2901d, 2902d, 5803d, "Razem (2 pozycji)" }, card);
         Assert.Equal(new object[] { "Nowak Anna", "Razem" }, left);
     }

@@ -528,6 +528,8 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 			ShowMessage("Wskaż wiersz pracownika.");
 			return;
 		}
+		// The sick pay follows the pay as it is now.
+		Zwolnienia();
 		ProcessEmployee(GetEmployeeId(ActiveCell.RowIndex));
 		RecalculateTotals();
 	}
