@@ -394,7 +394,7 @@ namespace Program_JPK
                 {
                     Mail(() => { mail.Save(false); XtraMessageBox.Show(this, "Wiadomość wysłana."); });
                 }
-                catch (Exception e) when (e.GetType() == typeof(Exception))
+                catch (Exception e) when (e.GetType() == typeof(Exception) || e is FormatException)
                 {
                     TelriVik.CRM.Helpers.ShowError(e.Message);
                 }

@@ -83,20 +83,24 @@ namespace TelriVik.CRM.Mail
         }
 
         /// <summary>
-        /// Sends the message through the account's SMTP server, logging in when a login is set; a
-        /// message without a sender goes from the account's address.
+        /// Sends the message through the account's SMTP server, logging in when a login is set (the
+        /// SMTP login and its password when both are given, as SmtpController does, else the
+        /// account's login); a message without a sender goes from the account's address.
         /// </summary>
         public void SmtpSend(IMail mail)
         {
             if (mail.From.Count == 0)
                 mail.From.Add(new Limilabs.Mail.Headers.MailBox(Email));
+            bool smtpLogin = !string.IsNullOrEmpty(_datatable?.GetText("SMTP_LOGIN")) && !string.IsNullOrEmpty(_datatable?.GetText("SMTP_LOGIN_PASSWORD"));
             using (Smtp smtp = new Smtp())
             {
                 if (SmtpSSL)
                     smtp.ConnectSSL(SmtpHost);
                 else
                     smtp.Connect(SmtpHost);
-                if (!string.IsNullOrEmpty(Login))
+                if (smtpLogin)
+                    smtp.UseBestLogin(_datatable.GetText("SMTP_LOGIN"), _datatable.GetText("SMTP_LOGIN_PASSWORD"));
+                else if (!string.IsNullOrEmpty(Login))
                     smtp.UseBestLogin(Login, Pass);
                 smtp.SendMessage(mail);
                 smtp.Close();

@@ -167,6 +167,11 @@ namespace TelriVik.CRM.Mail
                 if (!string.IsNullOrWhiteSpace(address))
                     _mailBuilder.To.Add(new MailBox(address.Trim()));
             }
+            // The copies written in the header (DW, UDW) go as Cc and Bcc.
+            foreach (var address in (_subjectEditor.Cc ?? string.Empty).Split(';').Where(a => !string.IsNullOrWhiteSpace(a)))
+                _mailBuilder.Cc.Add(new MailBox(address.Trim()));
+            foreach (var address in (_subjectEditor.Bcc ?? string.Empty).Split(';').Where(a => !string.IsNullOrWhiteSpace(a)))
+                _mailBuilder.Bcc.Add(new MailBox(address.Trim()));
 
             // Any original message, reply or forward alike, goes through Forward rather than
             // Create.
@@ -336,8 +341,8 @@ namespace TelriVik.CRM.Mail
         #region Send button
 
         /// <summary>
-        /// Sending needs a recipient. A server that refuses the message or the login is shown, and
-        /// success only once the message went out.
+        /// Sending needs a recipient. A server that refuses the message or the login, or an address
+        /// that is no address, is shown, and success only once the message went out.
         /// </summary>
         private void btnSend_ItemClick(object e, ItemClickEventArgs m)
         {
@@ -351,7 +356,7 @@ namespace TelriVik.CRM.Mail
             {
                 this.SendMail();
             }
-            catch (Exception ex) when (ex is Limilabs.Client.CommandException || ex is System.Net.Sockets.SocketException)
+            catch (Exception ex) when (ex is Limilabs.Client.CommandException || ex is System.Net.Sockets.SocketException || ex is FormatException)
             {
                 ShowError(ex.Message);
                 return;
