@@ -355,7 +355,8 @@ public class KrJournalTests : IDisposable
     public void Dispose() => JpkFilesTests.Czysc();
 
     // The journal screen (JPK_KR) shows the year's entries with their debit and credit totals,
-    // at first only the balanced ones; the choice "Niewyrównane" shows the one that is not.
+    // at first only the balanced ones; the choice "Niewyrównane" shows the one that is not; "Dodaj"
+    // enters a new one.
     [Fact]
     public void JournalScreenShowsEntriesByBalance()
     {
@@ -407,8 +408,28 @@ public class KrJournalTests : IDisposable
                     Assert.Contains(">10</KwotaMa>", xml);
                     JpkFilesTests.Field<DevExpress.XtraBars.BarEditItem>(view, "barEditItem1").EditValue = "Tylko wyrównane";
                     Assert.Equal(new[] { "JD/1", "JD/2" }, shown());
+
+                    // "Dodaj" opens a new entry in the record form; saved with its posting, it is listed.
+                    timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var record = Application.OpenForms.OfType<TelriVik.JPK.Forms2.RecordEditForm>().FirstOrDefault(f => f.Visible);
+                        if (record == null)
+                            return;
+                        timer.Stop();
+                        JpkFilesTests.Field<DevExpress.XtraEditors.TextEdit>(record, "textEdit1").Text = "JD/3";
+                        JpkFilesTests.Field<DevExpress.XtraEditors.DateEdit>(record, "dateEdit3").DateTime = new DateTime(rok, 2, 3);
+                        var postings = (System.Data.DataTable)JpkFilesTests.Field<DevExpress.XtraGrid.GridControl>(record, "gridControl").DataSource;
+                        postings.Rows.Add(postings.NewRow().ItemArray.Select((v, i) => postings.Columns[i].ColumnName == "konto_wn" ? "400" : postings.Columns[i].ColumnName == "konto_ma" ? "201" : postings.Columns[i].ColumnName.StartsWith("kwota") ? (object)70m : v).ToArray());
+                        ((DevExpress.XtraEditors.SimpleButton)record.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    JpkFilesTests.Field<DevExpress.XtraBars.BarManager>(view, "barManager").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Dodaj").PerformClick();
+                    timer.Dispose();
+                    Assert.Equal(new[] { "JD/1", "JD/2", "JD/3" }, shown());
                 }
             });
+            Assert.Equal(70m, Convert.ToDecimal(Scalar("SELECT z.kwota_wn FROM kr_zapisy z JOIN kr_dziennik d ON d.id = z.dziennik_id WHERE d.nr_zapisu = 'JD/3' AND z.konto_wn = '400'")));
         }
         finally { Scalar("DELETE FROM kr_dziennik WHERE nr_zapisu LIKE 'JD/%'"); }
     }

@@ -68,6 +68,8 @@ internal partial class BandedDataView : XtraUserControl, IGridHost
         this.document = document;
 
         this.gridController = new GridController(this.gridControl, this.bandedGridView, this.barManager, true);
+        // Dodaj and Edytuj open the focused entry (a new one for the row Dodaj adds) in the record form.
+        this.gridController.EditRow += (s, e) => OnRowItemClick(s, null);
     }
 
     /// <summary>
