@@ -62,12 +62,14 @@ public class CrmCheckTests
         Assert.Empty(received.Bcc);
     }
 
-    // A recipient that is no address is told in both compose windows, and nothing is kept.
+    // A recipient that is no address is told in both compose windows, and nothing is kept; the new message, its
+    // address corrected, then goes to that address alone.
     [Fact]
-    public void MailToAWrongAddressIsRefused()
+    public void MailToAWrongAddressIsRefusedAndGoesOnceCorrected()
     {
         string subject = "Zły adres " + Guid.NewGuid().ToString("N");
         List<string> seen = new List<string>();
+        IMail received = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -85,12 +87,25 @@ public class CrmCheckTests
                 {
                     Edit(d, "to", "klient adresu");
                     Edit(d, "subject", subject);
-                    d.BeginInvoke(new Action(() => { Field<BarButtonItem>(d, "barButtonItem1").PerformClick(); d.Close(); }));
+                    d.BeginInvoke(new Action(() =>
+                    {
+                        Field<BarButtonItem>(d, "barButtonItem1").PerformClick();
+                        Edit(d, "to", Address);
+                        Field<BarButtonItem>(d, "barButtonItem1").PerformClick();
+                        d.Close();
+                    }));
                 }));
+                Delivered(subject);
+                using (Imap imap = new AccountController(PodajUzytkownikaProgramu.E).OpenImap())
+                {
+                    imap.SelectInbox();
+                    received = imap.GetAll().Select(imap.GetMessageByUID).First(m => m.Subject == subject);
+                }
             }
         });
-        Assert.Equal(new[] { "Wiadomość e-mail", "Błąd", "Wiadomość e-mail", "Błąd" }, seen);
+        Assert.Equal(new[] { "Wiadomość e-mail", "Błąd", "Wiadomość e-mail", "Błąd", "" }, seen);
         Assert.Equal(0L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
+        Assert.Equal(new[] { Address }, received.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address));
     }
 }
 }

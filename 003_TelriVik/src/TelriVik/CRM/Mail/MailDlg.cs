@@ -162,6 +162,11 @@ namespace TelriVik.CRM.Mail
             IMail mail;
 
             _mailBuilder.Subject = Subject;
+            // The recipients are those of the header now: a send tried again (after a refused
+            // address) goes without the ones of the try before.
+            _mailBuilder.To.Clear();
+            _mailBuilder.Cc.Clear();
+            _mailBuilder.Bcc.Clear();
             foreach (var address in (To ?? string.Empty).Split(';'))
             {
                 if (!string.IsNullOrWhiteSpace(address))
