@@ -107,5 +107,28 @@ public class CrmCheckTests
         Assert.Equal(0L, Scalar("SELECT count(*) FROM wiadomosci WHERE temat = @p0", subject));
         Assert.Equal(new[] { Address }, received.To.SelectMany(a => a.GetMailboxes()).Select(b => b.Address));
     }
+
+    // Before the user's mail account is set up, fetching mail (IMAP, POP3) and the mail trash tell that no server is
+    // found instead of failing.
+    [Fact]
+    public void MailJobsWithoutAnAccountTellTheError()
+    {
+        var seen = new List<string>();
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Scalar("DELETE FROM konta_email WHERE uzytkownik = @p0", PodajUzytkownikaProgramu.E);
+                try
+                {
+                    foreach (string item in new[] { "Odbierz pocztę", "Odbierz pocztę (POP3)", "Kosz poczty" })
+                        seen.AddRange(Menu(form, item));
+                }
+                finally { SetUpAccount(form, Password); }
+            }
+        });
+        Assert.Equal(new[] { "Błąd", "Błąd", "Błąd" }, seen);
+    }
 }
 }

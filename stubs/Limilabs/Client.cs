@@ -18,7 +18,8 @@ namespace Limilabs.Client
         public CommandException(string message, Exception inner) : base(message, inner) { }
     }
 
-    // One connection to a mail server. A host may carry its port as "host:port".
+    // One connection to a mail server. A host may carry its port as "host:port"; no host is a server that can't be
+    // found, as for a name nothing resolves.
     public abstract class ClientBase<T> : IDisposable where T : MailService
     {
         protected readonly T client;
@@ -35,6 +36,8 @@ namespace Limilabs.Client
 
         void Open(string host, int port, SecureSocketOptions options)
         {
+            if (string.IsNullOrWhiteSpace(host))
+                throw new System.Net.Sockets.SocketException((int)System.Net.Sockets.SocketError.HostNotFound);
             int i = host.LastIndexOf(':');
             if (i > 0 && int.TryParse(host.Substring(i + 1), out int p))
             {

@@ -253,7 +253,7 @@ namespace Program_JPK
                 Item("Ostatnia wiadomość CRM", () => Open(new TelriVik.CRM.Forms.Wiadomosc(TelriVik.STD.Zub.WhalesTables.LCInt("SELECT MAX(idwiadomosci) FROM wiadomosci")))),
                 Item("E-mail do kontrahenta", NapiszDoKontrahenta),
                 Item("Odbierz pocztę (POP3)", () => Mail(() => XtraMessageBox.Show(this, "Pobrano wiadomości: " + new TelriVik.CRM.eMail(new TelriVik.CRM.KontoEmail((object)TelriVik.CRM.PodajUzytkownikaProgramu.E), "pop3").GetMessages()))),
-                Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); trash.LoadData(); }));
+                Item("Kosz poczty", () => { var trash = new TelriVik.CRM.Mail.Trash { Account = new TelriVik.CRM.Mail.AccountController(TelriVik.CRM.PodajUzytkownikaProgramu.E) }; LoadControl(trash, "Kosz poczty"); Mail(trash.LoadData); }));
         }
 
         /// <summary>
