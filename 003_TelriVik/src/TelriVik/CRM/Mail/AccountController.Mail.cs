@@ -91,15 +91,15 @@ namespace TelriVik.CRM.Mail
         {
             if (mail.From.Count == 0)
                 mail.From.Add(new Limilabs.Mail.Headers.MailBox(Email));
-            bool smtpLogin = !string.IsNullOrEmpty(_datatable?.GetText("SMTP_LOGIN")) && !string.IsNullOrEmpty(_datatable?.GetText("SMTP_LOGIN_PASSWORD"));
+            string smtpLogin = _datatable?.GetText("SMTP_LOGIN"), smtpPassword = _datatable?.GetText("SMTP_LOGIN_PASSWORD");
             using (Smtp smtp = new Smtp())
             {
                 if (SmtpSSL)
                     smtp.ConnectSSL(SmtpHost);
                 else
                     smtp.Connect(SmtpHost);
-                if (smtpLogin)
-                    smtp.UseBestLogin(_datatable.GetText("SMTP_LOGIN"), _datatable.GetText("SMTP_LOGIN_PASSWORD"));
+                if (!string.IsNullOrEmpty(smtpLogin) && !string.IsNullOrEmpty(smtpPassword))
+                    smtp.UseBestLogin(smtpLogin, smtpPassword);
                 else if (!string.IsNullOrEmpty(Login))
                     smtp.UseBestLogin(Login, Pass);
                 smtp.SendMessage(mail);

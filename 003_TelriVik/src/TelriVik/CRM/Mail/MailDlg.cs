@@ -164,19 +164,19 @@ namespace TelriVik.CRM.Mail
             _mailBuilder.Subject = Subject;
             // The recipients are those of the header now: a send tried again (after a refused
             // address) goes without the ones of the try before.
-            _mailBuilder.To.Clear();
-            _mailBuilder.Cc.Clear();
-            _mailBuilder.Bcc.Clear();
-            foreach (var address in (To ?? string.Empty).Split(';'))
+            void Recipients(IList<Limilabs.Mail.Headers.MailAddress> list, string addresses)
             {
-                if (!string.IsNullOrWhiteSpace(address))
-                    _mailBuilder.To.Add(new MailBox(address.Trim()));
+                list.Clear();
+                foreach (var address in (addresses ?? string.Empty).Split(';'))
+                {
+                    if (!string.IsNullOrWhiteSpace(address))
+                        list.Add(new MailBox(address.Trim()));
+                }
             }
+            Recipients(_mailBuilder.To, To);
             // The copies written in the header (DW, UDW) go as Cc and Bcc.
-            foreach (var address in (_subjectEditor.Cc ?? string.Empty).Split(';').Where(a => !string.IsNullOrWhiteSpace(a)))
-                _mailBuilder.Cc.Add(new MailBox(address.Trim()));
-            foreach (var address in (_subjectEditor.Bcc ?? string.Empty).Split(';').Where(a => !string.IsNullOrWhiteSpace(a)))
-                _mailBuilder.Bcc.Add(new MailBox(address.Trim()));
+            Recipients(_mailBuilder.Cc, _subjectEditor.Cc);
+            Recipients(_mailBuilder.Bcc, _subjectEditor.Bcc);
 
             // Any original message, reply or forward alike, goes through Forward rather than
             // Create.
