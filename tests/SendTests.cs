@@ -271,9 +271,31 @@ namespace Tests
             Assert.Null(reference);
         }
 
+        // An order (no JPK) from the MF window: the gateway takes its parts but refuses the document as not the JPK its
+        // InitUpload names; the window shows the gateway's status and message, and the send is kept as refused.
+        [Fact]
+        public void OrderXmlIsRefusedByTheGatewayAndKeptAsRefused()
+        {
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "programjpk-send")).FullName, "Zamowienie_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Zamowienie><Numer>17/2026</Numer><NIP>1234563218</NIP><Pozycja><Towar>Papier A4</Towar><Ilosc>5</Ilosc></Pozycja></Zamowienie>");
+            string reference = null, shown = null, message = null;
+            Ui.Run(() => Drive("Wysyłka JPK do MF...", ChooseFile(file), (f => f is Jpk2MF, f => SendThroughMfWindow(f, mf =>
+            {
+                reference = mf.ReferenceNumber;
+                shown = Field<DevExpress.XtraWizard.CompletionWizardPage>(mf, "completionWizardPage1").Text;
+                message = Field<QWhale.Editor.SyntaxEdit>(mf, "syntaxEdit2").Text;
+            })), PickCertificate()));
+            Assert.Equal("Numer referencyjny " + reference + ": 401 " + message, shown);
+            Assert.Contains("<Zamowienie xmlns=\"\"> nie jest plikiem JPK", message);
+            var kept = JpkRepository.Load().Rows.Cast<DataRow>().Single(r => r["NumerReferencyjny"] as string == reference);
+            Assert.Equal("401 " + message, kept["Status"]);
+            Assert.Equal(DBNull.Value, kept["UPO"]);
+        }
+
         // The send wizard: the certificate is picked from the user's list, the file chosen from the menu is sent when the
         // wizard reaches its last page, which shows the reference number, status and UPO. A kept send whose reference
-        // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO.
+        // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO; pressed twice, it
+        // changes that send's status alone in the kept list (the file opened in the wizard, not sent, is not kept).
         [Fact]
         public void WizardSendsTheFileAndFetchesTheUpoOfAKeptSend()
         {
@@ -283,6 +305,7 @@ namespace Tests
             JpkRepository.Keep(unknown);
             string reference = null, upo = null, unknownStatus = null;
             bool unknownUpoShown = true;
+            DataTable before = null;
             Ui.Run(() =>
             {
                 void Through(Form f, Action<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView> choose, Action<App.Forms.SetupWizard.SetupWizardForm> last)
@@ -304,10 +327,12 @@ namespace Tests
                     reference = Field<Label>(form, "label2").Text;
                     upo = Field<Label>(form, "label7").Text;
                 })), PickCertificate());
+                before = JpkRepository.Load();
                 Drive("Kreator wysyłki JPK...", ChooseFile(file), (f => f is App.Forms.SetupWizard.SetupWizardForm, f => Through(f,
                     grid => grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetDataRow(i)["NumerReferencyjny"] as string == (string)unknown["NumerReferencyjny"]),
                     form =>
                     {
+                        Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton").PerformClick();
                         Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton").PerformClick();
                         unknownStatus = Field<Label>(form, "label4").Text;
                         unknownUpoShown = Field<Label>(form, "label7").Visible;
@@ -319,6 +344,9 @@ namespace Tests
             Assert.Contains("KodUrzedu: 1471", upo);
             Assert.StartsWith("300 ", unknownStatus);
             Assert.False(unknownUpoShown);
+            before.Rows.Cast<DataRow>().Single(r => r["NumerReferencyjny"] as string == (string)unknown["NumerReferencyjny"])["Status"] = unknownStatus;
+            Func<DataTable, string[]> lines = t => t.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+            Assert.Equal(lines(before), lines(JpkRepository.Load()));
             Assert.StartsWith("200 ", (string)JpkRepository.Load().Rows.Cast<DataRow>().Single(r => r["NumerReferencyjny"] as string == reference)["Status"]);
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Ministry of Finance JPK gateway (e-dokumenty, REST API /api/Storage): serves InitUploadSigned,
 // the PUT of each part, FinishUpload and Status/{ref} on 127.0.0.1:<port>. It checks the InitUpload signature,
 // decrypts the AES key with its own private key (MfGateway.pfx, kept as test data), decrypts and unzips the parts,
-// checks the file's hash and issues a UPO built from the received file. Its certificate (public part) is written
+// checks the file's hash and that the file is the JPK the InitUpload names (root, namespace, form code and schema
+// version), and issues a UPO built from the received file. Its certificate (public part) is written
 // to the path of the second argument (default <temp>/programjpk-servers/MfGateway.cer), which the program's
 // setting Jpk2ApiSettings.MfCertificateFile names.
 using System;
@@ -21,7 +22,7 @@ using Newtonsoft.Json.Linq;
 
 class Upload
 {
-    public string Reference, FormCode, FileName, Hash, Nip, OfficeCode, Upo, Description = "Rozpoczęto sesję przesyłania plików";
+    public string Reference, FormCode, SchemaVersion, FileName, Hash, Nip, OfficeCode, Upo, Description = "Rozpoczęto sesję przesyłania plików";
     public int Code = 100;
     public byte[] Key;
     public List<(string Blob, string FileName, long Length, string Hash)> Parts = new List<(string, string, long, string)>();
@@ -129,6 +130,7 @@ static class Program
         }
         var document = Child(Child(root, "DocumentList"), "Document");
         upload.FormCode = Child(document, "FormCode")?.InnerText;
+        upload.SchemaVersion = Child(document, "FormCode")?.GetAttribute("schemaVersion");
         upload.FileName = Child(document, "FileName").InnerText;
         upload.Hash = Child(document, "HashValue").InnerText.Trim();
         foreach (var part in Child(document, "FileSignatureList").ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "FileSignature"))
@@ -231,7 +233,7 @@ static class Program
         return "{}";
     }
 
-    // Joins, decrypts and unzips the parts, checks the file's hash and issues the UPO from what was received.
+    // Joins, decrypts and unzips the parts, checks the file's hash and form and issues the UPO from what was received.
     static void Verify(Upload upload)
     {
         byte[] file;
@@ -271,6 +273,17 @@ static class Program
         {
             upload.Code = 408;
             upload.Description = "Dokument nie jest poprawnym XML: " + e.Message;
+            return;
+        }
+        // The document must be the JPK its InitUpload names: a JPK root in the ministry's namespace whose
+        // KodFormularza and schema version are the InitUpload's form code and schema version.
+        var form = jpk.GetElementsByTagName("KodFormularza", jpk.DocumentElement.NamespaceURI).OfType<XmlElement>().FirstOrDefault();
+        bool isJpk = jpk.DocumentElement.LocalName == "JPK" && form != null && System.Text.RegularExpressions.Regex.IsMatch(jpk.DocumentElement.NamespaceURI, "^http://(jpk\\.mf|crd)\\.gov\\.pl/wzor/");
+        if (!isJpk || form.InnerText != upload.FormCode || form.GetAttribute("wersjaSchemy") != upload.SchemaVersion)
+        {
+            upload.Code = 401;
+            upload.Description = "Weryfikacja negatywna – dokument niezgodny ze schematem xsd: " + (!isJpk ? "dokument <" + jpk.DocumentElement.Name + " xmlns=\"" + jpk.DocumentElement.NamespaceURI + "\"> nie jest plikiem JPK"
+                : "formularz " + form.InnerText + " (" + form.GetAttribute("wersjaSchemy") + ") zamiast " + upload.FormCode + " (" + upload.SchemaVersion + ") z InitUpload");
             return;
         }
         string Leaf(string name) => jpk.GetElementsByTagName("*").OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name && !e.ChildNodes.OfType<XmlElement>().Any())?.InnerText;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraBars.Ribbon;
@@ -180,7 +181,8 @@ namespace App.Forms.SetupWizard {
     }
 
     /// <summary>
-    /// Asks the gateway again for the status of the chosen send and takes its UPO once issued.
+    /// Asks the gateway again for the status of the chosen send and takes its UPO once issued; the kept
+    /// list takes them for that send alone.
     /// </summary>
     private void simpleButton_Click(object sender, EventArgs e) {
       var jpk = new TelriVik.Tools.JPK.JpkSender(false, TelriVik.Tools.JPK.JpkRepository.Folder);
@@ -191,7 +193,11 @@ namespace App.Forms.SetupWizard {
         DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         return;
       }
-      TelriVik.Tools.JPK.JpkRepository.Keep(mySelectedRow);
+      var sends = TelriVik.Tools.JPK.JpkRepository.Load();
+      var kept = sends.Rows.Cast<System.Data.DataRow>().Single(r => r["NumerReferencyjny"] as string == (string)mySelectedRow["NumerReferencyjny"]);
+      kept["Status"] = mySelectedRow["Status"];
+      kept["UPO"] = mySelectedRow["UPO"];
+      TelriVik.Tools.JPK.JpkRepository.Save(sends);
       UpdatePages();
     }
 
