@@ -101,7 +101,7 @@ namespace Tests
             Assert.False(reg.DeleteSubKeyTree());
         }
 
-        // A file goes up to the application server (stubs/AppServer, port 8101) and comes back; an unknown id finds nothing.
+        // A file goes up to the application server (stubs/AppServer, port 8101) and comes back; an unknown id finds nothing; the server lists the files under a prefix.
         [Fact]
         public void RemoteFileGoesUpToTheServerAndComesBack()
         {
@@ -115,11 +115,15 @@ namespace Tests
                 Assert.True(back.Load());
                 Assert.Equal(File.ReadAllBytes(path), back.ToArray());
                 Assert.False(new RemoteFile(null, 'p', -id, null).Load());
+                File.Copy(path, Path.ChangeExtension(path, ".bak"));
+                foreach (string f in new[] { path, Path.ChangeExtension(path, ".bak") }) Assert.True(new RemoteFile(null, f).UploadFile(f));
+                Assert.Equal(new[] { ".bak", ".txt" }.Select(e => Path.GetFileName(Path.ChangeExtension(path, e))),
+                    new TelriVikXService().ListOfFiles(Path.GetFileNameWithoutExtension(path)));
 
                 TelriVikXService.Channel = new WinInetHttpClientChannel { TargetUrl = "http://127.0.0.1:1/" };
                 Assert.Throws<WebException>(() => new RemoteFile(null, "a.txt").UploadFile(path));
             }
-            finally { TelriVikXService.Channel = null; File.Delete(path); }
+            finally { TelriVikXService.Channel = null; File.Delete(path); File.Delete(Path.ChangeExtension(path, ".bak")); }
         }
 
         [Fact]

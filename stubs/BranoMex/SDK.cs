@@ -171,6 +171,7 @@ namespace BranoMex.SDK
         readonly List<KeyValuePair<string, object>> fArgs = new List<KeyValuePair<string, object>>();
         readonly List<string> fOuts = new List<string>();
         readonly Dictionary<string, object> fValues = new Dictionary<string, object>();
+        Type fReturnType = typeof(object);
         internal Invoker(Proxy proxy, string method) { fProxy = proxy; fMethod = method; }
         public object ReturnValue { get; private set; }
         public void AddInputParameter(string name, object value, bool a, bool b) => fArgs.Add(new KeyValuePair<string, object>(name, value));
@@ -179,11 +180,11 @@ namespace BranoMex.SDK
             fArgs.Add(new KeyValuePair<string, object>(name, type.IsValueType ? Activator.CreateInstance(type) : null));
             fOuts.Add(name);
         }
-        public void AddReturnParameter(string name, Type type, bool a) { }
+        public void AddReturnParameter(string name, Type type, bool a) => fReturnType = type;
         public void Invoke(object messageProperties)
         {
             object[] r = fProxy.Invoke(fMethod, fArgs.Select(x => x.Value).ToArray());
-            ReturnValue = r[0];
+            ReturnValue = Wire.To(r[0], fReturnType);
             for (int i = 0; i < fOuts.Count && i + 1 < r.Length; i++) fValues[fOuts[i]] = r[i + 1];
         }
         public object GetValue(string name) => fValues.TryGetValue(name, out var v) ? v : null;
