@@ -7,15 +7,15 @@ using Xunit;
 
 namespace Tests
 {
-    // "Program" → "Podgląd dokumentu...": a document, a workbook (.xls) and a file that can't be shown, converted to PDF
-    // by DXOffice and shown in PDFView.
+    // "Program" → "Podgląd dokumentu...": a document, a workbook (.xls), a file that can't be shown and a Polish text file,
+    // converted to PDF by DXOffice and shown in PDFView (the Polish letters by their Windows-1250 codes).
     public class ToolsOfficeTests
     {
         static string Shown(Form f)
         {
             var pdf = new MemoryStream();
             ToolsLookupTests.Field<DevExpress.XtraPdfViewer.PdfViewer>(f, "pdfViewer1").SaveDocument(pdf);
-            return Encoding.GetEncoding(1252).GetString(pdf.ToArray());
+            return Encoding.GetEncoding(1250).GetString(pdf.ToArray());
         }
 
         [Fact]
@@ -23,7 +23,7 @@ namespace Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "tools-office-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(dir);
-            string docx = Path.Combine(dir, "umowa.docx"), xls = Path.Combine(dir, "bilans.xls"), other = Path.Combine(dir, "dane.bin");
+            string docx = Path.Combine(dir, "umowa.docx"), xls = Path.Combine(dir, "bilans.xls"), other = Path.Combine(dir, "dane.bin"), txt = Path.Combine(dir, "spis.txt");
             Ui.Run(() =>
             {
                 using (var edit = new DevExpress.XtraRichEdit.RichEditControl { Text = "Umowa nr 7\nStrona (1)" })
@@ -36,6 +36,7 @@ namespace Tests
                     book.SaveDocument(xls, DevExpress.Spreadsheet.DocumentFormat.Xls);
                 }
                 File.WriteAllBytes(other, new byte[] { 1, 2, 3 });
+                File.WriteAllText(txt, "Ilość Kalosze: żółć\nZAŻÓŁĆ GĘŚLĄ JAŹŃ");
                 string png = Path.Combine(dir, "skan.png");
                 new System.Drawing.Bitmap(30, 10).Save(png, System.Drawing.Imaging.ImageFormat.Png);
                 SendTests.Drive("Podgląd dokumentu...", SendTests.ChooseFile(png), (f => f is TelriVik.Tools.ImageView, f =>
@@ -45,7 +46,7 @@ namespace Tests
                     f.Close();
                 }));
                 string text = null;
-                foreach (var file in new[] { docx, xls, other })
+                foreach (var file in new[] { docx, xls, other, txt })
                     SendTests.Drive("Podgląd dokumentu...", SendTests.ChooseFile(file),
                         (f => f is TelriVik.Tools.PDFView, f => { text += f.Text + ":" + Shown(f); f.Close(); }));
                 Assert.Contains("umowa.pdf:%PDF", text);
@@ -53,7 +54,9 @@ namespace Tests
                 Assert.Contains("bilans.pdf:", text);
                 Assert.Contains("(Kasa  " + 1250.5.ToString() + ") Tj", text);
                 Assert.Contains("dane.pdf:", text);
-                Assert.Contains("pliku dane.bin.) Tj", text);
+                Assert.Contains("(Nie można wyświetlić pliku dane.bin.) Tj", text);
+                Assert.Contains("spis.pdf:", text);
+                Assert.Contains("(Ilość Kalosze: żółć) Tj T*\n(ZAŻÓŁĆ GĘŚLĄ JAŹŃ) Tj", text);
             });
             // The .xls became an .xlsx that ClosedXML reads.
             var xlsx = TelriVik.Tools.DXOffice.Xls2Xlsx(File.ReadAllBytes(xls));

@@ -1,8 +1,9 @@
-// Stand-in for DevExpress XtraPdfViewer: a plain PDF viewer that loads a document, counts its pages and tracks the current page; it draws no pages.
+// Stand-in for DevExpress XtraPdfViewer: a plain PDF viewer that loads a document, counts its pages and tracks the current page; it draws the current page's lines of text (as PdfText writes them, the Polish letters read back by their codes).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -12,7 +13,7 @@ namespace DevExpress.XtraPdfViewer
     public enum PdfZoomMode { Custom, ActualSize, PageLevel, FitToWidth, FitToVisible }
     public enum PdfNavigationPanePage { Default, None, Bookmarks, Thumbnails, Attachments }
 
-    public class PdfPage { }
+    public class PdfPage { internal List<string> Lines = new List<string>(); }
     public class PdfDocument
     {
         public List<PdfPage> Pages { get; } = new List<PdfPage>();
@@ -28,7 +29,7 @@ namespace DevExpress.XtraPdfViewer
         public float ZoomFactor { get; set; } = 100;
         public object MenuManager { get; set; }
         public int PageCount => Document?.Pages.Count ?? 0;
-        public int CurrentPageNumber { get => page; set { int p = Math.Max(1, Math.Min(value, PageCount)); if (p == page) return; page = p; CurrentPageChanged?.Invoke(this, new PdfCurrentPageChangedEventArgs(p, PageCount)); } }
+        public int CurrentPageNumber { get => page; set { int p = Math.Max(1, Math.Min(value, PageCount)); if (p == page) return; page = p; CurrentPageChanged?.Invoke(this, new PdfCurrentPageChangedEventArgs(p, PageCount)); Invalidate(); } }
         public void LoadDocument(string path) { using (var s = File.OpenRead(path)) LoadDocument(s); DocumentFilePath = path; }
         public void LoadDocument(Stream stream)
         {
@@ -36,13 +37,33 @@ namespace DevExpress.XtraPdfViewer
             var ms = new MemoryStream(); stream.CopyTo(ms);
             var text = Encoding.GetEncoding(28591).GetString(ms.ToArray());
             var doc = new PdfDocument();
-            int n = Regex.Matches(text, @"/Type\s*/Page(?![s\w])").Count;
-            for (int i = 0; i < n; i++) doc.Pages.Add(new PdfPage());
+            var pages = Regex.Matches(text, @"/Type\s*/Page(?![s\w])(?:[^\n]*?/Contents (\d+) 0 R)?");
+            int n = pages.Count;
+            foreach (Match m in pages)
+            {
+                var pg = new PdfPage();
+                var content = Regex.Match(text, @"(?<!\d)" + m.Groups[1].Value + @" 0 obj\s*<<[^>]*>>\s*stream\n(.*?)\nendstream", RegexOptions.Singleline);
+                foreach (Match t in Regex.Matches(m.Groups[1].Success ? content.Groups[1].Value : "", @"\(((?:\\.|[^\\)])*)\)\s*Tj"))
+                    pg.Lines.Add(string.Concat(Regex.Replace(t.Groups[1].Value, @"\\(.)", "$1").Select(c => Char((byte)c))));
+                doc.Pages.Add(pg);
+            }
             Document = doc; page = n > 0 ? 1 : 0; data = ms.ToArray();
             DocumentChanged?.Invoke(this, new PdfDocumentChangedEventArgs(DocumentFilePath));
             Invalidate();
         }
         byte[] data;
+        static char Char(byte b)
+        {
+            char c = XtraPrinting.PdfText.Cp1250.GetChars(new[] { b })[0];
+            return XtraPrinting.PdfText.Polish.IndexOf(c) >= 0 ? c : Encoding.GetEncoding(1252).GetChars(new[] { b })[0];
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (page == 0) return;
+            var lines = Document.Pages[page - 1].Lines;
+            for (int i = 0; i < lines.Count; i++) e.Graphics.DrawString(lines[i], Font, System.Drawing.Brushes.Black, 10, 10 + i * Font.Height);
+        }
         public void SaveDocument(string path) { if (data != null) File.WriteAllBytes(path, data); }
         public void SaveDocument(Stream stream) { if (data != null) stream.Write(data, 0, data.Length); }
         public void CloseDocument()

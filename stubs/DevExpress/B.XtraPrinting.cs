@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraPrinting: a link prints its component (a grid prints the rows of its data source) as text, under its window's title in the temporary folder; page areas are raised as events; no preview.
-// Documents exported to PDF are plain text pages (PdfText): Helvetica, 50 lines a page, characters outside WinAnsi (Windows-1252) as '?'.
+// Documents exported to PDF are plain text pages (PdfText): Helvetica, 50 lines a page, WinAnsi (Windows-1252) with the Polish letters at their Windows-1250 codes, named by a /Differences (PdfText.Polish); other characters outside WinAnsi as '?'.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -74,6 +74,11 @@ namespace DevExpress.XtraPrinting
     /// <summary>Writes lines of text as a PDF of plain pages (the stand-ins' ExportToPdf).</summary>
     internal static class PdfText
     {
+        // The Polish letters, written by their Windows-1250 codes; the font's /Differences gives these codes the standard glyphs.
+        internal const string Polish = "ĄĆĘŁŃŚŹŻąćęłńśźż";
+        static readonly string[] Glyphs = { "Aogonek", "Cacute", "Eogonek", "Lslash", "Nacute", "Sacute", "Zacute", "Zdotaccent" };
+        internal static readonly System.Text.Encoding Cp1250 = System.Text.Encoding.GetEncoding(1250);
+
         public static void Write(Stream stream, System.Collections.Generic.IEnumerable<string> lines)
         {
             var pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / 50, x => x.l).Select(g => g.ToList()).ToList();
@@ -92,7 +97,7 @@ namespace DevExpress.XtraPrinting
                 content.Write(head, 0, head.Length);
                 foreach (var line in pages[i])
                 {
-                    var text = enc.GetBytes(line ?? "");
+                    var text = (line ?? "").SelectMany(c => (Polish.IndexOf(c) >= 0 ? Cp1250 : enc).GetBytes(new[] { c })).ToArray();
                     content.WriteByte((byte)'(');
                     foreach (byte b in text)
                     {
@@ -107,7 +112,8 @@ namespace DevExpress.XtraPrinting
                 var body = content.ToArray();
                 objects.Add(ascii("<< /Length " + body.Length + " >>\nstream\n").Concat(body).Concat(ascii("\nendstream")).ToArray());
             }
-            objects.Add(ascii("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"));
+            objects.Add(ascii("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding << /Type /Encoding /BaseEncoding /WinAnsiEncoding /Differences ["
+                + string.Concat(Polish.Select((c, i) => " " + Cp1250.GetBytes(new[] { c })[0] + " /" + (i < 8 ? Glyphs[i] : Glyphs[i - 8].ToLowerInvariant()))) + " ] >> >>"));
             var pdf = new MemoryStream();
             Action<byte[]> put = b => pdf.Write(b, 0, b.Length);
             put(ascii("%PDF-1.4\n"));
