@@ -170,13 +170,28 @@ namespace Tests.DB {
         }
     }
 
-    public class AdsWithoutServer {
+    // The Advantage client on its stand-in's local database file (SQLite): a table made, rows written with parameters,
+    // read back and filled through the adapter; a data path that can't be opened fails naming it.
+    public class AdsJobs {
         [Fact]
-        public void DatabaseServesAsConnectionStringAndFailureShows() {
-            using (ADS ads = new ADS(null, "Data Source=/data/jpk.add;ServerType=local", null, null)) {
+        public void TableIsMadeFilledAndReadBack() {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ads-" + Guid.NewGuid().ToString("N") + ".add");
+            using (ADS ads = new ADS("Data Source=" + file + ";ServerType=local")) {
+                ads.ExecuteQuery("CREATE TABLE kontrahenci (id INTEGER NOT NULL PRIMARY KEY, nazwa VARCHAR(40))");
+                DataTable dt = ads.FillSQLTable("SELECT id, nazwa FROM kontrahenci");
+                dt.TableName = "kontrahenci";
+                dt.Rows.Add(ads.GetID("kontrahenci"), "Kowalski");
+                dt.Rows.Add(2, "Nowak' OR 'a'='a");
+                ads.Update(dt);
+                Assert.Equal("Nowak' OR 'a'='a", ads.GetScalar("kontrahenci", "nazwa", "id", 2));
+                Assert.Equal(new object[] { "Kowalski" }, ads.GetSQLTable("SELECT nazwa FROM kontrahenci", "id = @p0", new object[] { 1 }).Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Equal(new[] { "kontrahenci" }, ads.ListOfTables().Rows.Cast<DataRow>().Select(r => r["Name"]));
+                Assert.ThrowsAny<Exception>(() => ads.ExecuteQuery("UPDATE nosuchtable SET x = 1"));
+            }
+            System.IO.File.Delete(file);
+            using (ADS ads = new ADS(null, "Data Source=/nonexistent/jpk.add;ServerType=local", null, null)) {
                 Exception e = Assert.ThrowsAny<Exception>(() => ads.GetSQLTable("SELECT * FROM kontrahenci"));
-                Assert.Contains("/data/jpk.add", e.Message);
-                Assert.Null(ads.GetScalar("SELECT 1 FROM system.iota"));
+                Assert.Contains("/nonexistent/jpk.add", e.Message);
             }
         }
     }

@@ -1,8 +1,11 @@
-// Stand-in for the Advantage Database Server ADO.NET provider (Advantage.Data.Provider): no server can be had, so a connection never opens.
+// Stand-in for the Advantage Database Server ADO.NET provider (Advantage.Data.Provider): no server can be had, so the
+// connection hands its calls on to an embedded SQLite database (System.Data.SQLite): the connection string's Data Source
+// names the local database file (made when missing), and commands and adapters run there with their parameters.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Data.SQLite;
 
 namespace Advantage.Data.Provider
 {
@@ -14,6 +17,7 @@ namespace Advantage.Data.Provider
     public class AdsConnection : DbConnection
     {
         readonly Dictionary<string, string> options = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        internal SQLiteConnection Db { get; private set; }
 
         public AdsConnection() { }
         public AdsConnection(string connectionString) { ConnectionString = connectionString; }
@@ -22,20 +26,22 @@ namespace Advantage.Data.Provider
         public override string Database { get { return new DbConnectionStringBuilder { ConnectionString = ConnectionString ?? "" }.TryGetValue("Data Source", out object d) ? (string)d : ""; } }
         public override string DataSource { get { return Database; } }
         public override string ServerVersion { get { return ""; } }
-        public override ConnectionState State { get { return ConnectionState.Closed; } }
+        public override ConnectionState State { get { return Db?.State ?? ConnectionState.Closed; } }
 
-        // Fails as a missing server does.
+        // A file that can't be opened fails with its path, as a missing database does.
         public override void Open()
         {
-            throw new AdsException("Advantage Database Server is not available for \"" + DataSource + "\"");
+            Db = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = DataSource, Pooling = false }.ConnectionString);
+            try { Db.Open(); }
+            catch (SQLiteException e) { throw new AdsException(e.Message + " \"" + DataSource + "\""); }
         }
 
-        public override void Close() { }
+        public override void Close() { Db?.Close(); }
         public override void ChangeDatabase(string databaseName) { throw new InvalidOperationException("The connection is not open."); }
         public void SetOption(string name, string value) { options[name] = value; }
         public override DataTable GetSchema(string collectionName) { return GetSchema(collectionName, null); }
-        public override DataTable GetSchema(string collectionName, string[] restrictionValues) { Open(); return null; }
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { Open(); return null; }
+        public override DataTable GetSchema(string collectionName, string[] restrictionValues) { return Db.GetSchema(collectionName, restrictionValues); }
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return Db.BeginTransaction(isolationLevel); }
         protected override DbCommand CreateDbCommand() { return new AdsCommand { Connection = this }; }
     }
 
@@ -58,12 +64,22 @@ namespace Advantage.Data.Provider
                 throw new InvalidOperationException("The connection is not open.");
         }
 
+        // The command on the connection's SQLite database, in its transaction, with its parameters.
+        SQLiteCommand Sqlite()
+        {
+            Check();
+            var cmd = new SQLiteCommand(CommandText, ((AdsConnection)Connection).Db, (SQLiteTransaction)Transaction) { CommandType = CommandType, CommandTimeout = CommandTimeout };
+            foreach (DbParameter p in parameters)
+                cmd.Parameters.Add(new SQLiteParameter(p.ParameterName, p.DbType) { Value = p.Value, Direction = p.Direction });
+            return cmd;
+        }
+
         public override void Cancel() { }
-        public override int ExecuteNonQuery() { Check(); return 0; }
-        public override object ExecuteScalar() { Check(); return null; }
+        public override int ExecuteNonQuery() { using (var cmd = Sqlite()) return cmd.ExecuteNonQuery(); }
+        public override object ExecuteScalar() { using (var cmd = Sqlite()) return cmd.ExecuteScalar(); }
         public override void Prepare() { Check(); }
         protected override DbParameter CreateDbParameter() { return new AdsParameter(); }
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { Check(); return null; }
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Sqlite().ExecuteReader(behavior); }
     }
 
     public class AdsParameter : DbParameter
