@@ -40,7 +40,7 @@ public class PayrollKpTests : IDisposable
         bool monthRefused = false;
         System.Collections.Generic.List<string> seen = null;
         string report = null;
-        object[] nowak = null;
+        object[] nowak = null, totals = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -69,6 +69,18 @@ public class PayrollKpTests : IDisposable
                     nowak = Enumerable.Range(0, 9).Select(c => xls.Sheet[3, c].Value.ToObject()).ToArray();
                     d.Close();
                 }, e => error = e));
+                // The saved list reopened is counted as it was saved; the totals row follows "Harmonogram pracy".
+                Menu(form, "Lista płac", d =>
+                {
+                    Edit(d, "de_od", new DateTime(2031, 3, 1));
+                    Edit(d, "de_do", new DateTime(2031, 3, 31));
+                    Button(d, "OK").PerformClick();
+                }, Later(d =>
+                {
+                    Click(d, "Harmonogram pracy");
+                    totals = Enumerable.Range(1, 7).Select(c => ((TelriVik.UI.XLS.XlsForm)d).Sheet[4, c].Value.ToObject()).ToArray();
+                    d.Close();
+                }, e => error = e));
             }
         });
         if (error != null)
@@ -76,6 +88,7 @@ public class PayrollKpTests : IDisposable
         Assert.True(monthRefused);
         // Nowak: 3000 less two sick days of a thirtieth each (200), plus 80% of that as sick pay (160).
         Assert.Equal(new object[] { "Nowak Anna", 3000d, 0d, 21d, 2d, 160d, 2960d }, nowak.Skip(1).Take(7));
+        Assert.Equal(new object[] { "Razem", 6000d, 500d, 42d, 2d, 160d, 6460d }, totals);
         Assert.StartsWith("Lista płac 2031-03: składników 3", report);
         Assert.Contains("zwolnień 1", report);
         Assert.EndsWith("6" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator + "460" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "00", report);

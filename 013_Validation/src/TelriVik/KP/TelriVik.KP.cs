@@ -128,7 +128,9 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 				if (!System.Convert.ToBoolean(entry["robocza"]))
 					SetCanSave(false);
 			}
-			RecalculateTotals();
+			// The saved list is counted again as the other paths count it: sick days, each row, the totals.
+			Zwolnienia();
+			RefreshSheet();
 		}
 	}
 
@@ -406,6 +408,7 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 			.Count(d => d.DayOfWeek != System.DayOfWeek.Saturday && d.DayOfWeek != System.DayOfWeek.Sunday);
 		for (int row = GetFirstDataRow(); row <= GetLastDataRow(); row++)
 			sheet[row, FindColumn(DniRobocze)].Value = robocze;
+		RecalculateTotals();
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
