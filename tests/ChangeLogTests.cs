@@ -33,7 +33,7 @@ public class ChangeLogTests
                 table.Post();
                 Assert.Equal(TDataTable.TableState.Browse, table.State);
                 Assert.EndsWith("nazwa=" + nazwa, Last("stare"));
-                Assert.StartsWith("Stworzenie: ", Last("stare"));
+                Assert.StartsWith("Stworzenie: id=" + Scalar("SELECT max(id) FROM dt_test_log") + ";", Last("stare"));
             }
             Assert.Equal("pierwsza,druga", Scalar("SELECT string_agg(nazwa, ',' ORDER BY id) FROM dt_test_log"));
 

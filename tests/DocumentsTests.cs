@@ -578,6 +578,7 @@ public class DocumentsTests
             });
             int id = Convert.ToInt32(Scalar("SELECT id FROM zamowieni WHERE numer = @p0", numer));
             Assert.True(id > 0);
+            Assert.StartsWith("id=" + id + ";", Convert.ToString(Scalar("SELECT stare FROM maxop_std WHERE tabela = 'zamowieni' AND akcja = 'Stworzenie' ORDER BY id DESC LIMIT 1")));
             Assert.Equal(payer, Scalar("SELECT id_platnik FROM zamowieni WHERE id = @p0", id));
             Assert.Equal("pilne", Scalar("SELECT uwagi FROM zamowieni WHERE id = @p0", id));
             Assert.Equal(DateTime.Today, Scalar("SELECT datawystawienia FROM zamowieni WHERE id = @p0", id));

@@ -789,12 +789,13 @@ namespace TelriVik.Data
                                             {
                                                 if (comp == 0)
                                                 {
+                                                    bool created = false;
                                                     if (LogChanges)
                                                     {
                                                         DataRow dr;
                                                         if (FieldByName("id") == DBNull.Value || (dr = OldRow()) == null)
                                                         {
-                                                            maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Stworzenie, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, Row.Row, null);
+                                                            created = true;
                                                         }
                                                         else
                                                         {
@@ -988,6 +989,9 @@ namespace TelriVik.Data
                                                         default:
                                                             break;
                                                     }
+                                                    // A created row is logged once saved, with the id it was given.
+                                                    if (created)
+                                                        maxopSTD.Insert(Environment.UserName, HostName.LongHostName, maxopSTDtypAkcji.Stworzenie, maxopSTDlokZapisu.Serwer, maxopSTDnazwaTAB.Parse(tableName), 0, Row.Row, null);
                                                 }
                                                 else
                                                 {
