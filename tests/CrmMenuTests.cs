@@ -66,7 +66,7 @@ public class CrmMenuTests
     static void Ok(Form dialog) => dialog.DialogResult = DialogResult.OK;
 
     // The user's mail account set up in its dialog, as a user does it.
-    internal static void SetUpAccount(Program_JPK.MainForm form, string password)
+    internal static void SetUpAccount(Program_JPK.MainForm form, string password, string stopka = "Pozdrawiam, Biuro")
     {
         Menu(form, "Konto e-mail", d =>
         {
@@ -76,7 +76,7 @@ public class CrmMenuTests
             Edit(d, "ed_login", User);
             Edit(d, "ed_pass", password);
             Edit(d, "ed_defaultdays", 3);
-            Edit(d, "ed_stopka", "Pozdrawiam, Biuro");
+            Edit(d, "ed_stopka", stopka);
             Ok(d);
         });
     }
@@ -161,6 +161,53 @@ public class CrmMenuTests
         Assert.Equal(Address, Scalar("SELECT nadawca FROM wiadomosci WHERE temat = @p0", subject));
         Assert.Equal("Oferta 7/2031", System.Text.Encoding.UTF8.GetString((byte[])Scalar(
             "SELECT z.dane FROM wiadomosci_zalaczniki z JOIN wiadomosci w ON w.idwiadomosci = z.idwiadomosci WHERE w.temat = @p0 AND z.nazwa = 'oferta-crm.txt'", subject)));
+    }
+
+    // An account without its own signature: the user's default one of the mail database (Firebird, 003_TelriVik/sql/
+    // firebird.sql), empty while there is none; the mail goes as before.
+    [Fact]
+    public void NewMailWithoutAccountSignatureTakesTheUsersDefault()
+    {
+        string user = PodajUzytkownikaProgramu.E, subject = "Bez stopki " + Guid.NewGuid().ToString("N");
+        PodajUzytkownikaProgramu.E = "crm-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        string fb = "DataSource=localhost;Port=3050;Database=/var/lib/firebird/3.0/data/programjpk.fdb;User=SYSDBA;Password=masterkey;Pooling=false";
+        void Firebird(string sql)
+        {
+            using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection(fb))
+            using (var cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, c))
+            {
+                c.Open();
+                cmd.Parameters.AddWithValue("@u", PodajUzytkownikaProgramu.E);
+                cmd.ExecuteNonQuery();
+            }
+        }
+        var shown = new List<string>();
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    SetUpAccount(form, Password, "");
+                    Menu(form, "Nowa wiadomość e-mail", d => { shown.Add(d.Controls.Find("memoEdit", true)[0].Text); d.Close(); });
+                    Firebird("INSERT INTO uzytkownicy (idkontaktu, daneuzytkownika) SELECT COALESCE(MAX(idkontaktu), 0) + 1, @u FROM uzytkownicy");
+                    Firebird("INSERT INTO uzytkownicypodsygnatury (iduzytkownika, domyslny, sygnatura) SELECT idkontaktu, 0, 'Inna' FROM uzytkownicy WHERE daneuzytkownika = @u " +
+                        "UNION ALL SELECT idkontaktu, 1, 'Z poważaniem, Jan' FROM uzytkownicy WHERE daneuzytkownika = @u");
+                    Menu(form, "Nowa wiadomość e-mail", d => { shown.Add(d.Controls.Find("memoEdit", true)[0].Text); d.Close(); });
+                    Assert.Equal(new[] { "Wiadomość e-mail" }, Write(form, Address, subject, null).Take(1));
+                    Delivered(subject);
+                }
+            });
+        }
+        finally
+        {
+            Firebird("DELETE FROM uzytkownicypodsygnatury WHERE iduzytkownika IN (SELECT idkontaktu FROM uzytkownicy WHERE daneuzytkownika = @u)");
+            Firebird("DELETE FROM uzytkownicy WHERE daneuzytkownika = @u");
+            Scalar("DELETE FROM konta_email WHERE uzytkownik = @p0", PodajUzytkownikaProgramu.E);
+            PodajUzytkownikaProgramu.E = user;
+        }
+        Assert.Equal(new[] { "", "Z poważaniem, Jan" }, shown);
     }
 
     [Fact]

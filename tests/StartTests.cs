@@ -81,10 +81,10 @@ namespace Tests
                     form.Show();
                     var manager = Field<DevExpress.XtraBars.BarManager>(form, "barManager1");
                     var panel = Field<Control>(form, "panelMain");
-                    // Items ending in "..." ask for a file first; the mail trash, receiving and writing need the user's mail
+                    // Items ending in "..." ask for a file first; the mail trash and receiving need the user's mail
                     // account and its IMAP server, which CrmMenuTests provide, and POP3 too (CrmEmailTests); the order status
                     // and the order edit ask for an order first (DocumentsTests), the knowledge base's editor an entry (CrmEmailTests).
-                    var left = new[] { "Kosz poczty", "Odbierz pocztę", "Odbierz pocztę (POP3)", "Nowa wiadomość e-mail", "Status zamówienia", "Edycja zamówienia", "Baza wiedzy - edytor treści" };
+                    var left = new[] { "Kosz poczty", "Odbierz pocztę", "Odbierz pocztę (POP3)", "Status zamówienia", "Edycja zamówienia", "Baza wiedzy - edytor treści" };
                     foreach (var item in manager.Items.OfType<DevExpress.XtraBars.BarButtonItem>().Where(i => !i.Caption.EndsWith("...") && !left.Contains(i.Caption)).ToList())
                     {
                         Form opened = null;

@@ -9,7 +9,7 @@ namespace TelriVik.DB {
     /// DATABASE, USERID, PWD, OTHER). Init loads the record with the given id.
     /// </summary>
     public class LocalDB {
-        public static string FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Connections.xml");
+        public static string FileName = Path.Combine(Path.GetDirectoryName(typeof(LocalDB).Assembly.Location), "Connections.xml");
 
         DataRow record = null;
         public int Id { get { return (record == null ? -1 : Convert.ToInt32(record["ID"])); } }
