@@ -116,13 +116,19 @@ public class CrmEmailTests
     public void KnowledgeBaseEntryIsEditedInTheRichTextEditor()
     {
         string nazwa = "Procedura " + Guid.NewGuid().ToString("N");
-        Scalar("INSERT INTO crm_baza_wiedzy (typ, nazwa, ashtml, astext) VALUES (1, @p0, '<p>Stara treść</p>', 'Stara treść')", nazwa);
         string title = null, shown = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
             {
                 form.Show();
+                // "Nowy wpis" keeps the entry's content as text only.
+                Menu(form, "Baza wiedzy - nowy wpis", d =>
+                {
+                    Edit(d, "tb_nazwa", nazwa);
+                    Edit(d, "memo_AsText", "Stara treść\nKrok <2>");
+                    d.DialogResult = DialogResult.OK;
+                });
                 Menu(form, "Baza wiedzy - edytor treści", d =>
                 {
                     title = d.Text;
@@ -134,7 +140,7 @@ public class CrmEmailTests
             }
         });
         Assert.Equal(nazwa, title);
-        Assert.Equal("Stara treść", shown);
+        Assert.Equal("Stara treść\nKrok <2>", shown);
         Assert.Equal("Nowa treść procedury", Scalar("SELECT astext FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa));
         Assert.Contains("Nowa treść procedury", System.Net.WebUtility.HtmlDecode((string)Scalar("SELECT ashtml FROM crm_baza_wiedzy WHERE nazwa = @p0", nazwa)));
     }

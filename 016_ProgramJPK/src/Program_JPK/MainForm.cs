@@ -351,15 +351,16 @@ namespace Program_JPK
         }
 
         /// <summary>
-        /// The content of the knowledge base's latest entry, edited in the rich text editor.
+        /// The content of the knowledge base's latest entry (its HTML, else its text as "nowy wpis" keeps it), edited in the
+        /// rich text editor.
         /// </summary>
         private void EdytujBazeWiedzy()
         {
-            var wpis = new TelriVik.Data.DADataTable("SELECT id, nazwa, ashtml FROM crm_baza_wiedzy ORDER BY id DESC LIMIT 1");
+            var wpis = new TelriVik.Data.DADataTable("SELECT id, nazwa, ashtml, astext FROM crm_baza_wiedzy ORDER BY id DESC LIMIT 1");
             wpis.Fill();
             if (wpis.CurrentRow == null)
                 return;
-            var editor = new TelriVik.CRM.Code.BazaWiedzyEditorController { ID = wpis["id"], Html = wpis["ashtml"] as string };
+            var editor = new TelriVik.CRM.Code.BazaWiedzyEditorController { ID = wpis["id"], Html = wpis["ashtml"] as string ?? System.Net.WebUtility.HtmlEncode(wpis["astext"] as string)?.Replace("\n", "<br>") };
             editor.Config.Title = wpis["nazwa"] as string ?? "Baza wiedzy";
             editor.Edit(this);
         }
