@@ -345,6 +345,16 @@ public class CoreTests
                 zoom.EditValue = "3 dni";
                 Assert.Equal(SchedulerViewType.Day, scheduler.ActiveViewType);
                 Assert.Equal(3, scheduler.GetVisibleIntervals().Count);
+                // The scheduler's bar: a view, the next period, today.
+                DevExpress.XtraBars.BarItem Bar(string caption) => Field<DevExpress.XtraBars.BarManager>(kalendarz, "barManager").Items.Single(i => i.Caption == caption);
+                Bar("Miesiąc").PerformClick();
+                Assert.Equal(SchedulerViewType.Month, scheduler.ActiveViewType);
+                Assert.True(((DevExpress.XtraBars.BarCheckItem)Bar("Miesiąc")).Checked);
+                DateTime month = kalendarz.Data1;
+                Bar("Dalej").PerformClick();
+                Assert.Equal(month.AddMonths(1), kalendarz.Data1);
+                Bar("Dziś").PerformClick();
+                Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), kalendarz.Data1);
             }
         });
     }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraScheduler: a storage holds appointments (mapped from a data source) and a scheduler control lists those in its visible interval.
+// Stand-in for DevExpress XtraScheduler: a storage holds appointments (mapped from a data source) and a scheduler control lists those in its visible interval; the bar controller's items run their commands (view, period, today, new appointment) on the scheduler it links.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -294,6 +294,9 @@ namespace DevExpress.XtraScheduler
         public object MenuManager { get; set; }
         public List<Appointment> SelectedAppointments => list.SelectedItems.Cast<ListViewItem>().Select(i => (Appointment)i.Tag).ToList();
         public void GoToDate(DateTime date) => Start = date;
+        // The bar's back and forward: the shown period moves by a day count of the day view, a week or a month.
+        internal void Navigate(int n) => Start = viewType == SchedulerViewType.Month ? start.AddMonths(n)
+            : start.AddDays(n * (viewType == SchedulerViewType.Week || viewType == SchedulerViewType.WorkWeek || viewType == SchedulerViewType.FullWeek ? 7 : Math.Max(1, DayView.DayCount)));
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; RefreshData(); } }
         public void BeginInit() => updates++;
@@ -364,10 +367,32 @@ namespace DevExpress.XtraScheduler.UI
 {
     using DevExpress.XtraBars;
 
+    // Links its items to the scheduler (Control): a click runs the item's command on it, and the view items show which view is active.
     public class SchedulerBarController : Component
     {
+        public SchedulerBarController() { BarItems = new SchedulerBarItemCollection(this); }
         public SchedulerControl Control { get; set; }
-        public List<BarItem> BarItems { get; } = new List<BarItem>();
+        public SchedulerBarItemCollection BarItems { get; }
+        internal void Execute(Action<SchedulerControl> command)
+        {
+            if (Control == null) return;
+            command(Control);
+            foreach (var item in BarItems.OfType<SchedulerCommandBarCheckItem>().Where(i => i.View != null)) item.Checked = Control.ActiveViewType == item.View;
+        }
+    }
+
+    public class SchedulerBarItemCollection : List<BarItem>
+    {
+        readonly SchedulerBarController owner;
+        internal SchedulerBarItemCollection(SchedulerBarController owner) { this.owner = owner; }
+        public new void AddRange(IEnumerable<BarItem> items)
+        {
+            foreach (var item in items)
+            {
+                Add(item);
+                if (item is SchedulerCommandBarButtonItem b) b.Controller = owner; else if (item is SchedulerCommandBarCheckItem c) c.Controller = owner;
+            }
+        }
     }
 
     public class SchedulerBar : Bar { }
@@ -380,20 +405,31 @@ namespace DevExpress.XtraScheduler.UI
     public class ActionsBar : SchedulerBar { }
     public class OptionsBar : SchedulerBar { }
 
-    public class SchedulerCommandBarButtonItem : BarButtonItem { }
-    public class SchedulerCommandBarCheckItem : BarCheckItem { }
-    public class NavigateViewBackwardItem : SchedulerCommandBarButtonItem { }
-    public class NavigateViewForwardItem : SchedulerCommandBarButtonItem { }
-    public class GotoTodayItem : SchedulerCommandBarButtonItem { }
+    public class SchedulerCommandBarButtonItem : BarButtonItem
+    {
+        internal SchedulerBarController Controller;
+        internal virtual void Execute(SchedulerControl scheduler) { }
+        protected internal override void OnClick(BarItemLink link) { base.OnClick(link); Controller?.Execute(Execute); }
+    }
+    // A view item (View given) switches the scheduler to its view.
+    public class SchedulerCommandBarCheckItem : BarCheckItem
+    {
+        internal SchedulerBarController Controller;
+        internal SchedulerViewType? View;
+        protected internal override void OnClick(BarItemLink link) { base.OnClick(link); Controller?.Execute(s => { if (View != null) s.ActiveViewType = View.Value; }); }
+    }
+    public class NavigateViewBackwardItem : SchedulerCommandBarButtonItem { internal override void Execute(SchedulerControl scheduler) => scheduler.Navigate(-1); }
+    public class NavigateViewForwardItem : SchedulerCommandBarButtonItem { internal override void Execute(SchedulerControl scheduler) => scheduler.Navigate(1); }
+    public class GotoTodayItem : SchedulerCommandBarButtonItem { internal override void Execute(SchedulerControl scheduler) => scheduler.GoToDate(DateTime.Today); }
     public class ViewZoomInItem : SchedulerCommandBarButtonItem { }
     public class ViewZoomOutItem : SchedulerCommandBarButtonItem { }
-    public class SwitchToDayViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToWorkWeekViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToWeekViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToFullWeekViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToMonthViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToTimelineViewItem : SchedulerCommandBarCheckItem { }
-    public class SwitchToGanttViewItem : SchedulerCommandBarCheckItem { }
+    public class SwitchToDayViewItem : SchedulerCommandBarCheckItem { public SwitchToDayViewItem() { View = SchedulerViewType.Day; } }
+    public class SwitchToWorkWeekViewItem : SchedulerCommandBarCheckItem { public SwitchToWorkWeekViewItem() { View = SchedulerViewType.WorkWeek; } }
+    public class SwitchToWeekViewItem : SchedulerCommandBarCheckItem { public SwitchToWeekViewItem() { View = SchedulerViewType.Week; } }
+    public class SwitchToFullWeekViewItem : SchedulerCommandBarCheckItem { public SwitchToFullWeekViewItem() { View = SchedulerViewType.FullWeek; } }
+    public class SwitchToMonthViewItem : SchedulerCommandBarCheckItem { public SwitchToMonthViewItem() { View = SchedulerViewType.Month; } }
+    public class SwitchToTimelineViewItem : SchedulerCommandBarCheckItem { public SwitchToTimelineViewItem() { View = SchedulerViewType.Timeline; } }
+    public class SwitchToGanttViewItem : SchedulerCommandBarCheckItem { public SwitchToGanttViewItem() { View = SchedulerViewType.Gantt; } }
     public class SwitchTimeScalesItem : BarSubItem { }
     public class SwitchCompressWeekendItem : SchedulerCommandBarCheckItem { }
     public class SwitchShowWorkTimeOnlyItem : SchedulerCommandBarCheckItem { }
@@ -402,7 +438,15 @@ namespace DevExpress.XtraScheduler.UI
     public class PrintPreviewItem : SchedulerCommandBarButtonItem { }
     public class PrintItem : SchedulerCommandBarButtonItem { }
     public class PrintPageSetupItem : SchedulerCommandBarButtonItem { }
-    public class NewAppointmentItem : SchedulerCommandBarButtonItem { }
+    // A new appointment of half an hour at the start of the shown period, handed to the scheduler's edit form event.
+    public class NewAppointmentItem : SchedulerCommandBarButtonItem
+    {
+        internal override void Execute(SchedulerControl scheduler)
+        {
+            DateTime start = scheduler.GetVisibleIntervals().Start;
+            scheduler.ShowEditAppointmentForm(new Appointment { Start = start, End = start.AddMinutes(30) });
+        }
+    }
     public class NewRecurringAppointmentItem : SchedulerCommandBarButtonItem { }
     public class EditAppointmentQueryItem : BarSubItem { }
     public class DeleteAppointmentsItem : BarSubItem { }
