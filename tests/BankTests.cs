@@ -200,6 +200,7 @@ public class BankTests
             Assert.Equal(new[] { 2, 2, -1 }, listed);
             Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, messages);
             Assert.Equal(-50m, Scalar("SELECT kwota FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B' AND data_waluty = '2024-01-17'", account));
+            Assert.Equal("61109010140000071219812875", Scalar("SELECT rachunek FROM ewyciagi WHERE idrap = @p0 AND kontrahent = 'Dostawca B'", account));
         }
         finally { Clean("bk-xls"); System.IO.File.Delete(file); }
     }

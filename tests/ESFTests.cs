@@ -228,12 +228,13 @@ namespace Tests
         }
 
         // The income-tax note: a position corrected in the tree shows in the note's view, the corrected
-        // items are written back into the spreadsheet (the template's controller), and the note with
-        // its detail reaches the statement XML.
+        // items and one added under cash flow A are written back into the spreadsheet (the template's
+        // controller; the KRS kept as text, the note's names kept), and the note with its detail
+        // reaches the statement XML.
         [Fact]
         public void TaxNoteIsShownSavedToSpreadsheetAndXml()
         {
-            var file = Template();
+            var file = Template(book => book.Worksheets[1]["H2"].Value = "0000054321");
             string shown = null;
             int steps = FromMenu((top, step) =>
             {
@@ -253,6 +254,14 @@ namespace Tests
                         top.Close();
                         return typeof(TreeBrowser.TreeBrowserForm);
                     case 5:
+                        var tree = Field<DevExpress.XtraTreeList.TreeList>(top, "treeList");
+                        tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == "A" && (string)n.ParentNode?.GetValue("Symbol") == "RachPrzeplywow");
+                        top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem2").PerformClick()));
+                        return typeof(ValueEditor.ValueEditorForm);
+                    case 6:
+                        Field<DevExpress.XtraEditors.TextEdit>(top, "textEditNazwa").Text = "Inne wpływy";
+                        return SetAmount(top, 45m);
+                    case 7:
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
@@ -264,8 +273,9 @@ namespace Tests
                 }
             });
 
-            Assert.Equal(7, steps);
+            Assert.Equal(9, steps);
             var doc = XDocument.Parse(shown);
+            Assert.Equal("0000054321", doc.Descendants().First(e => e.Name.LocalName == "KRS").Value);
             Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));
             Assert.Equal(new[] { "120", "80" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2"));
             Assert.Equal(new[] { "60", "50" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2", "PozycjaUszczegolawiajaca"));
@@ -274,7 +284,9 @@ namespace Tests
             book.LoadDocument(file);
             var tax = book.Worksheets[4];
             Assert.Equal(new object[] { "P_ID_2", 120d, 80d, "P_ID_2", 60d }, new object[] { tax[9, 0].Value.ToObject(), tax[9, 8].Value.ToObject(), tax[9, 10].Value.ToObject(), tax[10, 0].Value.ToObject(), tax[10, 8].Value.ToObject() });
+            Assert.Equal(new object[] { "0000054321", "Podatek", "Przychody", "Dywidendy" }, new[] { book.Worksheets[1]["H2"], tax[8, 1], tax[9, 1], tax[10, 1] }.Select(c => c.Value.ToObject()));
             var positions = book.Worksheets[2];
+            Assert.Equal(new object[] { "A", "A_I", "Inne wpływy", 45d }, new[] { positions[810, 3], positions[811, 3], positions[812, 3], positions[812, 4] }.Select(c => c.Value.ToObject()));
             var row = Enumerable.Range(139, 261).Single(r => positions[r, 3].DisplayText == "Aktywa_A_I");
             Assert.Equal(new object[] { 300d, 250d }, new[] { positions[row, 4].Value.ToObject(), positions[row, 5].Value.ToObject() });
             Assert.Equal(800d, positions[Enumerable.Range(400, 286).Single(r => positions[r, 3].DisplayText == "Pasywa_A"), 4].Value.ToObject());

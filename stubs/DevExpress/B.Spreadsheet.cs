@@ -50,7 +50,7 @@ namespace DevExpress.Spreadsheet
                     var sheet = hs.GetSheetAt(i); var ws = Worksheets.Add(sheet.SheetName);
                     foreach (NPOI.SS.UserModel.IRow row in sheet)
                         foreach (var c in row.Cells)
-                            ws.Cells[c.RowIndex, c.ColumnIndex].Value = CellValue.FromObject(c.CellType == NPOI.SS.UserModel.CellType.Numeric ? (object)c.NumericCellValue
+                            ws.Cells[c.RowIndex, c.ColumnIndex].Value = CellValue.FromObject(c.CellType == NPOI.SS.UserModel.CellType.Numeric ? NPOI.SS.UserModel.DateUtil.IsCellDateFormatted(c) ? (object)c.DateCellValue : c.NumericCellValue
                                 : c.CellType == NPOI.SS.UserModel.CellType.Boolean ? (object)c.BooleanCellValue : c.ToString());
                 }
                 return true;
@@ -74,6 +74,8 @@ namespace DevExpress.Spreadsheet
             if (format == DocumentFormat.Xls)
             {
                 var hs = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                var date = hs.CreateCellStyle();
+                date.DataFormat = hs.CreateDataFormat().GetFormat("yyyy-mm-dd");
                 foreach (var ws in Worksheets)
                 {
                     var sheet = hs.CreateSheet(ws.Name);
@@ -83,6 +85,7 @@ namespace DevExpress.Spreadsheet
                         object v = c.Value.ToObject();
                         if (v is double || v is int || v is decimal) cell.SetCellValue(Convert.ToDouble(v));
                         else if (v is bool b) cell.SetCellValue(b);
+                        else if (v is DateTime t) { cell.SetCellValue(t); cell.CellStyle = date; }
                         else cell.SetCellValue(Convert.ToString(v));
                     }
                 }
@@ -95,7 +98,7 @@ namespace DevExpress.Spreadsheet
                 foreach (var ws in Worksheets)
                 {
                     var xs = xl.AddWorksheet(ws.Name);
-                    foreach (var c in ws.Cells.Used) xs.Cell(c.RowIndex + 1, c.ColumnIndex + 1).Value = c.Value.ToObject();
+                    foreach (var c in ws.Cells.Used) xs.Cell(c.RowIndex + 1, c.ColumnIndex + 1).SetValue(c.Value.ToObject());
                 }
                 if (Worksheets.Count == 0) xl.AddWorksheet("Sheet1");
                 xl.SaveAs(stream);

@@ -46,8 +46,8 @@ namespace TelriVik.UI.XLS
         /// <summary>
         /// Writes a tax position of the statement on the tax sheet (index 4) from row 8: column A
         /// its symbol, B its name, I the current year, J the other amount; the row of the symbol
-        /// is rewritten, else the first empty one taken. K (the previous year) is left empty for
-        /// the caller to set.
+        /// is rewritten (its name kept), else the first empty one taken. K (the previous year) is
+        /// left empty for the caller to set.
         /// </summary>
         protected void AddJWA(string nazwa, string symbol, decimal a, decimal? b, decimal? b1)
         {
@@ -57,8 +57,9 @@ namespace TelriVik.UI.XLS
                 string current = rows[r]["A"].TextValue;
                 if (current != symbol && !string.IsNullOrEmpty(current))
                     continue;
+                if (current == null)
+                    rows[r]["B"].Value = nazwa;
                 rows[r]["A"].Value = symbol;
-                rows[r]["B"].Value = nazwa;
                 rows[r]["I"].Value = a;
                 rows[r]["J"].Value = b1;
                 rows[r]["K"].Value = CellValue.Empty;

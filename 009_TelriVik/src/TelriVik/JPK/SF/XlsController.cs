@@ -282,13 +282,13 @@ namespace TelriVik.JPK.SF {
         }
 
         /// <summary>
-        /// When the symbol has no entry in the asset list, First() throws and the symbol itself is
-        /// used as the name. Any other exception from AddPozycja also lands in the catch and
+        /// When the symbol has no entry in the asset list (an item the user added), the symbol
+        /// itself is used as the name. Any exception from AddPozycja lands in the catch and
         /// triggers a second call.
         /// </summary>
         public void SetAktywa(string symbol, decimal a, decimal b, decimal? b1 = null) {
             try {
-                AddPozycja("B", symbol, Aktywa.Aktywa.Where(x => x.Item2 == symbol).First().Item1, a, b, b1);
+                AddPozycja("B", symbol, Aktywa.Aktywa.Where(x => x.Item2 == symbol).Select(x => x.Item1).DefaultIfEmpty(symbol).First(), a, b, b1);
             } catch {
                 AddPozycja("B", symbol, symbol, a, b, b1);
             }
@@ -299,7 +299,7 @@ namespace TelriVik.JPK.SF {
         /// </summary>
         public void SetPasywa(string symbol, decimal a, decimal b, decimal? b1 = null) {
             try {
-                AddPozycja("C", symbol, Pasywa.Pasywa.Where(x => x.Item2 == symbol).First().Item1, a, b, b1);
+                AddPozycja("C", symbol, Pasywa.Pasywa.Where(x => x.Item2 == symbol).Select(x => x.Item1).DefaultIfEmpty(symbol).First(), a, b, b1);
             } catch {
                 AddPozycja("C", symbol, symbol, a, b, b1);
             }
@@ -310,7 +310,7 @@ namespace TelriVik.JPK.SF {
         /// </summary>
         public void SetRZiS(string symbol, decimal a, decimal b, decimal? b1 = null) {
             try {
-                AddPozycja("D", symbol, rZISs.RZiS.Where(x => x.Item2 == symbol).First().Item1, a, b, b1);
+                AddPozycja("D", symbol, rZISs.RZiS.Where(x => x.Item2 == symbol).Select(x => x.Item1).DefaultIfEmpty(symbol).First(), a, b, b1);
             } catch {
                 AddPozycja("D", symbol, symbol, a, b, b1);
             }
@@ -321,7 +321,7 @@ namespace TelriVik.JPK.SF {
         /// </summary>
         public void SetZmiany(string symbol, decimal a, decimal b, decimal? b1 = null) {
             try {
-                AddPozycja("E", symbol, ZmianyWKapitale.ZmianyWKapitale.Where(x => x.Item2 == symbol).First().Item1, a, b, b1);
+                AddPozycja("E", symbol, ZmianyWKapitale.ZmianyWKapitale.Where(x => x.Item2 == symbol).Select(x => x.Item1).DefaultIfEmpty(symbol).First(), a, b, b1);
             } catch {
                 AddPozycja("E", symbol, symbol, a, b, b1);
             }
@@ -332,7 +332,7 @@ namespace TelriVik.JPK.SF {
         /// </summary>
         public void SetPrzeplywy(string symbol, decimal a, decimal b, decimal? b1 = null) {
             try {
-                AddPozycja("F", symbol, Przeplywy.Przeplywy.Where(x => x.Item2 == symbol).First().Item1, a, b, b1);
+                AddPozycja("F", symbol, Przeplywy.Przeplywy.Where(x => x.Item2 == symbol).Select(x => x.Item1).DefaultIfEmpty(symbol).First(), a, b, b1);
             } catch {
                 AddPozycja("F", symbol, symbol, a, b, b1);
             }
@@ -417,10 +417,13 @@ namespace TelriVik.JPK.SF {
                     ws.Row(pos + i).Values["F"] = typeof(decimal?).Cast(s);
                     ws.Row(pos + i).Values["G"] = typeof(decimal?).Cast(x);
 
-                    // With @as at 0, c must parse as a long, or long.Parse throws. The shown
-                    // callers never pass @as, so new rows always need a numeric symbol.
-                    ws.Worksheet.Rows[pos + i]["B"].NumberValue = @as == 0 ? _cOS.GetPKP(long.Parse(c), false) : @as;
-                    ws.Worksheet.Rows[pos + i]["C"].NumberValue = @as == 0 ? _cOS.GetPKP(long.Parse(c), true) : @as;
+                    // With @as at 0, a numeric symbol (the template's own position) gives B and
+                    // C; any other symbol (an element's, an item the user added) leaves them empty.
+                    long number = @as;
+                    if (@as != 0 || long.TryParse(c, out number)) {
+                        ws.Worksheet.Rows[pos + i]["B"].NumberValue = @as == 0 ? _cOS.GetPKP(number, false) : @as;
+                        ws.Worksheet.Rows[pos + i]["C"].NumberValue = @as == 0 ? _cOS.GetPKP(number, true) : @as;
+                    }
 
                     // Writes D to G a second time, through the cell objects rather than the row
                     // value accessor.
