@@ -225,6 +225,8 @@ namespace Tests
             Assert.Equal("2023-01-01", all.First(e => e.Name.LocalName == "OkresOd").Value);
             Assert.Equal("2024-03-15", all.First(e => e.Name.LocalName == "DataSporzadzenia").Value);
             Assert.Equal("Amortyzacja liniowa", all.First(e => e.Name.LocalName == "DodatkoweInformacjeIObjasnienia").Elements().Last().Value);
+            Assert.Equal("PL", all.Single(e => e.Name.LocalName == "KodKraju").Value);
+            Assert.DoesNotContain(all, e => new[] { "P_2", "P_5", "P_6", "P_7" }.Contains(e.Name.LocalName));
         }
 
         // The income-tax note: a position corrected in the tree shows in the note's view, the corrected
@@ -333,6 +335,48 @@ namespace Tests
             });
             Assert.Equal(5, steps);
             Assert.Equal(new[] { "850", "700" }, Amounts(XDocument.Parse(shown), "Bilans", "Pasywa", "Pasywa_A"));
+        }
+
+        // The template's further header fields (foreign address, limited period, units covered, threat
+        // to going concern, accounting principles) reach the statement XML, which passes the schema; a
+        // limited period's date that is no date is refused.
+        [Fact]
+        public void HeaderFieldsReachXml()
+        {
+            var bad = Template(book => book.Worksheets[3]["F35"].Value = "2020-13-01");
+            var file = Template(book =>
+            {
+                var address = book.Worksheets[3];
+                address["C13"].Value = "CZ"; address["G14"].Value = true; address["D15"].Value = "DE"; address["D16"].Value = "10115"; address["D17"].Value = "Berlin";
+                address["F35"].Value = "2020-01-01"; address["H35"].Value = "31.12.9999"; address["L35"].Value = true; address["L38"].Value = true;
+                var period = book.Worksheets[4];
+                period["F36"].Value = "Oddział Kraków"; period["F39"].Value = "Strata"; period["H29"].Value = "Cena nabycia"; period["I29"].Value = "Liniowo"; period["H32"].Value = "Memoriał";
+            });
+            string shown = null, message = null;
+            FromMenu((top, step) =>
+            {
+                var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                foreach (var f in new[] { bad, file })
+                {
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(top, "hyperLinkEdit").Text = f;
+                    w.Next();
+                    shown = NextXml(top);
+                    message = message ?? Field<Control>(top, "labelControlStatus").Text;
+                    w.Previous();
+                }
+                Assert.Equal(0, Field<UserControls.BandedGridPanel>(top, "checkPanel").ErrorCount);
+                top.Close();
+                return null;
+            });
+            Assert.Equal("Nie można utworzyć sprawozdania: Komórka F35 arkusza Adres: \"2020-13-01\" nie jest datą.", message);
+            var all = XDocument.Parse(shown).Descendants().ToList();
+            Func<string, string[]> values = name => all.Where(e => e.Name.LocalName == name).Select(e => string.Concat(e.Elements().Select(x => x.Name.LocalName + "=" + x.Value + ";"))).ToArray();
+            Assert.Equal("CZ", all.First(e => e.Name.LocalName == "KodKraju").Value);
+            Assert.Equal(new[] { "KodKraju=DE;KodPocztowy=10115;Miejscowosc=Berlin;Ulica=;NrDomu=;NrLokalu=;" }, values("AdresPrzedsiebiorcyZagranicznego"));
+            Assert.Equal(new[] { "DataOd=2020-01-01;DataDo=9999-12-31;" }, values("P_2"));
+            Assert.Equal(new[] { "P_5A=true;P_5B=true;P_5C=Oddział Kraków;" }, values("P_5"));
+            Assert.Equal(new[] { "P_6A=true;P_6B=Strata;" }, values("P_6"));
+            Assert.Equal(new[] { "P_7A=Cena nabycia;P_7A=Liniowo;P_7D=Memoriał;" }, values("P_7"));
         }
 
         // The statement XML checked against its schema: an amount corrected by hand into no number is

@@ -854,17 +854,27 @@ namespace JpkXmlBuilding {
 		}
 
 		/// <summary>
-		/// The entity's address in Poland, from the header's address sheet.
+		/// The entity's address in Poland, from the header's address sheet (its country C13, PL
+		/// where empty), with the foreign entrepreneur's address (D15-D20) where G14 is ticked.
 		/// </summary>
 		protected TelriVik.Tools.SF.Ver1.TAdresZOpcZagranicznym CreateForeignAddress() {
 			return new TelriVik.Tools.SF.Ver1.TAdresZOpcZagranicznym {
 				Adres = new TelriVik.Tools.SF.Ver1.TAdresPolski {
-					KodKraju = TelriVik.Tools.SF.TKodKraju.PL,
+					KodKraju = CreateCountryCode("C13"),
 					Wojewodztwo = _header.HeaderText(3, "C2"), Powiat = _header.HeaderText(3, "C9"), Gmina = _header.HeaderText(3, "C10"),
 					Ulica = _header.HeaderText(3, "C5"), NrDomu = _header.HeaderText(3, "C6"), NrLokalu = _header.HeaderText(3, "C7"),
 					Miejscowosc = _header.HeaderText(3, "C8"), KodPocztowy = _header.HeaderText(3, "C4"), Poczta = _header.HeaderText(3, "C11")
+				},
+				AdresPrzedsiebiorcyZagranicznego = !_header.HeaderFlag(3, "G14") ? null : new TelriVik.Tools.SF.Ver1.TAdresZagraniczny {
+					KodKraju = CreateCountryCode("D15"), KodPocztowy = _header.HeaderText(3, "D16"), Miejscowosc = _header.HeaderText(3, "D17"),
+					Ulica = _header.HeaderText(3, "D18"), NrDomu = _header.HeaderText(3, "D19"), NrLokalu = _header.HeaderText(3, "D20")
 				}
 			};
+		}
+
+		TelriVik.Tools.SF.TKodKraju CreateCountryCode(string reference) {
+			string code = _header.HeaderText(3, reference);
+			return code.Length > 0 ? (TelriVik.Tools.SF.TKodKraju)Enum.Parse(typeof(TelriVik.Tools.SF.TKodKraju), code) : TelriVik.Tools.SF.TKodKraju.PL;
 		}
 
 		protected TelriVik.Tools.SF.Ver1_2.TAdresZOpcZagranicznym CreateForeignAddressV2() {
@@ -888,6 +898,17 @@ namespace JpkXmlBuilding {
 		/// </summary>
 		protected TelriVik.Tools.SF.TZakresDatSF CreateDateRange() {
 			return new TelriVik.Tools.SF.TZakresDatSF { DataOd = _header.HeaderDate(4, "G2"), DataDo = _header.HeaderDate(4, "G3") };
+		}
+
+		/// <summary>
+		/// The limited period of the entity's activity (F35 to H35 of the address sheet), where the
+		/// header has one.
+		/// </summary>
+		protected TelriVik.Tools.SF.TZakresDatOpcjonalnych CreateLimitedPeriod() {
+			bool from = _header.HeaderText(3, "F35").Length > 0, to = _header.HeaderText(3, "H35").Length > 0;
+			if (!from && !to)
+				return null;
+			return new TelriVik.Tools.SF.TZakresDatOpcjonalnych { DataOd = from ? _header.HeaderDate(3, "F35") : default(DateTime), DataOdSpecified = from, DataDo = to ? _header.HeaderDate(3, "H35") : default(DateTime), DataDoSpecified = to };
 		}
 
 		protected TelriVik.Tools.SF.PodklasyPKD_Type[] CreateActivityCodes(string[] kody) {

@@ -233,6 +233,7 @@ namespace XmlExport {
     using TelriVik.Tools.SF.Inna.Ver1;
     using System.Xml;
     using System;
+    using System.Linq;
     using TelriVik.JPK;
     using TelriVik.Core;
     using System.Diagnostics.CodeAnalysis;
@@ -262,10 +263,26 @@ namespace XmlExport {
                         P_1C = CreateActivityCodes(new[] { GetHeader().HeaderText(1, "H3"), GetHeader().HeaderText(1, "I3"), GetHeader().HeaderText(1, "J3") }),
                         P_1D = CreateEntityId()
                     },
+                    P_2 = CreateLimitedPeriod(),
                     P_3 = period,
-                    P_4 = GetHeader().HeaderFlag(3, "L37")
+                    P_4 = GetHeader().HeaderFlag(3, "L37"),
+                    P_5 = GetHeader().HeaderFlag(3, "L35") || Text("F36") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_5 { P_5A = GetHeader().HeaderFlag(3, "L35"), P_5B = Text("F36") != null, P_5C = Text("F36") } : null,
+                    P_6 = GetHeader().HeaderFlag(3, "L38") || Text("F39") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6 { P_6A = GetHeader().HeaderFlag(3, "L38"), P_6B = Text("F39") } : null,
+                    P_7 = new[] { "29", "30", "31", "32" }.Any(r => Texts(r).Length > 0) ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_7 { P_7A = Texts("29"), P_7B = Texts("30"), P_7C = Texts("31"), P_7D = Texts("32") } : null
                 }
             };
+        }
+        
+        /// <summary>
+        /// A text of the header's period sheet, null where empty; the texts of a row's H to J.
+        /// </summary>
+        private string Text(string reference) {
+            string text = GetHeader().HeaderText(4, reference);
+            return text.Length > 0 ? text : null;
+        }
+        
+        private string[] Texts(string row) {
+            return new[] { "H", "I", "J" }.Select(c => Text(c + row)).Where(t => t != null).ToArray();
         }
         
         /// <summary>
