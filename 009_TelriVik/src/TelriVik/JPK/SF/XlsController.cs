@@ -417,13 +417,14 @@ namespace TelriVik.JPK.SF {
                     ws.Row(pos + i).Values["F"] = typeof(decimal?).Cast(s);
                     ws.Row(pos + i).Values["G"] = typeof(decimal?).Cast(x);
 
-                    // With @as at 0, a numeric symbol (the template's own position) gives B and
-                    // C; any other symbol (an element's, an item the user added) leaves them empty.
+                    // With @as at 0, a numeric symbol (the template's own position) gives B, C and
+                    // the label in A; any other symbol (an element's, an item the user added) has
+                    // no such number, and its row holds D to G only.
                     long number = @as;
-                    if (@as != 0 || long.TryParse(c, out number)) {
-                        ws.Worksheet.Rows[pos + i]["B"].NumberValue = @as == 0 ? _cOS.GetPKP(number, false) : @as;
-                        ws.Worksheet.Rows[pos + i]["C"].NumberValue = @as == 0 ? _cOS.GetPKP(number, true) : @as;
-                    }
+                    if (@as == 0 && !long.TryParse(c, out number))
+                        return;
+                    ws.Worksheet.Rows[pos + i]["B"].NumberValue = @as == 0 ? _cOS.GetPKP(number, false) : @as;
+                    ws.Worksheet.Rows[pos + i]["C"].NumberValue = @as == 0 ? _cOS.GetPKP(number, true) : @as;
 
                     // Writes D to G a second time, through the cell objects rather than the row
                     // value accessor.
