@@ -872,6 +872,9 @@ namespace JpkXmlBuilding {
 			};
 		}
 
+		/// <summary>
+		/// The country code in the header's address sheet's cell, PL where it is empty.
+		/// </summary>
 		TelriVik.Tools.SF.TKodKraju CreateCountryCode(string reference) {
 			string code = _header.HeaderText(3, reference);
 			return code.Length > 0 ? (TelriVik.Tools.SF.TKodKraju)Enum.Parse(typeof(TelriVik.Tools.SF.TKodKraju), code) : TelriVik.Tools.SF.TKodKraju.PL;
