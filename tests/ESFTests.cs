@@ -348,7 +348,7 @@ namespace Tests
             {
                 var address = book.Worksheets[3];
                 address["C13"].Value = "CZ"; address["G14"].Value = true; address["D15"].Value = "DE"; address["D16"].Value = "10115"; address["D17"].Value = "Berlin";
-                address["F35"].Value = "2020-01-01"; address["H35"].Value = "31.12.9999"; address["L35"].Value = true; address["L38"].Value = true;
+                address["F35"].Value = "2020-01-01"; address["H35"].Value = "31.12.9999"; address["L35"].Value = true; address["L37"].Value = true; address["L38"].Value = true;
                 var period = book.Worksheets[4];
                 period["F36"].Value = "Oddział Kraków"; period["F39"].Value = "Strata"; period["H29"].Value = "Cena nabycia"; period["I29"].Value = "Liniowo"; period["H32"].Value = "Memoriał";
             });
@@ -374,8 +374,8 @@ namespace Tests
             Assert.Equal("CZ", all.First(e => e.Name.LocalName == "KodKraju").Value);
             Assert.Equal(new[] { "KodKraju=DE;KodPocztowy=10115;Miejscowosc=Berlin;Ulica=;NrDomu=;NrLokalu=;" }, values("AdresPrzedsiebiorcyZagranicznego"));
             Assert.Equal(new[] { "DataOd=2020-01-01;DataDo=9999-12-31;" }, values("P_2"));
-            Assert.Equal(new[] { "P_5A=true;P_5B=true;P_5C=Oddział Kraków;" }, values("P_5"));
-            Assert.Equal(new[] { "P_6A=true;P_6B=Strata;" }, values("P_6"));
+            Assert.Equal(new[] { "P_5A=true;P_5B=true;P_5C=Strata;" }, values("P_5"));
+            Assert.Equal(new[] { "P_6A=true;P_6B=Oddział Kraków;" }, values("P_6"));
             Assert.Equal(new[] { "P_7A=Cena nabycia;P_7A=Liniowo;P_7D=Memoriał;" }, values("P_7"));
         }
 

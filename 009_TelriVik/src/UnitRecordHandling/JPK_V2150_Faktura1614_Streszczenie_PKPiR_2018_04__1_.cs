@@ -266,8 +266,8 @@ namespace XmlExport {
                     P_2 = CreateLimitedPeriod(),
                     P_3 = period,
                     P_4 = GetHeader().HeaderFlag(3, "L37"),
-                    P_5 = GetHeader().HeaderFlag(3, "L35") || Text("F36") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_5 { P_5A = GetHeader().HeaderFlag(3, "L35"), P_5B = Text("F36") != null, P_5C = Text("F36") } : null,
-                    P_6 = GetHeader().HeaderFlag(3, "L38") || Text("F39") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6 { P_6A = GetHeader().HeaderFlag(3, "L38"), P_6B = Text("F39") } : null,
+                    P_5 = GetHeader().HeaderFlag(3, "L38") || Text("F39") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_5 { P_5A = GetHeader().HeaderFlag(3, "L37"), P_5B = GetHeader().HeaderFlag(3, "L38"), P_5C = Text("F39") } : null,
+                    P_6 = GetHeader().HeaderFlag(3, "L35") || Text("F36") != null ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6 { P_6A = GetHeader().HeaderFlag(3, "L35"), P_6B = Text("F36") } : null,
                     P_7 = new[] { "29", "30", "31", "32" }.Any(r => Texts(r).Length > 0) ? new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_7 { P_7A = Texts("29"), P_7B = Texts("30"), P_7C = Texts("31"), P_7D = Texts("32") } : null
                 }
             };
