@@ -16,7 +16,8 @@ public class DocsMenuTests
         edit.PerformClick(edit.Properties.Buttons[0]);
     }
 
-    // A product chosen from the list on an invoice line is sold at its sale price, not at its purchase price.
+    // A product chosen from the list on an invoice line is sold at its sale price, not at its purchase price; half a
+    // grosz of VAT is rounded up (15.525), not to the even grosz.
     [Fact]
     public void InvoiceLineOfAChosenProductTakesItsSalePrice()
     {
@@ -40,7 +41,7 @@ public class DocsMenuTests
                     })), line => line.BeginInvoke(new Action(() =>
                     {
                         Press(line, "buttonEdit1");
-                        Edit(line, "spinEdit1", 2m);
+                        Edit(line, "spinEdit1", 1.5m);
                         line.AcceptButton.PerformClick();
                     })), list =>
                     {
@@ -51,7 +52,8 @@ public class DocsMenuTests
                 }
             });
             Assert.Equal(45.00m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
-            Assert.Equal(90.00m, Scalar("SELECT p.wartoscnetto FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+            Assert.Equal(67.50m, Scalar("SELECT p.wartoscnetto FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+            Assert.Equal(15.53m, Scalar("SELECT sumavat FROM dokument WHERE mag = @p0", mag));
         }
         finally
         {

@@ -78,7 +78,7 @@ namespace TelriVik.STD.Doc
 		private void fIlosc_EditValueChanged(object o, EventArgs s)
 		{
 			decimal netto = spinEdit1.Value * NetPrice();
-			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2):0.00} VAT";
+			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2, MidpointRounding.AwayFromZero):0.00} VAT";
 		}
 
 		/// <summary>
@@ -182,12 +182,12 @@ namespace TelriVik.STD.Doc
 		}
 
 		/// <summary>
-		/// Adds a line to a document's rows, its values worked out from quantity, net price and VAT rate.
+		/// Adds a line to a document's rows, its values worked out from quantity, net price and VAT rate (half a grosz rounded up).
 		/// </summary>
 		internal static System.Data.DataRow AddLine(System.Data.DataTable rows, int lp, int? productId, string nazwa, string jm, decimal ilosc, decimal cena, decimal vat)
 		{
 			System.Data.DataRow row = rows.NewRow();
-			decimal netto = System.Math.Round(ilosc * cena, 2), podatek = System.Math.Round(ilosc * cena * vat / 100, 2);
+			decimal netto = System.Math.Round(ilosc * cena, 2, MidpointRounding.AwayFromZero), podatek = System.Math.Round(ilosc * cena * vat / 100, 2, MidpointRounding.AwayFromZero);
 			row["Lp"] = lp;
 			row["ID_Produkt"] = (object)productId ?? DBNull.Value;
 			row["Nazwa"] = nazwa;

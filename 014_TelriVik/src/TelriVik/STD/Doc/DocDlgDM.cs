@@ -116,8 +116,8 @@ namespace TelriVik.STD.Doc
 		/// </summary>
 		private void fIlosc_EditValueChanged(object sender, EventArgs e)
 		{
-			decimal netto = System.Math.Round(calcEdit1.Value * NetPrice(), 2);
-			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2):0.00} VAT ({owner.GetCurrency()})";
+			decimal netto = System.Math.Round(calcEdit1.Value * NetPrice(), 2, MidpointRounding.AwayFromZero);
+			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2, MidpointRounding.AwayFromZero):0.00} VAT ({owner.GetCurrency()})";
 		}
 
 		private decimal VatRate()
