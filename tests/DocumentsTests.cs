@@ -168,10 +168,11 @@ public class DocumentsTests
                 Click(form, "Zapisz");
                 title = form.Text;
                 form.Close();
-            }, Line("Klej", 2, 12.30m));
-            Assert.Equal($"Razem: netto {20m:0.00}, VAT {4.6m:0.00}, brutto {24.6m:0.00} PLN", totals);
+            }, Line("Klej", 3, 1.00m));
+            // Three at 1.00 gross are 3.00 gross: the net price is not rounded before it is multiplied.
+            Assert.Equal($"Razem: netto {2.44m:0.00}, VAT {0.56m:0.00}, brutto {3m:0.00} PLN", totals);
             Assert.Equal("Faktura VAT " + Number("FV", 20), title);
-            Assert.Equal(10.00m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
+            Assert.Equal(0.81m, Scalar("SELECT p.cena FROM dokument_poz p JOIN dokument d ON d.id = p.id_dokument WHERE d.mag = @p0", mag));
         }
         finally { Clean(mag); }
     }
