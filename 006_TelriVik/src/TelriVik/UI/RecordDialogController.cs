@@ -157,7 +157,13 @@ namespace TelriVik.UI
                 if (field != null)
                     Write(edit, field);
             }
-            row.EndEdit();
+            try { row.EndEdit(); }
+            catch (ArgumentException)
+            {
+                // a text longer than its column holds
+                row.CancelEdit();
+                return false;
+            }
             return table.Save();
         }
 
@@ -181,8 +187,10 @@ namespace TelriVik.UI
                 catch (InvalidCastException) { return; }
                 catch (OverflowException) { return; }
             }
+            // A text longer than its column holds is left to the save, which refuses it.
             if (!Equals(row[field], value))
-                row[field] = value;
+                try { row[field] = value; }
+                catch (ArgumentException) { }
         }
 
         private void Form_Load(object sender, EventArgs e)
