@@ -89,18 +89,19 @@ public class JpkFilesTests : IDisposable
     }
 
     // JPK_VAT from the VAT register: the period's sales and purchases with their control sums and
-    // the firm's header; a period that ends before it starts is refused and writes nothing.
+    // the firm's header; a period that ends before it starts is refused and writes nothing; a file
+    // named without an extension is saved, and told, as .xml.
     [Fact]
     public void VatFileFromRegister()
     {
         Firma();
         Scalar("INSERT INTO jpk_rejestr_vat (rodzaj, data_wystawienia, nr_dowodu, nip, nazwa, netto, vat) VALUES ('S', '2031-11-03', 'FV/1', '111', 'A', 100, 23), ('S', '2031-11-20', 'FV/2', '222', 'B', 1000, 80), ('Z', '2031-11-05', 'Z/1', '333', 'C', 50, 11.5), ('S', '2031-12-01', 'FV/3', '111', 'A', 5, 1)");
-        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-vat-test.xml");
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jpk-vat-test");
         Assert.Equal("Data końcowa okresu jest wcześniejsza niż data początkowa.", Make("JPK_VAT - utwórz plik", Do, Od, file));
-        Assert.False(System.IO.File.Exists(file));
-        Assert.StartsWith("Zapisano", Make("JPK_VAT - utwórz plik", Od, Do, file));
+        Assert.False(System.IO.File.Exists(file + ".xml"));
+        Assert.Equal("Zapisano " + file + ".xml", Make("JPK_VAT - utwórz plik", Od, Do, file));
         XNamespace ns;
-        var root = Load(file, out ns);
+        var root = Load(file + ".xml", out ns);
         Assert.Equal("5260250274", root.Element(ns + "Podmiot1").Descendants(ns + "NIP").Single().Value);
         Assert.Equal(new[] { "FV/1", "FV/2" }, root.Descendants(ns + "SprzedazWiersz").Select(w => w.Element(ns + "DowodSprzedazy").Value));
         Assert.Equal(new[] { "2", "103" }, root.Element(ns + "SprzedazCtrl").Elements().Select(V));

@@ -160,11 +160,12 @@ namespace TelriVik.JPK.Util
         }
 
         /// <summary>
-        /// Makes the document and saves it as the file named; gives its text.
+        /// Makes the document and saves it as the file named (".xml" added when it has no
+        /// extension, and kept in FileName); gives its text.
         /// </summary>
         public string Zapisz(string fileName)
         {
-            FileName = fileName;
+            FileName = Path.HasExtension(fileName) ? fileName : fileName + ".xml";
             var xml = GetXml();
             ZapiszPlik(xml);
             return xml;
