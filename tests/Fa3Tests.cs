@@ -47,13 +47,13 @@ public class Fa3Tests : IDisposable
     }
 
     // Two invoices, a correction of the first and the payments of the second: the rows, the rates,
-    // the correction's number and reason, the amounts due with KP added and KO taken off, the
-    // control sums; a period that ends before it starts is refused.
+    // the correction's number and reason, the amounts due to the grosz with KP added and KO taken
+    // off, the control sums; a period that ends before it starts is refused.
     [Fact]
     public void Fa3FileFromInvoicesCorrectionsAndPayments()
     {
         int fv1 = Faktura("F3/FV/1", new DateTime(2031, 11, 3), null, "Towar", 2m, 500m, 23m, "Książka", 1m, 200m, 5m);
-        int fv2 = Faktura("F3/FV/2", new DateTime(2031, 11, 9), null, "Usługa", 1m, 100m, 8m);
+        int fv2 = Faktura("F3/FV/2", new DateTime(2031, 11, 9), null, "Usługa", 1m, 100m, 8m, "Klej", 3m, 12.5m, 23m);
         Faktura("F3/KOR/1", new DateTime(2031, 11, 20), fv1, "Towar", -1m, 500m, 23m);
         Faktura("F3/FV/0", new DateTime(2031, 10, 9), null, "Usługa", 1m, 7m, 8m);
         Scalar("INSERT INTO platnosci (tpobiektu, gidzrodlo, symbol, wartosc, data) VALUES ('FAKTURA', @p0, 'KP', 8, '2031-11-10'), ('FAKTURA', @p0, 'KO', 50, '2031-11-12')", fv2);
@@ -70,16 +70,16 @@ public class Fa3Tests : IDisposable
         Assert.Equal(new[] { "F3/FV/1", "F3/FV/2", "F3/KOR/1" }, faktury.Select(f => f.Element(ns + "P_2A").Value));
         Assert.Equal(new[] { "1000", "230", "200", "10", "1440", "5260250274", "1112223344", "VAT" },
             new[] { "P_13_1", "P_14_1", "P_13_3", "P_14_3", "P_15", "P_4B", "P_5B", "RodzajFaktury" }.Select(n => V(faktury[0].Element(ns + n))));
-        // F3/FV/2: 108 due, KP 8 added and KO 50 taken off.
-        Assert.Equal(new[] { "66", "true" }, new[] { "P_15", "P_16" }.Select(n => V(faktury[1].Element(ns + n))));
+        // F3/FV/2: 154.13 due (154.125 to the grosz), KP 8 added and KO 50 taken off.
+        Assert.Equal(new[] { "112.13", "true" }, new[] { "P_15", "P_16" }.Select(n => faktury[1].Element(ns + n).Value));
         Assert.Equal(new[] { "-615", "KOREKTA", "Zwrot", "F3/FV/1", "2031-11" },
             new[] { "P_15", "RodzajFaktury", "PrzyczynaKorekty", "NrFaKorygowanej", "OkresFaKorygowanej" }.Select(n => V(faktury[2].Element(ns + n))));
-        Assert.Equal(new[] { "3", "891" }, root.Element(ns + "FakturaCtrl").Elements().Select(V));
+        Assert.Equal(new[] { "3", "937.13" }, root.Element(ns + "FakturaCtrl").Elements().Select(e => e.Value));
         var wiersze = root.Elements(ns + "FakturaWiersz").ToList();
-        Assert.Equal(new[] { "F3/FV/1", "F3/FV/1", "F3/FV/2", "F3/KOR/1" }, wiersze.Select(w => w.Element(ns + "P_2B").Value));
-        Assert.Equal(new[] { "23", "5", "8", "23" }, wiersze.Select(w => w.Element(ns + "P_12").Value));
+        Assert.Equal(new[] { "F3/FV/1", "F3/FV/1", "F3/FV/2", "F3/FV/2", "F3/KOR/1" }, wiersze.Select(w => w.Element(ns + "P_2B").Value));
+        Assert.Equal(new[] { "23", "5", "8", "23", "23" }, wiersze.Select(w => w.Element(ns + "P_12").Value));
         Assert.Equal(new[] { "Towar", "szt", "2", "1000" }, new[] { "P_7", "P_8A", "P_8B", "P_11" }.Select(n => V(wiersze[0].Element(ns + n))));
-        Assert.Equal(new[] { "4", "800" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(V));
+        Assert.Equal(new[] { "5", "837.5" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(V));
     }
 }
 

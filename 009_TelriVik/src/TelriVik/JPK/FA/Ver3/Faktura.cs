@@ -265,9 +265,9 @@ namespace TelriVik.JPK.FA.Ver3
             var fa = 0m;
             // Lines with no net value are skipped and add nothing to the gross total.
             foreach (var item in invoiceLines) if (item.NetValueSpecified) fa += (decimal)((item.NetValue - kwRabatu) * (item.VatRate.IfNullOrEmpty() == "23" ? 1.23m : item.VatRate.IfNullOrEmpty() == "22" ? 1.22m : item.VatRate.IfNullOrEmpty() == "8" ? 1.08m : item.VatRate.IfNullOrEmpty() == "7" ? 1.07m : item.VatRate.IfNullOrEmpty() == "5" ? 1.05m : 1));
-            // K492 from the lines is taken off the gross total. For example, gross 123 with K492
-            // of 23 gives an amount due of 100.
-            KwotaNaleznosci = fa - k492;
+            // K492 from the lines is taken off the gross total, rounded to the grosz. For example,
+            // gross 123 with K492 of 23 gives an amount due of 100; 46.125 gives 46.13.
+            KwotaNaleznosci = RoundDecimal(fa - k492, 2);
             // The intermediate values are stored in the current operation context so later steps
             // can read them under these keys.
             OperationContext.Current.Add("kwrabatu", kwRabatu);
