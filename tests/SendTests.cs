@@ -294,7 +294,7 @@ namespace Tests
 
         // The send wizard: the certificate is picked from the user's list, the file chosen from the menu is sent when the
         // wizard reaches its last page, which shows the reference number, status and UPO. A kept send whose reference
-        // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO; pressed twice, it
+        // the gateway does not know (its file since removed) gets its answer (no such document) from "Pobierz UPO", and no UPO; pressed twice, it
         // changes that send's status alone in the kept list (the file opened in the wizard, not sent, is not kept).
         [Fact]
         public void WizardSendsTheFileAndFetchesTheUpoOfAKeptSend()
@@ -303,6 +303,7 @@ namespace Tests
             var unknown = JpkRepository.NewRow(JpkFile("5261040828", "1435", "2026-07-01"));
             unknown["NumerReferencyjny"] = Guid.NewGuid().ToString("N");
             JpkRepository.Keep(unknown);
+            File.Delete((string)unknown["Plik"]);
             string reference = null, upo = null, unknownStatus = null;
             bool unknownUpoShown = true;
             DataTable before = null;

@@ -85,7 +85,7 @@ namespace App.Forms.SetupWizard {
         if (e.Direction == DevExpress.XtraWizard.Direction.Forward) {
           mySelectedRow = gridView.GetFocusedDataRow();
           if (mySelectedRow != null)
-            syntaxEdit.Text = System.IO.File.ReadAllText((string)mySelectedRow["Plik"]);
+            syntaxEdit.Text = System.IO.File.Exists((string)mySelectedRow["Plik"]) ? System.IO.File.ReadAllText((string)mySelectedRow["Plik"]) : "";
           e.Page.AllowNext = IsAuthenticated();
           e.Page.AllowFinish = false;
         } else {
@@ -155,13 +155,13 @@ namespace App.Forms.SetupWizard {
     /// kept with the others. False (the wizard stays) when the file is no JPK file or the gateway refuses it.
     /// </summary>
     private bool Send() {
+      if (mySelectedRow != null && !string.IsNullOrEmpty(mySelectedRow["NumerReferencyjny"] as string)) {
+        UpdatePages();
+        return true;
+      }
       if (!IsDataValid()) {
         DevExpress.XtraEditors.XtraMessageBox.Show(this, "Wybierz plik JPK do wysłania.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         return false;
-      }
-      if (!string.IsNullOrEmpty(mySelectedRow["NumerReferencyjny"] as string)) {
-        UpdatePages();
-        return true;
       }
       var sender = new TelriVik.Tools.JPK.JpkSender(false, TelriVik.Tools.JPK.JpkRepository.Folder);
       sender.SetXmlFile((string)mySelectedRow["Plik"]);
