@@ -381,7 +381,7 @@ namespace Tests
 
         // A declaration goes from its window to the e-Deklaracje gateway: not without a certificate; signed XAdES with the
         // user's certificate it gets a reference number, and "Pobierz UPO" shows (and saves) the UPO the gateway built from it.
-        // Signed with the taxpayer's authorisation data instead, it is accepted too.
+        // Signed with the taxpayer's authorisation data instead (the date of birth typed as day.month.year), it is accepted too.
         [Fact]
         public void DeclarationIsSignedAndSentToEDeklaracjeAndItsUpoShown()
         {
@@ -400,7 +400,7 @@ namespace Tests
                 upo = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit2").Text;
                 refId = dlg.RefId;
                 Field<DevExpress.XtraEditors.CheckEdit>(dlg, "chkAuthorisation").Checked = true;
-                foreach (var (name, value) in new[] { ("txbId", "123-456-32-18"), ("txbFirstName", "Jan"), ("txbSurname", "Kowalski"), ("txbBirthDate", "1980-02-03"), ("txbAmount", "54321,00") })
+                foreach (var (name, value) in new[] { ("txbId", "123-456-32-18"), ("txbFirstName", "Jan"), ("txbSurname", "Kowalski"), ("txbBirthDate", "13.02.1980"), ("txbAmount", "54321,00") })
                     Field<DevExpress.XtraEditors.TextEdit>(dlg, name).Text = value;
                 Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnSend").PerformClick();
                 Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnUpo").PerformClick();

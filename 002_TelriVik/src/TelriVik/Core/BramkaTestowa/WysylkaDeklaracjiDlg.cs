@@ -94,7 +94,7 @@ namespace TelriVik.Core.BramkaTestowa
                     PESEL = id.Length == 10 ? null : id,
                     Imie = txbFirstName.Text,
                     Nazwisko = txbSurname.Text,
-                    DataUrodzenia = DateTime.Parse(txbBirthDate.Text, System.Globalization.CultureInfo.InvariantCulture),
+                    DataUrodzenia = DateTime.Parse(txbBirthDate.Text, System.Globalization.CultureInfo.GetCultureInfo("pl-PL")),
                     Kwota = decimal.Parse(txbAmount.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture)
                 };
                 edek.Sign();
