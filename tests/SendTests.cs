@@ -294,7 +294,7 @@ namespace Tests
 
         // The send wizard: the certificate is picked from the user's list, the file chosen from the menu is sent when the
         // wizard reaches its last page, which shows the reference number, status and UPO. A kept send whose reference
-        // the gateway does not know gets its answer (no such document) from "Pobierz UPO", and no UPO; pressed twice, it
+        // the gateway does not know (its file since removed) gets its answer (no such document) from "Pobierz UPO", and no UPO; pressed twice, it
         // changes that send's status alone in the kept list (the file opened in the wizard, not sent, is not kept).
         [Fact]
         public void WizardSendsTheFileAndFetchesTheUpoOfAKeptSend()
@@ -303,6 +303,7 @@ namespace Tests
             var unknown = JpkRepository.NewRow(JpkFile("5261040828", "1435", "2026-07-01"));
             unknown["NumerReferencyjny"] = Guid.NewGuid().ToString("N");
             JpkRepository.Keep(unknown);
+            File.Delete((string)unknown["Plik"]);
             string reference = null, upo = null, unknownStatus = null;
             bool unknownUpoShown = true;
             DataTable before = null;
@@ -380,7 +381,7 @@ namespace Tests
 
         // A declaration goes from its window to the e-Deklaracje gateway: not without a certificate; signed XAdES with the
         // user's certificate it gets a reference number, and "Pobierz UPO" shows (and saves) the UPO the gateway built from it.
-        // Signed with the taxpayer's authorisation data instead, it is accepted too.
+        // Signed with the taxpayer's authorisation data instead (the date of birth typed as day.month.year), it is accepted too.
         [Fact]
         public void DeclarationIsSignedAndSentToEDeklaracjeAndItsUpoShown()
         {
@@ -399,7 +400,7 @@ namespace Tests
                 upo = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit2").Text;
                 refId = dlg.RefId;
                 Field<DevExpress.XtraEditors.CheckEdit>(dlg, "chkAuthorisation").Checked = true;
-                foreach (var (name, value) in new[] { ("txbId", "123-456-32-18"), ("txbFirstName", "Jan"), ("txbSurname", "Kowalski"), ("txbBirthDate", "1980-02-03"), ("txbAmount", "54321,00") })
+                foreach (var (name, value) in new[] { ("txbId", "123-456-32-18"), ("txbFirstName", "Jan"), ("txbSurname", "Kowalski"), ("txbBirthDate", "13.02.1980"), ("txbAmount", "54321,00") })
                     Field<DevExpress.XtraEditors.TextEdit>(dlg, name).Text = value;
                 Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnSend").PerformClick();
                 Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnUpo").PerformClick();
