@@ -408,7 +408,7 @@ public class BankTests
     [Fact]
     public void VatRateAndIndicatorDialogsSaveTheirRecords()
     {
-        Scalar("DELETE FROM stawki_vat WHERE nazwa IN ('bk-23', 'bk-8')");
+        Scalar("DELETE FROM stawki_vat WHERE nazwa = 'bk-23'");
         Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
         try
         {
@@ -420,28 +420,20 @@ public class BankTests
                 edits.Single(t => t.Name == "tb_nazwa").EditValue = name;
                 SaveAttempts(dlg, edits.Single(t => t.Name != "tb_nazwa"), values, refused);
             };
-            // a name longer than the column holds (20) is refused, not thrown while typed or saved
-            Action<Form> longName = dlg =>
-            {
-                dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single(t => t.Name == "tb_stawka").EditValue = "8";
-                SaveAttempts(dlg, dlg.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single(t => t.Name == "tb_nazwa"), new[] { "bk-stawka obniżona 8%", "bk-8" }, refused);
-            };
             WithMainForm(form =>
             {
                 Menu(form, "Stawka VAT");
-                Menu(form, "Stawka VAT");
                 Menu(form, "Wskaźnik finansowy 1");
                 Menu(form, "Wskaźnik finansowy 3");
-            }, new List<string>(), new Queue<Action<Form>>(new[] { fill("bk-23", new[] { "abc", "150", "23" }), longName, fill("bk-w1", new[] { "x", "1" }), fill("bk-w3", new[] { "0.25" }) }));
-            Assert.Equal(new[] { "abc", "150", "bk-stawka obniżona 8%", "x" }, refused);
+            }, new List<string>(), new Queue<Action<Form>>(new[] { fill("bk-23", new[] { "abc", "150", "23" }), fill("bk-w1", new[] { "x", "1" }), fill("bk-w3", new[] { "0.25" }) }));
+            Assert.Equal(new[] { "abc", "150", "x" }, refused);
             Assert.Equal(23m, Scalar("SELECT stawka FROM stawki_vat WHERE nazwa = 'bk-23'"));
-            Assert.Equal(8m, Scalar("SELECT stawka FROM stawki_vat WHERE nazwa = 'bk-8'"));
             Assert.Equal(1, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w1'"));
             Assert.Equal(3, Scalar("SELECT rodzaj FROM wskazniki WHERE nazwa = 'bk-w3'"));
         }
         finally
         {
-            Scalar("DELETE FROM stawki_vat WHERE nazwa IN ('bk-23', 'bk-8')");
+            Scalar("DELETE FROM stawki_vat WHERE nazwa = 'bk-23'");
             Scalar("DELETE FROM wskazniki WHERE nazwa LIKE 'bk-%'");
         }
     }

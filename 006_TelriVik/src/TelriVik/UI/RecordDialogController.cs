@@ -157,13 +157,7 @@ namespace TelriVik.UI
                 if (field != null)
                     Write(edit, field);
             }
-            try { row.EndEdit(); }
-            catch (ArgumentException)
-            {
-                // a text longer than its column holds
-                row.CancelEdit();
-                return false;
-            }
+            row.EndEdit();
             return table.Save();
         }
 
@@ -187,10 +181,8 @@ namespace TelriVik.UI
                 catch (InvalidCastException) { return; }
                 catch (OverflowException) { return; }
             }
-            // A text longer than its column holds is left to the save, which refuses it.
             if (!Equals(row[field], value))
-                try { row[field] = value; }
-                catch (ArgumentException) { }
+                row[field] = value;
         }
 
         private void Form_Load(object sender, EventArgs e)
