@@ -41,6 +41,7 @@ public class PayrollKpTests : IDisposable
         System.Collections.Generic.List<string> seen = null;
         string report = null;
         object[] nowak = null, totals = null;
+        object fixedTotal = null;
         Ui.Run(() =>
         {
             using (var form = new Program_JPK.MainForm())
@@ -58,6 +59,7 @@ public class PayrollKpTests : IDisposable
                 {
                     var xls = (TelriVik.UI.XLS.XlsForm)d;
                     Click(d, "Składniki stałe");
+                    fixedTotal = xls.Sheet[3, 7].Value.ToObject();
                     // Kowalski (row 3 of the sheet) gets a bonus typed into its cell.
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "view1").SetRowCellValue(2, "D", "500");
                     Click(d, "Harmonogram pracy");
@@ -88,6 +90,8 @@ public class PayrollKpTests : IDisposable
         Assert.True(monthRefused);
         // Nowak: 3000 less two sick days of a thirtieth each (200), plus 80% of that as sick pay (160).
         Assert.Equal(new object[] { "Nowak Anna", 3000d, 0d, 21d, 2d, 160d, 2960d }, nowak.Skip(1).Take(7));
+        // The fixed components alone count the sick pay of their pay.
+        Assert.Equal(2960d, fixedTotal);
         Assert.Equal(new object[] { "Razem", 6000d, 500d, 42d, 2d, 160d, 6460d }, totals);
         Assert.StartsWith("Lista płac 2031-03: składników 3", report);
         Assert.Contains("zwolnień 1", report);

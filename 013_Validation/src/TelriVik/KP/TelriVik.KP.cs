@@ -397,6 +397,8 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 			for (int i = 0; i < skladniki.Rows.Count; i++)
 				if (sheet[row, GetColumnIndex(i)].Value.IsEmpty && skladniki.Rows[i]["kwota"] != System.DBNull.Value)
 					sheet[row, GetColumnIndex(i)].Value = System.Convert.ToDouble(skladniki.Rows[i]["kwota"]);
+		// The sick pay follows the pay the fixed components give.
+		Zwolnienia();
 		RefreshSheet();
 	}
 
