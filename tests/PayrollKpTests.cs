@@ -120,6 +120,11 @@ public class PayrollKpTests : IDisposable
                 form.Show();
                 Menu(form, "Nowy pracownik", d =>
                 {
+                    // A PESEL typed a digit too long keeps the eleven its column holds.
+                    TextBox pesel = ((TextEdit)d.Controls.Find("te_pesel", true)[0]).MaskBox;
+                    foreach (char c in "850101123456")
+                        typeof(TextBoxBase).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(pesel, new object[] { Message.Create(pesel.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
                     Edit(d, "te_nazwisko", "Kowalska1");
                     Edit(d, "te_imie", "Ewa");
                     refused[0] = Refused(d);
@@ -141,7 +146,7 @@ public class PayrollKpTests : IDisposable
             }
         });
         Assert.Equal(new[] { true, true, true }, refused);
-        Assert.Equal("Kowalska-Nowak Ewa 20", Scalar("SELECT nazwisko || ' ' || imie || ' ' || stanowisko FROM kp_pracownicy"));
+        Assert.Equal("Kowalska-Nowak Ewa 20 85010112345", Scalar("SELECT nazwisko || ' ' || imie || ' ' || stanowisko || ' ' || pesel FROM kp_pracownicy"));
     }
 
     [Fact]

@@ -106,7 +106,8 @@ namespace TelriVik.UI
         }
 
         /// <summary>
-        /// Fills the editors from the record; each editor then writes its changes to it.
+        /// Fills the editors from the record; each editor then writes its changes to it; a text typed in (not chosen
+        /// from a list) no longer than its column holds.
         /// </summary>
         public void LoadData()
         {
@@ -132,6 +133,8 @@ namespace TelriVik.UI
                 string field = FieldOf(edit);
                 if (field != null)
                 {
+                    if (edit is TextEdit && !(edit is PopupBaseEdit) && row.Table.Columns[field].MaxLength > 0)
+                        ((TextEdit)edit).Properties.MaxLength = row.Table.Columns[field].MaxLength;
                     edit.EditValue = row[field] is DBNull ? null : row[field];
                     edit.EditValueChanged += (s, e) => Write(edit, field);
                 }
