@@ -257,7 +257,7 @@ namespace Tests
                         ToolsLookupTests.Field<DevExpress.XtraBars.BarManager>(form, "barManager1").Items.OfType<DevExpress.XtraBars.BarButtonItem>().Single(i => i.Caption == "Rejestr sprzedaży").PerformClick();
                         var list = ToolsLookupTests.Field<System.Windows.Forms.Control>(form, "panelMain").Controls.OfType<BandedGridForms.BandedGridControl>().Single();
                         var rows = ((DataTable)ToolsLookupTests.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<DataRow>();
-                        Assert.Equal("FV/1 PAR/1", string.Join(" ", rows.Where(r => (string)r["kontrahent"] == marker).Select(r => r["nrdokumentu"])));
+                        Assert.Equal("FV/1 PAR/1", string.Join(" ", rows.Where(r => r["kontrahent"] as string == marker).Select(r => r["nrdokumentu"])));
                     }
                 });
             }
