@@ -22,7 +22,7 @@ public class DocsMenuTests
     public void InvoiceLineOfAChosenProductTakesItsSalePrice()
     {
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (92, 'dm-FV') RETURNING id"));
-        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (1, @p0, @p1, @p2, 1, 9)", DateTime.Today.Year, DateTime.Today.Month, mag);
+        DocumentsTests.Series(1, mag, 1, 9);
         int product = Convert.ToInt32(Scalar("INSERT INTO produkty (symbol, nazwa, cenazakupu, cenazbytu) VALUES ('dm-P', 'Młotek', 30, 45) RETURNING produkt"));
         try
         {
@@ -31,14 +31,7 @@ public class DocsMenuTests
                 using (var form = new Program_JPK.MainForm())
                 {
                     form.Show();
-                    Menu(form, "Faktura sprzedaży", d => d.BeginInvoke(new Action(() =>
-                    {
-                        Edit(d, "kontrahentEdit", "Odbiorca");
-                        Edit(d, "magazynEdit", mag);
-                        foreach (string text in new[] { "Dodaj pozycję", "Zapisz" })
-                            Ui.AllControls(d).OfType<Button>().First(b => b.Text == text).PerformClick();
-                        d.Close();
-                    })), line => line.BeginInvoke(new Action(() =>
+                    Menu(form, "Faktura sprzedaży", d => d.BeginInvoke(new Action(() => DocumentsTests.Header(mag, "Odbiorca", "Dodaj pozycję", "Zapisz")(d))), line => line.BeginInvoke(new Action(() =>
                     {
                         Press(line, "buttonEdit1");
                         Edit(line, "spinEdit1", 1.5m);
@@ -57,10 +50,7 @@ public class DocsMenuTests
         }
         finally
         {
-            Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE mag = @p0)", mag);
-            Scalar("DELETE FROM dokument WHERE mag = @p0", mag);
-            Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
-            Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
+            DocumentsTests.Clean(mag);
             Scalar("DELETE FROM produkty WHERE produkt = @p0", product);
         }
     }

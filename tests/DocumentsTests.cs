@@ -96,11 +96,11 @@ public class DocumentsTests
     static int Warehouse(string symbol) =>
         Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (90, @p0) RETURNING id", symbol));
 
-    static void Series(int kind, int mag, int from, int to) =>
+    internal static void Series(int kind, int mag, int from, int to) =>
         Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
             kind, DateTime.Today.Year, DateTime.Today.Month, mag, from, to);
 
-    static void Clean(int mag)
+    internal static void Clean(int mag)
     {
         Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE mag = @p0)", mag);
         Scalar("DELETE FROM dokument WHERE mag = @p0", mag);
@@ -117,7 +117,7 @@ public class DocumentsTests
         Accept(dialog);
     };
 
-    static Action<Form> Header(int mag, string contractor, params string[] buttons) => form =>
+    internal static Action<Form> Header(int mag, string contractor, params string[] buttons) => form =>
     {
         Field<TextEdit>(form, "kontrahentEdit").EditValue = contractor;
         Field<ImageComboBoxEdit>(form, "magazynEdit").EditValue = mag;

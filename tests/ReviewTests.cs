@@ -45,7 +45,7 @@ public class ReviewTests
     public void GoodsReceivedLineTakesARateWithoutValue()
     {
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (91, 'rv-PZ') RETURNING id"));
-        Scalar("INSERT INTO dict_nrfak (dok_rodzaj, rok, miesiac, magazyn, nrfakrajowaod, nrfakrajowado) VALUES (111, @p0, @p1, @p2, 1, 9)", DateTime.Today.Year, DateTime.Today.Month, mag);
+        DocumentsTests.Series(111, mag, 1, 9);
         Scalar("INSERT INTO stawki_vat (nazwa) VALUES ('rv-bez')");
         Func<object, decimal, Action<Form>> line = (rate, price) => d =>
         {
@@ -63,24 +63,14 @@ public class ReviewTests
                 using (var form = new Program_JPK.MainForm())
                 {
                     form.Show();
-                    Menu(form, "Przyjęcie z zewnątrz (PZ)", d => d.BeginInvoke(new Action(() =>
-                    {
-                        Edit(d, "kontrahentEdit", "Dostawca");
-                        Edit(d, "magazynEdit", mag);
-                        foreach (string text in new[] { "Dodaj pozycję", "Dodaj pozycję", "Zapisz" })
-                            Ui.AllControls(d).OfType<Button>().First(b => b.Text == text).PerformClick();
-                        d.Close();
-                    })), line(null, 100m), line(DBNull.Value, 5m));
+                    Menu(form, "Przyjęcie z zewnątrz (PZ)", d => d.BeginInvoke(new Action(() => DocumentsTests.Header(mag, "Dostawca", "Dodaj pozycję", "Dodaj pozycję", "Zapisz")(d))), line(null, 100m), line(DBNull.Value, 5m));
                 }
             });
             Assert.Equal(256.00m, Scalar("SELECT sumabrutto FROM dokument WHERE typ = 111 AND mag = @p0", mag));
         }
         finally
         {
-            Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE mag = @p0)", mag);
-            Scalar("DELETE FROM dokument WHERE mag = @p0", mag);
-            Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
-            Scalar("DELETE FROM magazyn WHERE id = @p0", mag);
+            DocumentsTests.Clean(mag);
             Scalar("DELETE FROM stawki_vat WHERE nazwa = 'rv-bez'");
         }
     }
