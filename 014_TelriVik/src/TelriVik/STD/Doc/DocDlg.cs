@@ -78,7 +78,7 @@ namespace TelriVik.STD.Doc
 		private void fIlosc_EditValueChanged(object o, EventArgs s)
 		{
 			decimal netto = spinEdit1.Value * NetPrice();
-			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2, MidpointRounding.AwayFromZero):0.00} VAT";
+			memoEdit1.EditValue = $"{netto:0.00} netto, {TelriVik.Utils.Math.KwotaVat(netto, null, VatRate()):0.00} VAT";
 		}
 
 		/// <summary>
@@ -187,7 +187,7 @@ namespace TelriVik.STD.Doc
 		internal static System.Data.DataRow AddLine(System.Data.DataTable rows, int lp, int? productId, string nazwa, string jm, decimal ilosc, decimal cena, decimal vat)
 		{
 			System.Data.DataRow row = rows.NewRow();
-			decimal netto = System.Math.Round(ilosc * cena, 2, MidpointRounding.AwayFromZero), podatek = System.Math.Round(ilosc * cena * vat / 100, 2, MidpointRounding.AwayFromZero);
+			decimal netto = System.Math.Round(ilosc * cena, 2, MidpointRounding.AwayFromZero), podatek = TelriVik.Utils.Math.KwotaVat(ilosc * cena, null, vat);
 			row["Lp"] = lp;
 			row["ID_Produkt"] = (object)productId ?? DBNull.Value;
 			row["Nazwa"] = nazwa;

@@ -117,7 +117,7 @@ namespace TelriVik.STD.Doc
 		private void fIlosc_EditValueChanged(object sender, EventArgs e)
 		{
 			decimal netto = System.Math.Round(calcEdit1.Value * NetPrice(), 2, MidpointRounding.AwayFromZero);
-			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2, MidpointRounding.AwayFromZero):0.00} VAT ({owner.GetCurrency()})";
+			memoEdit1.EditValue = $"{netto:0.00} netto, {TelriVik.Utils.Math.KwotaVat(netto, null, VatRate()):0.00} VAT ({owner.GetCurrency()})";
 		}
 
 		private decimal VatRate()

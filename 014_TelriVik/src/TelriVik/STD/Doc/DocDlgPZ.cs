@@ -168,7 +168,7 @@ namespace TelriVik.STD.Doc
 		{
 			decimal netto = System.Math.Round(calcEdit1.Value * NetPrice(), 2, MidpointRounding.AwayFromZero);
 			calcEdit2.EditValue = netto;
-			memoEdit1.EditValue = $"{netto:0.00} netto, {System.Math.Round(netto * VatRate() / 100, 2, MidpointRounding.AwayFromZero):0.00} VAT ({owner.GetCurrency()})";
+			memoEdit1.EditValue = $"{netto:0.00} netto, {TelriVik.Utils.Math.KwotaVat(netto, null, VatRate()):0.00} VAT ({owner.GetCurrency()})";
 		}
 
 		private decimal VatRate()
