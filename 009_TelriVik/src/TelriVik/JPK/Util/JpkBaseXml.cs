@@ -150,22 +150,24 @@ namespace TelriVik.JPK.Util
         #endregion
 
         /// <summary>
-        /// Writes the text to FileName (".xml" added when it has no extension); without a file
-        /// name nothing is written.
+        /// Writes the text to FileName (".xml" added when it has no extension, and kept in
+        /// FileName); without a file name nothing is written.
         /// </summary>
         private void ZapiszPlik(string xml)
         {
-            if (!string.IsNullOrEmpty(FileName))
-                File.WriteAllText(Path.HasExtension(FileName) ? FileName : FileName + ".xml", xml);
+            if (string.IsNullOrEmpty(FileName))
+                return;
+            if (!Path.HasExtension(FileName))
+                FileName += ".xml";
+            File.WriteAllText(FileName, xml);
         }
 
         /// <summary>
-        /// Makes the document and saves it as the file named (".xml" added when it has no
-        /// extension, and kept in FileName); gives its text.
+        /// Makes the document and saves it as the file named; gives its text.
         /// </summary>
         public string Zapisz(string fileName)
         {
-            FileName = Path.HasExtension(fileName) ? fileName : fileName + ".xml";
+            FileName = fileName;
             var xml = GetXml();
             ZapiszPlik(xml);
             return xml;
