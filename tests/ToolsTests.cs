@@ -101,11 +101,13 @@ namespace Tests
             Assert.False(reg.DeleteSubKeyTree());
         }
 
-        // A file goes up to the application server (stubs/AppServer, port 8101) and comes back; an unknown id finds nothing; the server lists the files under a prefix.
+        // A file goes up to the application server (stubs/AppServer, port 8101) and comes back; an unknown id finds nothing; the server lists the files
+        // under a prefix, and only those ("_" in it is no wildcard: the "toolsX…" file is not listed).
         [Fact]
         public void RemoteFileGoesUpToTheServerAndComesBack()
         {
-            string path = Path.Combine(Path.GetTempPath(), "tools-" + Guid.NewGuid().ToString("N") + ".txt");
+            string path = Path.Combine(Path.GetTempPath(), "tools_" + Guid.NewGuid().ToString("N") + ".txt");
+            string other = path.Replace("tools_", "toolsX");
             File.WriteAllText(path, "zawartość pliku");
             int id = new Random().Next(1000000, 2000000000);
             try
@@ -116,14 +118,15 @@ namespace Tests
                 Assert.Equal(File.ReadAllBytes(path), back.ToArray());
                 Assert.False(new RemoteFile(null, 'p', -id, null).Load());
                 File.Copy(path, Path.ChangeExtension(path, ".bak"));
-                foreach (string f in new[] { path, Path.ChangeExtension(path, ".bak") }) Assert.True(new RemoteFile(null, f).UploadFile(f));
+                File.Copy(path, other);
+                foreach (string f in new[] { path, Path.ChangeExtension(path, ".bak"), other }) Assert.True(new RemoteFile(null, f).UploadFile(f));
                 Assert.Equal(new[] { ".bak", ".txt" }.Select(e => Path.GetFileName(Path.ChangeExtension(path, e))),
                     new TelriVikXService().ListOfFiles(Path.GetFileNameWithoutExtension(path)));
 
                 TelriVikXService.Channel = new WinInetHttpClientChannel { TargetUrl = "http://127.0.0.1:1/" };
                 Assert.Throws<WebException>(() => new RemoteFile(null, "a.txt").UploadFile(path));
             }
-            finally { TelriVikXService.Channel = null; File.Delete(path); File.Delete(Path.ChangeExtension(path, ".bak")); }
+            finally { TelriVikXService.Channel = null; File.Delete(path); File.Delete(Path.ChangeExtension(path, ".bak")); File.Delete(other); }
         }
 
         [Fact]

@@ -109,9 +109,9 @@ namespace AppServer
         {
             var t = new DataTable();
             using (var c = Services.Open())
-            using (var a = new NpgsqlDataAdapter("SELECT nazwa FROM klos_pliki WHERE nazwa LIKE @p ORDER BY nazwa", c))
+            using (var a = new NpgsqlDataAdapter("SELECT nazwa FROM klos_pliki WHERE starts_with(nazwa, @p) ORDER BY nazwa", c))
             {
-                a.SelectCommand.Parameters.AddWithValue("p", (prefix ?? "") + "%");
+                a.SelectCommand.Parameters.AddWithValue("p", prefix ?? "");
                 a.Fill(t);
             }
             return t.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
