@@ -306,5 +306,55 @@ public class PayrollKpTests : IDisposable
         Assert.Equal(new object[] { 2901d, 2902d, 5803d, "Razem (2 pozycji)" }, card);
         Assert.Equal(new object[] { "Nowak Anna", "Razem" }, left);
     }
+    // A list closed with "Zapisz listę" refuses a sick leave of its month as it refuses being saved again, so the list
+    // reopened is counted as it was saved.
+    [Fact]
+    public void ClosedListRefusesASickLeaveOfItsMonth()
+    {
+        Scalar("INSERT INTO kp_skladniki (kod, nazwa, kwota) VALUES (1, 'Płaca zasadnicza', 3000)");
+        Scalar("INSERT INTO kp_pracownicy (nazwisko, imie) VALUES ('Nowak', 'Anna'), ('Kowalski', 'Jan')");
+        Scalar("INSERT INTO kp_zwolnienia (pracownik, data_od, data_do) SELECT id, DATE '2031-03-30', DATE '2031-04-05' FROM kp_pracownicy WHERE nazwisko = 'Nowak'");
+        Exception error = null;
+        string message = null;
+        object[] saved = null, reopened = null;
+        Func<Form, object[]> totals = d => Enumerable.Range(1, 6).Select(c => ((TelriVik.UI.XLS.XlsForm)d).Sheet[4, c].Value.ToObject()).ToArray();
+        Action<Form> month = d =>
+        {
+            Edit(d, "de_od", new DateTime(2031, 3, 1));
+            Edit(d, "de_do", new DateTime(2031, 3, 31));
+            Button(d, "OK").PerformClick();
+        };
+        Ui.Run(() =>
+        {
+            using (var form = new Program_JPK.MainForm())
+            {
+                form.Show();
+                Menu(form, "Lista płac", month, Later(d =>
+                {
+                    Click(d, "Składniki stałe");
+                    Click(d, "Zapisz listę");
+                    saved = totals(d);
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "view1");
+                    view.FocusedRowHandle = 2;
+                    view.FocusedColumn = view.Columns[1];
+                    Click(d, "Zapisz zwolnienie");
+                    d.Close();
+                }, e => error = e), d =>
+                {
+                    // The refusal; without it the leave's dialog, accepted on its first day of the month.
+                    message = d.Text == "Lista płac" ? ToolsLookupTests.MessageText(d) : d.Text;
+                    d.DialogResult = DialogResult.OK;
+                });
+                Menu(form, "Lista płac", month, Later(d => { reopened = totals(d); d.Close(); }, e => error = e));
+            }
+        });
+        if (error != null)
+            throw error;
+        Assert.Equal("Lista płac 2031-03 jest już zamknięta.", message);
+        Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM kp_zwolnienia")));
+        Assert.Equal(new object[] { "Razem", 6000d, 0d, 2d, 160d, 5960d }, saved);
+        Assert.Equal(saved, reopened);
+        Assert.Equal(6000m, Convert.ToDecimal(Scalar("SELECT sum(kwota) FROM kp_listy_plac WHERE rok = 2031 AND miesiac = 3 AND NOT robocza")));
+    }
 }
 }

@@ -445,6 +445,11 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public void ZwolnieniaZapisy(global::DevExpress.Spreadsheet.Cell cell)
 	{
+		if (!CanSave())
+		{
+			ShowMessage(string.Format("Lista płac {0:D4}-{1:D2} jest już zamknięta.", Rok, Miesiac));
+			return;
+		}
 		int id = cell == null ? 0 : GetEmployeeId(cell.RowIndex);
 		if (id == 0)
 		{
