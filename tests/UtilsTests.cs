@@ -141,6 +141,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AmountInWordsZlotyFollowsTheWholeAmount()
+        {
+            Assert.Equal("jeden tysiąc jeden złotych 00/100", Conversions.KwotaSlownie(1001));
+            Assert.Equal("jeden milion jeden złotych 50/100", Conversions.KwotaSlownie(1000001.5));
+            Assert.Equal("jeden tysiąc dwa złote 00/100", Conversions.KwotaSlownie(1002));
+        }
+
+        [Fact]
         public void Conversions_OfTextNullAndDbNull()
         {
             Assert.True("-12,5".ToDouble() < 0);

@@ -223,7 +223,7 @@ namespace TelriVik.Utils
         bool isEmpty;
         string tekst = SpellPolishGroup(trzy, out isEmpty);
         int n = int.Parse(trzy), j = n % 10, nn = n % 100;
-        int forma = n == 1 ? 0 : j >= 2 && j <= 4 && (nn < 12 || nn > 14) ? 1 : 2;
+        int forma = n == 1 && (grupa > 0 || cyfry == "1") ? 0 : j >= 2 && j <= 4 && (nn < 12 || nn > 14) ? 1 : 2;
         if (!isEmpty)
           slowa.Add(tekst);
         if (!isEmpty || grupa == 0)
