@@ -178,6 +178,22 @@ public class BankTests
     }
 
     [Fact]
+    public void PekaoStatementKeepsTheOtherSidesAccount()
+    {
+        Clean("bk-pekao");
+        try
+        {
+            int account = NewAccount("bk-pekao", 13); // Pekao
+            var listed = new List<int>();
+            Assert.Equal(new[] { "Brak nowych transakcji w wybranym pliku." }, ImportTwice(account, Sample("pekao.csv"), Sample("pekao.csv"), listed));
+            // money in: the payer's account (Rachunek zrodlowy); money out: the payee's (Rachunek docelowy)
+            Assert.Equal("12109010140000071219812874", Scalar("SELECT rachunek FROM ewyciagi WHERE idrap = @p0 AND kwota > 0", account));
+            Assert.Equal("61109010140000071219812875", Scalar("SELECT rachunek FROM ewyciagi WHERE idrap = @p0 AND kwota < 0", account));
+        }
+        finally { Clean("bk-pekao"); }
+    }
+
+    [Fact]
     public void SpreadsheetStatementImportsAndAWrongFileAddsNothing()
     {
         Clean("bk-xls");

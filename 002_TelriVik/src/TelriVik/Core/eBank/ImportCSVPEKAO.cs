@@ -28,9 +28,16 @@ namespace TelriVik.Core.eBank
         }
 
 
+        /// <summary>
+        /// Rachunkiem kontrahenta jest przy wplywie (kwota dodatnia) rachunek zrodlowy, przy obciazeniu docelowy.
+        /// </summary>
         public override ITransaction GetNextTransaction()
         {
-            return base.GetNextTransaction();
+            string[] d = GetNext();
+            TransactionBase t = d == null ? null : (TransactionBase)CreateTransaction(d, ParseAmount(Field(d, columns[6])));
+            if (t != null && t.TransactionAmount > 0)
+                t.Account = Field(d, 4);
+            return t;
         }
 
 
