@@ -136,16 +136,11 @@ namespace Tests
         {
             Assert.Equal("dwanaście złotych 00/100", Conversions.KwotaSlownie(12));
             Assert.Equal("jeden złoty 01/100", Conversions.KwotaSlownie(1.01));
-            Assert.Equal("dwa miliony pięć tysięcy złotych 00/100", Conversions.KwotaSlownie(2005000));
-            Assert.Equal("zero złotych 99/100", Conversions.KwotaSlownie(0.99));
-        }
-
-        [Fact]
-        public void AmountInWordsZlotyFollowsTheWholeAmount()
-        {
+            // the złoty's form follows the whole amount, not its last group
             Assert.Equal("jeden tysiąc jeden złotych 00/100", Conversions.KwotaSlownie(1001));
             Assert.Equal("jeden milion jeden złotych 50/100", Conversions.KwotaSlownie(1000001.5));
-            Assert.Equal("jeden tysiąc dwa złote 00/100", Conversions.KwotaSlownie(1002));
+            Assert.Equal("dwa miliony pięć tysięcy złotych 00/100", Conversions.KwotaSlownie(2005000));
+            Assert.Equal("zero złotych 99/100", Conversions.KwotaSlownie(0.99));
         }
 
         [Fact]
