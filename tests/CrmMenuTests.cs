@@ -81,6 +81,18 @@ public class CrmMenuTests
         });
     }
 
+    // Runs the statement on the mail database (Firebird, 003_TelriVik/sql/firebird.sql) with the values as @p0, @p1….
+    internal static void Firebird(string sql, params object[] values)
+    {
+        using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection("DataSource=localhost;Port=3050;Database=/var/lib/firebird/3.0/data/programjpk.fdb;User=SYSDBA;Password=masterkey;Pooling=false"))
+        using (var cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, c))
+        {
+            c.Open();
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+        }
+    }
+
     // Waits until dovecot has the message postfix was given for the local user.
     internal static void Delivered(string subject)
     {
@@ -170,17 +182,6 @@ public class CrmMenuTests
     {
         string user = PodajUzytkownikaProgramu.E, subject = "Bez stopki " + Guid.NewGuid().ToString("N");
         PodajUzytkownikaProgramu.E = "crm-" + Guid.NewGuid().ToString("N").Substring(0, 12);
-        string fb = "DataSource=localhost;Port=3050;Database=/var/lib/firebird/3.0/data/programjpk.fdb;User=SYSDBA;Password=masterkey;Pooling=false";
-        void Firebird(string sql)
-        {
-            using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection(fb))
-            using (var cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, c))
-            {
-                c.Open();
-                cmd.Parameters.AddWithValue("@u", PodajUzytkownikaProgramu.E);
-                cmd.ExecuteNonQuery();
-            }
-        }
         var shown = new List<string>();
         try
         {
@@ -191,9 +192,9 @@ public class CrmMenuTests
                     form.Show();
                     SetUpAccount(form, Password, "");
                     Menu(form, "Nowa wiadomość e-mail", d => { shown.Add(d.Controls.Find("memoEdit", true)[0].Text); d.Close(); });
-                    Firebird("INSERT INTO uzytkownicy (idkontaktu, daneuzytkownika) SELECT COALESCE(MAX(idkontaktu), 0) + 1, @u FROM uzytkownicy");
-                    Firebird("INSERT INTO uzytkownicypodsygnatury (iduzytkownika, domyslny, sygnatura) SELECT idkontaktu, 0, 'Inna' FROM uzytkownicy WHERE daneuzytkownika = @u " +
-                        "UNION ALL SELECT idkontaktu, 1, 'Z poważaniem, Jan' FROM uzytkownicy WHERE daneuzytkownika = @u");
+                    Firebird("INSERT INTO uzytkownicy (idkontaktu, daneuzytkownika) SELECT COALESCE(MAX(idkontaktu), 0) + 1, @p0 FROM uzytkownicy", PodajUzytkownikaProgramu.E);
+                    Firebird("INSERT INTO uzytkownicypodsygnatury (iduzytkownika, domyslny, sygnatura) SELECT idkontaktu, 0, 'Inna' FROM uzytkownicy WHERE daneuzytkownika = @p0 " +
+                        "UNION ALL SELECT idkontaktu, 1, 'Z poważaniem, Jan' FROM uzytkownicy WHERE daneuzytkownika = @p0", PodajUzytkownikaProgramu.E);
                     Menu(form, "Nowa wiadomość e-mail", d => { shown.Add(d.Controls.Find("memoEdit", true)[0].Text); d.Close(); });
                     Assert.Equal(new[] { "Wiadomość e-mail" }, Write(form, Address, subject, null).Take(1));
                     Delivered(subject);
@@ -202,12 +203,61 @@ public class CrmMenuTests
         }
         finally
         {
-            Firebird("DELETE FROM uzytkownicypodsygnatury WHERE iduzytkownika IN (SELECT idkontaktu FROM uzytkownicy WHERE daneuzytkownika = @u)");
-            Firebird("DELETE FROM uzytkownicy WHERE daneuzytkownika = @u");
+            Firebird("DELETE FROM uzytkownicypodsygnatury WHERE iduzytkownika IN (SELECT idkontaktu FROM uzytkownicy WHERE daneuzytkownika = @p0)", PodajUzytkownikaProgramu.E);
+            Firebird("DELETE FROM uzytkownicy WHERE daneuzytkownika = @p0", PodajUzytkownikaProgramu.E);
             Scalar("DELETE FROM konta_email WHERE uzytkownik = @p0", PodajUzytkownikaProgramu.E);
             PodajUzytkownikaProgramu.E = user;
         }
         Assert.Equal(new[] { "", "Z poważaniem, Jan" }, shown);
+    }
+
+    // "Kontrahent odbiorcy" of a new message looks the recipient up among the mail database's contacts: a person's
+    // address (in any case, among other addresses) or a contractor's e-mail gives that contact, one of nobody keeps it.
+    [Fact]
+    public void RecipientsContactIsFoundByAddressAndKeptForAnUnknownOne()
+    {
+        int id = Guid.NewGuid().GetHashCode() & 0x3fffffff;
+        string person = "osoba-" + id + "@odbiorca.test", contractor = "firma-" + id + "@odbiorca.test";
+        var found = new List<object>();
+        Exception error = null;
+        try
+        {
+            Firebird("INSERT INTO kontakty (idkontaktu, idtypkontaktu) VALUES (@p0, 1)", id);
+            Firebird("INSERT INTO ludzie (idkontaktu, adresemail) VALUES (@p0, @p1)", id, person);
+            Firebird("INSERT INTO kontakty (idkontaktu, idtypkontaktu) VALUES (@p0, 4)", id + 1);
+            Firebird("INSERT INTO kontrahenci (idkontaktu, nazwa, email) VALUES (@p0, 'Firma odbiorcy', @p1)", id + 1, contractor);
+            Ui.Run(() =>
+            {
+                using (var form = new Program_JPK.MainForm())
+                {
+                    form.Show();
+                    SetUpAccount(form, Password);
+                    Menu(form, "Nowa wiadomość e-mail", d =>
+                    {
+                        try
+                        {
+                            foreach (string to in new[] { "nikt@odbiorca.test; " + person.ToUpper(), contractor, "nikt@odbiorca.test" })
+                            {
+                                Edit(d, "to", to);
+                                Field<SimpleButton>(d, "sbBazaWiedzny").PerformClick();
+                                found.Add(((MailDlg)d).Id_kontrahenci);
+                            }
+                        }
+                        catch (Exception e) { error = e; }
+                        d.Close();
+                    });
+                }
+            });
+        }
+        finally
+        {
+            Firebird("DELETE FROM ludzie WHERE idkontaktu = @p0", id);
+            Firebird("DELETE FROM kontrahenci WHERE idkontaktu = @p0", id + 1);
+            Firebird("DELETE FROM kontakty WHERE idkontaktu IN (@p0, @p1)", id, id + 1);
+        }
+        if (error != null)
+            throw error;
+        Assert.Equal(new object[] { id, id + 1, id + 1 }, found);
     }
 
     [Fact]
