@@ -194,7 +194,10 @@ public class SchedulerTests
                     kalendarz.Data1 = Day;
                     kalendarz.Reload();
                     Appointment task = SchedulerData.MySchedulerData.Storage.Appointments.Items.Single(a => a.Subject == "st-open");
-                    Field<SchedulerControl>(kalendarz, "schedulerControl").ShowEditAppointmentForm(task);
+                    // A double-click on the task in the calendar: its id is the storage's mapped custom field.
+                    var list = Field<SchedulerControl>(kalendarz, "schedulerControl").Controls.OfType<ListView>().Single();
+                    list.Items.Cast<ListViewItem>().Single(i => i.Tag == task).Selected = true;
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
                     TelriVik.Forms.FormData opened = null;
                     for (DateTime until = DateTime.Now.AddSeconds(10); opened == null && DateTime.Now < until; System.Threading.Thread.Sleep(20))
                     {

@@ -82,6 +82,15 @@ namespace DevExpress.XtraScheduler
         public string Type { get; set; }
     }
 
+    public class AppointmentCustomFieldMapping
+    {
+        public AppointmentCustomFieldMapping(string name, string member) { Name = name; Member = member; }
+        public string Name { get; }
+        public string Member { get; }
+    }
+
+    public class AppointmentCustomFieldMappingCollection : List<AppointmentCustomFieldMapping> { }
+
     public class AppointmentCollection : List<Appointment>
     {
         public AppointmentCollection() { }
@@ -96,7 +105,7 @@ namespace DevExpress.XtraScheduler
         internal SchedulerStorage storage;
         public AppointmentStorage(SchedulerStorage storage) { this.storage = storage; }
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
-        public Dictionary<string, string> CustomFieldMappings { get; } = new Dictionary<string, string>();
+        public AppointmentCustomFieldMappingCollection CustomFieldMappings { get; } = new AppointmentCustomFieldMappingCollection();
         public object DataSource { get => dataSource; set { dataSource = value; Load(); } }
         public bool ResourceSharing { get; set; }
         public int Count => items.Count;
@@ -153,8 +162,7 @@ namespace DevExpress.XtraScheduler
                     if (Get(r, Mappings.End) is DateTime en) a.End = en;
                     if (Get(r, Mappings.AllDay) is bool ad) a.AllDay = ad;
                     a.LabelKey = Get(r, Mappings.Label); a.StatusKey = Get(r, Mappings.Status); a.ResourceId = Get(r, Mappings.ResourceId);
-                    foreach (var m in CustomFieldMappings) a.CustomFields[m.Key] = Get(r, m.Value);
-                    if (a.CustomFields["ID"] == null && a.Id != null) a.CustomFields["ID"] = a.Id;
+                    foreach (var m in CustomFieldMappings) a.CustomFields[m.Name] = Get(r, m.Member);
                     items.Add(a);
                 }
             }

@@ -83,6 +83,9 @@ namespace TelriVik.UI.Scheduler
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.End = "miara_czasu_ostatecznie";
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.RecurrenceInfo = "recurrenceinfo";
             sTORAGEZadaniaSchedulerStorage.Appointments.Mappings.ReminderInfo = "reminderinfo";
+            sTORAGEZadaniaSchedulerStorage.Appointments.CustomFieldMappings.Add(new AppointmentCustomFieldMapping("ID", "id"));
+            sTORAGEZadaniaSchedulerStorage.Appointments.CustomFieldMappings.Add(new AppointmentCustomFieldMapping("OsobaOdpowiedzialna", "osoba_odpowiedzialna"));
+            sTORAGEZadaniaSchedulerStorage.Appointments.CustomFieldMappings.Add(new AppointmentCustomFieldMapping("ResourceId", "resourceid"));
             sTORAGEZadaniaSchedulerStorage.AppointmentsChanged += new DevExpress.XtraScheduler.PersistentObjectsEventHandler(this.OnPersistentObjectsChanged);
             sTORAGEZadaniaSchedulerStorage.AppointmentsDeleting += new DevExpress.XtraScheduler.PersistentObjectCancelEventHandler(this.Sstorage_OnAppointmentDeleting);
 
