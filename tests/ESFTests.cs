@@ -229,15 +229,37 @@ namespace Tests
             Assert.DoesNotContain(all, e => new[] { "P_2", "P_5", "P_6", "P_7" }.Contains(e.Name.LocalName));
         }
 
+        // The part of the statement a tree node stands in.
+        static string Part(DevExpress.XtraTreeList.Nodes.TreeListNode node)
+        {
+            return node.ParentNode == null ? (string)node.GetValue("Symbol") : Part(node.ParentNode);
+        }
+
+        // The detail row of the statement XML holding the current-year amount: its path from the
+        // statement's part, its name and amounts.
+        static string Placed(string xml, decimal amount)
+        {
+            var amounts = XDocument.Parse(xml).Descendants().Single(e => e.Name.LocalName == "KwotaA" && decimal.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture) == amount).Parent;
+            return string.Join("/", amounts.Ancestors().Reverse().Skip(1).Select(e => e.Name.LocalName)) + " " + string.Join(" ", amounts.ElementsBeforeSelf().Concat(amounts.Elements()).Select(e => e.Value));
+        }
+
         // The income-tax note: a position corrected in the tree shows in the note's view, the corrected
-        // items and one added under cash flow A are written back into the spreadsheet (the template's
-        // controller; the KRS kept as text, the note's names kept), and the note with its detail
-        // reaches the statement XML.
+        // items and ones added under cash flow A, the balance sheet's Aktywa_B and profit and loss B are
+        // written back into the spreadsheet (the template's controller; the KRS kept as text, the note's
+        // names kept); the sheet read again, the added items stand at the statement XML's elements they
+        // stood at before, and the note with its detail reaches the statement XML.
         [Fact]
         public void TaxNoteIsShownSavedToSpreadsheetAndXml()
         {
-            var file = Template(book => book.Worksheets[1]["H2"].Value = "0000054321");
-            string shown = null;
+            var file = Template(book =>
+            {
+                book.Worksheets[1]["H2"].Value = "0000054321";
+                book.Worksheets[2][142, 3].Value = "Aktywa_B";
+                book.Worksheets[2][689, 3].Value = "B";
+            });
+            var added = new (string part, string parent, string name, decimal a, decimal b)[] {
+                ("RachPrzeplywow", "A", "Inne wpływy", 45m, 0m), ("Bilans", "Aktywa_B", "Należności sporne", 45678.90m, 12345.00m), ("RZiS", "B", "Koszty restrukturyzacji", 15000.00m, 0m) };
+            string before = null, shown = null;
             int steps = FromMenu((top, step) =>
             {
                 switch (step)
@@ -256,26 +278,38 @@ namespace Tests
                         top.Close();
                         return typeof(TreeBrowser.TreeBrowserForm);
                     case 5:
+                    case 7:
+                    case 9:
                         var tree = Field<DevExpress.XtraTreeList.TreeList>(top, "treeList");
-                        tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == "A" && (string)n.ParentNode?.GetValue("Symbol") == "RachPrzeplywow");
+                        tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == added[step / 2 - 2].parent && Part(n) == added[step / 2 - 2].part);
                         top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem2").PerformClick()));
                         return typeof(ValueEditor.ValueEditorForm);
                     case 6:
-                        Field<DevExpress.XtraEditors.TextEdit>(top, "textEditNazwa").Text = "Inne wpływy";
-                        return SetAmount(top, 45m);
-                    case 7:
+                    case 8:
+                    case 10:
+                        Field<DevExpress.XtraEditors.TextEdit>(top, "textEditNazwa").Text = added[step / 2 - 3].name;
+                        Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditB").Value = added[step / 2 - 3].b;
+                        return SetAmount(top, added[step / 2 - 3].a);
+                    case 11:
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
+                        var w = Field<DevExpress.XtraWizard.WizardControl>(top, "wizardControl1");
+                        before = NextXml(top);
+                        w.Previous();
                         Field<DevExpress.XtraEditors.SimpleButton>(top, "simpleButtonSaveSheet").PerformClick();
                         Assert.StartsWith("Zapisano arkusz", Field<Control>(top, "labelControlStatus").Text);
+                        w.Previous();
+                        w.Next();
                         shown = NextXml(top);
                         top.Close();
                         return null;
                 }
             });
 
-            Assert.Equal(9, steps);
+            Assert.Equal(13, steps);
+            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.90 12345.00", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000.00 0" }, added.Select(a => Placed(before, a.a)));
+            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 A_Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Aktywa_B_Należności sporne 45678.9 12345", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 B_Koszty restrukturyzacji 15000 0" }, added.Select(a => Placed(shown, a.a)));
             var doc = XDocument.Parse(shown);
             Assert.Equal("0000054321", doc.Descendants().First(e => e.Name.LocalName == "KRS").Value);
             Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));
@@ -288,7 +322,7 @@ namespace Tests
             Assert.Equal(new object[] { "P_ID_2", 120d, 80d, "P_ID_2", 60d }, new object[] { tax[9, 0].Value.ToObject(), tax[9, 8].Value.ToObject(), tax[9, 10].Value.ToObject(), tax[10, 0].Value.ToObject(), tax[10, 8].Value.ToObject() });
             Assert.Equal(new object[] { "0000054321", "Podatek", "Przychody", "Dywidendy" }, new[] { book.Worksheets[1]["H2"], tax[8, 1], tax[9, 1], tax[10, 1] }.Select(c => c.Value.ToObject()));
             var positions = book.Worksheets[2];
-            Assert.Equal(new object[] { "A", "A_I", "Inne wpływy", 45d }, new[] { positions[810, 3], positions[811, 3], positions[812, 3], positions[812, 4] }.Select(c => c.Value.ToObject()));
+            Assert.Equal(new object[] { "A", "A_I", "A_Inne wpływy", 45d }, new[] { positions[810, 3], positions[811, 3], positions[812, 3], positions[812, 4] }.Select(c => c.Value.ToObject()));
             var row = Enumerable.Range(139, 261).Single(r => positions[r, 3].DisplayText == "Aktywa_A_I");
             Assert.Equal(new object[] { 300d, 250d }, new[] { positions[row, 4].Value.ToObject(), positions[row, 5].Value.ToObject() });
             Assert.Equal(800d, positions[Enumerable.Range(400, 286).Single(r => positions[r, 3].DisplayText == "Pasywa_A"), 4].Value.ToObject());

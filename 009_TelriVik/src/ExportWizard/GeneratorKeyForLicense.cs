@@ -452,7 +452,8 @@ namespace TreeBrowser {
 
 		/// <summary>
 		/// Adds an item of the user's own under the focused one; in the statement it becomes a
-		/// detail row under its parent.
+		/// detail row under its parent. Its symbol is its parent's, "_" and its name (Aktywa_B_Inne),
+		/// so that the spreadsheet, written back and read again, puts it under the same parent.
 		/// </summary>
 		void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e) {
 			var parent = treeList.FocusedNode;
@@ -463,7 +464,7 @@ namespace TreeBrowser {
 					return;
 				var items = _reportBuilder.Items;
 				int id = items.AsEnumerable().Select(r => r.Field<int>("ID")).DefaultIfEmpty(0).Max() + 1;
-				items.Rows.Add(id, parent.GetValue("ID"), editor.Nazwa, editor.Nazwa, editor.KwotaA, editor.KwotaB, editor.KwotaB1);
+				items.Rows.Add(id, parent.GetValue("ID"), parent.GetValue("Symbol") + "_" + editor.Nazwa, editor.Nazwa, editor.KwotaA, editor.KwotaB, editor.KwotaB1);
 			}
 			RefreshTree();
 		}
