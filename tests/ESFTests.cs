@@ -183,7 +183,7 @@ namespace Tests
                     case 1:
                         return EditItem(top, "Aktywa_A_I");
                     case 2:
-                        Assert.Equal("Aktywa_A: ", Field<DevExpress.XtraEditors.TextEdit>(top, "textEditPrefEwidencji").Text);
+                        Assert.Equal("A: ", Field<DevExpress.XtraEditors.TextEdit>(top, "textEditPrefEwidencji").Text);
                         Assert.Equal(300m, Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditA").Value);
                         return SetAmount(top, 350.5m);
                     case 3:
@@ -309,7 +309,7 @@ namespace Tests
 
             Assert.Equal(13, steps);
             Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.90 12345.00", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000.00 0" }, added.Select(a => Placed(before, a.a)));
-            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 A_Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Aktywa_B_Należności sporne 45678.9 12345", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 B_Koszty restrukturyzacji 15000 0" }, added.Select(a => Placed(shown, a.a)));
+            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.9 12345", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000 0" }, added.Select(a => Placed(shown, a.a)));
             var doc = XDocument.Parse(shown);
             Assert.Equal("0000054321", doc.Descendants().First(e => e.Name.LocalName == "KRS").Value);
             Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));

@@ -76,7 +76,7 @@ namespace WorkbookExport
         /// <summary>
         /// Reads the positions sheet into the report's item tree: column D the symbol, E to G the
         /// amounts; an item stands under the item whose symbol is its own up to the last "_"
-        /// (Aktywa_A_I under Aktywa_A), else under its part. A workbook without the statement's
+        /// (Aktywa_A_I under Aktywa_A, named I), else under its part. A workbook without the statement's
         /// sheets or positions, or with an amount that is no number, is refused.
         /// </summary>
         internal void LoadItems()
@@ -107,7 +107,9 @@ namespace WorkbookExport
                     int parent;
                     if (cut < 0 || !ids.TryGetValue(part + "/" + symbol.Substring(0, cut), out parent))
                         parent = ids[part];
-                    ids[part + "/" + symbol] = AddItem(items, parent, symbol, Amount(sheet, r, 4), Amount(sheet, r, 5), Amount(sheet, r, 6));
+                    int id = ids[part + "/" + symbol] = AddItem(items, parent, symbol, Amount(sheet, r, 4), Amount(sheet, r, 5), Amount(sheet, r, 6));
+                    if (parent != ids[part])
+                        items.Rows[id - 1]["NazwaPozycji"] = symbol.Substring(cut + 1);
                     dataRowCount++;
                 }
             }
