@@ -329,14 +329,23 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 		return true;
 	}
 
+	/// <summary>
+	/// A list closed with "Zapisz listę" takes no more saves: the message, and true.
+	/// </summary>
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	private bool RefusedAsClosed()
+	{
+		if (CanSave())
+			return false;
+		ShowMessage(string.Format("Lista płac {0:D4}-{1:D2} jest już zamknięta.", Rok, Miesiac));
+		return true;
+	}
+
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public bool SaveListaPlac(bool value)
 	{
-		if (!CanSave())
-		{
-			ShowMessage(string.Format("Lista płac {0:D4}-{1:D2} jest już zamknięta.", Rok, Miesiac));
+		if (RefusedAsClosed())
 			return false;
-		}
 		if (!ValidateListaPlac())
 			return false;
 		TelriVik.Data.DADataTable lista = new TelriVik.Data.DADataTable("kp_listy_plac");
@@ -445,11 +454,8 @@ internal class PayrollWorkbookController : TelriVik.UI.XLS.WorkBookController, g
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public void ZwolnieniaZapisy(global::DevExpress.Spreadsheet.Cell cell)
 	{
-		if (!CanSave())
-		{
-			ShowMessage(string.Format("Lista płac {0:D4}-{1:D2} jest już zamknięta.", Rok, Miesiac));
+		if (RefusedAsClosed())
 			return;
-		}
 		int id = cell == null ? 0 : GetEmployeeId(cell.RowIndex);
 		if (id == 0)
 		{
