@@ -244,10 +244,10 @@ namespace Tests
         }
 
         // The income-tax note: a position corrected in the tree shows in the note's view, the corrected
-        // items and ones added under cash flow A, the balance sheet's Aktywa_B and profit and loss B are
-        // written back into the spreadsheet (the template's controller; the KRS kept as text, the note's
-        // names kept); the sheet read again, the added items stand at the statement XML's elements they
-        // stood at before, and the note with its detail reaches the statement XML.
+        // items and ones added under cash flow A, the balance sheet's Aktywa_B, profit and loss B and the
+        // tax note itself (P_ID_5) are written back into the spreadsheet (the template's controller; the KRS
+        // kept as text, the note's names kept); the sheet read again, the added items stand at the statement
+        // XML's elements they stood at before, and the note with its detail reaches the statement XML.
         [Fact]
         public void TaxNoteIsShownSavedToSpreadsheetAndXml()
         {
@@ -258,7 +258,8 @@ namespace Tests
                 book.Worksheets[2][689, 3].Value = "B";
             });
             var added = new (string part, string parent, string name, decimal a, decimal b)[] {
-                ("RachPrzeplywow", "A", "Inne wpływy", 45m, 0m), ("Bilans", "Aktywa_B", "Należności sporne", 45678.90m, 12345.00m), ("RZiS", "B", "Koszty restrukturyzacji", 15000.00m, 0m) };
+                ("RachPrzeplywow", "A", "Inne wpływy", 45m, 0m), ("Bilans", "Aktywa_B", "Należności sporne", 45678.90m, 12345.00m), ("RZiS", "B", "Koszty restrukturyzacji", 15000.00m, 0m),
+                ("InformacjaDodatkowaDotyczacaPodatkuDochodowego", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_5", 777.77m, 555m) };
             string before = null, shown = null;
             int steps = FromMenu((top, step) =>
             {
@@ -280,6 +281,7 @@ namespace Tests
                     case 5:
                     case 7:
                     case 9:
+                    case 11:
                         var tree = Field<DevExpress.XtraTreeList.TreeList>(top, "treeList");
                         tree.FocusedNode = tree.FindNode(n => (string)n.GetValue("Symbol") == added[step / 2 - 2].parent && Part(n) == added[step / 2 - 2].part);
                         top.BeginInvoke((Action)(() => Field<DevExpress.XtraBars.BarButtonItem>(top, "barButtonItem2").PerformClick()));
@@ -287,10 +289,11 @@ namespace Tests
                     case 6:
                     case 8:
                     case 10:
+                    case 12:
                         Field<DevExpress.XtraEditors.TextEdit>(top, "textEditNazwa").Text = added[step / 2 - 3].name;
                         Field<DevExpress.XtraEditors.CalcEdit>(top, "calcEditB").Value = added[step / 2 - 3].b;
                         return SetAmount(top, added[step / 2 - 3].a);
-                    case 11:
+                    case 13:
                         top.Close();
                         return typeof(ExportWizard.ExportWizardForm);
                     default:
@@ -307,10 +310,12 @@ namespace Tests
                 }
             });
 
-            Assert.Equal(13, steps);
-            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.90 12345.00", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000.00 0" }, added.Select(a => Placed(before, a.a)));
-            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.9 12345", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000 0" }, added.Select(a => Placed(shown, a.a)));
+            Assert.Equal(15, steps);
+            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.90 12345.00", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000.00 0" }, added.Take(3).Select(a => Placed(before, a.a)));
+            Assert.Equal(new[] { "RachPrzeplywow/PrzeplywyPosr/A/PozycjaUszczegolawiajaca_4 Inne wpływy 45 0", "Bilans/Aktywa/Aktywa_B/PozycjaUszczegolawiajaca_5 Należności sporne 45678.9 12345", "RZiS/RZiSPor/B/PozycjaUszczegolawiajaca_9 Koszty restrukturyzacji 15000 0" }, added.Take(3).Select(a => Placed(shown, a.a)));
             var doc = XDocument.Parse(shown);
+            foreach (var xml in new[] { XDocument.Parse(before), doc })
+                Assert.Equal(new[] { "777.77", "555" }, Amounts(xml, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_5"));
             Assert.Equal("0000054321", doc.Descendants().First(e => e.Name.LocalName == "KRS").Value);
             Assert.Equal(new[] { "19", "15" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_1"));
             Assert.Equal(new[] { "120", "80" }, Amounts(doc, "DodatkoweInformacjeIObjasnieniaJednstkaInna", "InformacjaDodatkowaDotyczacaPodatkuDochodowego", "P_ID_2"));
@@ -320,6 +325,8 @@ namespace Tests
             book.LoadDocument(file);
             var tax = book.Worksheets[4];
             Assert.Equal(new object[] { "P_ID_2", 120d, 80d, "P_ID_2", 60d }, new object[] { tax[9, 0].Value.ToObject(), tax[9, 8].Value.ToObject(), tax[9, 10].Value.ToObject(), tax[10, 0].Value.ToObject(), tax[10, 8].Value.ToObject() });
+            var p5 = Enumerable.Range(8, 200).Single(r => tax[r, 0].DisplayText == "P_ID_5");
+            Assert.Equal(new object[] { 777.77d, 0d, 555d }, new[] { tax[p5, 8], tax[p5, 9], tax[p5, 10] }.Select(c => c.Value.ToObject()));
             Assert.Equal(new object[] { "0000054321", "Podatek", "Przychody", "Dywidendy" }, new[] { book.Worksheets[1]["H2"], tax[8, 1], tax[9, 1], tax[10, 1] }.Select(c => c.Value.ToObject()));
             var positions = book.Worksheets[2];
             Assert.Equal(new object[] { "A", "A_I", "A_Inne wpływy", 45d }, new[] { positions[810, 3], positions[811, 3], positions[812, 3], positions[812, 4] }.Select(c => c.Value.ToObject()));

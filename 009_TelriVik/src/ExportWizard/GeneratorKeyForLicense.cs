@@ -452,8 +452,9 @@ namespace TreeBrowser {
 
 		/// <summary>
 		/// Adds an item of the user's own under the focused one; in the statement it becomes a
-		/// detail row under its parent. Its symbol is its parent's, "_" and its name (Aktywa_B_Inne),
-		/// so that the spreadsheet, written back and read again, puts it under the same parent.
+		/// detail row under its parent. Under an item its symbol is its parent's, "_" and its name
+		/// (Aktywa_B_Inne), under a statement part its bare name (P_ID_5), so that the spreadsheet,
+		/// written back and read again, puts it under the same parent.
 		/// </summary>
 		void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e) {
 			var parent = treeList.FocusedNode;
@@ -464,7 +465,7 @@ namespace TreeBrowser {
 					return;
 				var items = _reportBuilder.Items;
 				int id = items.AsEnumerable().Select(r => r.Field<int>("ID")).DefaultIfEmpty(0).Max() + 1;
-				items.Rows.Add(id, parent.GetValue("ID"), parent.GetValue("Symbol") + "_" + editor.Nazwa, editor.Nazwa, editor.KwotaA, editor.KwotaB, editor.KwotaB1);
+				items.Rows.Add(id, parent.GetValue("ID"), (parent.ParentNode == null ? "" : parent.GetValue("Symbol") + "_") + editor.Nazwa, editor.Nazwa, editor.KwotaA, editor.KwotaB, editor.KwotaB1);
 			}
 			RefreshTree();
 		}
