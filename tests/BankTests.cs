@@ -520,12 +520,15 @@ public class BankTests
     public void QueryWizardDefinesAConstantOnce()
     {
         var seen = new List<object>();
+        string formula = null, afterCancel = null;
         Action<Form> wizardStep = dlg =>
         {
             Next(Field<WizardControl>(dlg, "wizardControl"));
             var resourceId = Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "resourceIdEdit");
             resourceId.PerformClick(resourceId.Properties.Buttons[0]);
+            formula = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit").Text;
             resourceId.PerformClick(resourceId.Properties.Buttons[0]);
+            afterCancel = Field<QWhale.Editor.SyntaxEdit>(dlg, "syntaxEdit").Text;
             seen.Add(Field<DADataTable>(dlg, "editedQuery")["KsWDkbIdQ"]?.ToString());
         };
         Action<Form> constant = dlg =>
@@ -540,6 +543,8 @@ public class BankTests
         WithMainForm(form => Menu(form, "Kreator zapytań"), messages, new Queue<Action<Form>>(new[] { wizardStep, constant, constant }));
         Assert.Equal(new object[] { DialogResult.OK, DialogResult.None, "stala" }, seen);
         Assert.Equal(new[] { "Zasób o nazwie stala już istnieje." }, messages);
+        // the dialog cancelled puts nothing into the formula
+        Assert.Equal(formula, afterCancel);
     }
 }
 }

@@ -285,7 +285,7 @@ namespace QueryWizard
                 definitionForm.ConstantTables = OperatorQuery.GetConstantTables(editedQuery);
                 if (definitionForm.ShowDialog(this) == DialogResult.OK)
                     editedQuery["KsWDkbIdQ"] = definitionForm.SelectedResource;
-                else if ((object)args.Button == this.ellipsisLabel)
+                else
                     return;
             }
             string text = args.Button.Caption;
@@ -420,7 +420,7 @@ namespace QueryWizard
                     summaryTable.Rows.Add(new object[] { ++counter,
                             filter.Name,
                             filter.Description });
-                foreach (DataRow row in filter.Table.Rows)
+                foreach (DataRow row in filter.Table.Select())
                 {
                     // DBNull is replaced with SQLObject.Null. The constant 1 fills the sixth
                     // column of every copied row.
