@@ -221,15 +221,15 @@ namespace TelriVik.CRM
                 this._SmtpSsl = (bool)item["frm_smtpSSL"];
                 this._SmtpCredentials = (bool)item["frm_smtpCredentials"];
                 this._SmtpLogin = item["frm_smtpLogin"] as string;
-                // Passwords are copied without AppHelper.Decode, unlike the loading constructor,
-                // so they hold whatever the column stores.
-                this._SmtpPass = item["frm_smtpPass"] as string;
+                // Passwords are decoded with AppHelper.Decode, as in the loading constructor; a
+                // NULL column stays null.
+                this._SmtpPass = item["frm_smtpPass"] is string smtpPass ? AppHelper.Decode(smtpPass) : null;
 
                 this._Pop3Host = item["frm_pop3host"] as string;
                 this._Pop3Port = (int)item["frm_pop3Port"];
                 this._Pop3Ssl = (bool)item["frm_pop3SSL"];
                 this._Pop3Login = item["frm_pop3Login"] as string;
-                this._Pop3Pass = item["frm_pop3Pass"] as string;
+                this._Pop3Pass = item["frm_pop3Pass"] is string pop3Pass ? AppHelper.Decode(pop3Pass) : null;
             }
 
             // A new account is protected from deletion when asked for, or when the template row
@@ -307,13 +307,11 @@ namespace TelriVik.CRM
 
         #region _Row_AfterPost
         /// <summary>
-        /// Detaches both handlers after the first successful post; a second post of the same row
-        /// will not encode the passwords again.
+        /// Keeps both handlers attached after a post, so every later post of the same row encodes
+        /// the current passwords again.
         /// </summary>
         private void _Row_AfterPost(object sender, EventArgs e)
         {
-            this._Row.BeforePost -= new EventHandler(this._Row_BeforePost);
-            this._Row.AfterPost -= new EventHandler(this._Row_AfterPost);
         }
         #endregion
     }
