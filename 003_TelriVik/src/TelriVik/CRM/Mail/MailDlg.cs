@@ -229,7 +229,7 @@ namespace TelriVik.CRM.Mail
 
             // The filter dates cover the last 31 days up to now, though the query text filters
             // only by message id.
-            var dadataTable = _account.database.Query(text.Sql, (dateFrom, DateTime.Now.AddDays(-31)), (dateTo, DateTime.Now));
+            var dadataTable = _account.database.Query(text.Sql, ("IdWiadomosci", Id_wiadomosci), (dateFrom, DateTime.Now.AddDays(-31)), (dateTo, DateTime.Now));
             if (dadataTable.Rows.Count == 0)
                 return;
 
