@@ -59,6 +59,7 @@ public class CrmMailTests
                 }
             Assert.Equal(CrmMenuTests.Address, sent.From.Single().Address);
             MimeData zip = sent.Attachments.Single(a => a.FileName == "attachment4.rar");
+            Assert.DoesNotContain(sent.Attachments, a => a.FileName == "faktura-crm.txt");
             using (ZipFile archive = ZipFile.Read(new MemoryStream(zip.Data)))
             using (var content = new MemoryStream())
             {

@@ -55,11 +55,11 @@ namespace TelriVik.CRM.Mail
             builder.From.Add(new MailBox(account.Rec("adres_email").AsString));
 
             // załączniki...
-            if (Attachment1 != null && !string.IsNullOrEmpty(Attachment1))
+            if (!SendAsZip && Attachment1 != null && !string.IsNullOrEmpty(Attachment1))
             {
                 builder.AddAttachment(Attachment1);
             }
-            if (Attachment2 != null && !string.IsNullOrEmpty(Attachment2))
+            if (!SendAsZip && Attachment2 != null && !string.IsNullOrEmpty(Attachment2))
             {
                 builder.AddAttachment(Attachment2);
             }
@@ -225,14 +225,6 @@ namespace TelriVik.CRM.Mail
             builder.To.Add(new MailBox(ToAddress));
             builder.Html = Body;
             builder.From.Add(new MailBox(account.Rec("adres_email").AsString));
-            if (Attachment1 != null && !string.IsNullOrEmpty(Attachment1))
-            {
-                builder.AddAttachment(Attachment1);
-            }
-            if (Attachment2 != null && !string.IsNullOrEmpty(Attachment2))
-            {
-                builder.AddAttachment(Attachment2);
-            }
             email = builder.Create();
             Trace.WriteLine("------------------------------------START New ZIP Archive----------------");
             #region Zip New Archive
