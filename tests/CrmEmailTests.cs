@@ -194,6 +194,8 @@ public class CrmEmailTests
         object kontrahent = Scalar("INSERT INTO kontrahenci (symbol, ktr_nazwa1) VALUES ('CRM-ZADANIE', 'Klient zadania') RETURNING id_auto");
         Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, opis, miara_czasu_planowany) VALUES (@p0, @p1, 'Omówić ofertę', now() + interval '1 day')", kontrahent, task);
         Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany) VALUES (@p0, now() + interval '2 days')", other);
+        string unlinked = "Bez kontrahenta " + Guid.NewGuid().ToString("N");
+        Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, miara_czasu_planowany) VALUES (0, @p0, now() + interval '3 days')", unlinked);
         var listed = new List<string>();
         string title = null, opis = null, contractor = null;
         Ui.Run(() =>
@@ -215,8 +217,14 @@ public class CrmEmailTests
                 contractor = AllControls(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(e => e.EditValue as string).FirstOrDefault(v => v == "Klient zadania");
                 dialog.Close();
                 window.Close();
+                // a task linked to no record (ref id 0) opens its editor all the same
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == unlinked);
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                var shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == unlinked);
+                shown.Close();
             }
         });
+        Scalar("DELETE FROM zadania WHERE nazwa = @p0", unlinked);
         Assert.Contains(task, listed);
         Assert.Contains(other, listed);
         Assert.Equal(task, title);

@@ -91,12 +91,12 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
 
                         case Util.CRMtypID.Dokument:
                             {
-                                // A RefID of 0 means no linked record; the case breaks before
-                                // Show, so the editor is not displayed at all. A NULL RefID throws
+                                // A RefID of 0 means no linked record; the editor is then shown as
+                                // in the default case. A NULL RefID throws
                                 // at this cast.
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -110,7 +110,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -125,7 +125,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -139,7 +139,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -154,7 +154,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -169,7 +169,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -183,7 +183,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -197,7 +197,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -211,7 +211,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -229,7 +229,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -243,7 +243,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -257,7 +257,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
@@ -271,7 +271,7 @@ ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new
                             {
                                 int id = (int)rowZadanie["DZA_RefID"];
                                 if (id == 0)
-                                    break;
+                                    goto default;
 
                                 if (AppHelper.IsMyMdiChild(edit))
                                     break;
