@@ -167,6 +167,48 @@ public class BranoMexDataTests
         Assert.Equal("gamma", adapter.GetTable<Kontrahent>().Single(k => k.Id == row.Id).Nazwa);
     }
 
+    [TableName(Table)]
+    public class KontrahentNowy
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("nazwa"), LogChanges, DataType(DataType.WideString)] public string Nazwa { get; set; } = "nowy";
+    }
+
+    [Fact]
+    public void LinqNewRowSendsItsValues()
+    {
+        var service = NewService();
+        var adapter = new LinqLocalDataAdapter(service);
+        adapter.NewRow<KontrahentNowy>();
+        adapter.ApplyChanges();
+        Assert.Equal("nowy", Rows(service).Rows[0]["nazwa"]);
+    }
+
+    [TableName("bm_test_wezly")]
+    public class Wezel
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("rodzic"), LogChanges, Relation("bm_test_wezly", "id")] public int? Rodzic { get; set; }
+    }
+
+    [Fact]
+    public void LinqChildAfterOneWithOtherMasterGetsServerKey()
+    {
+        var service = NewService();
+        using (var c = service.Open())
+        using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS bm_test_wezly (id serial PRIMARY KEY, rodzic int)", c))
+            cmd.ExecuteNonQuery();
+        var adapter = new LinqLocalDataAdapter(service);
+        var master = new Wezel();
+        adapter.InsertRow(master);
+        adapter.InsertRow(new Wezel { Rodzic = 1 });
+        var child = new Wezel { Rodzic = master.Id };
+        adapter.InsertRow(child);
+        adapter.ApplyChanges();
+        Assert.True(master.Id > 0);
+        Assert.Equal(master.Id, child.Rodzic);
+    }
+
     [Fact]
     public void LinqClientRuleRunsOnNewRow()
     {

@@ -48,7 +48,7 @@ namespace BranoMex.DataAbstract.Linq {
             object lResult;
             if (aLambda != null)
             {
-                lResult = Expression.Invoke(aInfo.Reader, Expression.Constant(lQResult));
+                lResult = aInfo.Reader.Compile().DynamicInvoke(lQResult);
             }
             else
             {
@@ -259,6 +259,7 @@ namespace BranoMex.DataAbstract.Linq {
 				{
 					if (lRT.Schema.Fields[j].LogChanges || lRT.Schema.Fields[j].InPrimaryKey)
 					{
+						lChange.NewValues.Values[i] = lRT.fProperties[j].GetValue(lData, null);
 						var lType = lRT.Schema.Fields[j].DataType;
 						// For a fresh row from new T() an auto-increment key is zero, so it always
 						// draws an identity value here; AutoInc casts to int and LargeAutoInc to
@@ -530,7 +531,7 @@ namespace BranoMex.DataAbstract.Linq {
 								else
 								{
 									if (!DeltaContainsUpdatedKeyValue(aSyncRT.Changes, lAttr.RelationFieldName, lOldValue, out lNewValue))
-										break;
+										continue;
 									lSyncedValues.Add(lOldValue, lNewValue);
 								}
 								lChange.NewValues.Values[aFieldName] = lNewValue;
