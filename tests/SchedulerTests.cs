@@ -64,6 +64,32 @@ public class SchedulerTests
     }
 
     [Fact]
+    public void TodaysTasksArePrintedFromCalendar()
+    {
+        Clean("st-print");
+        string report = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ListazadanwgobowiazujacejKolejnosci.txt");
+        string Report() { try { return System.IO.File.ReadAllText(report); } catch (System.IO.IOException) { return ""; } }
+        try
+        {
+            // A task of the whole day is in the printed range (now to the end of the work time) at any hour.
+            Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany, miara_czasu_ostatecznie, status) VALUES ('st-print', @p0, @p1, 1)", DateTime.Today, DateTime.Today.AddDays(1));
+            System.IO.File.Delete(report);
+            Ui.Run(() =>
+            {
+                using (var kalendarz = new Kalendarz { Status = -1 })
+                {
+                    Field<DevExpress.XtraBars.BarItem>(kalendarz, "barButtonItem1").PerformClick();
+                    // The shared storage is loaded on the calendar's thread, not on the printing one.
+                    Assert.Contains(SchedulerData.MySchedulerData.Storage.Appointments.Items, a => a.Subject == "st-print");
+                }
+            });
+            for (DateTime until = DateTime.Now.AddSeconds(10); !Report().Contains("st-print") && DateTime.Now < until; System.Threading.Thread.Sleep(50)) { }
+            Assert.Contains(". st-print", Report());
+        }
+        finally { Clean("st-print"); }
+    }
+
+    [Fact]
     public void TaskEditedInDialogIsSaved()
     {
         Clean("st-dlg");

@@ -212,19 +212,18 @@ namespace TelriVik.UI.Scheduler
             itms.Start = DateTime.Now;
             itms.End = obj.GetVisibleIntervals().End;
             
-            // The load and the report run on a worker thread so that the UI stays responsive while
-            // the report is built.
-            new Thread(delegate ()
+            // The load and the report are built on the UI thread, which owns the shared storage;
+            // only the printing runs on a worker thread so that the UI stays responsive.
+            obj.BeginUpdate();
+            SchedulerData.MySchedulerData.Storage.BeginUpdate();
+            TaskListPrint tasks2Print = new TaskListPrint();
+            try
             {
-                obj.BeginUpdate();
-                SchedulerData.MySchedulerData.Storage.BeginUpdate();
                 SchedulerData.MySchedulerData.Storage.Appointments.Clear();
 
                 // -1 is passed as the status filter in place of the control's Status.
                 SchedulerData.MySchedulerData.LoadTasks(-1, itms.Start, itms.End);
 
-
-                TaskListPrint tasks2Print = new TaskListPrint();
 
                 // Report title made of the date and the time range, for example "<5. Dostępne
                 // Zadania na dzień 2024/03/07 w godzinach 9:15 - 17:00>".
@@ -248,12 +247,17 @@ namespace TelriVik.UI.Scheduler
                     item.kolejnosc = loopCounter + 1;
                     item.Nazwa = SchedulerData.MySchedulerData.Storage.Appointments[loopCounter].Subject;
                 }
-
+            }
+            finally
+            {
                 // The storage is unlocked before the report is printed, so that printing does not
                 // hold up calendar updates.
                 SchedulerData.MySchedulerData.Storage.EndUpdate();
                 obj.EndUpdate();
+            }
 
+            new Thread(delegate ()
+            {
                 VARIABLE.PrintReport(VARIABLE.rootpath + @"\Reports\Produkcja\Taski\W_g_nowej_kolejnosci_realziacji_zadan.frx", tasks2Print, "ListazadanwgobowiazujacejKolejnosci", true, true);
             }).Start();
         }
