@@ -123,8 +123,9 @@ namespace TelriVik.UI.Scheduler
 
             TelriVik.Tools.Misc.Load_ToolBarImages(this);
             ZadaniaGridController = new GridController(zadaniaGridView);
-            // idZadania and NazwaTabeli are still the values set when the field was made, because
-            // the constructor does not set them, so they are null unless given there.
+            this.idKontrahenci = idKontrahenci;
+            // idZadania is still the value set when the field was made, because the constructor
+            // does not set it; NazwaTabeli holds the constructor argument.
             ZadaniaGridController.Inicjalize(idZadania, ZadaniaDataTable, NazwaTabeli, false);
         }
 
