@@ -133,6 +133,56 @@ public class SchedulerTests
     }
 
     [Fact]
+    public void NewTaskWithoutTermOrReminderIsSaved()
+    {
+        Clean("st-new");
+        try
+        {
+            var table = new DADataTable("SELECT * FROM zadania WHERE nazwa LIKE 'st-new%'") { TableName = "zadania" };
+            table.Load();
+            bool soundAsked = false;
+            Ui.Run(() =>
+            {
+                using (var dlg = new ZadanieDlg(table.Insert(), table))
+                {
+                    var timer = new Timer { Interval = 100 };
+                    int ticks = 0;
+                    timer.Tick += (s, e) =>
+                    {
+                        if (ticks++ > 0)
+                        {
+                            // A save the rules refused leaves the dialog open: it is given up.
+                            timer.Stop();
+                            dlg.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                        Field<DevExpress.XtraEditors.TextEdit>(dlg, "textTitle").EditValue = "st-new";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue = Day;
+                        Field<DevExpress.XtraEditors.MemoEdit>(dlg, "memoDescription").EditValue = "opis zadania";
+                        Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "buttonMoveCount").EditValue = "0";
+                        Field<DevExpress.XtraEditors.ImageComboBoxEdit>(dlg, "comboRecEvent").EditValue = "Daily";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateRecEndDate").EditValue = Day.AddDays(9);
+                        // The reminder switched on asks for its sound again; switched off, it does not.
+                        var reminder = Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasReminder");
+                        var rules = Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(dlg, "validationProvider");
+                        reminder.Checked = true;
+                        rules.Validate();
+                        soundAsked = rules.GetInvalidControls().Contains(Field<Control>(dlg, "lookupSound"));
+                        reminder.Checked = false;
+                        ((Button)dlg.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                    timer.Dispose();
+                }
+            });
+            Assert.True(soundAsked);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM zadania WHERE nazwa = 'st-new'"));
+        }
+        finally { Clean("st-new"); }
+    }
+
+    [Fact]
     public void ContractorTasksListAndFilterByStatus()
     {
         Clean("st-zad");

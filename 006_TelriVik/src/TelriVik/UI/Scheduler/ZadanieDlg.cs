@@ -123,33 +123,22 @@ namespace TelriVik.UI.Scheduler
             validationTitle.ConditionOperator = ConditionOperator.IsNotBlank;
             this.validationProvider.SetValidationRule(this.textTitle, validationTitle);
             // Признак ВКЛ/ВЫКЛ срок
-            var valideteHasTerm = new ConditionValidationRule();
-            valideteHasTerm.ErrorType = ErrorType.Critical;
-            valideteHasTerm.ConditionOperator = ConditionOperator.Equals;
-            // With Equals and Value1 = true, the term flag passes only when it is checked; an
-            // unchecked flag is reported as an error, just like a blank field.
-            valideteHasTerm.Value1 = true;
-            this.validationProvider.SetValidationRule(this.checkHasTerm, valideteHasTerm);
+            // The term flag takes no rule: checked, unchecked or not yet set (a new task), it is valid.
             // Срок до
             var validateSf = new ConditionValidationRule();
             validateSf.ErrorType = ErrorType.Critical;
             validateSf.ConditionOperator = ConditionOperator.IsNotBlank;
-            // The deadline date is required regardless of the term flag, even though DataLoaded
-            // may hide this editor.
+            // The deadline date is required; DataLoaded drops the rule when the term flag is off
+            // and the editor is hidden.
             this.validationProvider.SetValidationRule(this.dateTermTo, validateSf);
             // Признак ВКЛ/ВЫКЛ Напоминание
-            var valideteHasReminder = new ConditionValidationRule();
-            valideteHasReminder.ErrorType = ErrorType.Critical;
-            valideteHasReminder.ConditionOperator = ConditionOperator.Equals;
-            // Same rule as for the term flag: the reminder flag is valid only while checked.
-            valideteHasReminder.Value1 = true;
-            this.validationProvider.SetValidationRule(this.checkHasReminder, valideteHasReminder);
+            // Nor does the reminder flag.
             // Сигнал
             var validateSnd = new ConditionValidationRule();
             validateSnd.ErrorType = ErrorType.Critical;
             validateSnd.ConditionOperator = ConditionOperator.IsNotBlank;
-            // The sound and the lead time are required even when the reminder flag is off and
-            // their editors are hidden.
+            // The sound and the lead time are required; DataLoaded and the reminder flag drop these
+            // rules while the flag is off and their editors are hidden, and set them again when it is on.
             this.validationProvider.SetValidationRule(this.lookupSound, validateSnd);
             // Nпереносов
             var validateN_NUM = new ConditionValidationRule();
@@ -212,6 +201,7 @@ namespace TelriVik.UI.Scheduler
             {
                 this.dateTermTo.Visible = false;
             }
+            SetDateRequired(this.dateTermTo, this.checkHasTerm.Checked);
             // Отображение 
             if (this.checkHasReminder.Checked)
             {
@@ -224,6 +214,8 @@ namespace TelriVik.UI.Scheduler
                 this.lookupSound.Visible = false;
                 this.spinTimeBefore.Visible = false;
             }
+            SetDateRequired(this.lookupSound, this.checkHasReminder.Checked);
+            SetDateRequired(this.spinTimeBefore, this.checkHasReminder.Checked);
         }
 
         #endregion
@@ -240,13 +232,15 @@ namespace TelriVik.UI.Scheduler
         {
             this.lookupSound.Visible = this.checkHasReminder.Checked;
             this.spinTimeBefore.Visible = this.checkHasReminder.Checked;
+            SetDateRequired(this.lookupSound, this.checkHasReminder.Checked);
+            SetDateRequired(this.spinTimeBefore, this.checkHasReminder.Checked);
         }
 
         /// <summary>
-        /// Makes a date editor required or optional at run time, using the same Critical IsNotBlank
-        /// rule as InitValidationRules.
+        /// Makes a date editor (or the reminder's sound and lead time) required or optional at run
+        /// time, using the same Critical IsNotBlank rule as InitValidationRules.
         /// </summary>
-        private void SetDateRequired(DevExpress.XtraEditors.DateEdit edit, bool required)
+        private void SetDateRequired(DevExpress.XtraEditors.BaseEdit edit, bool required)
         {
             if (required)
             {
