@@ -93,6 +93,7 @@ namespace TelriVik.Tools
       binMessage = new BinMessage();
       httpClientChannel = new WinInetHttpClientChannel { TargetUrl = url };
       bin2DataStreamer = new Bin2DataStreamer();
+      StreamerNOReduced = new Bin2DataStreamer();
       rsTelriVikX = new RemoteService { Message = binMessage, Channel = httpClientChannel };
     }
 
@@ -262,9 +263,9 @@ namespace TelriVik.Tools
         case DAservice.DAeria:
           break;
         case DAservice.TelriVikX:
-          // The "{0}" placeholder stays in the connection string as literal text after the
-          // address; the DAeria case and other values leave the connection string unset.
-          rda.ConnectionString = _address + ";Service={0}";
+          // The service name is placed after the address; the DAeria case and other values
+          // leave the connection string unset.
+          rda.ConnectionString = string.Format("{0};Service={1}", _address, service);
           break;
         default:
           break;
@@ -285,11 +286,10 @@ namespace TelriVik.Tools
           break;
       }
 
-      // Reader and writer use the same reduced streamer; the reducedDelta argument is not
-      // consulted here.
+      // The reader uses the reduced streamer; the writer uses it only when reducedDelta is set.
       rda.Dispatcher = rs;
       rda.BinReader = bin2DataStreamer;
-      rda.BinWriter = bin2DataStreamer;
+      rda.BinWriter = reducedDelta ? bin2DataStreamer : StreamerNOReduced;
       // A new handler is attached to each new adapter, so every adapter created here raises
       // rda1_DataTableDelta.
       rda.DataTableDelta += new BranoMex.DataAbstract.RemoteDataAdapterDataTableDeltaHandler(rda1_DataTableDelta);
