@@ -49,7 +49,7 @@ namespace TelriVik.Tools.Code
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void InsertLines(TextSource source, TextSource dest, int sourceLine1, int sourceLine2, int destLine)
         {
-            for (int i = 0; i < sourceLine2; i++)
+            for (int i = 0; i < sourceLine2 - sourceLine1; i++)
             {
                 string s = source.Lines[sourceLine1 + i];
                 dest.Lines.Insert(destLine + i, s);
@@ -60,8 +60,9 @@ namespace TelriVik.Tools.Code
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void ClearRegion(TextSource source, string value)
         {
-            ClearRange(source, source.FindBracketPair(source.FindRegion(1, new XmlFind() { IgnoreCase = true, Value = value }), Range.Empty).End + 1, 
-                source.FindBracket(source.FindRegion(1, new XmlFind() { IgnoreCase = true, Value = "#endregion" }), Range.Empty).Start - 1);
+            int start = source.FindBracketPair(source.FindRegion(1, new XmlFind() { IgnoreCase = true, Value = value }), Range.Empty).End + 1;
+            int end = source.FindBracket(source.FindRegion(1, new XmlFind() { IgnoreCase = true, Value = "#endregion" }), Range.Empty).Start - 1;
+            ClearRange(source, start, end - start);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
