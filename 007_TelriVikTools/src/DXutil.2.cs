@@ -21,7 +21,7 @@ namespace TelriVik.Tools
             [MethodImpl(MethodImplOptions.NoInlining)]
             public override bool Equals(object obj)
             {
-                return true;
+                return base.Equals(obj);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
