@@ -224,5 +224,17 @@ namespace Tests
             tampered.Root.Element("Kwota").Value = "1";
             Assert.False(new XmlDsigXades(tampered, cert).VerifySignature());
         }
+
+        [Theory]
+        [InlineData("Deklaracja-1")]
+        [InlineData("1")]
+        public void XadesFindsElementSignatureNamesById(string id)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.LoadXml("<Deklaracja Id=\"" + id + "\"><Kwota>100</Kwota></Deklaracja>");
+            var signed = new XadesSignedXml(doc);
+            signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+            Assert.Same(doc.DocumentElement, signed.GetIdElement(doc, id));
+        }
     }
 }

@@ -50,24 +50,35 @@ namespace TelriVik.Tools.Edek
                 XmlNamespaceManager namespaceManager = new XmlNamespaceManager(document.NameTable);
                 namespaceManager.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
                 namespaceManager.AddNamespace("xades141", "http://uri.etsi.org/01903/v1.4.1#");
-                XmlNode node = new XmlNode[]
+                XmlNode node = new Func<XmlNode>[]
                 {
-                    document.SelectSingleNode("/*[@Id='" + idValue + "']"),
-                    document.SelectSingleNode("//*[@Id='" + idValue + "']"),
-                    document.SelectSingleNode("/*[@Id" + idValue + "]"),
-                    document.SelectSingleNode("//*[@Id=" + idValue + "]"),
-                    document.SelectSingleNode("//" + idValue)
-                }.FirstOrDefault((XmlNode x) => x != null);
+                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id='" + idValue + "']"),
+                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id='" + idValue + "']"),
+                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id" + idValue + "]"),
+                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id=" + idValue + "]"),
+                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//" + idValue)
+                }.Select((Func<XmlNode> f) => f()).FirstOrDefault((XmlNode x) => x != null);
                 if (node != null)
                 {
-                    XmlNode obj = node.SelectSingleNode(idValue, namespaceManager);
-                    return (XmlElement)((obj != null) ? obj : node.SelectSingleNode("xades:" + idValue, namespaceManager) ?? node.SelectSingleNode("xades141:" + idValue, namespaceManager));
+                    return node as XmlElement;
                 }
             }
 
             return null;
 
 		}
+
+        private static XmlNode SelectSingleNodeOrNull(XmlNode context, string xpath)
+        {
+            try
+            {
+                return context.SelectSingleNode(xpath);
+            }
+            catch (System.Xml.XPath.XPathException)
+            {
+                return null;
+            }
+        }
 
         private static XmlElement GetSignatureElement(Signature signature)
         {
@@ -92,8 +103,16 @@ namespace TelriVik.Tools.Edek
             XmlNamespaceManager xmlNamespaceManager = new XmlNamespaceManager(signatureElement.OwnerDocument.NameTable);
             xmlNamespaceManager.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
             xmlNamespaceManager.AddNamespace("xades141", "http://uri.etsi.org/01903/v1.4.1#");
-            return (XmlElement)signatureElement.SelectSingleNode(".//xades:" + name, xmlNamespaceManager) ??
-                   (XmlElement)signatureElement.SelectSingleNode(".//xades141:" + name, xmlNamespaceManager);
+            try
+            {
+                return (XmlElement)signatureElement.SelectSingleNode(".//xades:" + name, xmlNamespaceManager) ??
+                       (XmlElement)signatureElement.SelectSingleNode(".//xades141:" + name, xmlNamespaceManager);
+            }
+            catch (System.Xml.XPath.XPathException)
+            {
+                // An id that is no XML name (such as "1") names no xades element either.
+                return null;
+            }
 		}
 
 		private static XmlElement FindSignatureById(Signature signature, string id)
