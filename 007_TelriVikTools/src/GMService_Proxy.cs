@@ -241,7 +241,7 @@ namespace TelriVik.Tools
 
       __local_invoker.AddInputParameter("mag", mag, false, false);
       __local_invoker.AddInputParameter("id_gm_mater", id_gm_mater, false, false);
-      __local_invoker.AddInOutParameter("numer", typeof(String), false, false);
+      __local_invoker.AddInOutParameter("numer", typeof(String), numer, false, false);
       __local_invoker.AddInputParameter("cena", cena, false, false);
       __local_invoker.AddInputParameter("cenaZb", cenaZb, false, false);
       __local_invoker.AddInputParameter("user", user, false, false);

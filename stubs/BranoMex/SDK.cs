@@ -180,6 +180,11 @@ namespace BranoMex.SDK
             fArgs.Add(new KeyValuePair<string, object>(name, type.IsValueType ? Activator.CreateInstance(type) : null));
             fOuts.Add(name);
         }
+        public void AddInOutParameter(string name, Type type, object value, bool a, bool b)
+        {
+            fArgs.Add(new KeyValuePair<string, object>(name, value));
+            fOuts.Add(name);
+        }
         public void AddReturnParameter(string name, Type type, bool a) => fReturnType = type;
         public void Invoke(object messageProperties)
         {
