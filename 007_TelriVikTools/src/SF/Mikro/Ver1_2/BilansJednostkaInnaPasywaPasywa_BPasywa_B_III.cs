@@ -14,7 +14,7 @@ namespace TelriVik.Tools.SF.Mikro.Ver1_2
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaI" +
         "nnaStruktury")]
-    public class BilansJednostkaInnaPasywaPasywa_BPasywa_B_III : TKwotyPozycji {
+    public partial class BilansJednostkaInnaPasywaPasywa_BPasywa_B_III : TKwotyPozycji {
         
         private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
         
