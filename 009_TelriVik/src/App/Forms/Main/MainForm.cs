@@ -58,6 +58,9 @@ namespace App.Forms.Main {
 
       // Rozpoczęcie specjalizacji
       JPKModule.SessionControl.StartSpecialization(sessionParent, separateContext.ChildSession, "SPRAWDZARKA", default(int), default(DateTime), specParams, out sessionXmlParent, out err);
+      if (!string.IsNullOrEmpty(err)) {
+        MessageBox.Show(err, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       FormClosed += (sender, e) => CloseSession();
     }
 
