@@ -76,6 +76,25 @@ public class BranoMexDataTests
     }
 
     [Fact]
+    public void ServerScriptDiscardsEachChangeItWalks()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function beforeProcessDelta(delta) { var r; while ((r = delta.nextRow()) != undefined) if (r['nip'] == '') r.discard(); }");
+        service.ScriptProvider = provider;
+        var delta = Insert(service, "a", "");
+        foreach (var nip in new[] { "", "3" })
+        {
+            DeltaChange c = delta.Add(delta.CurrentChangeID);
+            c.Type = ChangeType.Insert;
+            c.NewValues["nazwa"] = "b";
+            c.NewValues["nip"] = nip;
+        }
+        new LocalDataAdapter(service).Update(new[] { delta }, true);
+        Assert.Equal("3", Assert.Single(Rows(service).Rows.Cast<DataRow>())["nip"]);
+    }
+
+    [Fact]
     public void ValidateDataTableAccessDeniesByScript()
     {
         var service = NewService();

@@ -103,6 +103,8 @@ namespace BranoMex.DataAbstract.Scripting
 
             fItems.RemoveAt(index);
             fDelta.RemoveAt(index);
+            if (index <= fIndex)
+                fIndex--;
         }
 
         #endregion
