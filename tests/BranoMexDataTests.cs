@@ -55,6 +55,20 @@ public class BranoMexDataTests
     }
 
     [Fact]
+    public void ServerRuleUndefinedFinalValueFallsBackToStoredRow()
+    {
+        var service = NewService("function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { row.finalRow['nazwa'] = undefined; row['nip'] = row.finalRow['nazwa']; return false; }");
+        new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "1") }, true);
+        service.ScriptProvider = new EcmaScriptProvider();
+        var delta = new Delta(service.Schema.FindDataset(Table));
+        DeltaChange c = delta.Add(delta.CurrentChangeID);
+        c.Type = ChangeType.Update;
+        c.OldValues["id"] = c.NewValues["id"] = Rows(service).Rows[0]["id"];
+        new LocalDataAdapter(service).Update(new[] { delta }, true);
+        Assert.Equal("firma", Rows(service).Rows[0]["nip"]);
+    }
+
+    [Fact]
     public void ServerRuleFailRejectsChange()
     {
         var service = NewService("function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { if (row['nip'] == '') fail('NIP required'); return false; }");

@@ -51,6 +51,9 @@ namespace BranoMex.DataAbstract.Scripting
             index = fChange.Delta.GetFieldIndexInValueArray(name);
             if (index >= 0)
             {
+                if (value == Undefined.Instance)
+                    value = null;
+
                 fChange.NewValues.Values[name] = value;
                 return value;
             }
