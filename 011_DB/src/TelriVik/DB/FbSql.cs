@@ -184,13 +184,13 @@ namespace TelriVik.DB {
         }
 
         /// <summary>
-        /// Uses fixed account credentials instead of userID and password. connectionString is not
+        /// Uses the configured userID and password. connectionString is not
         /// used.
         /// </summary>
         public void CreateDataBase() {
             FbConnectionStringBuilder svrbuild = new FbConnectionStringBuilder();
-            svrbuild.UserID = "SYSDBA";
-            svrbuild.Password = "masterkey";
+            svrbuild.UserID = userID;
+            svrbuild.Password = password;
             svrbuild.Database = database;
             svrbuild.ServerType = GetFbServerType();
             svrbuild.DataSource = server;
