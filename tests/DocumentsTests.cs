@@ -494,7 +494,7 @@ public class DocumentsTests
         int mag = Convert.ToInt32(Scalar("INSERT INTO magazyn (id_j, symbol) VALUES (977, 'DOC-INW') RETURNING id"));
         int a = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-A', 'Deska') RETURNING id"));
         int b = Convert.ToInt32(Scalar("INSERT INTO twr (symbol, nazwa) VALUES ('DOC-INW-B', 'Gwóźdź') RETURNING id"));
-        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 10), (@p1, 977, @p2, 5, 5)", a, b, year);
+        Scalar("INSERT INTO twr_arkusz (id_towar, mag, rok, stan, stan_inw) VALUES (@p0, 977, @p2, 10, 10), (@p1, 977, @p2, 5, 5), (@p1, 978, @p2, 5, 5)", a, b, year);
         Scalar("DELETE FROM parametry WHERE nazwa = 'SthRok'");
         Scalar("INSERT INTO parametry (nazwa, wartosc) VALUES ('SthRok', @p0)", year.ToString());
         try
@@ -505,6 +505,7 @@ public class DocumentsTests
                 var view = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "bandedGridView");
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)["Index_2"], "DOC-INW-A"));
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "countButton").PerformClick();
+                ((StockReports.StockDocumentListForm)list).Warehouse = 977;
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "saveButton").PerformClick();
                 list.Close();
             }, count =>
@@ -537,12 +538,14 @@ public class DocumentsTests
             Assert.Equal(-2m, Scalar("SELECT ilosc FROM dokument_poz WHERE id_dokument = @p0 AND id_produkt = @p1", doc, a));
             Assert.Equal(1L, Scalar("SELECT count(*) FROM dokument_poz WHERE id_dokument = @p0", doc));
             Assert.Equal(2L, Scalar("SELECT count(*) FROM twr_arkusz WHERE mag = 977 AND numer = 12 AND zatwierdzajacynazwa = 'Jan Kowalski'"));
+            // The sheet of another warehouse stays unsaved.
+            Assert.Equal(0, Scalar("SELECT numer FROM twr_arkusz WHERE mag = 978"));
         }
         finally
         {
             Scalar("DELETE FROM dokument_poz WHERE id_dokument IN (SELECT id FROM dokument WHERE nrdokumentu = @p0)", "INW 12/" + year);
             Scalar("DELETE FROM dokument WHERE nrdokumentu = @p0", "INW 12/" + year);
-            Scalar("DELETE FROM twr_arkusz WHERE mag = 977");
+            Scalar("DELETE FROM twr_arkusz WHERE mag IN (977, 978)");
             Scalar("DELETE FROM twr WHERE id IN (@p0, @p1)", a, b);
             Scalar("DELETE FROM dict_nrfak WHERE magazyn = @p0", mag);
             Scalar("DELETE FROM magazyn WHERE id = @p0", mag);

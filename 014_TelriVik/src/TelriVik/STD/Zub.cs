@@ -15,10 +15,10 @@ namespace TelriVik.STD.Zub
         /// <summary>
         /// Runs an insert, update or delete statement; returns the number of rows it changed.
         /// </summary>
-        public static int RExecDML(string sql)
+        public static int RExecDML(string sql, params object[] values)
         {
             DbCommand command = new DbCommand();
-            command.AppendCommand(sql);
+            command.AppendCommand(sql, values);
             return command.ExecuteNonQuery();
         }
 

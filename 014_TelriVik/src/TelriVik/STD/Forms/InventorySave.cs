@@ -94,7 +94,8 @@ UPDATE Twr_Arkusz SET
   ZatwierdzajacyUwagi = '{(notes ?? "").Replace("'", "''")}',
   Numer = {number}
 WHERE (Rok = {Zub.WhalesTables.RParam("SthRok", false)}) AND
-(Numer = 0)");
+(({{0}} = 0) OR (Mag = {{0}})) AND
+(Numer = 0)", warehouse);
 					Close();
 				}
 			}
