@@ -57,9 +57,8 @@ namespace TelriVik.Data.Evlavex
         /// <param name="ilosc"></param>
         public void AppendDetailRecord(DADataTable dt, decimal ilosc, decimal cena, decimal rabat)
         {
-            // The conversion factor is set equal to the quantity, so WartoscJMPrzelBran is always
-            // 1. A zero quantity throws DivideByZeroException.
-            var przelicznik = ilosc;
+            // The conversion factor is 1, so WartoscJMPrzelBran equals the quantity.
+            var przelicznik = 1M;
 
             var r = Table.NewRow();
 
@@ -140,8 +139,8 @@ namespace TelriVik.Data.Evlavex
 
                 var kurs = 1M;
                 // The rate is looked up only when the currency differs from cachedCurrency.
-                // cachedCurrency is never updated, so each row with a currency symbol repeats the
-                // lookup.
+                // cachedCurrency is updated after each lookup, so following rows with the same
+                // currency reuse the cached rate.
                 if (!skipCurrency)
                 {
                     if (x.Table.Columns.Contains("WalSymbol"))
@@ -170,6 +169,7 @@ namespace TelriVik.Data.Evlavex
                             if (mod_Gm.EnabledCheck((int)WCD.GetFirstRow()["wyliczaniecen_waluty"], masterID: bufor.Table.GetFieldAsInteger()))
                                 kurs = ExchangeRate;
                         cachedExchangeRate = kurs;
+                        cachedCurrency = waluta;
                     }
                     else
                     {
@@ -194,10 +194,9 @@ namespace TelriVik.Data.Evlavex
                 var r = Table.NewRow();
                 r["Lp"] = ++nr;
 
-                // Net prices put the gross value into WartoscNetto and the net value into
-                // WartoscBrutto.
-                r["Wartosc" + (CenyBrutto ? "Brutto" : "Netto")] = wBrutto;
-                r["Wartosc" + (!CenyBrutto ? "Brutto" : "Netto")] = wNetto;
+                // The gross value goes into WartoscBrutto and the net value into WartoscNetto.
+                r["WartoscBrutto"] = wBrutto;
+                r["WartoscNetto"] = wNetto;
 
                 r["Magazyn"] = c;
                 r["Nazwa"] = x["Nazwa"];
