@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 using Xunit;
 using static Tests.Db;
 
-// Issue 20 (shop): the shops' online orders (ZamowieniaOnline) listed from the main window, their status
+// The shops' online orders (ZamowieniaOnline) listed from the main window, their status
 // changed in the program and in the shop; the shop dictionaries mapped to the program's (ShoperSlowniki).
 public class ShopOnlineTests
 {
@@ -23,9 +23,9 @@ public class ShopOnlineTests
     // message (a refusal) was shown.
     static bool ChangeStatus(System.Windows.Forms.Form dlg, int id, int status)
     {
-        var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
+        var view = (GridView)ShopMenuTests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
         view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == id);
-        ShopIssue20Tests.Field<LookUpEdit>(dlg, "status").EditValue = status;
+        ShopMenuTests.Field<LookUpEdit>(dlg, "status").EditValue = status;
         bool shown = false;
         var close = new System.Windows.Forms.Timer { Interval = 200 };
         close.Tick += (s, e) =>
@@ -37,7 +37,7 @@ public class ShopOnlineTests
             box.Close();
         };
         close.Start();
-        ShopIssue20Tests.Field<SimpleButton>(dlg, "zmien").PerformClick();
+        ShopMenuTests.Field<SimpleButton>(dlg, "zmien").PerformClick();
         close.Dispose();
         return shown;
     }
@@ -48,16 +48,16 @@ public class ShopOnlineTests
         Scalar("DELETE FROM tw_shoper_slowniki; DELETE FROM order_products; DELETE FROM zamowienia; DELETE FROM tsx_sklepy");
         int shop = ShopTests.AddShop("Sklep online", "sklep123");
         int first = PlaceOrder("KUB-01"), second = PlaceOrder("KUB-01"), third = PlaceOrder("KUB-01");
-        ShopIssue20Tests.ClickMenu("Pobierz zamówienia ze sklepów");
+        ShopMenuTests.ClickMenu("Pobierz zamówienia ze sklepów");
         Func<int, int> id = order => (int)Scalar("SELECT id FROM zamowienia WHERE order_id = @p0", order);
         // An order of more than 31 days ago is no new order any more.
         Scalar("UPDATE zamowienia SET date = now() - interval '40 days' WHERE order_id = @p0", first);
         long expected = (long)Scalar("SELECT count(*) FROM zamowienia") - 1;
         int listed = 0;
         bool old = true, sameName = true, unmapped = false, mapped = true;
-        ShopIssue20Tests.ClickMenu("Zamówienia online", dlg =>
+        ShopMenuTests.ClickMenu("Zamówienia online", dlg =>
         {
-            var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
+            var view = (GridView)ShopMenuTests.Field<DevExpress.XtraGrid.GridControl>(dlg, "grid").MainView;
             listed = view.RowCount;
             old = Enumerable.Range(0, view.RowCount).Any(i => Convert.ToInt32(view.GetDataRow(i)["dp_id"]) == id(first));
             sameName = ChangeStatus(dlg, id(second), 3);
@@ -90,11 +90,11 @@ public class ShopOnlineTests
         bool attached = false;
         Func<System.Windows.Forms.Form, bool> mapping(string wSklepie, bool ok) => dlg =>
         {
-            var view = (GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView;
-            var lookup = ShopIssue20Tests.Field<DevExpress.XtraGrid.Columns.GridColumn>(dlg, "colValue").ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit;
+            var view = (GridView)ShopMenuTests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView;
+            var lookup = ShopMenuTests.Field<DevExpress.XtraGrid.Columns.GridColumn>(dlg, "colValue").ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit;
             attached = lookup != null;
             statuses = ((System.Data.DataView)lookup.DataSource).Count;
-            ShopIssue20Tests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnAdd").PerformClick();
+            ShopMenuTests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnAdd").PerformClick();
             view.SetRowCellValue(view.FocusedRowHandle, "tw_wartosc", "Wysłane");
             var inner = new System.Windows.Forms.Timer { Interval = 200 };
             inner.Tick += (s, e) =>
@@ -103,28 +103,28 @@ public class ShopOnlineTests
                 if (edit == null)
                     return;
                 inner.Stop();
-                ShopIssue20Tests.Field<TextEdit>(edit, "txtName").EditValue = "Status";
-                ShopIssue20Tests.Field<TextEdit>(edit, "txtValue").EditValue = wSklepie;
-                ShopIssue20Tests.Field<LookUpEdit>(edit, "lookupShoper").EditValue = "http://127.0.0.1:8131";
+                ShopMenuTests.Field<TextEdit>(edit, "txtName").EditValue = "Status";
+                ShopMenuTests.Field<TextEdit>(edit, "txtValue").EditValue = wSklepie;
+                ShopMenuTests.Field<LookUpEdit>(edit, "lookupShoper").EditValue = "http://127.0.0.1:8131";
                 edit.DialogResult = ok ? System.Windows.Forms.DialogResult.OK : System.Windows.Forms.DialogResult.Cancel;
                 edit.Close();
             };
             inner.Start();
-            ShopIssue20Tests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnEdit").PerformClick();
+            ShopMenuTests.Field<DevExpress.XtraBars.BarButtonItem>(dlg, "btnEdit").PerformClick();
             inner.Dispose();
             return ok;
         };
-        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", mapping("Shipped", true));
+        ShopMenuTests.ClickMenu("Słownik sklepu: Status", mapping("Shipped", true));
         Assert.True(attached);
         Assert.Equal(4, statuses);
         Assert.Equal(1L, Scalar("SELECT count(*) FROM tw_shoper_slowniki WHERE tw_shoper_slowniki = 'Status' AND tw_shoper_api = 'http://127.0.0.1:8131' AND tw_shoper_wartosc = 'Shipped' AND tw_wartosc = 'Wysłane'"));
 
-        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", dlg => { rows = ((GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
+        ShopMenuTests.ClickMenu("Słownik sklepu: Status", dlg => { rows = ((GridView)ShopMenuTests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
         Assert.Equal(1, rows);
-        ShopIssue20Tests.ClickMenu("Słownik sklepu: Payment", dlg => { rows = ((GridView)ShopIssue20Tests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
+        ShopMenuTests.ClickMenu("Słownik sklepu: Payment", dlg => { rows = ((GridView)ShopMenuTests.Field<DevExpress.XtraGrid.GridControl>(dlg, "Grid").MainView).RowCount; return false; });
         Assert.Equal(0, rows);
 
-        ShopIssue20Tests.ClickMenu("Słownik sklepu: Status", mapping("Delivered", false));
+        ShopMenuTests.ClickMenu("Słownik sklepu: Status", mapping("Delivered", false));
         Assert.Equal(0L, Scalar("SELECT count(*) FROM tw_shoper_slowniki WHERE tw_shoper_wartosc = 'Delivered'"));
     }
 }

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Xunit;
 using static Tests.Db;
 
-// Issue 20 (shop): shops entered by the user, online orders, PIT XML, product sync; each through the main window.
-public class ShopIssue20Tests
+// Shops entered by the user, online orders, PIT XML, product sync; each through the main window.
+public class ShopMenuTests
 {
     // Clicks the main window's menu item; each dialog it opens is handed to the action, then closed
     // with its result (OK when the action gives true).
