@@ -6,8 +6,8 @@ using static Tests.Db;
 
 namespace Tests
 {
-// Issue 18: the CRM's rules and handlers still left, each through the main window's menu.
-public class CrmIssue18Tests
+// The CRM's rules and handlers, each through the main window's menu.
+public class CrmRulesTests
 {
     // The contractor's symbol is checked by ContractorValidationRule: one held by another contractor, or none, keeps
     // the dialog open and saves nothing; a new one is saved.
