@@ -14,7 +14,7 @@ using static Tests.Db;
 
 namespace Tests
 {
-// Jobs of issue 17 run from the main window's menu "Kontrahenci i bank": statements imported by the wizard
+// Jobs run from the main window's menu "Kontrahenci i bank": statements imported by the wizard
 // (a repeated file, the banks joined to their kinds), settling and matching against open items, firm data,
 // the contractor change.
 public class BankTests

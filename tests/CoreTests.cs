@@ -16,7 +16,7 @@ using static Tests.Ui;
 
 namespace Tests
 {
-// Jobs of the main window (issues 11 and 21): tasks and calendar from the menu, year, connections,
+// Jobs of the main window: tasks and calendar from the menu, year, connections,
 // activation, vehicle register.
 public class CoreTests
 {

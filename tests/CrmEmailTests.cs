@@ -12,7 +12,7 @@ using static Tests.Ui;
 
 namespace Tests
 {
-// The CRM's mail of KontoEmail and eMail from the main window's CRM menu (issue 18): the compose dialog EmailDlg
+// The CRM's mail of KontoEmail and eMail from the main window's CRM menu: the compose dialog EmailDlg
 // sends to the current contractor through postfix, POP3 brings mail from dovecot into the CRM.
 public class CrmEmailTests
 {
