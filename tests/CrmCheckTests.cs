@@ -12,7 +12,7 @@ using static Tests.Db;
 
 namespace Tests
 {
-// The CRM menu's jobs checked on their results (crm, second round): the faults found, each through the menu.
+// The CRM menu's jobs checked on their results: the faults found, each through the menu.
 public class CrmCheckTests
 {
     // A new message goes through the account's SMTP login (its own, not the mailbox's) with the copies written in
