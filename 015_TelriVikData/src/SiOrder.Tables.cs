@@ -22,12 +22,12 @@ namespace TelriVik.Data
         }
     }
 
-    public static class X
+    public static class DbValue
     {
         /// <summary>
         /// The value as a number; empty values give 0.
         /// </summary>
-        public static int I(object value)
+        public static int ToInt(object value)
         {
             return value == null || value == DBNull.Value ? 0 : Convert.ToInt32(value);
         }
@@ -58,7 +58,7 @@ namespace TelriVik.Data
 
         public int id_produkty
         {
-            get { return X.I(this["id_produkty"]); }
+            get { return DbValue.ToInt(this["id_produkty"]); }
             set { this["id_produkty"] = value; }
         }
 
@@ -100,8 +100,8 @@ namespace TelriVik.Data
             public Row(DataRow row) { this.row = row; }
 
             public object this[string name] { get { return row[name]; } }
-            public int id_klienci { get { return X.I(row["id_klienci"]); } }
-            public int id_sklepy { get { return X.I(row["id_sklepy"]); } }
+            public int id_klienci { get { return DbValue.ToInt(row["id_klienci"]); } }
+            public int id_sklepy { get { return DbValue.ToInt(row["id_sklepy"]); } }
         }
     }
 }

@@ -178,7 +178,7 @@ namespace TelriVik.Data
         }
         public int VAT
         {
-            get { return X.I(this["vsklep"]); }
+            get { return DbValue.ToInt(this["vsklep"]); }
             set { this["vsklep"] = value; }
         }
 
@@ -529,7 +529,7 @@ namespace TelriVik.Data
             dt.Load();
             // Last with a predicate throws InvalidOperationException when rows exist but none has
             // id_klienci 0. An empty table gives 0.
-            return dt.Count == 0 ? 0 : X.I(dt.Last(x => x.id_klienci == 0)["id_sklepy"]);
+            return dt.Count == 0 ? 0 : DbValue.ToInt(dt.Last(x => x.id_klienci == 0)["id_sklepy"]);
 		}
 
 		public SiProduct NewProduct()

@@ -96,13 +96,13 @@ namespace TelriVik.Data.Shoper
             int count = 0;
             foreach (DataRow row in orders.Table.Rows)
             {
-                if (saved.Any(z => z.id_sklepy == X.I(shopId) && Equals(z["order_id"], Convert.ToInt32(row["ID"]))))
+                if (saved.Any(z => z.id_sklepy == DbValue.ToInt(shopId) && Equals(z["order_id"], Convert.ToInt32(row["ID"]))))
                     continue;
                 DateTime date = Convert.ToDateTime(row["date"]);
-                var order = new SiOrder(X.I(shopId))
+                var order = new SiOrder(DbValue.ToInt(shopId))
                 {
-                    Order_id = Convert.ToInt32(row["ID"]), Status_id = X.I(row["status"]), Payment_id = X.I(row["payment"]),
-                    Shipping_id = X.I(row["delivery"]), Shipping_cost = EParser.ForceDecimal(row["shipping_cost"]), Brutto = 0, VAT = 0, Total = 0,
+                    Order_id = Convert.ToInt32(row["ID"]), Status_id = DbValue.ToInt(row["status"]), Payment_id = DbValue.ToInt(row["payment"]),
+                    Shipping_id = DbValue.ToInt(row["delivery"]), Shipping_cost = EParser.ForceDecimal(row["shipping_cost"]), Brutto = 0, VAT = 0, Total = 0,
                     Date = date, Status_date = date, Confirm_date = date, Delivery_date = date,
                     Email = Convert.ToString(row["remarks"]), Notes = Convert.ToString(row["remarks"]),
                     Ba_address_id = "", Ba_firstname = "", Ba_lastname = "", Ba_company = Convert.ToString(row["address"]), Ba_tax_id = "",
@@ -120,7 +120,7 @@ namespace TelriVik.Data.Shoper
                     product.Pkwiu = "";
                     product.Unit = Convert.ToString(line["unit"]);
                     product.Option = "";
-                    product.Tax_value = X.I(line["tax_symbol"]);
+                    product.Tax_value = DbValue.ToInt(line["tax_symbol"]);
                     product.Weight = EParser.ForceDecimal(line["weight"]);
                     product.Price = EParser.ForceDecimal(line["price"]);
                     order.Add(product);
