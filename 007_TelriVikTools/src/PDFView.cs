@@ -117,7 +117,7 @@ namespace TelriVik.Tools
             pdfViewer1_CurrentPageChanged(pdfViewer1, null);
         }));
       }
-      catch (Exception ek) { dbg.V(ek,"PDF error"); }
+      catch (Exception ek) { dbg.LogError(ek,"PDF error"); }
     }
 
     private void pdfViewer1_CurrentPageChanged(object sender, PdfCurrentPageChangedEventArgs e)
@@ -128,7 +128,7 @@ namespace TelriVik.Tools
         // navigation.
         pdfSetPageNumberBarItem1.EditValue = pdfViewer1.CurrentPageNumber;
       }
-      catch (Exception ek) { dbg.V(ek,"PDF  Błąd"); }
+      catch (Exception ek) { dbg.LogError(ek,"PDF  Błąd"); }
     }
 
     public void LoadDocument(byte[] blob, string name)
@@ -180,7 +180,7 @@ namespace TelriVik.Tools
       string file = Path.Combine(TelriVik.Utils.Sys.GetTempFolder(), _name ?? "");
       if (File.Exists(file))
         try { System.Diagnostics.Process.Start(file); }
-        catch (Exception ek) { dbg.V(ek, "PDF error"); }
+        catch (Exception ek) { dbg.LogError(ek, "PDF error"); }
     }
 
     private void PDFView_Load(object sender, EventArgs e)

@@ -8,7 +8,7 @@ namespace TelriVik.Tools
     /// </summary>
     internal static class dbg
     {
-        public static void V(Exception ex, string message)
+        public static void LogError(Exception ex, string message)
         {
             Sys.LogError(message + ": " + ex.Message);
         }
