@@ -299,24 +299,24 @@ namespace TelriVik.JPK.FA.Ver3
         private decimal RecalculateVat()
         {
             decimal? linesNet = invoiceLines.Parse(x => x.NetValue);
-            decimal? nettoPodstawowa = (decimal)0;
-            decimal? nettoObnizona1 = (decimal)0;
-            decimal? nettoObnizona2 = (decimal)0;
-            decimal? nettoObnizona3 = (decimal)0;
-            decimal? nettoZw = (decimal)0;
-            decimal? netto0 = (decimal)0;
-            decimal? nettoNp = (decimal)0;
-            decimal? vatPodstawowa = (decimal)0;
-            decimal? vatObnizona1 = (decimal)0;
-            decimal? vatObnizona2 = (decimal)0;
-            decimal? vatObnizona3 = (decimal)0;
-            decimal? vatWalutaPodstawowa = (decimal)0;
-            decimal? vatWalutaObnizona1 = (decimal)0;
-            decimal? vatWalutaObnizona2 = (decimal)0;
-            decimal? vatWalutaObnizona3 = (decimal)0;
-            decimal? rabat = (decimal)0;
-            var sumNet = (decimal)0;
-            var sumVat = (decimal)0;
+            decimal? nettoPodstawowa = 0m;
+            decimal? nettoObnizona1 = 0m;
+            decimal? nettoObnizona2 = 0m;
+            decimal? nettoObnizona3 = 0m;
+            decimal? nettoZw = 0m;
+            decimal? netto0 = 0m;
+            decimal? nettoNp = 0m;
+            decimal? vatPodstawowa = 0m;
+            decimal? vatObnizona1 = 0m;
+            decimal? vatObnizona2 = 0m;
+            decimal? vatObnizona3 = 0m;
+            decimal? vatWalutaPodstawowa = 0m;
+            decimal? vatWalutaObnizona1 = 0m;
+            decimal? vatWalutaObnizona2 = 0m;
+            decimal? vatWalutaObnizona3 = 0m;
+            decimal? rabat = 0m;
+            var sumNet = 0m;
+            var sumVat = 0m;
             // Both sumNet and sumVat are zero here, so sum is always 0. The block below therefore
             // runs only when the net total of the lines is negative.
             var sum = sumNet + sumVat;
