@@ -47,14 +47,14 @@ namespace TelriVik.Data.Evlavex
         /// </summary>
         private Decimal GetColumnValue(string columnName)
         {
-            if (!(dtUS.DefaultView.Count > 0)) return (decimal) 0.0;
+            if (!(dtUS.DefaultView.Count > 0)) return 0m;
             try
             {
                 return Convert.ToDecimal(dtUS.DefaultView[0][columnName]);
             }
             catch
             {
-                return (decimal) 0.0;
+                return 0m;
             }
         }
         
