@@ -55,6 +55,20 @@ public class BranoMexDataTests
     }
 
     [Fact]
+    public void ServerRuleUndefinedFinalValueFallsBackToStoredRow()
+    {
+        var service = NewService("function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { row.finalRow['nazwa'] = undefined; row['nip'] = row.finalRow['nazwa']; return false; }");
+        new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "1") }, true);
+        service.ScriptProvider = new EcmaScriptProvider();
+        var delta = new Delta(service.Schema.FindDataset(Table));
+        DeltaChange c = delta.Add(delta.CurrentChangeID);
+        c.Type = ChangeType.Update;
+        c.OldValues["id"] = c.NewValues["id"] = Rows(service).Rows[0]["id"];
+        new LocalDataAdapter(service).Update(new[] { delta }, true);
+        Assert.Equal("firma", Rows(service).Rows[0]["nip"]);
+    }
+
+    [Fact]
     public void ServerRuleFailRejectsChange()
     {
         var service = NewService("function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { if (row['nip'] == '') fail('NIP required'); return false; }");
@@ -73,6 +87,25 @@ public class BranoMexDataTests
         service.ScriptProvider = provider;
         new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "1") }, true);
         Assert.Equal(1, Rows(service, new BinaryExpression(new FieldExpression("nazwa"), new ConstantExpression("kopia"), BinaryOperator.Equal)).Rows.Count);
+    }
+
+    [Fact]
+    public void ServerScriptDiscardsEachChangeItWalks()
+    {
+        var service = NewService();
+        var provider = new EcmaScriptProvider();
+        provider.LoadScript("function beforeProcessDelta(delta) { var r; while ((r = delta.nextRow()) != undefined) if (r['nip'] == '') r.discard(); }");
+        service.ScriptProvider = provider;
+        var delta = Insert(service, "a", "");
+        foreach (var nip in new[] { "", "3" })
+        {
+            DeltaChange c = delta.Add(delta.CurrentChangeID);
+            c.Type = ChangeType.Insert;
+            c.NewValues["nazwa"] = "b";
+            c.NewValues["nip"] = nip;
+        }
+        new LocalDataAdapter(service).Update(new[] { delta }, true);
+        Assert.Equal("3", Assert.Single(Rows(service).Rows.Cast<DataRow>())["nip"]);
     }
 
     [Fact]
@@ -165,6 +198,48 @@ public class BranoMexDataTests
         adapter.ApplyChanges();
         Assert.True(row.Id > 0);
         Assert.Equal("gamma", adapter.GetTable<Kontrahent>().Single(k => k.Id == row.Id).Nazwa);
+    }
+
+    [TableName(Table)]
+    public class KontrahentNowy
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("nazwa"), LogChanges, DataType(DataType.WideString)] public string Nazwa { get; set; } = "nowy";
+    }
+
+    [Fact]
+    public void LinqNewRowSendsItsValues()
+    {
+        var service = NewService();
+        var adapter = new LinqLocalDataAdapter(service);
+        adapter.NewRow<KontrahentNowy>();
+        adapter.ApplyChanges();
+        Assert.Equal("nowy", Rows(service).Rows[0]["nazwa"]);
+    }
+
+    [TableName("bm_test_wezly")]
+    public class Wezel
+    {
+        [FieldName("id"), PrimaryKey, LogChanges, DataType(DataType.AutoInc)] public int Id { get; set; }
+        [FieldName("rodzic"), LogChanges, Relation("bm_test_wezly", "id")] public int? Rodzic { get; set; }
+    }
+
+    [Fact]
+    public void LinqChildAfterOneWithOtherMasterGetsServerKey()
+    {
+        var service = NewService();
+        using (var c = service.Open())
+        using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS bm_test_wezly (id serial PRIMARY KEY, rodzic int)", c))
+            cmd.ExecuteNonQuery();
+        var adapter = new LinqLocalDataAdapter(service);
+        var master = new Wezel();
+        adapter.InsertRow(master);
+        adapter.InsertRow(new Wezel { Rodzic = 1 });
+        var child = new Wezel { Rodzic = master.Id };
+        adapter.InsertRow(child);
+        adapter.ApplyChanges();
+        Assert.True(master.Id > 0);
+        Assert.Equal(master.Id, child.Rodzic);
     }
 
     [Fact]

@@ -64,6 +64,32 @@ public class SchedulerTests
     }
 
     [Fact]
+    public void TodaysTasksArePrintedFromCalendar()
+    {
+        Clean("st-print");
+        string report = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ListazadanwgobowiazujacejKolejnosci.txt");
+        string Report() { try { return System.IO.File.ReadAllText(report); } catch (System.IO.IOException) { return ""; } }
+        try
+        {
+            // A task of the whole day is in the printed range (now to the end of the work time) at any hour.
+            Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany, miara_czasu_ostatecznie, status) VALUES ('st-print', @p0, @p1, 1)", DateTime.Today, DateTime.Today.AddDays(1));
+            System.IO.File.Delete(report);
+            Ui.Run(() =>
+            {
+                using (var kalendarz = new Kalendarz { Status = -1 })
+                {
+                    Field<DevExpress.XtraBars.BarItem>(kalendarz, "barButtonItem1").PerformClick();
+                    // The shared storage is loaded on the calendar's thread, not on the printing one.
+                    Assert.Contains(SchedulerData.MySchedulerData.Storage.Appointments.Items, a => a.Subject == "st-print");
+                }
+            });
+            for (DateTime until = DateTime.Now.AddSeconds(10); !Report().Contains("st-print") && DateTime.Now < until; System.Threading.Thread.Sleep(50)) { }
+            Assert.Contains(". st-print", Report());
+        }
+        finally { Clean("st-print"); }
+    }
+
+    [Fact]
     public void TaskEditedInDialogIsSaved()
     {
         Clean("st-dlg");
@@ -104,6 +130,56 @@ public class SchedulerTests
             Assert.Equal(true, Scalar("SELECT ma_przypomnienie FROM zadania WHERE id = @p0", id));
         }
         finally { Clean("st-dlg"); }
+    }
+
+    [Fact]
+    public void NewTaskWithoutTermOrReminderIsSaved()
+    {
+        Clean("st-new");
+        try
+        {
+            var table = new DADataTable("SELECT * FROM zadania WHERE nazwa LIKE 'st-new%'") { TableName = "zadania" };
+            table.Load();
+            bool soundAsked = false;
+            Ui.Run(() =>
+            {
+                using (var dlg = new ZadanieDlg(table.Insert(), table))
+                {
+                    var timer = new Timer { Interval = 100 };
+                    int ticks = 0;
+                    timer.Tick += (s, e) =>
+                    {
+                        if (ticks++ > 0)
+                        {
+                            // A save the rules refused leaves the dialog open: it is given up.
+                            timer.Stop();
+                            dlg.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                        Field<DevExpress.XtraEditors.TextEdit>(dlg, "textTitle").EditValue = "st-new";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateStart").EditValue = Day;
+                        Field<DevExpress.XtraEditors.MemoEdit>(dlg, "memoDescription").EditValue = "opis zadania";
+                        Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "buttonMoveCount").EditValue = "0";
+                        Field<DevExpress.XtraEditors.ImageComboBoxEdit>(dlg, "comboRecEvent").EditValue = "Daily";
+                        Field<DevExpress.XtraEditors.DateEdit>(dlg, "dateRecEndDate").EditValue = Day.AddDays(9);
+                        // The reminder switched on asks for its sound again; switched off, it does not.
+                        var reminder = Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkHasReminder");
+                        var rules = Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(dlg, "validationProvider");
+                        reminder.Checked = true;
+                        rules.Validate();
+                        soundAsked = rules.GetInvalidControls().Contains(Field<Control>(dlg, "lookupSound"));
+                        reminder.Checked = false;
+                        ((Button)dlg.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                    timer.Dispose();
+                }
+            });
+            Assert.True(soundAsked);
+            Assert.Equal(1L, Scalar("SELECT count(*) FROM zadania WHERE nazwa = 'st-new'"));
+        }
+        finally { Clean("st-new"); }
     }
 
     [Fact]
