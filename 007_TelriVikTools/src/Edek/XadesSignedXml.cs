@@ -50,14 +50,14 @@ namespace TelriVik.Tools.Edek
                 XmlNamespaceManager namespaceManager = new XmlNamespaceManager(document.NameTable);
                 namespaceManager.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
                 namespaceManager.AddNamespace("xades141", "http://uri.etsi.org/01903/v1.4.1#");
-                XmlNode node = new Func<XmlNode>[]
+                XmlNode node = new XmlNode[]
                 {
-                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id='" + idValue + "']"),
-                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id='" + idValue + "']"),
-                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id" + idValue + "]"),
-                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id=" + idValue + "]"),
-                    () => XadesSignedXml.SelectSingleNodeOrNull(document, "//" + idValue)
-                }.Select((Func<XmlNode> f) => f()).FirstOrDefault((XmlNode x) => x != null);
+                    XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id='" + idValue + "']"),
+                    XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id='" + idValue + "']"),
+                    XadesSignedXml.SelectSingleNodeOrNull(document, "/*[@Id" + idValue + "]"),
+                    XadesSignedXml.SelectSingleNodeOrNull(document, "//*[@Id=" + idValue + "]"),
+                    XadesSignedXml.SelectSingleNodeOrNull(document, "//" + idValue)
+                }.FirstOrDefault((XmlNode x) => x != null);
                 if (node != null)
                 {
                     return node as XmlElement;
@@ -68,11 +68,12 @@ namespace TelriVik.Tools.Edek
 
 		}
 
-        private static XmlNode SelectSingleNodeOrNull(XmlNode context, string xpath)
+        // An XPath made of an id that is no XML name (such as "1") finds nothing.
+        private static XmlNode SelectSingleNodeOrNull(XmlNode context, string xpath, XmlNamespaceManager namespaces = null)
         {
             try
             {
-                return context.SelectSingleNode(xpath);
+                return context.SelectSingleNode(xpath, namespaces);
             }
             catch (System.Xml.XPath.XPathException)
             {
@@ -103,16 +104,8 @@ namespace TelriVik.Tools.Edek
             XmlNamespaceManager xmlNamespaceManager = new XmlNamespaceManager(signatureElement.OwnerDocument.NameTable);
             xmlNamespaceManager.AddNamespace("xades", "http://uri.etsi.org/01903/v1.3.2#");
             xmlNamespaceManager.AddNamespace("xades141", "http://uri.etsi.org/01903/v1.4.1#");
-            try
-            {
-                return (XmlElement)signatureElement.SelectSingleNode(".//xades:" + name, xmlNamespaceManager) ??
-                       (XmlElement)signatureElement.SelectSingleNode(".//xades141:" + name, xmlNamespaceManager);
-            }
-            catch (System.Xml.XPath.XPathException)
-            {
-                // An id that is no XML name (such as "1") names no xades element either.
-                return null;
-            }
+            return (XmlElement)XadesSignedXml.SelectSingleNodeOrNull(signatureElement, ".//xades:" + name, xmlNamespaceManager) ??
+                   (XmlElement)XadesSignedXml.SelectSingleNodeOrNull(signatureElement, ".//xades141:" + name, xmlNamespaceManager);
 		}
 
 		private static XmlElement FindSignatureById(Signature signature, string id)
