@@ -175,11 +175,7 @@ namespace BranoMex.SDK
         internal Invoker(Proxy proxy, string method) { fProxy = proxy; fMethod = method; }
         public object ReturnValue { get; private set; }
         public void AddInputParameter(string name, object value, bool a, bool b) => fArgs.Add(new KeyValuePair<string, object>(name, value));
-        public void AddInOutParameter(string name, Type type, bool a, bool b)
-        {
-            fArgs.Add(new KeyValuePair<string, object>(name, type.IsValueType ? Activator.CreateInstance(type) : null));
-            fOuts.Add(name);
-        }
+        public void AddInOutParameter(string name, Type type, bool a, bool b) => AddInOutParameter(name, type, type.IsValueType ? Activator.CreateInstance(type) : null, a, b);
         public void AddInOutParameter(string name, Type type, object value, bool a, bool b)
         {
             fArgs.Add(new KeyValuePair<string, object>(name, value));
