@@ -207,10 +207,15 @@ public class CrmEmailTests
                 var widget = Field<Control>(form, "panelMain").Controls[0];
                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "gridView1");
                 listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dza_tresc"]));
-                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == task);
                 var grid = AllControls(widget).OfType<DataGridView>().First();
-                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
-                var window = Application.OpenForms.Cast<Form>().Single(f => f.Text == task);
+                // the task's row double-clicked opens the window titled by the task
+                Form Open(string name)
+                {
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == name);
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                    return Application.OpenForms.Cast<Form>().Single(f => f.Text == name);
+                }
+                var window = Open(task);
                 title = window.Text;
                 opis = window.Controls.Find("opis", true)[0].Text;
                 var dialog = window.OwnedForms.Single();
@@ -218,10 +223,7 @@ public class CrmEmailTests
                 dialog.Close();
                 window.Close();
                 // a task linked to no record (ref id 0) opens its editor all the same
-                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["dza_tresc"] == unlinked);
-                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
-                var shown = Application.OpenForms.Cast<Form>().Single(f => f.Text == unlinked);
-                shown.Close();
+                Open(unlinked).Close();
             }
         });
         Scalar("DELETE FROM zadania WHERE nazwa = @p0", unlinked);
