@@ -91,6 +91,7 @@ namespace Tests.DB {
                 Assert.ThrowsAny<Exception>(() => bad.GetSQLTable("SELECT 1 FROM " + table));
             }
             Assert.ThrowsAny<Exception>(() => db.ExecuteQuery("UPDATE nosuchtable SET x = 1"));
+            Assert.ThrowsAny<Exception>(() => db.GetSQLTable("SELECT nosuchcolumn FROM " + table));
             Assert.Null(db.GetScalar("SELECT x FROM nosuchtable"));
             Assert.False(string.IsNullOrEmpty(db.GetScalar("SELECT x FROM nosuchtable", true) as string));
         }

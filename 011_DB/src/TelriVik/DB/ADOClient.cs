@@ -177,8 +177,7 @@ namespace TelriVik.DB {
         /// <summary>
         /// Null values are reset before the query and then set from the first row, or from null
         /// when no rows come back. If GetConnection or GetCommand returns null, an empty table is
-        /// returned. A query error is logged and swallowed, so the caller gets an empty or partly
-        /// filled table rather than an exception.
+        /// returned. A query error is logged and thrown.
         /// </summary>
         public DataTable GetSQLTable(string sql) {
             SetNullValues(null);
@@ -209,6 +208,7 @@ namespace TelriVik.DB {
                             Logger.Error(e, "...................................");
                             Logger.Error(e, "\r\n" + sql);
                             Logger.Error(e, "----------------------------------------------------------------------------------------------");
+                            throw;
                         }
                     }
                 }
