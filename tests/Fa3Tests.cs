@@ -80,6 +80,8 @@ public class Fa3Tests : IDisposable
         Assert.Equal(new[] { "23", "5", "8", "23", "23" }, wiersze.Select(w => w.Element(ns + "P_12").Value));
         Assert.Equal(new[] { "Towar", "szt", "2", "1000" }, new[] { "P_7", "P_8A", "P_8B", "P_11" }.Select(n => V(wiersze[0].Element(ns + n))));
         Assert.Equal(new[] { "5", "837.5" }, root.Element(ns + "FakturaWierszCtrl").Elements().Select(V));
+        // An order line keeps its own rate.
+        Assert.Equal(TelriVik.JPK.FA.Ver3.JPKZamowienieZamowienieWierszP_12Z.Item8, new TelriVik.JPK.FA.Ver3.ZamowienieWiersz { StawkaVat = TelriVik.JPK.TStawkaVAT.Item8 }.ToXmlModel().VatRate);
     }
 }
 

@@ -38,12 +38,12 @@ namespace TelriVik.JPK.FA.Ver3
 		}
 
 		/// <summary>
-		/// Only the exempt and np rates keep their own codes. Every other rate, whatever its value,
-		/// is written as 23.
+		/// Each rate keeps its own code: the order line's rate list holds the rates in the same
+		/// order as TStawkaVAT.
 		/// </summary>
 		private static JPKZamowienieZamowienieWierszP_12Z ReturnJPKZamowienieZamowienieWierszP_12Zs_forZamowienie(TStawkaVAT p)
 		{
-			return (p == TStawkaVAT.zwolniona) ? JPKZamowienieZamowienieWierszP_12Z.Exempt : p == TStawkaVAT.np ? JPKZamowienieZamowienieWierszP_12Z.NotSubject : JPKZamowienieZamowienieWierszP_12Z.Item23;
+			return (JPKZamowienieZamowienieWierszP_12Z)p;
 		}
 
 
