@@ -70,6 +70,8 @@ namespace Tests
             var file = Path.GetTempFileName();
             Sys.SaveAsEncrypted(new System.Collections.Generic.List<string> { "a", "b" }, file);
             Assert.Equal(new[] { "a", "b" }, (System.Collections.Generic.List<string>)Sys.LoadEncryptedObject(file));
+            Sys.SaveAsEncrypted(new System.Collections.Generic.List<string> { "c" }, file, "haslo");
+            Assert.Equal(new[] { "c" }, Sys.LoadEncryptedObject(file, "haslo") as System.Collections.Generic.List<string>);
             File.Delete(file);
         }
 

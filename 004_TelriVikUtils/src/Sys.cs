@@ -345,7 +345,7 @@ namespace TelriVik.Utils
                     cs.Close();
 
                     skladowe.Seek(0, SeekOrigin.Begin);
-                    return skladowe;
+                    return GetEncryptedObject(skladowe);
                 }
             }
             return new MemoryStream();
