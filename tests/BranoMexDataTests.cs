@@ -118,6 +118,9 @@ public class BranoMexDataTests
         bool allowed = true;
         provider.ValidateDataTableAccess(Table, new string[0], new object[0], ref allowed);
         Assert.False(allowed);
+        bool sqlAllowed = false;
+        provider.ValidateDirectSQLAccess("SELECT nazwa FROM " + Table, new string[0], new object[0], ref sqlAllowed);
+        Assert.False(sqlAllowed);
     }
 
     [Fact]

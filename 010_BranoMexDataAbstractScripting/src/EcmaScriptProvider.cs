@@ -374,9 +374,9 @@ namespace BranoMex.DataAbstract.Scripting
             object[] parameterValues = arguments[3] as object[];
             bool isAllowed = (bool)arguments[4];
 
-            // With no handler, direct SQL is allowed regardless of the isAllowed value passed in.
+            // With no handler, the isAllowed value passed in stands, as for table and command access.
             if (!this.fRootEngine.HasFunction(eventName))
-                return true;
+                return isAllowed;
 
             EcmaScriptArrayObject names = new EcmaScriptArrayObject(this.fRootEngine.GlobalObject, 0);
             for (int i = 0; i < parameterNames?.Length; i++)
