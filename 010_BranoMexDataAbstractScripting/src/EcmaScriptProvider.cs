@@ -1024,18 +1024,21 @@ namespace BranoMex.DataAbstract.Scripting
         /// <summary>
         /// Script bodies run once on load to define their functions. Debug is turned off for that
         /// run so loading cannot stop in the debugger, and it is restored in finally even if
-        /// loading fails.
+        /// loading fails. The loading engine is the active one meanwhile, so that a runtime error
+        /// reports its position.
         /// </summary>
         protected void LoadScript(EcmaScriptComponent engine, string scriptSource)
         {
             engine.Source = scriptSource;
 
             bool bkDebug = this.Debug;
+            EcmaScriptComponent oldActiveEngine = this.fActiveEngine;
             try
             {
                 // Only the field changes; the engine's own Debug flag is left untouched, so the
                 // provider-level checks such as IsDebuggerAttached are what change here.
                 this.fDebug = false;
+                this.fActiveEngine = engine;
                 engine.Run();
             }
             catch (Exception ex)
@@ -1045,6 +1048,7 @@ namespace BranoMex.DataAbstract.Scripting
             finally
             {
                 this.fDebug = bkDebug;
+                this.fActiveEngine = oldActiveEngine;
             }
         }
 
@@ -1191,7 +1195,8 @@ namespace BranoMex.DataAbstract.Scripting
         {
             // The active engine is saved and restored in finally so that nested calls into
             // sub-script engines do not leave debugger state, logs or error positions pointing at
-            // the wrong engine.
+            // the wrong engine. On an error the failing engine stays active, so that InvokeScript
+            // reports its position and state; InvokeScript then restores the engine it started with.
             EcmaScriptComponent oldActiveEngine = this.fActiveEngine;
             try
             {
@@ -1206,6 +1211,11 @@ namespace BranoMex.DataAbstract.Scripting
                     ? BranoMex.Script.ScriptStatus.StepInto
                     : BranoMex.Script.ScriptStatus.Running, name, arguments);
             }
+            catch
+            {
+                oldActiveEngine = engine;
+                throw;
+            }
             finally
             {
                 if (IsDebuggerAttached)
@@ -1219,6 +1229,7 @@ namespace BranoMex.DataAbstract.Scripting
             // By convention every caller passes the script event name as the first argument; it
             // labels error messages and the pending-changes warning.
             string eventName = (arguments?.Length > 0) ? arguments[0] as string : String.Empty;
+            EcmaScriptComponent activeEngine = this.fActiveEngine;
 
             try
             {
@@ -1239,6 +1250,7 @@ namespace BranoMex.DataAbstract.Scripting
             finally
             {
                 EndNestedScriptCall();
+                this.fActiveEngine = activeEngine;
             }
         }
 
