@@ -196,6 +196,9 @@ public class CrmEmailTests
         Scalar("INSERT INTO zadania (nazwa, miara_czasu_planowany) VALUES (@p0, now() + interval '2 days')", other);
         string unlinked = "Bez kontrahenta " + Guid.NewGuid().ToString("N");
         Scalar("INSERT INTO zadania (id_kontrahenci, nazwa, miara_czasu_planowany) VALUES (0, @p0, now() + interval '3 days')", unlinked);
+        // tasks of the two frame kinds configured stay off the list
+        string frame = "Ramowe " + Guid.NewGuid().ToString("N");
+        Scalar("INSERT INTO zadania (nazwa, rodzaj, miara_czasu_planowany) VALUES (@p0 || '-5', 5, now() + interval '1 day'), (@p0 || '-7', 7, now() + interval '1 day')", frame);
         var listed = new List<string>();
         string title = null, opis = null, contractor = null;
         Ui.Run(() =>
@@ -203,7 +206,9 @@ public class CrmEmailTests
             using (var form = new Program_JPK.MainForm())
             {
                 form.Show();
+                TelriVik.CRM.AppData.Instance.TasksFrameIds = "5,7";
                 Menu(form, "Zadania CRM");
+                TelriVik.CRM.AppData.Instance.TasksFrameIds = "";
                 var widget = Field<Control>(form, "panelMain").Controls[0];
                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(widget, "gridView1");
                 listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetDataRow(i)["dza_tresc"]));
@@ -227,8 +232,11 @@ public class CrmEmailTests
             }
         });
         Scalar("DELETE FROM zadania WHERE nazwa = @p0", unlinked);
+        Scalar("DELETE FROM zadania WHERE nazwa LIKE @p0", frame + "%");
         Assert.Contains(task, listed);
         Assert.Contains(other, listed);
+        Assert.DoesNotContain(frame + "-5", listed);
+        Assert.DoesNotContain(frame + "-7", listed);
         Assert.Equal(task, title);
         Assert.Equal("Omówić ofertę", opis);
         Assert.Equal("Klient zadania", contractor);

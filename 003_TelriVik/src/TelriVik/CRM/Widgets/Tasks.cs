@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using TelriVik.CRM.Forms;
 using TelriVik.Data;
@@ -15,15 +16,15 @@ namespace TelriVik.CRM.Widgets
     {
         /// <summary>
         /// Up to 1000 tasks due from a year ago onward, earliest first, excluding the frame task
-        /// types listed in TasksFrameIds.
+        /// types listed in TasksFrameIds (ids separated by commas, a parameter each).
         /// </summary>
         private readonly DADataTable tasks = new DADataTable("m$zadania", new ReadOnlyDataProvider(@"
 SELECT TOP 1000 [dza_id], [dza_tresc], [dza_termindo], [dza_datautworzenia], [dza_statut], dza_opis, dza_zdarzenienadrzednecrm, dza_zlctsk, dza_crmtypid, dza_refid, dza_teamid, usr_nazwa
 FROM [m$zadania] 
 LEFT JOIN m$grupy ON dza_teamid = grp_id
 LEFT JOIN op$uzytkownicy ON grp_liderid = usr_id
-WHERE [dza_termindo] >= @dza_termindo AND NOT (dza_TypID IN (@zframeids))
-ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new SqlParameter("@dza_termindo", DateTime.Today.AddDays(-365)), new SqlParameter("@zframeids", AppData.Instance.TasksFrameIds) }), typeof(ZadanieCrmRow), "") { GetDefaultRecord = false };// wyklucza zadania ramowe
+WHERE [dza_termindo] >= @dza_termindo AND NOT (dza_TypID IN (" + string.Join(", ", AppData.Instance.TasksFrameIds.Split(',').Select((id, i) => "@zframeid" + i)) + @"))
+ORDER BY [dza_termindo]", AppHelper.ConnectionString, new IDataParameter[] { new SqlParameter("@dza_termindo", DateTime.Today.AddDays(-365)) }.Concat(AppData.Instance.TasksFrameIds.Split(',').Select((id, i) => new SqlParameter("@zframeid" + i, id.Trim()))).ToArray()), typeof(ZadanieCrmRow), "") { GetDefaultRecord = false };// wyklucza zadania ramowe
 
         public Tasks()
         {
