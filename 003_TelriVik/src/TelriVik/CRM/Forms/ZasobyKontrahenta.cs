@@ -74,10 +74,9 @@ namespace TelriVik.CRM.Forms
 
         /// <summary>
         /// Draws the image at x=1 and writes the text from image.Tag on top, in black Arial 9. Tag
-        /// must be non-null, or ToString throws. The result is assigned only to the local
-        /// parameter, so the caller's image never changes.
+        /// must be non-null, or ToString throws. The caller's image is replaced by the result.
         /// </summary>
-        void RysujObrazZTekstem(Image image, int height, int width)
+        void RysujObrazZTekstem(ref Image image, int height, int width)
         {
             Bitmap objBitmap = new Bitmap(width, height);
             Graphics objGraphics = Graphics.FromImage(objBitmap);
