@@ -81,6 +81,17 @@ namespace Tests
                 Assert.False(gus.BtnSzukajPoIdentyfikatorach());
                 Assert.False(gus.GetDanePodmiotu());
                 Assert.Null(gus.NazwaFirmy);
+                // The lookup dialog's button for a new captcha picture: nothing answers, the typed code is cleared.
+                Ui.Run(() =>
+                {
+                    using (var dlg = new RegonDlg())
+                    {
+                        var captcha = ToolsLookupTests.Field<DevExpress.XtraEditors.ButtonEdit>(dlg, "edtCaptcha");
+                        captcha.Text = "abc";
+                        captcha.PerformClick(captcha.Properties.Buttons.First(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+                        Assert.Equal("", captcha.Text);
+                    }
+                });
             }
             finally { GusRegon.Url = url; }
         }

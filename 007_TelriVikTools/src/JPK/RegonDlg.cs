@@ -142,8 +142,12 @@ namespace TelriVik.Tools.JPK
             if (e.Button.Kind == ButtonPredefines.Delete)
             {
                 string captcha;
-                captcha = gus.ReadCaptcha();
-                webBrowser1.DocumentText = captcha.Replace("/captcha.png", "captcha.png");
+                try
+                {
+                    captcha = gus.ReadCaptcha();
+                    webBrowser1.DocumentText = captcha.Replace("/captcha.png", "captcha.png");
+                }
+                catch (Exception) { }
                 edtCaptcha.Text = "";
                 edtCaptcha.Focus();
             }
