@@ -186,13 +186,17 @@ public class SchedulerTests
     public void ContractorTasksListAndFilterByStatus()
     {
         Clean("st-zad");
+        Clean("st-kol");
         Scalar("DELETE FROM kontrahenci WHERE symbol = 'st-ktr'");
         try
         {
-            object contractor = Scalar("INSERT INTO kontrahenci (symbol) VALUES ('st-ktr') RETURNING id_auto");
+            object contractor = Scalar("INSERT INTO kontrahenci (id_auto, symbol) VALUES (987654321, 'st-ktr') RETURNING id_auto");
             NewTask("st-zad todo", DateTime.Now, contractor, 1);
             NewTask("st-zad w trakcie", DateTime.Now, contractor, 2);
             NewTask("st-zad inny", DateTime.Now, null, 1);
+            // A later task of the customer whose own id is the customer's id.
+            Scalar("INSERT INTO zadania (id, nazwa, miara_czasu_planowany, miara_czasu_ostatecznie, status, id_kontrahenci) VALUES (@p0, 'st-kol', @p1, @p1, 1, @p0)",
+                contractor, DateTime.Now.AddHours(1));
             Ui.Run(() =>
             {
                 using (var form = new Form())
@@ -204,6 +208,7 @@ public class SchedulerTests
                     var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(zadania, "zadaniaGridView");
                     Assert.Equal("Zestaw zadań dla klienta : st-ktr", zadania.Text);
                     Assert.Equal(new object[] { "st-zad todo" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "nazwa")).Where(n => n.ToString().StartsWith("st-zad")));
+                    Assert.Equal("st-zad todo", view.GetRowCellValue(view.FocusedRowHandle, "nazwa"));
 
                     Field<DevExpress.XtraBars.BarEditItem>(zadania, "barEditItemStatus").EditValue = TelriVik.Repository.StatusZadania.Status.WTrakcie;
                     Field<DevExpress.XtraBars.BarItem>(zadania, "barButtonItemFiltr").PerformClick();
@@ -216,6 +221,7 @@ public class SchedulerTests
             // The list and the calendar share the table and its parameters: the customer filter goes.
             ZadaniaData.MyZadaniaData.Tables["Zadania"].CommandParameters.Params["idKontrahenci"].Value = null;
             Clean("st-zad");
+            Clean("st-kol");
             Scalar("DELETE FROM kontrahenci WHERE symbol = 'st-ktr'");
         }
     }

@@ -157,9 +157,9 @@ namespace TelriVik.UI.Scheduler
 
             if (idKontrahenta != null)
             {
-                // The customer id is looked up in the table's ID column; when it is not found, pos
-                // is a negative handle.
-                int pos = this.zadaniaGridView.LocateByValue(ZadaniaDataTable.InternalRowSet.Columns["ID"].ColumnName, Convert.ToInt64(this.IDkontrahenta));
+                // The customer id is looked up in the table's customer column; when it is not found,
+                // pos is a negative handle.
+                int pos = this.zadaniaGridView.LocateByValue(ZadaniaDataTable.InternalRowSet.Columns["id_kontrahenci"].ColumnName, Convert.ToInt64(this.IDkontrahenta));
                 // Scrolls so that the found row sits about 15 rows below the top, when there is
                 // room for that.
                 this.zadaniaGridView.TopRowIndex = ((pos - 15) > 0) ? (pos - 15) : pos;
