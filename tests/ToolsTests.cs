@@ -247,5 +247,15 @@ namespace Tests
             signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
             Assert.Same(doc.DocumentElement, signed.GetIdElement(doc, id));
         }
+
+        // A region of generated code is found on its line, with the line of its #endregion.
+        [Fact]
+        public void GeneratedCodeRegionIsFoundWithItsEnd()
+        {
+            var ts = new QWhale.Editor.TextSource.TextSource { Text = "class A\n{\n    #region Controls Declare\n    int a;\n    #endregion\n}" };
+            int lastLine;
+            Assert.Equal(2, SyntaxEditHelper.FindRegion(ts, SyntaxEditHelper.RegionControls, out lastLine));
+            Assert.Equal(4, lastLine);
+        }
     }
 }

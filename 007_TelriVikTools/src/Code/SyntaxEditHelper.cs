@@ -28,8 +28,8 @@ namespace TelriVik.Tools.Code
             lastLine = -1;
             for (int i = 0; i < ts.LineCount; i++)
             {
-                int result = IsRegion(ts, value);
-                if (result > -1)
+                int result = ts.FindRegion(i, new XmlFind() { IgnoreCase = true, Value = value });
+                if (result > -1 && ts.GetLineForPosition(result) == i)
                 {
                     lastLine = ts.GetLineForPosition(ts.FindBracket(result).End);
                     return i;
