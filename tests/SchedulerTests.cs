@@ -276,6 +276,9 @@ public class SchedulerTests
                     kalendarz.Data1 = Day;
                     kalendarz.Reload();
                     Appointment task = SchedulerData.MySchedulerData.Storage.Appointments.Items.Single(a => a.Subject == "st-open");
+                    // After the calendar's own handler: the task form stands in for the built-in dialog.
+                    bool handled = false;
+                    Field<SchedulerControl>(kalendarz, "schedulerControl").EditAppointmentFormShowing += (s, e) => handled = e.Handled;
                     // A double-click on the task in the calendar: its id is the storage's mapped custom field.
                     var list = Field<SchedulerControl>(kalendarz, "schedulerControl").Controls.OfType<ListView>().Single();
                     list.Items.Cast<ListViewItem>().Single(i => i.Tag == task).Selected = true;
@@ -289,6 +292,7 @@ public class SchedulerTests
                     Assert.NotNull(opened);
                     Assert.Equal(id, opened.TStag);
                     Assert.Equal(id, Convert.ToInt64(opened.Siatka.GetFocusedRowCellValue("id")));
+                    Assert.True(handled);
                     opened.Close();
 
                     task.HasReminder = true;

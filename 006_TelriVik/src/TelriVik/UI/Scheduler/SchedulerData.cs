@@ -246,8 +246,8 @@ namespace TelriVik.UI.Scheduler
         }
 
         /// <summary>
-        /// Replaces the built-in appointment dialog: OK is set without it being shown, and the task
-        /// form opens in its place.
+        /// Replaces the built-in appointment dialog for a saved task: OK is set without it being shown,
+        /// and the task form opens in its place. A new appointment keeps the built-in dialog.
         /// </summary>
         public void Scheduler_EditAppointmentFormShowing(object sender, AppointmentFormEventArgs e)
         {
@@ -269,6 +269,7 @@ namespace TelriVik.UI.Scheduler
             {
                 VARIABLE.IDZadaniaFormWiodąca = 0;
             }
+            e.Handled = VARIABLE.IDZadaniaFormWiodąca > 0;
 
             new Thread(delegate ()
             {
