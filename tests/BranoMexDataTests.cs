@@ -76,11 +76,11 @@ public class BranoMexDataTests
         var ex = Assert.Throws<DAUpdatesFailedException>(() => new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "") }, true));
         Assert.Contains("NIP required", ex.Message);
         Assert.Equal(0, Rows(service).Rows.Count);
-        service.Schema.FindDataset(Table).BusinessRulesServer.Script = "function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) {\n  return canRemove.nip.length;\n}";
+        service = NewService("function beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) {\n  return canRemove.nip.length;\n}");
         service.ScriptProvider = new EcmaScriptProvider();
         ex = Assert.Throws<DAUpdatesFailedException>(() => new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "1") }, true));
         Assert.Contains("(2/", ex.Message);
-        service.Schema.FindDataset(Table).BusinessRulesServer.Script = "var a;\nvar b = a.x;\nfunction beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { return canRemove; }";
+        service = NewService("var a;\nvar b = a.x;\nfunction beforeProcessDeltaChange(delta, row, wasRefreshed, canRemove) { return canRemove; }");
         service.ScriptProvider = new EcmaScriptProvider();
         Assert.Contains("(2/", Assert.Throws<ScriptException>(() => new LocalDataAdapter(service).Update(new[] { Insert(service, "firma", "1") }, true)).Message);
     }
