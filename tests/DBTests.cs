@@ -207,6 +207,7 @@ namespace Tests.DB {
             trusted.Options = ADOClient.ClientDBOptions.TrustedConnection | ADOClient.ClientDBOptions.NoEncoding | ADOClient.ClientDBOptions.Multiple;
             trusted.AppName = "JPK";
             Assert.Equal("Server=srv;Database=db;Trusted_Connection=true;MultipleActiveResultSets=true;;APP=JPK", ConnectionString(trusted));
+            Assert.Equal("Server=srv;Database=db;User Id=u;Password=p", ConnectionString(new MsSql("Server=srv;Database=db;User Id=u;Password=p")));
         }
 
         [Fact]

@@ -52,9 +52,8 @@ namespace TelriVik.DB
 			try
 			{
 				this.InitDefaults();
-				// The whole string is stored as the server name, so BuildConnectionString prefixes
-				// it with "Server=".
-				this.server = connectionString;
+				// The whole string is used as given; GetConnection builds none from the fields.
+				this.connectionString = connectionString;
 			}
 			catch (Exception ex)
 			{
@@ -185,7 +184,7 @@ namespace TelriVik.DB
 			SqlConnection sqlConnection = new SqlConnection();
 			try
 			{
-				string connectionString = this.BuildConnectionString();
+				string connectionString = (!string.IsNullOrWhiteSpace(this.connectionString) ? this.connectionString : this.BuildConnectionString());
 				sqlConnection.ConnectionString = connectionString;
 				this.ClearError();
 			}
