@@ -248,6 +248,15 @@ namespace Tests
             Assert.Same(doc.DocumentElement, signed.GetIdElement(doc, id));
         }
 
+        [Fact]
+        public void XadesKeyIdIsSetOnTheSignature()
+        {
+            var signed = new XadesSignedXml(new System.Xml.XmlDocument()) { KeyInfo = new System.Security.Cryptography.Xml.KeyInfo() };
+            signed.KeyInfo.AddClause(new System.Security.Cryptography.Xml.KeyInfoX509Data(TestCertificate()));
+            signed.SetKeyId("KeyInfo-1");
+            Assert.Equal("KeyInfo-1", signed.KeyInfo.GetXml().GetAttribute("Id"));
+        }
+
         // A region of generated code is found on its line, with the line of its #endregion.
         [Fact]
         public void GeneratedCodeRegionIsFoundWithItsEnd()

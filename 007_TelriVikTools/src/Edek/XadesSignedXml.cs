@@ -147,7 +147,10 @@ namespace TelriVik.Tools.Edek
             if (xmlElement != null)
             {
                 xmlElement.SetAttribute("kid", tmp);
+                base.KeyInfo = new KeyInfo();
+                base.KeyInfo.LoadXml((XmlElement)signatureElement.SelectSingleNode("ds:KeyInfo", xmlNamespaceManager));
             }
+            base.KeyInfo.Id = id;
 
 		}
 
