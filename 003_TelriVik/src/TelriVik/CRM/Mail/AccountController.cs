@@ -192,7 +192,8 @@ namespace TelriVik.CRM.Mail
         /// <summary>
         /// Selects the account row for the DaneUzytkownika and HasloProgramu parameters. Many
         /// server columns are aliased to the names the properties read, so an alias change silently
-        /// breaks the matching property.
+        /// breaks the matching property. The row brings no signature: a user's own is kept in
+        /// UZYTKOWNICYPODSYGNATURY, which the mail dialog reads when Signature is empty.
         /// </summary>
         internal DataTable GetCustomers()
         {
@@ -210,7 +211,7 @@ namespace TelriVik.CRM.Mail
                         + "up.uwagi, up.ustawienia, up.valnetpluginpath, up.kropkadomyslnyprog, "
                         + "up.extdbserwerip, up.extdbbazapath, up.extdbbazanazwa, up.extdbbazalogowanie, "
                         + "up.adresserweradmina, up.adreswwwadmina, up.adresmailadmina, "
-                        + "up.defaultprinterkander, up.maxrowswopvpn, up.email stopka,"
+                        + "up.defaultprinterkander, up.maxrowswopvpn, null stopka,"
                         + "roles.nazwa rola, roles.typ roletype")
                 .From(" rodzajepolaczen rp, uzytkownicy up" +
                       " left outer join sperm spup on spup.idsperm=up.iduprawnienomyslne" +
