@@ -57,6 +57,7 @@ public class SchedulerTests
                     appointments.Items.Single(a => a.Subject == "st-cal").Delete();
                     Assert.Equal(0L, Scalar("SELECT count(*) FROM zadania WHERE id = @p0", id));
                     Assert.DoesNotContain(appointments.Items, a => a.Subject == "st-cal");
+                    Assert.Null(Field<Delegate>(ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet, "RowDeleted"));
                 }
             });
         }

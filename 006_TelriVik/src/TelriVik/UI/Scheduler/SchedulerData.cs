@@ -156,10 +156,12 @@ namespace TelriVik.UI.Scheduler
         private void Sstorage_OnAppointmentDeleting(object sender, DevExpress.XtraScheduler.PersistentObjectCancelEventArgs e)
         {
 
-            // Each deletion adds a new handler to RowDeleted and none is ever removed, so handlers
-            // build up with every deletion.
-            ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet.RowDeleted += (s, ev) =>
+            // Each deletion adds a handler to RowDeleted that takes itself off at the next row
+            // deletion, so it acts on this deletion only.
+            DADataTableEventHandler rowDeleted = null;
+            ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet.RowDeleted += rowDeleted = (s, ev) =>
                 {
+                    ZadaniaData.MyZadaniaData.Tables["Zadania"].InternalRowSet.RowDeleted -= rowDeleted;
                     if (ev.Row.RowState == DataRowState.Deleted)
                     {
                         SchedulerData.MySchedulerData.Storage.Appointments.Remove((Appointment)e.Object);
