@@ -163,4 +163,28 @@ public class DataTests
         }
         finally { Scalar("DROP TABLE dt_test_pakiety; DELETE FROM maxop_std WHERE tabela = 'dt_test_pakiety'"); }
     }
+
+    // A schema table kept in memory: ids 10, 20, 30, all of document "A".
+    static TDataTable Schema()
+    {
+        var dt = new DataTable();
+        dt.ExtendedProperties["TABLE"] = "Schema";
+        dt.Columns.Add("id", typeof(int));
+        dt.Columns.Add("doc");
+        dt.PrimaryKey = new[] { dt.Columns["id"] };
+        foreach (int id in new[] { 10, 20, 30 })
+            dt.Rows.Add(id, "A");
+        dt.AcceptChanges();
+        return new TDataTable(dt);
+    }
+
+    [Fact]
+    public void SchemaRefreshKeepsTheFocusedRecord()
+    {
+        var table = Schema();
+        table.RecNo = 1;
+        table.RefreshRecord();
+        Assert.Equal(3, table.RecordCount);
+        Assert.Equal(20, table.GetID());
+    }
 }

@@ -628,7 +628,8 @@ namespace TelriVik.Data
 
 
         /// <summary>
-        /// Removes the focused row first, then selects initPrimaryKey. An int is taken as a list
+        /// A table read again from the database drops its focused row first; a table kept in
+        /// memory keeps its rows. Then selects initPrimaryKey. An int is taken as a list
         /// position. Anything else is looked up in the first primary-key column.
         /// </summary>
         public virtual bool Open()
@@ -638,11 +639,12 @@ namespace TelriVik.Data
                 CheckTable();
 
                 isClearing = true;
-                if (FocusedRow != null)
+                bool reload = SelectCommand != null || (tableTyp == TableTyp.SQL && !string.IsNullOrEmpty(tableName));
+                if (FocusedRow != null && reload)
                 {
                     dataSource.RemoveCurrent();
                 }
-                if (SelectCommand != null || (tableTyp == TableTyp.SQL && !string.IsNullOrEmpty(tableName)))
+                if (reload)
                     LoadFromDatabase();
                 // Any exception is swallowed and reported as false. In that case isClearing may
                 // stay true.
@@ -704,6 +706,9 @@ namespace TelriVik.Data
             else if (tableTyp == TableTyp.Schema)
             {
                 var pk = GetID();
+                // Open takes an int as a list position, so an int key goes as the row's position.
+                if (pk is int)
+                    pk = dataSource.Position;
                 if (pk != null)
                     Open(pk);
                 else
