@@ -187,4 +187,13 @@ public class DataTests
         Assert.Equal(3, table.RecordCount);
         Assert.Equal(20, table.GetID());
     }
+
+    [Fact]
+    public void CompositeKeyGivesTheFocusedRowsPosition()
+    {
+        var table = Schema();
+        table.Table.PrimaryKey = new[] { table.Table.Columns["doc"], table.Table.Columns["id"] };
+        table.RecNo = 2;
+        Assert.Equal(2, table.PrimaryKey);
+    }
 }

@@ -102,8 +102,8 @@ namespace TelriVik.Data
         public bool PKIdentity = false;
         protected object initPrimaryKey = null;
         /// <summary>
-        /// A single-column key returns the focused row's key value. A composite key returns an
-        /// integer, counted from the focused row's position in its view.
+        /// A single-column key returns the focused row's key value. A composite key returns the
+        /// focused row's position in its view.
         /// </summary>
         public object PrimaryKey
         {
@@ -145,9 +145,9 @@ namespace TelriVik.Data
                             return null;
                         }
 
-                        // The counter only goes down when the first key column is not "id" and its
-                        // text matches. With "id" as the first key column, the position found
-                        // above is returned unchanged.
+                        // The counter below only goes down when the first key column is not "id"
+                        // and its text matches; the position found above is what is returned, as
+                        // Edit keeps it for Cancel and the setter takes it back.
                         foreach (DataRowView row in FocusedRow.DataView)
                         {
                             if (table.PrimaryKey[0].ColumnName != "id" && row[table.PrimaryKey[0].ColumnName].ToString() == values[0].ToString())
@@ -162,7 +162,7 @@ namespace TelriVik.Data
                             }
                         }
 
-                        return i;
+                        return si;
                     }
                 }
             }
