@@ -196,4 +196,12 @@ public class DataTests
         table.RecNo = 2;
         Assert.Equal(2, table.PrimaryKey);
     }
+
+    [Fact]
+    public void ScriptConditionNamesTheScript()
+    {
+        string sql = TelrivikX.Where_zasoby_skrypty("faktury", "druk", TelriVik.Utils.ScriptEvent.AfterOpen).CreateSQL();
+        Assert.Contains("(klucz = 'faktury')", sql);
+        Assert.EndsWith(" AND (nazwa = 'druk'))", sql);
+    }
 }

@@ -2095,13 +2095,8 @@ namespace TelriVik.Data
         //Dla potrzeb pobierania skryptów
         public static BinaryExpression Where_zasoby_skrypty(object id, object name, ScriptEvent scriptEvent)
         {
-            if (id is string)
-                id = EParser.QT(id.ToString());
-
-            if (name is string)
-                name = EParser.QT(name.ToString());
-
-            return GmSql.Where("klucz", id) & GmSql.Where("typ", (int)Zasoby.SCRIPT) & GmSql.Where("tryb", (int)scriptEvent) & GmSql.Where("kb", "N");
+            // GmSql.Where takes plain values: the key and name are stored plain, as LoadScript reads them.
+            return GmSql.Where("klucz", id) & GmSql.Where("typ", (int)Zasoby.SCRIPT) & GmSql.Where("tryb", (int)scriptEvent) & GmSql.Where("kb", "N") & GmSql.Where("nazwa", name);
         }
 
 
