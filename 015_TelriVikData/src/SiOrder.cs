@@ -508,6 +508,8 @@ namespace TelriVik.Data
 		public object Save()
 		{
 			itemRow.EndEdit();
+			// SaveProducts commits the transaction begun here.
+			BeginTransaction(false);
 
 			if (dtOrders.Save())
 			{
