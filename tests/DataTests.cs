@@ -204,4 +204,39 @@ public class DataTests
         Assert.Contains("(klucz = 'faktury')", sql);
         Assert.EndsWith(" AND (nazwa = 'druk'))", sql);
     }
+
+    // An in-memory table (AdoTable) bound as the constructor binds it, or through a view of its own.
+    static TDataTable AdoTable(bool throughView = false)
+    {
+        var dt = new DataTable("dt_ado");
+        dt.Columns.Add("id", typeof(int));
+        dt.Columns.Add("packno");
+        dt.Columns.Add("nazwa");
+        dt.PrimaryKey = new[] { dt.Columns["id"] };
+        dt.Rows.Add(101, "P1", "a");
+        dt.Rows.Add(102, "P2", "b");
+        dt.AcceptChanges();
+        dt.ExtendedProperties["TABLE"] = "AdoTable";
+        var table = new TDataTable(dt) { LogChanges = false };
+        if (throughView)
+            table.DataSource.DataSource = new System.Data.DataView(dt);
+        return table;
+    }
+
+    [Theory, InlineData(false), InlineData(true)]
+    public void AdoTablePostsAppendedRowsWithIdsOfTheirOwn(bool throughView)
+    {
+        TDataTable table = AdoTable(throughView);
+        foreach (string nazwa in new[] { "c", "d" })
+        {
+            table.Append();
+            table.FieldByName("nazwa", nazwa);
+            table.Post();
+            Assert.Equal(TDataTable.TableState.Browse, table.State);
+        }
+        Assert.Equal(4, table.RecordCount);
+        Assert.Equal(4, table.Table.Rows.Count);
+        Assert.Empty(table.Table.Select("id < 0"));
+        Assert.Single(table.Table.Select("nazwa = 'd'"));
+    }
 }

@@ -854,8 +854,8 @@ namespace TelriVik.Data
                                                                     }
 
                                                                     // The new external row always goes at the top of the
-                                                                    // list.
-                                                                    dataSource.Insert(0, row);
+                                                                    // table.
+                                                                    row.Table.Rows.InsertAt(row, 0);
                                                                 }
                                                             }
                                                             else
@@ -885,7 +885,7 @@ namespace TelriVik.Data
                                                                         // Without an "id" column, rows are matched by
                                                                         // "packno", and a row counts as new only when its id
                                                                         // is "-1".
-                                                                        if (dv.ToTable().Select("id=" + Row["id"].ToString()).Length == 0)
+                                                                        if (dv.Table.Select("id=" + Row["id"].ToString()).Length == 0)
                                                                             newItem = true;
                                                                     }
                                                                     else
@@ -918,7 +918,7 @@ namespace TelriVik.Data
                                                                             row["autoid"] = GmID.NextId(row.Table.TableName.ToUpper(), "AUTOID");
 
                                                                         dataSource.Position = s;
-                                                                        dataSource.Insert(s, row);
+                                                                        dv.Table.Rows.InsertAt(row, s);
                                                                     }
                                                                     else
                                                                     {
@@ -956,7 +956,7 @@ namespace TelriVik.Data
                                                                             row["id"] = GmID.NextId(row.Table.TableName.ToUpper());
 
                                                                         dataSource.Position = s;
-                                                                        dataSource.Insert(s, row);
+                                                                        (dataSource.DataSource as DataTable).Rows.InsertAt(row, s);
                                                                     }
                                                                     else
                                                                     {
@@ -981,6 +981,11 @@ namespace TelriVik.Data
                                                                         dt.Rows.Add(Row.Row);
                                                                     }
                                                                 }
+
+                                                                // A new row's copy, with its own id, takes the place of
+                                                                // the row Append added.
+                                                                if (newItem)
+                                                                    Row.Delete();
 
                                                                 // Accepting changes makes the inserted row count as
                                                                 // unchanged, so IsDataModified reports false
