@@ -206,15 +206,15 @@ public class DataTests
     }
 
     // An in-memory table (AdoTable) bound as the constructor binds it, or through a view of its own.
-    static TDataTable AdoTable(bool throughView = false)
+    static TDataTable AdoTable(bool throughView = false, int rows = 2)
     {
         var dt = new DataTable("dt_ado");
         dt.Columns.Add("id", typeof(int));
         dt.Columns.Add("packno");
         dt.Columns.Add("nazwa");
         dt.PrimaryKey = new[] { dt.Columns["id"] };
-        dt.Rows.Add(101, "P1", "a");
-        dt.Rows.Add(102, "P2", "b");
+        for (int i = 0; i < rows; i++)
+            dt.Rows.Add(101 + i, "P" + i, i == 0 ? "a" : "b");
         dt.AcceptChanges();
         dt.ExtendedProperties["TABLE"] = "AdoTable";
         var table = new TDataTable(dt) { LogChanges = false };
@@ -238,5 +238,32 @@ public class DataTests
         Assert.Equal(4, table.Table.Rows.Count);
         Assert.Empty(table.Table.Select("id < 0"));
         Assert.Single(table.Table.Select("nazwa = 'd'"));
+    }
+
+    [Theory, InlineData(false), InlineData(true)]
+    public void AdoTablePostsAnAppendedRowAlreadyInItsTable(bool throughView)
+    {
+        TDataTable table = AdoTable(throughView);
+        table.Append();
+        table.FieldByName("nazwa", "c");
+        table.DataSource.EndEdit(); // as a grid leaving the new row
+        table.Post();
+        Assert.Equal(TDataTable.TableState.Browse, table.State);
+        Assert.Equal(3, table.RecordCount);
+        Assert.Single(table.Table.Select("nazwa = 'c'"));
+    }
+
+    [Fact]
+    public void AdoTableThatStartedEmptyPostsAnEditedRow()
+    {
+        TDataTable table = AdoTable(rows: 0);
+        table.Append();
+        table.FieldByName("nazwa", "c");
+        table.Post();
+        table.Edit();
+        table.FieldByName("nazwa", "z");
+        table.Post();
+        Assert.Equal(TDataTable.TableState.Browse, table.State);
+        Assert.Equal("z", table.Table.Rows[0]["nazwa"]);
     }
 }

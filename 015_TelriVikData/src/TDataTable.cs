@@ -922,10 +922,14 @@ namespace TelriVik.Data
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (dv.Table.Rows.Contains(Row))
+                                                                        // Removing a row clears its values, so they are kept to
+                                                                        // go back in with it.
+                                                                        object[] values = Row.Row.ItemArray;
+                                                                        if (dv.Table.Rows.IndexOf(Row.Row) >= 0)
                                                                             dv.Table.Rows.Remove(Row.Row);
                                                                         dataSource.Position = s;
-                                                                        dataSource.Insert(s, Row);
+                                                                        Row.Row.ItemArray = values;
+                                                                        dv.Table.Rows.InsertAt(Row.Row, s);
                                                                     }
 
                                                                 }
@@ -960,10 +964,12 @@ namespace TelriVik.Data
                                                                     }
                                                                     else
                                                                     {
+                                                                        object[] values = Row.Row.ItemArray;
                                                                         (dataSource.DataSource as DataTable).Rows.Remove(Row.Row);
                                                                         (dataSource.DataSource as DataTable).AcceptChanges();
                                                                         dataSource.Position = s;
-                                                                        dataSource.Insert(s, Row);
+                                                                        Row.Row.ItemArray = values;
+                                                                        (dataSource.DataSource as DataTable).Rows.InsertAt(Row.Row, s);
                                                                     }
                                                                 }
 
@@ -1166,7 +1172,7 @@ namespace TelriVik.Data
                                             if ((dataSource.DataSource as System.Data.DataView) != null)
                                                 ((System.Data.DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
                                             else
-                                                if (!(dataSource.DataSource as DataTable).Rows.Contains(Row))
+                                                if ((dataSource.DataSource as DataTable).Rows.IndexOf(Row.Row) < 0)
                                                 (dataSource.DataSource as DataTable).Rows.Add(Row.Row);
                                         }
 
