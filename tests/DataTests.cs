@@ -266,4 +266,18 @@ public class DataTests
         Assert.Equal(TDataTable.TableState.Browse, table.State);
         Assert.Equal("z", table.Table.Rows[0]["nazwa"]);
     }
+
+    [Theory, InlineData(false), InlineData(true)]
+    public void AdoTablePostsAnEditOfASortedViewToTheEditedRow(bool throughView)
+    {
+        TDataTable table = AdoTable(throughView);
+        table.DataSource.Sort = "id DESC";
+        table.RecNo = 0;
+        table.Edit();
+        table.FieldByName("nazwa", "z");
+        table.Post();
+        Assert.Equal(TDataTable.TableState.Browse, table.State);
+        Assert.Equal("a", table.Table.Rows.Find(101)["nazwa"]);
+        Assert.Equal("z", table.Table.Rows.Find(102)["nazwa"]);
+    }
 }

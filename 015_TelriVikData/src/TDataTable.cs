@@ -1090,12 +1090,12 @@ namespace TelriVik.Data
                                         if (dv != null)
                                         {
                                             int i = 0;
-                                            // Finds the index of the row in the underlying table
-                                            // by "id" text. If there is no match, the index ends
-                                            // at Rows.Count.
-                                            foreach (var item in dv.Table.Rows)
+                                            // Finds the position of the row in the view, as sorted
+                                            // and filtered, by "id" text. If there is no match, the
+                                            // position ends at the view's count.
+                                            foreach (var item in dv)
                                             {
-                                                if (((DataRow)item)["id"].ToString() == styr["id"].ToString())
+                                                if (((DataRowView)item)["id"].ToString() == styr["id"].ToString())
                                                     break;
                                                 i++;
                                             }
@@ -1104,9 +1104,9 @@ namespace TelriVik.Data
                                         }
                                         else
                                         {
-                                            foreach (var item in (dataSource.DataSource as DataTable).Rows)
+                                            foreach (var item in (dataSource.DataSource as DataTable).DefaultView)
                                             {
-                                                if (styr["id"].ToString() == ((DataRow)item)["id"].ToString())
+                                                if (styr["id"].ToString() == ((DataRowView)item)["id"].ToString())
                                                     break;
                                                 s++;
                                             }
