@@ -280,4 +280,13 @@ public class DataTests
         Assert.Equal("a", table.Table.Rows.Find(101)["nazwa"]);
         Assert.Equal("z", table.Table.Rows.Find(102)["nazwa"]);
     }
+
+    [Fact]
+    public void SchemaTableDeletesTheConfirmedRecord()
+    {
+        DataTable dt = AdoTable().Table;
+        dt.ExtendedProperties["TABLE"] = "Schema";
+        new ZbioryBuforowane(dt) { DeletingConfirmation = false, LogChanges = false }.Delete();
+        Assert.Empty(dt.Select("id = 101"));
+    }
 }

@@ -1403,7 +1403,7 @@ namespace TelriVik.Data
                         if (DeletingConfirmation == false || MessageBox.Show("Czy na pewno usunąć wybrany rekord ? ", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             result = true;
-                            dataSource.Remove(item);
+                            item.Delete();
 
                             if (LogChanges)
                             {
