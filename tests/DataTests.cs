@@ -253,10 +253,10 @@ public class DataTests
         Assert.Single(table.Table.Select("nazwa = 'c'"));
     }
 
-    [Fact]
-    public void AdoTableThatStartedEmptyPostsAnEditedRow()
+    [Theory, InlineData(false), InlineData(true)]
+    public void AdoTableThatStartedEmptyPostsAnEditedRow(bool throughView)
     {
-        TDataTable table = AdoTable(rows: 0);
+        TDataTable table = AdoTable(throughView, rows: 0);
         table.Append();
         table.FieldByName("nazwa", "c");
         table.Post();

@@ -1170,7 +1170,10 @@ namespace TelriVik.Data
                                         if (this.stateLoaded == false || IsExtRecord)
                                         {
                                             if ((dataSource.DataSource as System.Data.DataView) != null)
-                                                ((System.Data.DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
+                                            {
+                                                if (((System.Data.DataView)dataSource.DataSource).Table.Rows.IndexOf(Row.Row) < 0)
+                                                    ((System.Data.DataView)dataSource.DataSource).Table.Rows.Add(Row.Row);
+                                            }
                                             else
                                                 if ((dataSource.DataSource as DataTable).Rows.IndexOf(Row.Row) < 0)
                                                 (dataSource.DataSource as DataTable).Rows.Add(Row.Row);
