@@ -171,6 +171,7 @@ public class DataTests
         dt.ExtendedProperties["TABLE"] = "Schema";
         dt.Columns.Add("id", typeof(int));
         dt.Columns.Add("doc");
+        dt.Columns.Add("packno");
         dt.PrimaryKey = new[] { dt.Columns["id"] };
         foreach (int id in new[] { 10, 20, 30 })
             dt.Rows.Add(id, "A");
@@ -179,10 +180,16 @@ public class DataTests
     }
 
     [Fact]
-    public void SchemaRefreshKeepsTheFocusedRecord()
+    public void SchemaRefreshAndCancelKeepTheFocusedRecord()
     {
         var table = Schema();
         table.RecNo = 1;
+        // An edit cancelled goes back to its own row, not to the position its id would be.
+        table.Edit();
+        table.FieldByName("doc", "B");
+        table.Cancel();
+        Assert.Equal(20, table.GetID());
+
         table.RefreshRecord();
         Assert.Equal(3, table.RecordCount);
         Assert.Equal(20, table.GetID());

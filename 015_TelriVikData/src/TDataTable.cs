@@ -1536,8 +1536,9 @@ namespace TelriVik.Data
                 {
                     if (key is int)
                     {
-                        // The key is remembered as a position so Cancel can go back to it.
-                        initPrimaryKey = ((int)(PrimaryKey));
+                        // The focused row's position is remembered so Cancel can go back to it;
+                        // a single int key is the row's id, not its position.
+                        initPrimaryKey = dataSource.Position;
                     }
                     else
                     {
